@@ -1,0 +1,486 @@
+using System;
+using System.Linq;
+using System.Web;
+using DataAccess;
+using System.Data;
+
+namespace Data
+{
+    public class ManualStockOLD  //table Name: ManualStock   
+    {
+        Common cCommon;
+        DbClass db;
+        public string query;
+        public bool found;
+
+        public string DateTimeStamp;
+        public string PC_ID;
+
+        public string PaddyMotaW;
+        public string PaddyPatlaW;
+        public string PaddySarnaW;
+        public string Operation;
+        public string Locked;
+        public ManualStockOLD(Common cCommon)
+        {
+            db = new DbClass(cCommon);
+        }
+
+        public void select()
+        {
+            found = false;
+            string sql = "SELECT * FROM ManualStock where DateTimeStamp =@DateTimeStamp";
+            db.DbParameters.Clear();
+            db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
+            db.DbParameters.Add("@PC_ID", PC_ID);
+            db.Query = sql;
+            DataSet ds = db.SelectinDataSet();
+            if (ds != null)
+            {
+                if (ds.Tables[0].Rows.Count > 0)
+                {
+                    found = true;
+                    DataRow dr = ds.Tables[0].Rows[0];
+                    DateTimeStamp = dr["DateTimeStamp"].ToString();
+                    PC_ID = dr["PC_ID"].ToString();
+                    PaddyMotaW = dr["PaddyMotaW"].ToString();
+                    PaddyPatlaW = dr["PaddyPatlaW"].ToString();
+                    PaddySarnaW = dr["PaddySarnaW"].ToString();
+                    Operation = dr["Operation"].ToString();
+                    Locked = dr["Locked"].ToString();
+                }
+            }
+            ds.Dispose();
+        }
+        public DataSet select(string where)
+        {
+            found = false;
+            string sql = "SELECT * FROM ManualStock where " + where;
+            db.DbParameters.Clear();
+            db.Query = sql;
+            DataSet ds = db.SelectinDataSet();
+            return ds;
+        }
+        public DataSet selectAll()
+        {
+            found = false;
+            string sql = "SELECT * FROM ManualStock";
+            db.DbParameters.Clear();
+            db.Query = sql;
+            DataSet ds = db.SelectinDataSet();
+            return ds;
+        }
+        public DataSet selectAll(string where)
+        {
+            found = false;
+            string sql = "SELECT * FROM ManualStock " + where;
+            db.DbParameters.Clear();
+            db.Query = sql;
+            DataSet ds = db.SelectinDataSet();
+            return ds;
+        }
+        public DataSet selectAny(string selectstring)
+        {
+            found = false;
+            string sql = selectstring;
+            db.DbParameters.Clear();
+            db.Query = sql;
+            DataSet ds = db.SelectinDataSet();
+            return ds;
+        }
+        public int insert()
+        {
+            string sql = "insert into  ManualStock (DateTimeStamp,PC_ID,PaddyMotaW,PaddyPatlaW,PaddySarnaW,Operation,Locked) values(@DateTimeStamp,@PC_ID,@PaddyMotaW,@PaddyPatlaW,@PaddySarnaW,@Operation,@Locked)";
+            db.DbParameters.Clear();
+            db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
+            db.DbParameters.Add("@PC_ID", PC_ID);
+            db.DbParameters.Add("@PaddyMotaW", PaddyMotaW);
+            db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW);
+            db.DbParameters.Add("@PaddySarnaW", PaddySarnaW);
+            db.DbParameters.Add("@Operation", Operation);
+            db.DbParameters.Add("@Locked", Locked);
+            db.Query = sql;
+            return db.ExecuteNonQuery();
+        }
+
+        public int update()
+        {
+            string sql = "update ManualStock set DateTimeStamp=@DateTimeStamp,PC_ID=@PC_ID,PaddyMotaW=@PaddyMotaW,PaddyPatlaW=@PaddyPatlaW,PaddySarnaW=@PaddySarnaW,Operation=@Operation,Locked=@Locked where DateTimeStamp =@DateTimeStamp And PC_ID =@PC_ID";
+            db.DbParameters.Clear();
+            db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
+            db.DbParameters.Add("@PC_ID", PC_ID);
+            db.DbParameters.Add("@PaddyMotaW", PaddyMotaW);
+            db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW);
+            db.DbParameters.Add("@PaddySarnaW", PaddySarnaW);
+            db.DbParameters.Add("@Operation", Operation);
+            db.DbParameters.Add("@Locked", Locked);
+            db.Query = sql;
+            return db.ExecuteNonQuery();
+        }
+
+        public int updateOnly(string str)
+        {
+            string cmdstr, mstr, schfrg;
+            int count = 0;
+            int commaIndex;
+            int startIndex = 0;
+            int i = 0;
+            string SetFields = str;
+            int j;
+            string rstr1;
+            string[] arv;
+            int inc;
+            string query1;
+            string[] cpr1 = { "," };
+            SetFields = SetFields + string.Concat(cpr1);
+            schfrg = SetFields;
+            j = SetFields.Length;
+            while (j != 0)
+            {
+                commaIndex = SetFields.IndexOf(",");
+                count++;
+                rstr1 = SetFields.Substring(commaIndex + 1);
+                mstr = rstr1;
+                j = j - (commaIndex + 1);
+                SetFields = mstr;
+            }
+            SetFields = schfrg;
+            j = SetFields.Length;
+            arv = new string[count];
+            while (j != 0)
+            {
+                commaIndex = SetFields.IndexOf(",");
+                cmdstr = SetFields.Substring(startIndex, commaIndex);
+                arv[i] = cmdstr;
+                mstr = SetFields.Substring(commaIndex + 1);
+                j = j - (commaIndex + 1);
+                SetFields = mstr;
+                i++;
+            }
+
+            for (inc = 0; inc < arv.Length; inc++)
+            {
+                if (arv[inc].Equals("DateTimeStamp"))
+                    query = query + arv[inc] + " = @DateTimeStamp,";
+                if (arv[inc].Equals("PC_ID"))
+                    query = query + arv[inc] + " = @PC_ID,";
+                if (arv[inc].Equals("PaddyMotaW"))
+                    query = query + arv[inc] + " = @PaddyMotaW,";
+                if (arv[inc].Equals("PaddyPatlaW"))
+                    query = query + arv[inc] + " = @PaddyPatlaW,";
+                if (arv[inc].Equals("PaddySarnaW"))
+                    query = query + arv[inc] + " = @PaddySarnaW,";
+                if (arv[inc].Equals("Operation"))
+                    query = query + arv[inc] + " = @Operation,";
+                if (arv[inc].Equals("Locked"))
+                    query = query + arv[inc] + " = @Locked,";
+            }
+
+            query = query.Substring(0, query.Length - 1);
+            query1 = "update ManualStock set " + query;
+            query1 = query1 + " where DateTimeStamp =@DateTimeStamp And PC_ID =@PC_ID";
+
+            db.DbParameters.Clear();
+            db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
+            db.DbParameters.Add("@PC_ID", PC_ID);
+            db.DbParameters.Add("@PaddyMotaW", PaddyMotaW);
+            db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW);
+            db.DbParameters.Add("@PaddySarnaW", PaddySarnaW);
+            db.DbParameters.Add("@Operation", Operation);
+            db.DbParameters.Add("@Locked", Locked);
+            db.Query = query1;
+            return db.ExecuteNonQuery();
+        }
+
+        public int delete()
+        {
+            string sql = " delete from ManualStock where DateTimeStamp =@DateTimeStamp And PC_ID =@PC_ID";
+            db.DbParameters.Clear();
+            db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
+            db.DbParameters.Add("@PC_ID", PC_ID);
+            db.Query = sql;
+            return db.ExecuteNonQuery();
+        }
+        public void getObjectDataFromADatarow(System.Data.DataRow dr)
+        {
+            DateTimeStamp = dr["DateTimeStamp"].ToString();
+            PC_ID = dr["PC_ID"].ToString();
+            PaddyMotaW = dr["PaddyMotaW"].ToString();
+            PaddyPatlaW = dr["PaddyPatlaW"].ToString();
+            PaddySarnaW = dr["PaddySarnaW"].ToString();
+            Operation = dr["Operation"].ToString();
+            Locked = dr["Locked"].ToString();
+        }
+    }
+
+
+    // Gunny Bags Receipt 
+    public class GunnyBagsReceiptOLD  //table Name: GunnyBagsReceipt   
+    {
+        Common cCommon;
+        DbClass db;
+        public string query;
+        public bool found;
+
+        public string GReceiptNo;
+        public string DMNumber;
+        public string DateOfRecv;
+        public string BagNew;
+        public string BagOld;
+        public string NoOfBags;
+        public string fromWhereType;
+        public string frmWhereToRecv;
+        public string BagsType;
+        public string TruckNo;
+        public string userid;
+        public string datetimestamp;
+        public string opration;
+        public string SocietyCode;
+        public string District_ID;
+        public string Locked;
+        public string Transferred;
+        public GunnyBagsReceiptOLD(Common cCommon)
+        {
+            db = new DbClass(cCommon);
+        }
+
+        public void select()
+        {
+            found = false;
+            string sql = "SELECT * FROM GunnyBagsReceipt where GReceiptNo =@GReceiptNo";
+            db.DbParameters.Clear();
+            db.DbParameters.Add("@GReceiptNo", GReceiptNo);
+            db.Query = sql;
+            DataSet ds = db.SelectinDataSet();
+            if (ds != null)
+            {
+                if (ds.Tables[0].Rows.Count > 0)
+                {
+                    found = true;
+                    DataRow dr = ds.Tables[0].Rows[0];
+                    GReceiptNo = dr["GReceiptNo"].ToString();
+                    DMNumber = dr["DMNumber"].ToString();
+                    DateOfRecv = dr["DateOfRecv"].ToString();
+                    BagNew = dr["BagNew"].ToString();
+                    BagOld = dr["BagOld"].ToString();
+                    NoOfBags = dr["NoOfBags"].ToString();
+                    fromWhereType = dr["fromWhereType"].ToString();
+                    frmWhereToRecv = dr["frmWhereToRecv"].ToString();
+                    BagsType = dr["BagsType"].ToString();
+                    TruckNo = dr["TruckNo"].ToString();
+                    userid = dr["userid"].ToString();
+                    datetimestamp = dr["datetimestamp"].ToString();
+                    opration = dr["opration"].ToString();
+                    SocietyCode = dr["SocietyCode"].ToString();
+                    District_ID = dr["District_ID"].ToString();
+                    Locked = dr["Locked"].ToString();
+                    Transferred = dr["Transferred"].ToString();
+                }
+            }
+            ds.Dispose();
+        }
+
+        public DataSet select(string where)
+        {
+            found = false;
+            string sql = "SELECT * FROM GunnyBagsReceipt where " + where;
+            db.DbParameters.Clear();
+            db.Query = sql;
+            DataSet ds = db.SelectinDataSet();
+            return ds;
+        }
+
+        public DataSet selectAll()
+        {
+            found = false;
+            string sql = "SELECT * FROM GunnyBagsReceipt";
+            db.DbParameters.Clear();
+            db.Query = sql;
+            DataSet ds = db.SelectinDataSet();
+            return ds;
+        }
+
+        public DataSet selectAll(string where)
+        {
+            found = false;
+            string sql = "SELECT * FROM GunnyBagsReceipt " + where;
+            db.DbParameters.Clear();
+            db.Query = sql;
+            DataSet ds = db.SelectinDataSet();
+            return ds;
+        }
+        public DataSet selectAny(string selectstring)
+        {
+            found = false;
+            string sql = selectstring;
+            db.DbParameters.Clear();
+            db.Query = sql;
+            DataSet ds = db.SelectinDataSet();
+            return ds;
+        }
+
+        public int insert()
+        {
+            string sql = "insert into  GunnyBagsReceipt (GReceiptNo,DMNumber,DateOfRecv,BagNew,BagOld,NoOfBags,fromWhereType,frmWhereToRecv,BagsType,TruckNo,userid,datetimestamp,opration,SocietyCode,District_ID,Locked,Transferred) values(@GReceiptNo,@DMNumber,@DateOfRecv,@BagNew,@BagOld,@NoOfBags,@fromWhereType,@frmWhereToRecv,@BagsType,@TruckNo,@userid,@datetimestamp,@opration,@SocietyCode,@District_ID,@Locked,@Transferred)";
+            db.DbParameters.Clear();
+            db.DbParameters.Add("@GReceiptNo", GReceiptNo);
+            db.DbParameters.Add("@DMNumber", DMNumber);
+            db.DbParameters.Add("@DateOfRecv", DateOfRecv);
+            db.DbParameters.Add("@BagNew", BagNew);
+            db.DbParameters.Add("@BagOld", BagOld);
+            db.DbParameters.Add("@NoOfBags", NoOfBags);
+            db.DbParameters.Add("@fromWhereType", fromWhereType);
+            db.DbParameters.Add("@frmWhereToRecv", frmWhereToRecv);
+            db.DbParameters.Add("@BagsType", BagsType);
+            db.DbParameters.Add("@TruckNo", TruckNo);
+            db.DbParameters.Add("@userid", userid);
+            db.DbParameters.Add("@datetimestamp", datetimestamp);
+            db.DbParameters.Add("@opration", opration);
+            db.DbParameters.Add("@SocietyCode", SocietyCode);
+            db.DbParameters.Add("@District_ID", District_ID);
+            db.DbParameters.Add("@Locked", Locked);
+            db.DbParameters.Add("@Transferred", Transferred);
+            db.Query = sql;
+            return db.ExecuteNonQuery();
+        }
+
+        public int update()
+        {
+            string sql = "update GunnyBagsReceipt set GReceiptNo=@GReceiptNo,DMNumber=@DMNumber,DateOfRecv=@DateOfRecv,BagNew=@BagNew,BagOld=@BagOld,NoOfBags=@NoOfBags,fromWhereType=@fromWhereType,frmWhereToRecv=@frmWhereToRecv,BagsType=@BagsType,TruckNo=@TruckNo,userid=@userid,datetimestamp=@datetimestamp,opration=@opration,SocietyCode=@SocietyCode,District_ID=@District_ID,Locked=@Locked,Transferred=@Transferred where GReceiptNo =@GReceiptNo";
+            db.DbParameters.Clear();
+
+            db.DbParameters.Add("@GReceiptNo", GReceiptNo);
+            db.DbParameters.Add("@DMNumber", DMNumber);
+            db.DbParameters.Add("@DateOfRecv", DateOfRecv);
+            db.DbParameters.Add("@BagNew", BagNew);
+            db.DbParameters.Add("@BagOld", BagOld);
+            db.DbParameters.Add("@NoOfBags", NoOfBags);
+            db.DbParameters.Add("@fromWhereType", fromWhereType);
+            db.DbParameters.Add("@frmWhereToRecv", frmWhereToRecv);
+            db.DbParameters.Add("@BagsType", BagsType);
+            db.DbParameters.Add("@TruckNo", TruckNo);
+            db.DbParameters.Add("@userid", userid);
+            db.DbParameters.Add("@datetimestamp", datetimestamp);
+            db.DbParameters.Add("@opration", opration);
+            db.DbParameters.Add("@SocietyCode", SocietyCode);
+            db.DbParameters.Add("@District_ID", District_ID);
+            db.DbParameters.Add("@Locked", Locked);
+            db.DbParameters.Add("@Transferred", Transferred);
+            db.Query = sql;
+            return db.ExecuteNonQuery();
+        }
+
+        public int updateOnly(string str)
+        {
+            string cmdstr, mstr, schfrg;
+            int count = 0;
+            int commaIndex;
+            int startIndex = 0;
+            int i = 0;
+            string SetFields = str;
+            int j;
+            string rstr1;
+            string[] arv;
+            int inc;
+            string query1;
+            string[] cpr1 = { "," };
+            SetFields = SetFields + string.Concat(cpr1);
+            schfrg = SetFields;
+            j = SetFields.Length;
+            while (j != 0)
+            {
+                commaIndex = SetFields.IndexOf(",");
+                count++;
+                rstr1 = SetFields.Substring(commaIndex + 1);
+                mstr = rstr1;
+                j = j - (commaIndex + 1);
+                SetFields = mstr;
+            }
+            SetFields = schfrg;
+            j = SetFields.Length;
+            arv = new string[count];
+            while (j != 0)
+            {
+                commaIndex = SetFields.IndexOf(",");
+                cmdstr = SetFields.Substring(startIndex, commaIndex);
+                arv[i] = cmdstr;
+                mstr = SetFields.Substring(commaIndex + 1);
+                j = j - (commaIndex + 1);
+                SetFields = mstr;
+                i++;
+            }
+
+            for (inc = 0; inc < arv.Length; inc++)
+            {
+                if (arv[inc].Equals("GReceiptNo"))
+                    query = query + arv[inc] + " = @GReceiptNo,";
+                if (arv[inc].Equals("DMNumber"))
+                    query = query + arv[inc] + " = @DMNumber,";
+                if (arv[inc].Equals("DateOfRecv"))
+                    query = query + arv[inc] + " = @DateOfRecv,";
+                if (arv[inc].Equals("BagNew"))
+                    query = query + arv[inc] + " = @BagNew,";
+                if (arv[inc].Equals("BagOld"))
+                    query = query + arv[inc] + " = @BagOld,";
+                if (arv[inc].Equals("NoOfBags"))
+                    query = query + arv[inc] + " = @NoOfBags,";
+                if (arv[inc].Equals("fromWhereType"))
+                    query = query + arv[inc] + " = @fromWhereType,";
+                if (arv[inc].Equals("frmWhereToRecv"))
+                    query = query + arv[inc] + " = @frmWhereToRecv,";
+                if (arv[inc].Equals("BagsType"))
+                    query = query + arv[inc] + " = @BagsType,";
+                if (arv[inc].Equals("TruckNo"))
+                    query = query + arv[inc] + " = @TruckNo,";
+                if (arv[inc].Equals("userid"))
+                    query = query + arv[inc] + " = @userid,";
+                if (arv[inc].Equals("datetimestamp"))
+                    query = query + arv[inc] + " = @datetimestamp,";
+                if (arv[inc].Equals("opration"))
+                    query = query + arv[inc] + " = @opration,";
+                if (arv[inc].Equals("SocietyCode"))
+                    query = query + arv[inc] + " = @SocietyCode,";
+                if (arv[inc].Equals("District_ID"))
+                    query = query + arv[inc] + " = @District_ID,";
+                if (arv[inc].Equals("Locked"))
+                    query = query + arv[inc] + " = @Locked,";
+                if (arv[inc].Equals("Transferred"))
+                    query = query + arv[inc] + " = @Transferred,";
+            }
+
+            query = query.Substring(0, query.Length - 1);
+            query1 = "update GunnyBagsReceipt set " + query;
+            query1 = query1 + " where GReceiptNo =@GReceiptNo";
+
+            db.DbParameters.Clear();
+            db.DbParameters.Add("@GReceiptNo", GReceiptNo);
+            db.DbParameters.Add("@DMNumber", DMNumber);
+            db.DbParameters.Add("@DateOfRecv", DateOfRecv);
+            db.DbParameters.Add("@BagNew", BagNew);
+            db.DbParameters.Add("@BagOld", BagOld);
+            db.DbParameters.Add("@NoOfBags", NoOfBags);
+            db.DbParameters.Add("@fromWhereType", fromWhereType);
+            db.DbParameters.Add("@frmWhereToRecv", frmWhereToRecv);
+            db.DbParameters.Add("@BagsType", BagsType);
+            db.DbParameters.Add("@TruckNo", TruckNo);
+            db.DbParameters.Add("@userid", userid);
+            db.DbParameters.Add("@datetimestamp", datetimestamp);
+            db.DbParameters.Add("@opration", opration);
+            db.DbParameters.Add("@SocietyCode", SocietyCode);
+            db.DbParameters.Add("@District_ID", District_ID);
+            db.DbParameters.Add("@Locked", Locked);
+            db.DbParameters.Add("@Transferred", Transferred);
+            db.Query = query1;
+            return db.ExecuteNonQuery();
+        }
+        public int delete()
+        {
+            string sql = " delete from GunnyBagsReceipt where GReceiptNo =@GReceiptNo";
+            db.DbParameters.Clear();
+            db.DbParameters.Add("@GReceiptNo", GReceiptNo);
+            db.Query = sql;
+            return db.ExecuteNonQuery();
+        }
+
+    }
+}

@@ -1,0 +1,155 @@
+namespace SocietyModule {
+    
+    using System;
+    using System.ComponentModel;
+    using CrystalDecisions.CrystalReports.Engine;
+    using CrystalDecisions.Shared;
+    using CrystalDecisions.ReportSource;
+
+    /// Summary description for CrRptWthNoMatchFCI.
+    public class CrRptWthNoMatchFCI : ReportClass {
+        
+        
+        public CrRptWthNoMatchFCI() {
+        }
+  
+        /// <summary>
+        /// The layout comes from the embedded resource named here and in FullResourceName. Both
+        /// setters discard values, so renaming the .rpt or its namespace means editing both
+        /// strings.
+        /// </summary>
+        public override string ResourceName {
+            get {
+                return "CrRptWthNoMatchFCI.rpt";
+            }
+            set {
+                // do nothing
+            }
+        }
+
+        public override bool NewGenerator {
+            get {
+                return true;
+            }
+            set {}
+        }
+
+        /// <summary>
+        /// Must equal the embedded resource name: the SocietyModule namespace plus the .rpt file
+        /// name.
+        /// </summary>
+        public override string FullResourceName
+        {
+            get
+            {
+                return "SocietyModule.CrRptWthNoMatchFCI.rpt";
+            }
+            set
+            {
+                // do nothing
+            }
+        }
+        
+        /// <summary>
+        /// Sections are indexed by position, so reordering them in the layout shifts these
+        /// properties. This report exposes no parameter properties.
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public CrystalDecisions.CrystalReports.Engine.Section Section1 {
+            get {
+                return this.ReportDefinition.Sections[0];
+            }
+        }
+        
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public CrystalDecisions.CrystalReports.Engine.Section Section2 {
+            get {
+                return this.ReportDefinition.Sections[1];
+            }
+        }
+        
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public CrystalDecisions.CrystalReports.Engine.Section Section3 {
+            get {
+                return this.ReportDefinition.Sections[2];
+            }
+        }
+        
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public CrystalDecisions.CrystalReports.Engine.Section Section4 {
+            get {
+                return this.ReportDefinition.Sections[3];
+            }
+        }
+        
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [Browsable(false)]
+        public CrystalDecisions.CrystalReports.Engine.Section Section5 {
+            get {
+                return this.ReportDefinition.Sections[4];
+            }
+        }
+    }
+
+    /// <summary>
+    /// Cache wrapper that is always cacheable, never shares database logon info and uses the
+    /// default timeout. Assignments to these properties are ignored.
+    /// </summary>
+    [global::System.Drawing.ToolboxBitmapAttribute(typeof(ExportOptions), "report.bmp")]
+    public class CachedCrRptWthNoMatchFCI : global::System.ComponentModel.Component, ICachedReport {
+
+        public CachedCrRptWthNoMatchFCI() {
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool IsCacheable {
+            get {
+                return true;
+            }
+            set {}
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [Browsable(false)]
+        public virtual bool ShareDBLogonInfo {
+            get {
+                return false;
+            }
+            set {}
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [Browsable(false)]
+        public virtual TimeSpan CacheTimeOut {
+            get {
+                return CachedReportConstants.DEFAULT_TIMEOUT;
+            }
+            set {}
+        }
+
+        /// <summary>
+        /// A new report per call, sited with this component's Site.
+        /// </summary>
+        public virtual ReportDocument CreateReport() {
+            CrRptWthNoMatchFCI rpt = new CrRptWthNoMatchFCI();
+            rpt.Site = this.Site;
+            return rpt;
+        }
+
+        /// <summary>
+        /// By default CrystalDecisions.Web.CrystalReportViewer will call this method to determine the key to be used for caching this report
+        /// </summary>
+        /// <param name="request">this is the RequestContext and provides the information about the request for a report</param> 
+        /// <returns>return null if you dont want to cache this report</returns>
+        public virtual string GetCustomizedCacheKey(RequestContext request) {
+            String key = null;
+            
+            return key;
+        }
+    }
+}

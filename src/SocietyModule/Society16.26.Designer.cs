@@ -1,0 +1,1012 @@
+namespace SocietyModule {
+    using System;
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("Society16")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public partial class Society16 : global::System.Data.DataSet {
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class TransporterTableRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Transporter_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableTransporterTable.Transporter_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Transporter_Name\' in table \'TransporterTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTransporterTable.Transporter_NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string User_ID {
+                get {
+                    try {
+                        return ((string)(this[this.tableTransporterTable.User_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'User_ID\' in table \'TransporterTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTransporterTable.User_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime DateTimeStamp {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableTransporterTable.DateTimeStampColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DateTimeStamp\' in table \'TransporterTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTransporterTable.DateTimeStampColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Opration {
+                get {
+                    try {
+                        return ((string)(this[this.tableTransporterTable.OprationColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Opration\' in table \'TransporterTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTransporterTable.OprationColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Locked {
+                get {
+                    try {
+                        return ((string)(this[this.tableTransporterTable.LockedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Locked\' in table \'TransporterTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTransporterTable.LockedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SocietyCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableTransporterTable.SocietyCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SocietyCode\' in table \'TransporterTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTransporterTable.SocietyCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string District_ID {
+                get {
+                    try {
+                        return ((string)(this[this.tableTransporterTable.District_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'District_ID\' in table \'TransporterTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTransporterTable.District_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransporter_NameNull() {
+                return this.IsNull(this.tableTransporterTable.Transporter_NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransporter_NameNull() {
+                this[this.tableTransporterTable.Transporter_NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUser_IDNull() {
+                return this.IsNull(this.tableTransporterTable.User_IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUser_IDNull() {
+                this[this.tableTransporterTable.User_IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDateTimeStampNull() {
+                return this.IsNull(this.tableTransporterTable.DateTimeStampColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDateTimeStampNull() {
+                this[this.tableTransporterTable.DateTimeStampColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOprationNull() {
+                return this.IsNull(this.tableTransporterTable.OprationColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOprationNull() {
+                this[this.tableTransporterTable.OprationColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLockedNull() {
+                return this.IsNull(this.tableTransporterTable.LockedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLockedNull() {
+                this[this.tableTransporterTable.LockedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSocietyCodeNull() {
+                return this.IsNull(this.tableTransporterTable.SocietyCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSocietyCodeNull() {
+                this[this.tableTransporterTable.SocietyCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDistrict_IDNull() {
+                return this.IsNull(this.tableTransporterTable.District_IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDistrict_IDNull() {
+                this[this.tableTransporterTable.District_IDColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class VillageProductionStatusRow : global::System.Data.DataRow {
+            
+            private VillageProductionStatusDataTable tableVillageProductionStatus;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal VillageProductionStatusRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableVillageProductionStatus = ((VillageProductionStatusDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ID {
+                get {
+                    return ((int)(this[this.tableVillageProductionStatus.IDColumn]));
+                }
+                set {
+                    this[this.tableVillageProductionStatus.IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string vlocation {
+                get {
+                    try {
+                        return ((string)(this[this.tableVillageProductionStatus.vlocationColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'vlocation\' in table \'VillageProductionStatus\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVillageProductionStatus.vlocationColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string village_name {
+                get {
+                    try {
+                        return ((string)(this[this.tableVillageProductionStatus.village_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'village_name\' in table \'VillageProductionStatus\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVillageProductionStatus.village_nameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string District_ID {
+                get {
+                    try {
+                        return ((string)(this[this.tableVillageProductionStatus.District_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'District_ID\' in table \'VillageProductionStatus\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVillageProductionStatus.District_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PC_ID {
+                get {
+                    try {
+                        return ((string)(this[this.tableVillageProductionStatus.PC_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PC_ID\' in table \'VillageProductionStatus\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVillageProductionStatus.PC_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Block_ID {
+                get {
+                    try {
+                        return ((string)(this[this.tableVillageProductionStatus.Block_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Block_ID\' in table \'VillageProductionStatus\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVillageProductionStatus.Block_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double RakbaOfPaddy {
+                get {
+                    try {
+                        return ((double)(this[this.tableVillageProductionStatus.RakbaOfPaddyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RakbaOfPaddy\' in table \'VillageProductionStatus\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVillageProductionStatus.RakbaOfPaddyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double AverageProduction {
+                get {
+                    try {
+                        return ((double)(this[this.tableVillageProductionStatus.AverageProductionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AverageProduction\' in table \'VillageProductionStatus\' is DBNull." +
+                                "", e);
+                    }
+                }
+                set {
+                    this[this.tableVillageProductionStatus.AverageProductionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsvlocationNull() {
+                return this.IsNull(this.tableVillageProductionStatus.vlocationColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetvlocationNull() {
+                this[this.tableVillageProductionStatus.vlocationColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isvillage_nameNull() {
+                return this.IsNull(this.tableVillageProductionStatus.village_nameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setvillage_nameNull() {
+                this[this.tableVillageProductionStatus.village_nameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDistrict_IDNull() {
+                return this.IsNull(this.tableVillageProductionStatus.District_IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDistrict_IDNull() {
+                this[this.tableVillageProductionStatus.District_IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPC_IDNull() {
+                return this.IsNull(this.tableVillageProductionStatus.PC_IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPC_IDNull() {
+                this[this.tableVillageProductionStatus.PC_IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBlock_IDNull() {
+                return this.IsNull(this.tableVillageProductionStatus.Block_IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBlock_IDNull() {
+                this[this.tableVillageProductionStatus.Block_IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRakbaOfPaddyNull() {
+                return this.IsNull(this.tableVillageProductionStatus.RakbaOfPaddyColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRakbaOfPaddyNull() {
+                this[this.tableVillageProductionStatus.RakbaOfPaddyColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAverageProductionNull() {
+                return this.IsNull(this.tableVillageProductionStatus.AverageProductionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAverageProductionNull() {
+                this[this.tableVillageProductionStatus.AverageProductionColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class villagesRow : global::System.Data.DataRow {
+            
+            private villagesDataTable tablevillages;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal villagesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablevillages = ((villagesDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ID {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ID\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string vlocation {
+                get {
+                    return ((string)(this[this.tablevillages.vlocationColumn]));
+                }
+                set {
+                    this[this.tablevillages.vlocationColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SocityCode {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.SocityCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SocityCode\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.SocityCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string District_ID {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.District_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'District_ID\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.District_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Block_ID {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.Block_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Block_ID\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.Block_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Panchayat_ID {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.Panchayat_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Panchayat_ID\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.Panchayat_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Village_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.Village_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Village_Name\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.Village_NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string halka {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.halkaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'halka\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.halkaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Patwari_ID {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.Patwari_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Patwari_ID\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.Patwari_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Village_Id {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.Village_IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Village_Id\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.Village_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Tahsil_ID {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.Tahsil_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Tahsil_ID\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.Tahsil_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RI_ID {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.RI_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RI_ID\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.RI_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ricdname {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.ricdnameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ricdname\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.ricdnameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string halkanm {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.halkanmColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'halkanm\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.halkanmColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string tehcdname {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.tehcdnameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'tehcdname\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.tehcdnameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string cdname {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.cdnameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'cdname\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.cdnameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string vsrno {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.vsrnoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'vsrno\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.vsrnoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string vyear {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.vyearColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'vyear\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.vyearColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string vflag {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.vflagColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'vflag\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.vflagColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Panchayat_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.Panchayat_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Panchayat_Name\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.Panchayat_NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string pkey {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.pkeyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'pkey\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.pkeyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DistTahasil {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.DistTahasilColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DistTahasil\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.DistTahasilColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DT_RI {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.DT_RIColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DT_RI\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.DT_RIColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string vlocationEHNS {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.vlocationEHNSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'vlocationEHNS\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.vlocationEHNSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PS_Locn_No {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.PS_Locn_NoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PS_Locn_No\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.PS_Locn_NoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AC_NO {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.AC_NOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AC_NO\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.AC_NOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string part_no {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.part_noColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'part_no\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.part_noColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string isPSLOCNSituated {
+                get {
+                    try {
+                        return ((string)(this[this.tablevillages.isPSLOCNSituatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'isPSLOCNSituated\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.isPSLOCNSituatedColumn] = value;
+                }
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double RakbaOfPaddy {
+                get {
+                    try {
+                        return ((double)(this[this.tablevillages.RakbaOfPaddyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RakbaOfPaddy\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.RakbaOfPaddyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double AveragePaddy {
+                get {
+                    try {
+                        return ((double)(this[this.tablevillages.AveragePaddyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AveragePaddy\' in table \'villages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevillages.AveragePaddyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIDNull() {
+                return this.IsNull(this.tablevillages.IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIDNull() {
+                this[this.tablevillages.IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSocityCodeNull() {
+                return this.IsNull(this.tablevillages.SocityCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSocityCodeNull() {
+                this[this.tablevillages.SocityCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDistrict_IDNull() {
+                return this.IsNull(this.tablevillages.District_IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDistrict_IDNull() {
+                this[this.tablevillages.District_IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBlock_IDNull() {
+                return this.IsNull(this.tablevillages.Block_IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBlock_IDNull() {
+                this[this.tablevillages.Block_IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPanchayat_IDNull() {
+                return this.IsNull(this.tablevillages.Panchayat_IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPanchayat_IDNull() {
+                this[this.tablevillages.Panchayat_IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVillage_NameNull() {
+                return this.IsNull(this.tablevillages.Village_NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVillage_NameNull() {
+                this[this.tablevillages.Village_NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IshalkaNull() {
+                return this.IsNull(this.tablevillages.halkaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SethalkaNull() {
+                this[this.tablevillages.halkaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPatwari_IDNull() {
+                return this.IsNull(this.tablevillages.Patwari_IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPatwari_IDNull() {
+                this[this.tablevillages.Patwari_IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVillage_IdNull() {
+                return this.IsNull(this.tablevillages.Village_IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVillage_IdNull() {
+                this[this.tablevillages.Village_IdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTahsil_IDNull() {
+                return this.IsNull(this.tablevillages.Tahsil_IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTahsil_IDNull() {
+                this[this.tablevillages.Tahsil_IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRI_IDNull() {
+                return this.IsNull(this.tablevillages.RI_IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRI_IDNull() {
+                this[this.tablevillages.RI_IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsricdnameNull() {
+                return this.IsNull(this.tablevillages.ricdnameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetricdnameNull() {
+                this[this.tablevillages.ricdnameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IshalkanmNull() {
+                return this.IsNull(this.tablevillages.halkanmColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SethalkanmNull() {
+                this[this.tablevillages.halkanmColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstehcdnameNull() {
+                return this.IsNull(this.tablevillages.tehcdnameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SettehcdnameNull() {
+                this[this.tablevillages.tehcdnameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IscdnameNull() {
+                return this.IsNull(this.tablevillages.cdnameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetcdnameNull() {
+                this[this.tablevillages.cdnameColumn] = global::System.Convert.DBNull;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

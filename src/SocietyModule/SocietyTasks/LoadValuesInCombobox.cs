@@ -1,0 +1,9 @@
+namespace SocietyModule.SocietyTasks
+{
+    internal class LoadValuesInCombobox
+    {
+        public LoadValuesInCombobox()
+        {
+        }
+    }
+}
