@@ -5,8 +5,6 @@ using System.Data;
 using System.Data.OleDb;
 using SocietyModule;
 using System.Windows.Forms;
-using Org.Mentalis.Security.Cryptography;
-using JHFKREPORT;
 using System.Management;
 
 namespace Data

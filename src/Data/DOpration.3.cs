@@ -4,7 +4,6 @@ using SocietyModule;
 using System.IO;
 using System.Data;
 using System.Data.OleDb;
-using MessagingToolkit.QRCode.Codec;
 using DataAccess;
 
 namespace Data

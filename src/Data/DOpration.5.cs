@@ -2,7 +2,6 @@ using System;
 using System.Data.OleDb;
 using DataAccess;
 using System.Data;
-using SocietyKMS;
 using System.Configuration;
 using System.Windows.Forms;
 

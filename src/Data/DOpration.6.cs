@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Configuration;
 using System.Windows.Forms;
-using Transporter;
 using SocietyModule;
 namespace Data
 {

@@ -56,7 +56,7 @@ namespace Data
                     // The read uses the conn parameter but every write goes through
                     // comnObj.Connection. That connection must already be open, or ExecuteNonQuery
                     // throws InvalidOperationException.
-                    sqlcmd = new OleDbCommand(strCmd, comnObj.Connection);
+                    sqlcmd = new OleDbCommand(strCmd, (OleDbConnection)comnObj.Connection);
                     Count = sqlcmd.ExecuteNonQuery();
                 }
                 if (drr["EndDate"].ToString() != "")
@@ -64,21 +64,21 @@ namespace Data
                     EndDate = Convert.ToDateTime(drr["EndDate"].ToString());
 
                     strCmd = "update DateControl set EndDate = '" + EndDate + "'";
-                    sqlcmd = new OleDbCommand(strCmd, comnObj.Connection);
+                    sqlcmd = new OleDbCommand(strCmd, (OleDbConnection)comnObj.Connection);
                     Count = sqlcmd.ExecuteNonQuery();
                 }
                 if (drr["ParcheeDate"].ToString() != "")
                 {
                     ParcheeDate = Convert.ToDateTime(drr["ParcheeDate"].ToString());
                     strCmd = "update DateControl set ParcheeDate = '" + ParcheeDate + "'";
-                    sqlcmd = new OleDbCommand(strCmd, comnObj.Connection);
+                    sqlcmd = new OleDbCommand(strCmd, (OleDbConnection)comnObj.Connection);
                     Count = sqlcmd.ExecuteNonQuery();
                 }
                 if (drr["ParcheeValidDate"].ToString() != "")
                 {
                     ParcheeValidDate = Convert.ToDateTime(drr["ParcheeValidDate"].ToString());
                     strCmd = "update DateControl set ParcheeValidDate = '" + ParcheeValidDate + "'";
-                    sqlcmd = new OleDbCommand(strCmd, comnObj.Connection);
+                    sqlcmd = new OleDbCommand(strCmd, (OleDbConnection)comnObj.Connection);
                     Count = sqlcmd.ExecuteNonQuery();
                 }
                 if (drr["LinkingEndDate"].ToString() != "")
@@ -86,14 +86,14 @@ namespace Data
                     LinkingEndDate = Convert.ToDateTime(drr["LinkingEndDate"].ToString());
 
                     strCmd = "update DateControl set LinkingEndDate = '" + LinkingEndDate + "'";
-                    sqlcmd = new OleDbCommand(strCmd, comnObj.Connection);
+                    sqlcmd = new OleDbCommand(strCmd, (OleDbConnection)comnObj.Connection);
                     Count = sqlcmd.ExecuteNonQuery();
                 }
                 if (drr["FarmerPanjiyanValidDate"].ToString() != "")
                 {
                     FarmerPanjiyanValidDate = Convert.ToDateTime(drr["FarmerPanjiyanValidDate"].ToString());
                     strCmd = "update DateControl set FarmerPanjiyanValidDate = '" + FarmerPanjiyanValidDate + "'";
-                    sqlcmd = new OleDbCommand(strCmd, comnObj.Connection);
+                    sqlcmd = new OleDbCommand(strCmd, (OleDbConnection)comnObj.Connection);
                     Count = sqlcmd.ExecuteNonQuery();
                 }
                 if (drr["FarmerPanjiyanStartDate"].ToString() != "")
@@ -101,14 +101,14 @@ namespace Data
                     FarmerPanjiyanStartDate = Convert.ToDateTime(drr["FarmerPanjiyanStartDate"].ToString());
 
                     strCmd = "update DateControl set FarmerPanjiyanStartDate = '" + FarmerPanjiyanStartDate + "'";
-                    sqlcmd = new OleDbCommand(strCmd, comnObj.Connection);
+                    sqlcmd = new OleDbCommand(strCmd, (OleDbConnection)comnObj.Connection);
                     Count = sqlcmd.ExecuteNonQuery();
                 }
                 if (drr["PatwariStartDate"].ToString() != "")
                 {
                     PatwariStartDate = Convert.ToDateTime(drr["PatwariStartDate"].ToString());
                     strCmd = "update DateControl set PatwariStartDate = '" + PatwariStartDate + "'";
-                    sqlcmd = new OleDbCommand(strCmd, comnObj.Connection);
+                    sqlcmd = new OleDbCommand(strCmd, (OleDbConnection)comnObj.Connection);
                     Count = sqlcmd.ExecuteNonQuery();
                 }
                 if (drr["PatwariEndDate"].ToString() != "")
@@ -116,14 +116,14 @@ namespace Data
                     PatwariEndDate = Convert.ToDateTime(drr["PatwariEndDate"].ToString());
 
                     strCmd = "update DateControl set PatwariEndDate = '" + PatwariEndDate + "'";
-                    sqlcmd = new OleDbCommand(strCmd, comnObj.Connection);
+                    sqlcmd = new OleDbCommand(strCmd, (OleDbConnection)comnObj.Connection);
                     Count = sqlcmd.ExecuteNonQuery();
                 }
                 if (drr["NewPanjiyanValidDate"].ToString() != "")
                 {
                     NewPanjiyanValidDate = Convert.ToDateTime(drr["NewPanjiyanValidDate"].ToString());
                     strCmd = "update DateControl set NewPanjiyanValidDate = '" + NewPanjiyanValidDate + "'";
-                    sqlcmd = new OleDbCommand(strCmd, comnObj.Connection);
+                    sqlcmd = new OleDbCommand(strCmd, (OleDbConnection)comnObj.Connection);
                     Count = sqlcmd.ExecuteNonQuery();
                 }
                 // This runs only after every present column has been written back. The refreshed
@@ -166,14 +166,14 @@ namespace Data
                 {
                     ParcheeDate = Convert.ToDateTime(drr["ParcheeDate"].ToString());
                     strCmd = "update DateControl set ParcheeDate = '" + ParcheeDate + "'";
-                    sqlcmd = new OleDbCommand(strCmd, comnObj.Connection);
+                    sqlcmd = new OleDbCommand(strCmd, (OleDbConnection)comnObj.Connection);
                     Count = sqlcmd.ExecuteNonQuery();
                 }
                 if (drr["ParcheeValidDate"].ToString() != "")
                 {
                     ParcheeValidDate = Convert.ToDateTime(drr["ParcheeValidDate"].ToString());
                     strCmd = "update DateControl set ParcheeValidDate = '" + ParcheeValidDate + "'";
-                    sqlcmd = new OleDbCommand(strCmd, comnObj.Connection);
+                    sqlcmd = new OleDbCommand(strCmd, (OleDbConnection)comnObj.Connection);
                     Count = sqlcmd.ExecuteNonQuery();
                 }
                 if (drr["LinkingEndDate"].ToString() != "")
@@ -181,14 +181,14 @@ namespace Data
                     LinkingEndDate = Convert.ToDateTime(drr["LinkingEndDate"].ToString());
 
                     strCmd = "update DateControl set LinkingEndDate = '" + LinkingEndDate + "'";
-                    sqlcmd = new OleDbCommand(strCmd, comnObj.Connection);
+                    sqlcmd = new OleDbCommand(strCmd, (OleDbConnection)comnObj.Connection);
                     Count = sqlcmd.ExecuteNonQuery();
                 }
                 if (drr["FarmerPanjiyanValidDate"].ToString() != "")
                 {
                     FarmerPanjiyanValidDate = Convert.ToDateTime(drr["FarmerPanjiyanValidDate"].ToString());
                     strCmd = "update DateControl set FarmerPanjiyanValidDate = '" + FarmerPanjiyanValidDate + "'";
-                    sqlcmd = new OleDbCommand(strCmd, comnObj.Connection);
+                    sqlcmd = new OleDbCommand(strCmd, (OleDbConnection)comnObj.Connection);
                     Count = sqlcmd.ExecuteNonQuery();
                 }
                 if (drr["FarmerPanjiyanStartDate"].ToString() != "")
@@ -196,7 +196,7 @@ namespace Data
                     FarmerPanjiyanStartDate = Convert.ToDateTime(drr["FarmerPanjiyanStartDate"].ToString());
 
                     strCmd = "update DateControl set FarmerPanjiyanStartDate = '" + FarmerPanjiyanStartDate + "'";
-                    sqlcmd = new OleDbCommand(strCmd, comnObj.Connection);
+                    sqlcmd = new OleDbCommand(strCmd, (OleDbConnection)comnObj.Connection);
                     Count = sqlcmd.ExecuteNonQuery();
                 }
                 if (drr["PatwariStartDate"].ToString() != "")
@@ -204,7 +204,7 @@ namespace Data
                     PatwariStartDate = Convert.ToDateTime(drr["PatwariStartDate"].ToString());
 
                     strCmd = "update DateControl set PatwariStartDate = '" + PatwariStartDate + "'";
-                    sqlcmd = new OleDbCommand(strCmd, comnObj.Connection);
+                    sqlcmd = new OleDbCommand(strCmd, (OleDbConnection)comnObj.Connection);
                     Count = sqlcmd.ExecuteNonQuery();
                 }
                 if (drr["PatwariEndDate"].ToString() != "")
@@ -212,14 +212,14 @@ namespace Data
                     PatwariEndDate = Convert.ToDateTime(drr["PatwariEndDate"].ToString());
 
                     strCmd = "update DateControl set PatwariEndDate = '" + PatwariEndDate + "'";
-                    sqlcmd = new OleDbCommand(strCmd, comnObj.Connection);
+                    sqlcmd = new OleDbCommand(strCmd, (OleDbConnection)comnObj.Connection);
                     Count = sqlcmd.ExecuteNonQuery();
                 }
                 if (drr["NewPanjiyanValidDate"].ToString() != "")
                 {
                     NewPanjiyanValidDate = Convert.ToDateTime(drr["NewPanjiyanValidDate"].ToString());
                     strCmd = "update DateControl set NewPanjiyanValidDate = '" + NewPanjiyanValidDate + "'";
-                    sqlcmd = new OleDbCommand(strCmd, comnObj.Connection);
+                    sqlcmd = new OleDbCommand(strCmd, (OleDbConnection)comnObj.Connection);
                     Count = sqlcmd.ExecuteNonQuery();
                 }
                 CommonTasks cmnSocTask = new CommonTasks();
@@ -257,7 +257,7 @@ namespace Data
                         // AveragePaddy. The value goes in as a parameter, not as concatenated
                         // text.
                         strCmd = "update Initial set AveragePaddy=? ";
-                        Cmd = new OleDbCommand(strCmd, comnObj.Connection);
+                        Cmd = new OleDbCommand(strCmd, (OleDbConnection)comnObj.Connection);
                         Cmd.Parameters.AddWithValue("?", AvgPaddy);
                         Count = Cmd.ExecuteNonQuery();
                     }

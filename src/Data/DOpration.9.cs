@@ -107,7 +107,7 @@ namespace Data
                                 // OleDb binds parameters by position, not by name. The order of
                                 // the AddWithValue calls must match the order of the placeholders
                                 // in the SQL text.
-                                OleDbCommand cmd = new OleDbCommand("Update FarmerUploadData set FarmerCode=@FarmerCode,Photo=@Photo,CreditBookScanCopy=@CreditBookScanCopy,DeclarationCopy=@DeclarationCopy,District=@District,Datetimestamp=@Datetimestamp,Opration=@Opration,Locked=@Locked,Transferred=@Transferred,CreditBookFileType=@CreditBookFileType,DeclarationFileType=@DeclarationFileType where FarmerCode=@FarmerCode", comnObj.Connection);
+                                OleDbCommand cmd = new OleDbCommand("Update FarmerUploadData set FarmerCode=@FarmerCode,Photo=@Photo,CreditBookScanCopy=@CreditBookScanCopy,DeclarationCopy=@DeclarationCopy,District=@District,Datetimestamp=@Datetimestamp,Opration=@Opration,Locked=@Locked,Transferred=@Transferred,CreditBookFileType=@CreditBookFileType,DeclarationFileType=@DeclarationFileType where FarmerCode=@FarmerCode", (OleDbConnection)comnObj.Connection);
                                 cmd.Parameters.AddWithValue("@FarmerCode", dtWebImport.Rows[i]["FarmerCode"].ToString());
                                 // Photo and the two scan copies are passed as the raw column
                                 // objects, not as strings, so binary image data goes through
@@ -137,7 +137,7 @@ namespace Data
                                 // Used when the farmer exists but has no document row yet. The
                                 // eleven parameters are added in the same order as the column
                                 // list, because OleDb binds by position.
-                                OleDbCommand cmd = new OleDbCommand("insert into FarmerUploadData (FarmerCode,Photo,CreditBookScanCopy,DeclarationCopy,District,Datetimestamp,Opration,Locked,Transferred,CreditBookFileType,DeclarationFileType) values(@FarmerCode,@Photo,@CreditBookScanCopy,@DeclarationCopy,@District,@Datetimestamp,@Opration,@Locked,@Transferred,@CreditBookFileType,@DeclarationFileType)", comnObj.Connection);                                
+                                OleDbCommand cmd = new OleDbCommand("insert into FarmerUploadData (FarmerCode,Photo,CreditBookScanCopy,DeclarationCopy,District,Datetimestamp,Opration,Locked,Transferred,CreditBookFileType,DeclarationFileType) values(@FarmerCode,@Photo,@CreditBookScanCopy,@DeclarationCopy,@District,@Datetimestamp,@Opration,@Locked,@Transferred,@CreditBookFileType,@DeclarationFileType)", (OleDbConnection)comnObj.Connection);                                
                                 cmd.Parameters.AddWithValue("@FarmerCode", dtWebImport.Rows[i]["FarmerCode"].ToString());
                                 cmd.Parameters.AddWithValue("@Photo", dtWebImport.Rows[i]["Photo"]);
                                 cmd.Parameters.AddWithValue("@CreditBookScanCopy", dtWebImport.Rows[i]["CreditBookScanCopy"]);
@@ -275,7 +275,7 @@ namespace Data
                     for (int i = 0; i < dtWebImport.Rows.Count; i++)
                     {
                         string delFarmerCode = "Delete from FarmerCreditBookNo where FarmerCode =@FarmerCode";
-                        OleDbCommand cmdDel = new OleDbCommand(delFarmerCode, comnObj.Connection);
+                        OleDbCommand cmdDel = new OleDbCommand(delFarmerCode, (OleDbConnection)comnObj.Connection);
                         cmdDel.Parameters.AddWithValue("@FarmerCode", dtWebImport.Rows[i]["FarmerCode"].ToString());
                         // A failed delete is ignored and the loop goes on. The insert pass below
                         // still runs for that farmer.
@@ -344,7 +344,7 @@ namespace Data
                         // table is treated as holding a single settings row. An exception here is
                         // not caught and reaches the caller.
                         string qry = "update Initial set ApproxPurchaseQty=@ApproxPurchaseQty ";
-                        OleDbCommand cmd = new OleDbCommand(qry, comnObj.Connection);
+                        OleDbCommand cmd = new OleDbCommand(qry, (OleDbConnection)comnObj.Connection);
                         cmd.Parameters.AddWithValue("@ApproxPurchaseQty", AproxPaddy);
                         int res = cmd.ExecuteNonQuery();
                     }
@@ -361,7 +361,7 @@ namespace Data
             if (dtWebImport != null && dtWebImport.Rows.Count > 0)
             {
                 string qry = "update PCStatus set MOBILENO=@MOBILENO,EPICNO=@EPICNO,ISSUETOMILLER=@ISSUETOMILLER,ISSUETOSK=@ISSUETOSK";
-                OleDbCommand cmd = new OleDbCommand(qry, comnObj.Connection);
+                OleDbCommand cmd = new OleDbCommand(qry, (OleDbConnection)comnObj.Connection);
                 cmd.Parameters.AddWithValue("@MOBILENO", dtWebImport.Rows[0]["MOBILENO"].ToString());
                 cmd.Parameters.AddWithValue("@EPICNO", dtWebImport.Rows[0]["EPICNO"].ToString());
                 cmd.Parameters.AddWithValue("@ISSUETOMILLER", dtWebImport.Rows[0]["ISSUETOMILLER"].ToString());
@@ -402,7 +402,7 @@ namespace Data
                         if (AveragePaddy != averP)
                         {
                             string qry = "update Initial set AveragePaddy=@AveragePaddy ";
-                            OleDbCommand cmd = new OleDbCommand(qry, comnObj.Connection);
+                            OleDbCommand cmd = new OleDbCommand(qry, (OleDbConnection)comnObj.Connection);
                             cmd.Parameters.AddWithValue("@AveragePaddy", averP);
                             int res = cmd.ExecuteNonQuery();
                         }
@@ -438,7 +438,7 @@ namespace Data
                         if (approxPaddy != approxP)
                         {
                             string qry = "update Initial set ApproxPurchaseQty=@ApproxPurchaseQty ";
-                            OleDbCommand cmd = new OleDbCommand(qry, comnObj.Connection);
+                            OleDbCommand cmd = new OleDbCommand(qry, (OleDbConnection)comnObj.Connection);
                             cmd.Parameters.AddWithValue("@ApproxPurchaseQty", approxP);
                             int res = cmd.ExecuteNonQuery();
                         }
@@ -499,7 +499,7 @@ namespace Data
                         if (MarketPurchase != marketP)
                         {
                             string qry = "update Initial set MarketPurchase=@MarketPurchase ";
-                            OleDbCommand cmd = new OleDbCommand(qry, comnObj.Connection);
+                            OleDbCommand cmd = new OleDbCommand(qry, (OleDbConnection)comnObj.Connection);
                             cmd.Parameters.AddWithValue("@MarketPurchase", marketP);
                             int res = cmd.ExecuteNonQuery();
                         }
@@ -508,7 +508,7 @@ namespace Data
                 else
                 {
                     string qry = "update Initial set MarketPurchase='NO' ";
-                    OleDbCommand cmd = new OleDbCommand(qry, comnObj.Connection);
+                    OleDbCommand cmd = new OleDbCommand(qry, (OleDbConnection)comnObj.Connection);
                     int res = cmd.ExecuteNonQuery();
                 }
             }
@@ -526,7 +526,7 @@ namespace Data
             FarmerReg farm = new FarmerReg(cmnDest);
 
             string str = "SELECT * FROM FarmerReg WHERE (LoanSociety <>0 or LoanJilaSahakariBank<>0)";
-            OleDbDataAdapter da = new OleDbDataAdapter(str, comnObj.Connection);
+            OleDbDataAdapter da = new OleDbDataAdapter(str, (OleDbConnection)comnObj.Connection);
             DataSet ds = new DataSet();
             da.Fill(ds);
 
@@ -561,7 +561,7 @@ namespace Data
             FarmerReg farm = new FarmerReg(cmnDest);
 
             string str = "SELECT * FROM FarmerReg WHERE  VerifyBankDetails='YES' and datetimestamp BETWEEN @fdt and @tdt";
-            OleDbDataAdapter da = new OleDbDataAdapter(str, comnObj.Connection);
+            OleDbDataAdapter da = new OleDbDataAdapter(str, (OleDbConnection)comnObj.Connection);
             da.SelectCommand.Parameters.AddWithValue("@fdt", fdt);
             da.SelectCommand.Parameters.AddWithValue("@tdt", tdt);
             DataSet ds = new DataSet();
@@ -600,7 +600,7 @@ namespace Data
             FarmerReg farm = new FarmerReg(cmnDest);
 
             string str = "SELECT * FROM FarmerReg WHERE Opration='Deleted'";
-            OleDbDataAdapter da = new OleDbDataAdapter(str, comnObj.Connection);
+            OleDbDataAdapter da = new OleDbDataAdapter(str, (OleDbConnection)comnObj.Connection);
             DataSet ds = new DataSet();
             da.Fill(ds);
 

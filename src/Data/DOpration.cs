@@ -7,13 +7,9 @@ using System.Diagnostics;
 using System.Data.OleDb;
 using System.Configuration;
 using System.IO;
-using Utilities;
-using Utilities.Help_Classes;
 using SocietyModule;
 using System.Data.Odbc;
 using System.Management;
-using MessagingToolkit.QRCode.Codec;
-using MessagingToolkit.QRCode.Codec.Data;
 
 
 namespace Data
@@ -59,8 +55,8 @@ namespace Data
 
         public DOpration()
         {
-            comnObj = new Common(DbType.Oledb);
-            comnObjExp = new Common(DbType.Oledb, ConfigurationSettings.AppSettings["ConnectionStringExp"], "exp");
+            comnObj = new Common(DataAccess.DbType.Oledb);
+            comnObjExp = new Common(DataAccess.DbType.Oledb, ConfigurationSettings.AppSettings["ConnectionStringExp"], "exp");
 
             init = new Initial(comnObj);
             is2fci = new IssueToFCI(comnObj);

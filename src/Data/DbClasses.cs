@@ -1,6 +1,5 @@
 using System;
 using DataAccess;
-using DataAccess.Generic;
 using System.Data;
 
 namespace Data

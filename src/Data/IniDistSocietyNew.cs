@@ -46,4 +46,8 @@ namespace Data
 			}		
 		}		//end of constructor
 	}
+	// the same record under the name most callers use
+	public class IniDistSociety : IniDistSocietyNew
+	{
+	}
 }

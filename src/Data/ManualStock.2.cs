@@ -215,7 +215,7 @@ namespace Data
 
 
     // Gunny Bags Receipt 
-    public class GunnyBagsReceiptOLD  //table Name: GunnyBagsReceipt   
+    public class GunnyBagsReceipt  //table Name: GunnyBagsReceipt   
     {
         Common cCommon;
         DbClass db;
@@ -232,6 +232,7 @@ namespace Data
         public string frmWhereToRecv;
         public string BagsType;
         public string TruckNo;
+        public string Years;
         public string userid;
         public string datetimestamp;
         public string opration;
@@ -239,7 +240,7 @@ namespace Data
         public string District_ID;
         public string Locked;
         public string Transferred;
-        public GunnyBagsReceiptOLD(Common cCommon)
+        public GunnyBagsReceipt(Common cCommon)
         {
             db = new DbClass(cCommon);
         }
@@ -268,6 +269,7 @@ namespace Data
                     frmWhereToRecv = dr["frmWhereToRecv"].ToString();
                     BagsType = dr["BagsType"].ToString();
                     TruckNo = dr["TruckNo"].ToString();
+                    Years = dr["Years"].ToString();
                     userid = dr["userid"].ToString();
                     datetimestamp = dr["datetimestamp"].ToString();
                     opration = dr["opration"].ToString();
@@ -321,7 +323,7 @@ namespace Data
 
         public int insert()
         {
-            string sql = "insert into  GunnyBagsReceipt (GReceiptNo,DMNumber,DateOfRecv,BagNew,BagOld,NoOfBags,fromWhereType,frmWhereToRecv,BagsType,TruckNo,userid,datetimestamp,opration,SocietyCode,District_ID,Locked,Transferred) values(@GReceiptNo,@DMNumber,@DateOfRecv,@BagNew,@BagOld,@NoOfBags,@fromWhereType,@frmWhereToRecv,@BagsType,@TruckNo,@userid,@datetimestamp,@opration,@SocietyCode,@District_ID,@Locked,@Transferred)";
+            string sql = "insert into  GunnyBagsReceipt (GReceiptNo,DMNumber,DateOfRecv,BagNew,BagOld,NoOfBags,fromWhereType,frmWhereToRecv,BagsType,TruckNo,Years,userid,datetimestamp,opration,SocietyCode,District_ID,Locked,Transferred) values(@GReceiptNo,@DMNumber,@DateOfRecv,@BagNew,@BagOld,@NoOfBags,@fromWhereType,@frmWhereToRecv,@BagsType,@TruckNo,@Years,@userid,@datetimestamp,@opration,@SocietyCode,@District_ID,@Locked,@Transferred)";
             db.DbParameters.Clear();
             db.DbParameters.Add("@GReceiptNo", GReceiptNo);
             db.DbParameters.Add("@DMNumber", DMNumber);
@@ -333,6 +335,7 @@ namespace Data
             db.DbParameters.Add("@frmWhereToRecv", frmWhereToRecv);
             db.DbParameters.Add("@BagsType", BagsType);
             db.DbParameters.Add("@TruckNo", TruckNo);
+            db.DbParameters.Add("@Years", Years);
             db.DbParameters.Add("@userid", userid);
             db.DbParameters.Add("@datetimestamp", datetimestamp);
             db.DbParameters.Add("@opration", opration);
@@ -346,7 +349,7 @@ namespace Data
 
         public int update()
         {
-            string sql = "update GunnyBagsReceipt set GReceiptNo=@GReceiptNo,DMNumber=@DMNumber,DateOfRecv=@DateOfRecv,BagNew=@BagNew,BagOld=@BagOld,NoOfBags=@NoOfBags,fromWhereType=@fromWhereType,frmWhereToRecv=@frmWhereToRecv,BagsType=@BagsType,TruckNo=@TruckNo,userid=@userid,datetimestamp=@datetimestamp,opration=@opration,SocietyCode=@SocietyCode,District_ID=@District_ID,Locked=@Locked,Transferred=@Transferred where GReceiptNo =@GReceiptNo";
+            string sql = "update GunnyBagsReceipt set GReceiptNo=@GReceiptNo,DMNumber=@DMNumber,DateOfRecv=@DateOfRecv,BagNew=@BagNew,BagOld=@BagOld,NoOfBags=@NoOfBags,fromWhereType=@fromWhereType,frmWhereToRecv=@frmWhereToRecv,BagsType=@BagsType,TruckNo=@TruckNo,Years=@Years,userid=@userid,datetimestamp=@datetimestamp,opration=@opration,SocietyCode=@SocietyCode,District_ID=@District_ID,Locked=@Locked,Transferred=@Transferred where GReceiptNo =@GReceiptNo";
             db.DbParameters.Clear();
 
             db.DbParameters.Add("@GReceiptNo", GReceiptNo);
@@ -359,6 +362,7 @@ namespace Data
             db.DbParameters.Add("@frmWhereToRecv", frmWhereToRecv);
             db.DbParameters.Add("@BagsType", BagsType);
             db.DbParameters.Add("@TruckNo", TruckNo);
+            db.DbParameters.Add("@Years", Years);
             db.DbParameters.Add("@userid", userid);
             db.DbParameters.Add("@datetimestamp", datetimestamp);
             db.DbParameters.Add("@opration", opration);

@@ -48,6 +48,10 @@ public class Common
         }
     }
     public String MDBFile = CommonTasks.databaseName;
+    /// <summary>
+    /// Connection string built by OpenConnection, read by DbClass
+    /// </summary>
+    public string ConnectionString;
     #endregion
 
     public Common(DbType dbtype, string Connection_String)
@@ -160,6 +164,7 @@ public class Common
                 string connStr =
                 ConfigurationSettings.AppSettings["ConnectionString"]+vMill.MyPassword +
                 ";Data Source=" + Path.GetDirectoryName(Application.ExecutablePath) + @"\" + MDBFile;
+                ConnectionString = connStr;
                 _Connection = GetConnection(connStr);
                 _Connection.Open();
             }
@@ -183,7 +188,7 @@ public class Common
                         ConfigurationSettings.AppSettings["ConnectionStringExp"] +
                         Path.GetDirectoryName(Application.ExecutablePath) + @"\"+ 
                         CommonTasks.expdatabase;
-
+                    ConnectionString = connStr1;
                     _Connection = GetConnection(connStr1);
                     _Connection.Open();
                 }
@@ -206,6 +211,7 @@ public class Common
                 string connStr =
                     ConfigurationSettings.AppSettings["ConnectionString"] + dbFile.password +
                     ";Data Source=" + Path.GetDirectoryName(Application.ExecutablePath) + @"\" + dbFile.databaseName;
+                ConnectionString = connStr;
                 _Connection = GetConnection(connStr);
                 _Connection.Open();
             }

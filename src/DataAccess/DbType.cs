@@ -1,8 +1,6 @@
 using System.Data;
 using System.Management;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 
 namespace DataAccess
 {

@@ -4,7 +4,7 @@ using System.Data;
 using DataAccess;
 namespace Data
 {
-    public class GunnyBagsIssueTableOLD
+    public class GunnyBagsIssueTable
     {
         private Common cCommon;
         DbClass db;
@@ -19,6 +19,7 @@ namespace Data
         public System.String ToWhereToIssue;
         public System.String BagsType;
         public System.String TruckNo;
+        public System.String Years;
         public System.String userid;
         public System.String datetimestamp;
         public System.String opration;
@@ -28,7 +29,7 @@ namespace Data
         public System.String Transferred;
             
 
-        public GunnyBagsIssueTableOLD(Common cCommon)
+        public GunnyBagsIssueTable(Common cCommon)
         {
             db = new DbClass(cCommon);
         }
@@ -55,6 +56,7 @@ namespace Data
 	ToWhereToIssue = dr1["ToWhereToIssue"].ToString();	   
 	BagsType = dr1["BagsType"].ToString();	   
 	TruckNo = dr1["TruckNo"].ToString();	   
+	Years = dr1["Years"].ToString();	   
 	userid = dr1["userid"].ToString();	   
 	datetimestamp = dr1["datetimestamp"].ToString();	   
 	opration = dr1["opration"].ToString();	   
@@ -90,6 +92,7 @@ namespace Data
 	ToWhereToIssue = dr1["ToWhereToIssue"].ToString();	   
 	BagsType = dr1["BagsType"].ToString();	   
 	TruckNo = dr1["TruckNo"].ToString();	   
+	Years = dr1["Years"].ToString();	   
 	userid = dr1["userid"].ToString();	   
 	datetimestamp = dr1["datetimestamp"].ToString();	   
 	opration = dr1["opration"].ToString();	   
@@ -144,7 +147,7 @@ namespace Data
         }
         public int insert()
         {
-            string _sql = "insert into  GunnyBagsIssueTable (IssueNo,DateOfIssue,BagNew,BagOld,NoOfBags,ToWhereType,ToWhereToIssue,BagsType,TruckNo,userid,datetimestamp,opration,SocietyCode,District_ID,Locked,Transferred) values(@IssueNo,@DateOfIssue,@BagNew,@BagOld,@NoOfBags,@ToWhereType,@ToWhereToIssue,@BagsType,@TruckNo,@userid,@datetimestamp,@opration,@SocietyCode,@District_ID,@Locked,@Transferred)";
+            string _sql = "insert into  GunnyBagsIssueTable (IssueNo,DateOfIssue,BagNew,BagOld,NoOfBags,ToWhereType,ToWhereToIssue,BagsType,TruckNo,Years,userid,datetimestamp,opration,SocietyCode,District_ID,Locked,Transferred) values(@IssueNo,@DateOfIssue,@BagNew,@BagOld,@NoOfBags,@ToWhereType,@ToWhereToIssue,@BagsType,@TruckNo,@Years,@userid,@datetimestamp,@opration,@SocietyCode,@District_ID,@Locked,@Transferred)";
 
             db.DbParameters.Clear();
             db.DbParameters.Add("@IssueNo",IssueNo);
@@ -156,6 +159,7 @@ namespace Data
             db.DbParameters.Add("@ToWhereToIssue",ToWhereToIssue);
             db.DbParameters.Add("@BagsType",BagsType);
             db.DbParameters.Add("@TruckNo",TruckNo);
+            db.DbParameters.Add("@Years",Years);
             db.DbParameters.Add("@userid",userid);
             db.DbParameters.Add("@datetimestamp",datetimestamp);
             db.DbParameters.Add("@opration",opration);
@@ -169,7 +173,7 @@ namespace Data
         }
         public int update()
         {
-            string _sql = "update GunnyBagsIssueTable set IssueNo=@IssueNo,DateOfIssue=@DateOfIssue,BagNew=@BagNew,BagOld=@BagOld,NoOfBags=@NoOfBags,ToWhereType=@ToWhereType,ToWhereToIssue=@ToWhereToIssue,BagsType=@BagsType,TruckNo=@TruckNo,userid=@userid,datetimestamp=@datetimestamp,opration=@opration,SocietyCode=@SocietyCode,District_ID=@District_ID,Locked=@Locked,Transferred=@Transferred where IssueNo =@IssueNo";
+            string _sql = "update GunnyBagsIssueTable set IssueNo=@IssueNo,DateOfIssue=@DateOfIssue,BagNew=@BagNew,BagOld=@BagOld,NoOfBags=@NoOfBags,ToWhereType=@ToWhereType,ToWhereToIssue=@ToWhereToIssue,BagsType=@BagsType,TruckNo=@TruckNo,Years=@Years,userid=@userid,datetimestamp=@datetimestamp,opration=@opration,SocietyCode=@SocietyCode,District_ID=@District_ID,Locked=@Locked,Transferred=@Transferred where IssueNo =@IssueNo";
             db.DbParameters.Clear();
             db.DbParameters.Add("@IssueNo",IssueNo);
             db.DbParameters.Add("@DateOfIssue",DateOfIssue);
@@ -180,6 +184,7 @@ namespace Data
             db.DbParameters.Add("@ToWhereToIssue",ToWhereToIssue);
             db.DbParameters.Add("@BagsType",BagsType);
             db.DbParameters.Add("@TruckNo",TruckNo);
+            db.DbParameters.Add("@Years",Years);
             db.DbParameters.Add("@userid",userid);
             db.DbParameters.Add("@datetimestamp",datetimestamp);
             db.DbParameters.Add("@opration",opration);

@@ -1,0 +1,26 @@
+using System;
+using System.Data;
+using DataAccess;
+
+namespace Data
+{
+	public class Tehsil
+	{
+		private DbClass db;
+		public bool found;
+
+		public Tehsil(Common cCommon)
+		{
+			db = new DbClass(cCommon);
+		}
+		public DataSet selectAny(string selectstatement)
+		{
+			found = false;
+			string query = selectstatement; 
+			db.DbParameters.Clear();
+			db.Query = query;
+			DataSet ds = db.SelectinDataSet();
+			return ds;		
+		}
+	}
+}
