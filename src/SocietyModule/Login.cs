@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Windows;
 using System.Management;
 
 using Microsoft.Win32;
