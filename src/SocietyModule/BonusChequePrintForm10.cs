@@ -269,7 +269,7 @@ namespace SocietyModule
         public BonusChequePrintForm10()
         {
             InitializeComponent();
-            cCommon = new Common(DbType.Oledb);
+            cCommon = new Common(DataAccess.DbType.Oledb);
             bonusObj = new Data.BonusPayment(cCommon);
             socDetObj = new Data.Society_Details(cCommon);
             bonusCheqObj = new Data.BonusCheques(cCommon);

@@ -555,7 +555,7 @@ namespace SocietyModule
         #endregion
         public bool chkChequeNoBelongToBonusCheques(string chequeNo)
         {
-            Data.BonusCheques bCheques = new SocietyModule.Data.BonusCheques(comnObj);
+            Data.BonusCheques bCheques = new Data.BonusCheques(comnObj);
             bool found = false;
             // Single quotes are doubled because the number is concatenated into SQL text.
             string safeChequeNo = chequeNo == null ? "" : chequeNo.Replace("'", "''");

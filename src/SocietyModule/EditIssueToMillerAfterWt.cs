@@ -9,7 +9,6 @@ using Microsoft.Win32;
 using System.Data.OleDb;
 using System.Data;
 using Microsoft.Win32;
-using FPS;
 
 
 namespace SocietyModule

@@ -76,7 +76,7 @@ namespace SocietyModule
         public GunnyBagsIssueForm()
         {
             InitializeComponent();
-            cCommon = new Common(DbType.Oledb);
+            cCommon = new Common(DataAccess.DbType.Oledb);
             gunnyBagObj = new GunnyBagsIssueTable(cCommon);
             iniSocObj = new IniDistSociety();
             socObj = new Society(cCommon);

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Data;
 using DataAccess;
 using CrystalDecisions.CrystalReports.Engine;
-using CommonReportNameSpace;
 #endregion
 namespace SocietyModule
 {
