@@ -1,4 +1,3 @@
-using SocietyModule.Data;
 using CrystalDecisions.Shared;
 using System;
 

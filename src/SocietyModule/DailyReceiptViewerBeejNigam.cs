@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 using CrystalDecisions.Shared;
-using SocietyModule.Data;
 
 namespace SocietyModule
 {

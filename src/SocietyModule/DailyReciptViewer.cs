@@ -6,6 +6,7 @@ using Data;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
+using SocietyModule.Reports.Receipt;
 
 namespace SocietyModule
 {

@@ -1,5 +1,3 @@
-using MessagingToolkit.QRCode.Codec;
-using MessagingToolkit.QRCode.Codec.Data;
 using System;
 using System.IO;
 using System.Windows.Forms;

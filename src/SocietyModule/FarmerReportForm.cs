@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
-using AxAcroPDFLib;
 using System.Security.Permissions;
 using Data;
 using System.IO;

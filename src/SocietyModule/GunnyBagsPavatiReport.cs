@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.OleDb;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
-using MessagingToolkit.QRCode.Codec;
 
 namespace SocietyModule
 {

@@ -148,7 +148,7 @@ namespace SocietyModule
 		}
 	}
 
-	[System.Drawing.ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
+	[System.Drawing.ToolboxBitmap(typeof(CrystalDecisions.Shared.ExportOptions), "report.bmp")]
 	public class CachedSangrahankendraReport1 : System.ComponentModel.Component, ICachedReport
 	{
 		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]

@@ -139,7 +139,7 @@ namespace SocietyModule
 		}
 	}
 
-	[ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
+	[ToolboxBitmap(typeof(CrystalDecisions.Shared.ExportOptions), "report.bmp")]
 	public class CachedCrystalReportFarmerDetails : System.ComponentModel.Component, ICachedReport
 	{
 		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]

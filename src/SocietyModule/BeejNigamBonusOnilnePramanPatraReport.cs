@@ -1,0 +1,52 @@
+// Report class in the generated shape of its neighbours; its layout (BeejNigamBonusOnilnePramanPatraReport.rpt) is not in the source,
+// so the Crystal stand-in shows the parameters the viewer gives it.
+namespace SocietyModule
+{
+    using CrystalDecisions.CrystalReports.Engine;
+    using CrystalDecisions.Shared;
+
+    public class BeejNigamBonusOnilnePramanPatraReport : ReportClass
+    {
+        public BeejNigamBonusOnilnePramanPatraReport()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get
+            {
+                return "BeejNigamBonusOnilnePramanPatraReport.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public override bool NewGenerator
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        public override string FullResourceName
+        {
+            get
+            {
+                return "SocietyModule.BeejNigamBonusOnilnePramanPatraReport.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public IParameterField Parameter_fccode
+        {
+            get { return base.DataDefinition.ParameterFields["fccode"]; }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+// Report class in the generated shape of its neighbours; its layout (CrptBonusCertificate.rpt) is not in the source,
+// so the Crystal stand-in shows the parameters the viewer gives it.
+namespace SocietyModule
+{
+    using CrystalDecisions.CrystalReports.Engine;
+    using CrystalDecisions.Shared;
+
+    public class CrptBonusCertificate : ReportClass
+    {
+        public CrptBonusCertificate()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get
+            {
+                return "CrptBonusCertificate.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public override bool NewGenerator
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        public override string FullResourceName
+        {
+            get
+            {
+                return "SocietyModule.CrptBonusCertificate.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public IParameterField Parameter_rcptNo
+        {
+            get { return base.DataDefinition.ParameterFields["rcptNo"]; }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+// Report class in the generated shape of its neighbours; its layout (CrstlReportIssueToSangrahan.rpt) is not in the source,
+// so the Crystal stand-in shows the parameters the viewer gives it.
+namespace SocietyModule
+{
+    using CrystalDecisions.CrystalReports.Engine;
+    using CrystalDecisions.Shared;
+
+    public class CrstlReportIssueToSangrahan : ReportClass
+    {
+        public CrstlReportIssueToSangrahan()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get
+            {
+                return "CrstlReportIssueToSangrahan.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public override bool NewGenerator
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        public override string FullResourceName
+        {
+            get
+            {
+                return "SocietyModule.CrstlReportIssueToSangrahan.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public IParameterField Parameter_IssueNumber
+        {
+            get { return base.DataDefinition.ParameterFields["IssueNumber"]; }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+// Report class in the generated shape of its neighbours; its layout (CrystalReportBankReconciliationOnline.rpt) is not in the source,
+// so the Crystal stand-in shows the parameters the viewer gives it.
+namespace SocietyModule
+{
+    using CrystalDecisions.CrystalReports.Engine;
+    using CrystalDecisions.Shared;
+
+    public class CrystalReportBankReconciliationOnline : ReportClass
+    {
+        public CrystalReportBankReconciliationOnline()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get
+            {
+                return "CrystalReportBankReconciliationOnline.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public override bool NewGenerator
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        public override string FullResourceName
+        {
+            get
+            {
+                return "SocietyModule.CrystalReportBankReconciliationOnline.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public IParameterField Parameter_forDate
+        {
+            get { return base.DataDefinition.ParameterFields["forDate"]; }
+        }
+    }
+}

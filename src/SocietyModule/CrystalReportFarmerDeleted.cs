@@ -1,0 +1,46 @@
+// Report class in the generated shape of its neighbours; its layout (CrystalReportFarmerDeleted.rpt) is not in the source,
+// so the Crystal stand-in shows the parameters the viewer gives it.
+namespace SocietyModule
+{
+    using CrystalDecisions.CrystalReports.Engine;
+
+    public class CrystalReportFarmerDeleted : ReportClass
+    {
+        public CrystalReportFarmerDeleted()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get
+            {
+                return "CrystalReportFarmerDeleted.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public override bool NewGenerator
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        public override string FullResourceName
+        {
+            get
+            {
+                return "SocietyModule.CrystalReportFarmerDeleted.rpt";
+            }
+            set
+            {
+            }
+        }
+    }
+}

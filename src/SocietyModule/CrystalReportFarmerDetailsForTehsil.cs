@@ -1,0 +1,46 @@
+// Report class in the generated shape of its neighbours; its layout (CrystalReportFarmerDetailsForTehsil.rpt) is not in the source,
+// so the Crystal stand-in shows the parameters the viewer gives it.
+namespace SocietyModule
+{
+    using CrystalDecisions.CrystalReports.Engine;
+
+    public class CrystalReportFarmerDetailsForTehsil : ReportClass
+    {
+        public CrystalReportFarmerDetailsForTehsil()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get
+            {
+                return "CrystalReportFarmerDetailsForTehsil.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public override bool NewGenerator
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        public override string FullResourceName
+        {
+            get
+            {
+                return "SocietyModule.CrystalReportFarmerDetailsForTehsil.rpt";
+            }
+            set
+            {
+            }
+        }
+    }
+}

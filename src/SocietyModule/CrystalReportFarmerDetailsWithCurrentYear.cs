@@ -1,0 +1,46 @@
+// Report class in the generated shape of its neighbours; its layout (CrystalReportFarmerDetailsWithCurrentYear.rpt) is not in the source,
+// so the Crystal stand-in shows the parameters the viewer gives it.
+namespace SocietyModule
+{
+    using CrystalDecisions.CrystalReports.Engine;
+
+    public class CrystalReportFarmerDetailsWithCurrentYear : ReportClass
+    {
+        public CrystalReportFarmerDetailsWithCurrentYear()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get
+            {
+                return "CrystalReportFarmerDetailsWithCurrentYear.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public override bool NewGenerator
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        public override string FullResourceName
+        {
+            get
+            {
+                return "SocietyModule.CrystalReportFarmerDetailsWithCurrentYear.rpt";
+            }
+            set
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+// Report class in the generated shape of its neighbours; its layout (CrystalReportIssueToMiller.rpt) is not in the source,
+// so the Crystal stand-in shows the parameters the viewer gives it.
+namespace SocietyModule
+{
+    using CrystalDecisions.CrystalReports.Engine;
+    using CrystalDecisions.Shared;
+
+    public class CrystalReportIssueToMiller : ReportClass
+    {
+        public CrystalReportIssueToMiller()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get
+            {
+                return "CrystalReportIssueToMiller.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public override bool NewGenerator
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        public override string FullResourceName
+        {
+            get
+            {
+                return "SocietyModule.CrystalReportIssueToMiller.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public IParameterField Parameter_IssueToMillNo
+        {
+            get { return base.DataDefinition.ParameterFields["IssueToMillNo"]; }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+// Report class in the generated shape of its neighbours; its layout (CrystalReportPaddyIssueAccDO.rpt) is not in the source,
+// so the Crystal stand-in shows the parameters the viewer gives it.
+namespace SocietyModule
+{
+    using CrystalDecisions.CrystalReports.Engine;
+    using CrystalDecisions.Shared;
+
+    public class CrystalReportPaddyIssueAccDO : ReportClass
+    {
+        public CrystalReportPaddyIssueAccDO()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get
+            {
+                return "CrystalReportPaddyIssueAccDO.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public override bool NewGenerator
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        public override string FullResourceName
+        {
+            get
+            {
+                return "SocietyModule.CrystalReportPaddyIssueAccDO.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public IParameterField Parameter_completed
+        {
+            get { return base.DataDefinition.ParameterFields["completed"]; }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+// Report class in the generated shape of its neighbours; its layout (GunnyBagsFromFarmerPawatiReport.rpt) is not in the source,
+// so the Crystal stand-in shows the parameters the viewer gives it.
+namespace SocietyModule
+{
+    using CrystalDecisions.CrystalReports.Engine;
+    using CrystalDecisions.Shared;
+
+    public class GunnyBagsFromFarmerPawatiReport : ReportClass
+    {
+        public GunnyBagsFromFarmerPawatiReport()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get
+            {
+                return "GunnyBagsFromFarmerPawatiReport.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public override bool NewGenerator
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        public override string FullResourceName
+        {
+            get
+            {
+                return "SocietyModule.GunnyBagsFromFarmerPawatiReport.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public IParameterField Parameter_ReceiptNo
+        {
+            get { return base.DataDefinition.ParameterFields["ReceiptNo"]; }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+// Report class in the generated shape of its neighbours; its layout (GunnyBagsPurchaseFromFarmerDetailsReport.rpt) is not in the source,
+// so the Crystal stand-in shows the parameters the viewer gives it.
+namespace SocietyModule
+{
+    using CrystalDecisions.CrystalReports.Engine;
+    using CrystalDecisions.Shared;
+
+    public class GunnyBagsPurchaseFromFarmerDetailsReport : ReportClass
+    {
+        public GunnyBagsPurchaseFromFarmerDetailsReport()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get
+            {
+                return "GunnyBagsPurchaseFromFarmerDetailsReport.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public override bool NewGenerator
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        public override string FullResourceName
+        {
+            get
+            {
+                return "SocietyModule.GunnyBagsPurchaseFromFarmerDetailsReport.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public IParameterField Parameter_Operation
+        {
+            get { return base.DataDefinition.ParameterFields["Operation"]; }
+        }
+    }
+}

@@ -1,0 +1,57 @@
+// Report class in the generated shape of its neighbours; its layout (MillReportSummary.rpt) is not in the source,
+// so the Crystal stand-in shows the parameters the viewer gives it.
+namespace SocietyModule
+{
+    using CrystalDecisions.CrystalReports.Engine;
+    using CrystalDecisions.Shared;
+
+    public class MillReportSummary : ReportClass
+    {
+        public MillReportSummary()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get
+            {
+                return "MillReportSummary.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public override bool NewGenerator
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        public override string FullResourceName
+        {
+            get
+            {
+                return "SocietyModule.MillReportSummary.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public IParameterField Parameter_Mill_ID
+        {
+            get { return base.DataDefinition.ParameterFields["Mill_ID"]; }
+        }
+
+        public IParameterField Parameter_CountDeliveryOrder
+        {
+            get { return base.DataDefinition.ParameterFields["CountDeliveryOrder"]; }
+        }
+    }
+}

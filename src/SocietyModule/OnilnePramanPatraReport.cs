@@ -1,0 +1,52 @@
+// Report class in the generated shape of its neighbours; its layout (OnilnePramanPatraReport.rpt) is not in the source,
+// so the Crystal stand-in shows the parameters the viewer gives it.
+namespace SocietyModule
+{
+    using CrystalDecisions.CrystalReports.Engine;
+    using CrystalDecisions.Shared;
+
+    public class OnilnePramanPatraReport : ReportClass
+    {
+        public OnilnePramanPatraReport()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get
+            {
+                return "OnilnePramanPatraReport.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public override bool NewGenerator
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        public override string FullResourceName
+        {
+            get
+            {
+                return "SocietyModule.OnilnePramanPatraReport.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public IParameterField Parameter_receiptno
+        {
+            get { return base.DataDefinition.ParameterFields["receiptno"]; }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+// Report class in the generated shape of its neighbours; its layout (PrintChequeReport.rpt) is not in the source,
+// so the Crystal stand-in shows the parameters the viewer gives it.
+namespace SocietyModule
+{
+    using CrystalDecisions.CrystalReports.Engine;
+    using CrystalDecisions.Shared;
+
+    public class PrintChequeReport : ReportClass
+    {
+        public PrintChequeReport()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get
+            {
+                return "PrintChequeReport.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public override bool NewGenerator
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        public override string FullResourceName
+        {
+            get
+            {
+                return "SocietyModule.PrintChequeReport.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public IParameterField Parameter_ChequeNo
+        {
+            get { return base.DataDefinition.ParameterFields["ChequeNo"]; }
+        }
+    }
+}

@@ -1,0 +1,57 @@
+// Report class in the generated shape of its neighbours; its layout (SecurityReport.rpt) is not in the source,
+// so the Crystal stand-in shows the parameters the viewer gives it.
+namespace SocietyModule
+{
+    using CrystalDecisions.CrystalReports.Engine;
+    using CrystalDecisions.Shared;
+
+    public class SecurityReport : ReportClass
+    {
+        public SecurityReport()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get
+            {
+                return "SecurityReport.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public override bool NewGenerator
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        public override string FullResourceName
+        {
+            get
+            {
+                return "SocietyModule.SecurityReport.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        public IParameterField Parameter_FromDate
+        {
+            get { return base.DataDefinition.ParameterFields["FromDate"]; }
+        }
+
+        public IParameterField Parameter_ToDate
+        {
+            get { return base.DataDefinition.ParameterFields["ToDate"]; }
+        }
+    }
+}

@@ -1,0 +1,94 @@
+using System;
+using System.Windows.Forms;
+using CrystalDecisions.Shared;
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace SocietyModule
+{
+    /// <summary>
+    /// Bonus cheque of a farmer, opened by the bonus cheque forms; set farmerCode and chequeID before
+    /// it is shown.
+    /// </summary>
+    public class frmPrintBonusChequeViewer : Form
+    {
+        public string farmerCode;
+        public string chequeID;
+        private CrystalDecisions.Windows.Forms.CrystalReportViewer crystalReportViewer1;
+        private System.ComponentModel.IContainer components = null;
+
+        public frmPrintBonusChequeViewer()
+        {
+            InitializeComponent();
+        }
+
+        private void crystalReportViewer1_Load(object sender, EventArgs e)
+        {
+            BonusChequePrintKanker rpt = new BonusChequePrintKanker();
+            foreach (CrystalDecisions.CrystalReports.Engine.Table table in rpt.Database.Tables)
+            {
+                TableLogOnInfo logonInfo = table.LogOnInfo;
+                logonInfo.ConnectionInfo.DatabaseName = System.IO.Path.GetDirectoryName(Application.ExecutablePath) + "\\" + CommonTasks.databaseName;
+                logonInfo.ConnectionInfo.ServerName = System.IO.Path.GetDirectoryName(Application.ExecutablePath) + "\\" + CommonTasks.databaseName;
+                logonInfo.ConnectionInfo.Password = new Data.Password().MyPassword;
+                logonInfo.ConnectionInfo.UserID = "";
+                table.ApplyLogOnInfo(logonInfo);
+            }
+
+            ParameterFieldDefinitions parameterFields = rpt.DataDefinition.ParameterFields;
+            setParameter(parameterFields, "FarmerCode", farmerCode);
+            setParameter(parameterFields, "ChequeID", chequeID);
+            crystalReportViewer1.ReportSource = rpt;
+        }
+
+        private void setParameter(ParameterFieldDefinitions parameterFields, string name, object value)
+        {
+            ParameterDiscreteValue discreteValue = new ParameterDiscreteValue();
+            discreteValue.Value = value;
+            ParameterFieldDefinition parameterField = parameterFields[name];
+            ParameterValues values = parameterField.CurrentValues;
+            values.Add(discreteValue);
+            parameterField.ApplyCurrentValues(values);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.crystalReportViewer1 = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
+            this.SuspendLayout();
+            // 
+            // crystalReportViewer1
+            // 
+            this.crystalReportViewer1.ActiveViewIndex = -1;
+            this.crystalReportViewer1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.crystalReportViewer1.DisplayGroupTree = false;
+            this.crystalReportViewer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.crystalReportViewer1.Location = new System.Drawing.Point(0, 0);
+            this.crystalReportViewer1.Name = "crystalReportViewer1";
+            this.crystalReportViewer1.SelectionFormula = "";
+            this.crystalReportViewer1.Size = new System.Drawing.Size(1028, 745);
+            this.crystalReportViewer1.TabIndex = 0;
+            this.crystalReportViewer1.ViewTimeSelectionFormula = "";
+            this.crystalReportViewer1.Load += new System.EventHandler(this.crystalReportViewer1_Load);
+            // 
+            // frmPrintBonusChequeViewer
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1028, 745);
+            this.Controls.Add(this.crystalReportViewer1);
+            this.Name = "frmPrintBonusChequeViewer";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "बोनस चेक प्रिंट करें";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.ResumeLayout(false);
+        }
+    }
+}
