@@ -1,0 +1,436 @@
+// Stand-in for the Jet 4.0 SQL dialect (Microsoft.Jet.OLEDB.4.0): the one place where the program's
+// Jet SQL becomes SQLite SQL. Used by the System.Data.OleDb stand-in in this folder.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Text;
+
+namespace System.Data.OleDb
+{
+    /// <summary>What the translator needs to know of the database: date columns and table definitions.</summary>
+    internal interface IJetSchema
+    {
+        bool IsTable(string name);
+        bool IsDateColumn(string table, string column);
+        string CreateSql(string table);
+        List<string> Columns(string table);
+    }
+
+    /// <summary>Jet SQL rewritten for SQLite. Parameters become @p0, @p1... bound by position of first appearance.</summary>
+    internal class JetSql
+    {
+        public string Sql;
+        public int ParamCount;
+        public List<bool> DateParams = new List<bool>();  // slot i compares with / is written to a date column
+        public string AttachFile;                         // IN '<file>' clause: the file to attach as jetext
+
+        enum K { Ws, Str, Ident, Num, Param, Op }
+        class Tok { public K Kind; public string Text; public bool Date; public Tok(K k, string t) { Kind = k; Text = t; } }
+
+        List<Tok> t;
+        IJetSchema schema;
+
+        public static JetSql Translate(string sql, IJetSchema schema)
+        {
+            JetSql j = new JetSql();
+            j.schema = schema;
+            j.t = Tokenize(sql ?? "");
+            j.Run();
+            return j;
+        }
+
+        // ---------- tokens ----------
+        static bool IsIdChar(char c)
+        {
+            if (char.IsLetterOrDigit(c) || c == '_' || c == '$') return true;
+            UnicodeCategory u = char.GetUnicodeCategory(c);
+            return u == UnicodeCategory.NonSpacingMark || u == UnicodeCategory.SpacingCombiningMark;
+        }
+
+        static List<Tok> Tokenize(string s)
+        {
+            List<Tok> r = new List<Tok>();
+            int i = 0, n = s.Length;
+            while (i < n)
+            {
+                char c = s[i];
+                int st = i;
+                if (char.IsWhiteSpace(c)) { while (i < n && char.IsWhiteSpace(s[i])) i++; r.Add(new Tok(K.Ws, s.Substring(st, i - st))); }
+                else if (c == '\'' || c == '"')
+                {
+                    StringBuilder b = new StringBuilder();
+                    i++;
+                    while (i < n) { if (s[i] == c) { if (i + 1 < n && s[i + 1] == c) { b.Append(c); i += 2; continue; } i++; break; } b.Append(s[i++]); }
+                    r.Add(new Tok(K.Str, Quote(b.ToString())));
+                }
+                else if (c == '#' && DateLiteral(s, i) > 0)
+                {
+                    int e = DateLiteral(s, i);
+                    r.Add(new Tok(K.Str, Quote(Canon(ParseDate(s.Substring(i + 1, e - i - 1).Trim(), true)))));
+                    i = e + 1;
+                }
+                else if (c == '[') { int e = s.IndexOf(']', i); if (e < 0) e = n - 1; r.Add(new Tok(K.Ident, s.Substring(i, e - i + 1))); i = e + 1; }
+                else if (c == '`') { int e = s.IndexOf('`', i + 1); if (e < 0) e = n - 1; r.Add(new Tok(K.Ident, "[" + s.Substring(i + 1, e - i - 1) + "]")); i = e + 1; }
+                else if (char.IsDigit(c) || (c == '.' && i + 1 < n && char.IsDigit(s[i + 1])))
+                {
+                    while (i < n && (char.IsDigit(s[i]) || s[i] == '.')) i++;
+                    r.Add(new Tok(K.Num, s.Substring(st, i - st)));
+                }
+                else if (IsIdChar(c)) { while (i < n && IsIdChar(s[i])) i++; r.Add(new Tok(K.Ident, s.Substring(st, i - st))); }
+                else if (c == '?') { i++; r.Add(new Tok(K.Param, "?")); }
+                else if (c == '@' && i + 1 < n && IsIdChar(s[i + 1])) { i++; while (i < n && IsIdChar(s[i])) i++; r.Add(new Tok(K.Param, s.Substring(st, i - st))); }
+                else
+                {
+                    string two = i + 1 < n ? s.Substring(i, 2) : "";
+                    if (two == "<=" || two == ">=" || two == "<>" || two == "!=" || two == "||") { r.Add(new Tok(K.Op, two)); i += 2; }
+                    else { r.Add(new Tok(K.Op, c.ToString())); i++; }
+                }
+            }
+            return r;
+        }
+
+        // #...# holding a date: index of the closing #, else -1
+        static int DateLiteral(string s, int i)
+        {
+            int e = s.IndexOf('#', i + 1);
+            if (e < 0) return -1;
+            string d = s.Substring(i + 1, e - i - 1).Trim();
+            if (d.Length == 0 || !char.IsDigit(d[0])) return -1;
+            foreach (char c in d) if (!(char.IsDigit(c) || c == '/' || c == '-' || c == ':' || c == ' ' || c == '.' || "AaPpMm".IndexOf(c) >= 0)) return -1;
+            return e;
+        }
+
+        static string Quote(string s) { return "'" + s.Replace("'", "''") + "'"; }
+        static string Unquote(string s) { return s.Substring(1, s.Length - 2).Replace("''", "'"); }
+
+        // ---------- dates ----------
+        public const string CanonFormat = "yyyy-MM-dd HH:mm:ss";
+        public static string Canon(DateTime d) { return d.ToString(CanonFormat, CultureInfo.InvariantCulture); }
+
+        /// <summary>Jet's reading of a date text: the locale's order first (month first for #..# literals),
+        /// the other order when that is no valid date, and ISO text as stored here.</summary>
+        public static bool TryParseDate(string s, bool monthFirst, out DateTime d)
+        {
+            s = (s ?? "").Trim();
+            DateTimeStyles st = DateTimeStyles.AllowWhiteSpaces;
+            if (DateTime.TryParseExact(s, new[] { CanonFormat, "yyyy-MM-dd", "yyyy-MM-dd HH:mm:ss.FFFFFFF", "yyyy/MM/dd", "yyyy/MM/dd HH:mm:ss" }, CultureInfo.InvariantCulture, st, out d)) return true;
+            CultureInfo first = monthFirst ? CultureInfo.InvariantCulture : CultureInfo.CurrentCulture;
+            CultureInfo second = monthFirst ? CultureInfo.CurrentCulture : CultureInfo.InvariantCulture;
+            if (s.Length > 0 && char.IsDigit(s[0]) && (DateTime.TryParse(s, first, st, out d) || DateTime.TryParse(s, second, st, out d))) return true;
+            // day-first text in a month-first reading (or the reverse) that the cultures above did not take
+            string[] p = s.Split(' ');
+            string[] dm = p[0].Split('/', '-', '.');
+            int a, b, y;
+            if (dm.Length == 3 && int.TryParse(dm[0], out a) && int.TryParse(dm[1], out b) && int.TryParse(dm[2], out y))
+            {
+                int m = monthFirst ? a : b, dd = monthFirst ? b : a;
+                if (m > 12) { int x = m; m = dd; dd = x; }
+                if (y < 100) y += y < 30 ? 2000 : 1900;
+                if (m >= 1 && m <= 12 && dd >= 1 && dd <= DateTime.DaysInMonth(y, m))
+                {
+                    TimeSpan tm = TimeSpan.Zero;
+                    DateTime tt;
+                    if (p.Length > 1 && DateTime.TryParse("2000-01-01 " + string.Join(" ", p, 1, p.Length - 1), CultureInfo.InvariantCulture, st, out tt)) tm = tt.TimeOfDay;
+                    d = new DateTime(y, m, dd) + tm;
+                    return true;
+                }
+            }
+            d = DateTime.MinValue;
+            return false;
+        }
+
+        public static DateTime ParseDate(string s, bool monthFirst)
+        {
+            DateTime d;
+            if (!TryParseDate(s, monthFirst, out d)) throw new Exception("Data type mismatch in criteria expression.");
+            return d;
+        }
+
+        // ---------- helpers over the token list ----------
+        int Next(int i) { for (i++; i < t.Count; i++) if (t[i].Kind != K.Ws) return i; return -1; }
+        int Prev(int i) { for (i--; i >= 0; i--) if (t[i].Kind != K.Ws) return i; return -1; }
+        bool Is(int i, string word) { return i >= 0 && i < t.Count && (t[i].Kind == K.Ident || t[i].Kind == K.Op) && string.Equals(t[i].Text, word, StringComparison.OrdinalIgnoreCase); }
+        static string Bare(string id) { return id.StartsWith("[") ? id.Substring(1, id.Length - 2) : id; }
+        int Close(int open)
+        {
+            int d = 0;
+            for (int i = open; i < t.Count; i++)
+            {
+                if (t[i].Kind != K.Op) continue;
+                if (t[i].Text == "(") d++;
+                else if (t[i].Text == ")" && --d == 0) return i;
+            }
+            return t.Count - 1;
+        }
+        // first token at depth 0 (from i) that is the given word, else -1
+        int FindTop(int from, string word)
+        {
+            int d = 0;
+            for (int i = from; i < t.Count; i++)
+            {
+                if (t[i].Kind == K.Op && t[i].Text == "(") d++;
+                else if (t[i].Kind == K.Op && t[i].Text == ")") d--;
+                else if (d == 0 && Is(i, word)) return i;
+            }
+            return -1;
+        }
+        string Text(int from, int to)
+        {
+            StringBuilder b = new StringBuilder();
+            for (int i = from; i <= to && i < t.Count; i++) b.Append(t[i].Text);
+            return b.ToString();
+        }
+
+        // ---------- the rewrite ----------
+        void Run()
+        {
+            // trailing ;
+            int last = Prev(t.Count);
+            while (last >= 0 && t[last].Text == ";") { t.RemoveRange(last, t.Count - last); last = Prev(t.Count); }
+
+            for (int i = 0; i < t.Count; i++)
+            {
+                Tok k = t[i];
+                int nx = Next(i), pv = Prev(i);
+                bool call = nx >= 0 && t[nx].Text == "(";
+                bool qualified = pv >= 0 && t[pv].Text == ".";
+                if (k.Kind == K.Ident && !qualified)
+                {
+                    string w = k.Text.ToUpperInvariant();
+                    if (w == "DISTINCTROW") { t.RemoveAt(i); if (i < t.Count && t[i].Kind == K.Ws) t.RemoveAt(i); i--; }
+                    else if ((w == "TRUE" || w == "FALSE") && !call) { k.Kind = K.Num; k.Text = w == "TRUE" ? "-1" : "0"; }
+                    else if ((w == "LEFT" || w == "RIGHT") && call) k.Text = "jet" + w.ToLowerInvariant();
+                    else if (w == "ISNULL" && call)
+                    {
+                        // IsNull(x) -> ((x) IS NULL)
+                        int cl = Close(nx);
+                        t.Insert(cl + 1, new Tok(K.Ident, " IS NULL)"));
+                        k.Kind = K.Op; k.Text = "(";
+                    }
+                }
+                else if (k.Kind == K.Op && k.Text == "&") k.Text = "||";
+                else if (k.Kind == K.Op && k.Text == "+" && ((pv >= 0 && t[pv].Kind == K.Str) || (nx >= 0 && t[nx].Kind == K.Str))) k.Text = "||";
+                else if (k.Kind == K.Op && k.Text == "=" && nx >= 0 && t[nx].Text == "-" && Next(nx) >= 0 && t[Next(nx)].Text == "1" && pv >= 0 && t[pv].Kind == K.Ident)
+                {
+                    // Jet's True is -1, SQLite's 1: "x=-1" takes both
+                    int one = Next(nx);
+                    k.Text = " IN (-1,1)"; t.RemoveRange(i + 1, one - i);
+                }
+            }
+
+            int first = Next(-1);
+            if (first < 0) { Sql = ""; return; }
+            string verb = t[first].Text.ToUpperInvariant();
+            if (verb == "SELECT") { Top(first); SelectInto(first); }
+            if (verb == "UPDATE") UpdateJoin(first);
+            ExternalDb();
+            MarkDates();
+            Params();
+            StringBuilder sb = new StringBuilder();
+            foreach (Tok k in t) sb.Append(k.Text);
+            Sql = sb.ToString();
+        }
+
+        // SELECT [DISTINCT] TOP n ... -> SELECT ... LIMIT n
+        void Top(int sel)
+        {
+            int i = Next(sel);
+            if (Is(i, "DISTINCT")) i = Next(i);
+            if (!Is(i, "TOP") || Next(i) < 0 || t[Next(i)].Kind != K.Num) return;
+            string n = t[Next(i)].Text;
+            t.RemoveRange(i, Next(i) - i + 1);
+            t.Add(new Tok(K.Ws, " LIMIT " + n));
+        }
+
+        // SELECT list INTO T FROM ... -> CREATE TABLE T (as the source when it is SELECT * of one table); INSERT INTO T SELECT ...
+        void SelectInto(int sel)
+        {
+            int into = FindTop(sel, "INTO");
+            if (into < 0) return;
+            int name = Next(into), from = Next(name);
+            if (name < 0 || !Is(from, "FROM")) return;
+            string target = t[name].Text;
+            string select = Text(sel, into - 1) + " " + Text(from, t.Count - 1);
+            int src = Next(from), after = Next(src);
+            string create = null;
+            if (Text(Next(sel), Prev(into)).Trim() == "*" && src >= 0 && t[src].Kind == K.Ident && (after < 0 || Is(after, "WHERE")))
+            {
+                string def = schema == null ? null : schema.CreateSql(Bare(t[src].Text));
+                if (def != null) create = "CREATE TABLE " + target + " " + def.Substring(def.IndexOf('('));
+            }
+            string sql = create != null ? create + "; INSERT INTO " + target + " " + select : "CREATE TABLE " + target + " AS " + select;
+            t = Tokenize(sql);
+        }
+
+        // update (A INNER JOIN B ON c1) INNER JOIN C ON c2 set A.x=C.y [where w]
+        //   -> UPDATE A SET x=C.y FROM B, C WHERE (c1) AND (c2) [AND (w)];  and SET T.col -> SET col
+        void UpdateJoin(int upd)
+        {
+            int set = FindTop(upd, "SET");
+            if (set < 0) return;
+            List<string> tables = new List<string>(), conds = new List<string>();
+            List<Tok> head = new List<Tok>();
+            for (int i = upd + 1; i < set; i++) if (!(t[i].Kind == K.Op && (t[i].Text == "(" || t[i].Text == ")"))) head.Add(t[i]);
+            // head: A INNER JOIN B ON c1 INNER JOIN C ON c2
+            string cur = null; bool inOn = false; StringBuilder cond = new StringBuilder();
+            for (int i = 0; i < head.Count; i++)
+            {
+                Tok k = head[i];
+                string w = k.Text.ToUpperInvariant();
+                if (k.Kind == K.Ident && (w == "INNER" || w == "JOIN"))
+                {
+                    if (inOn) { conds.Add(cond.ToString()); cond.Length = 0; inOn = false; }
+                    continue;
+                }
+                if (k.Kind == K.Ident && w == "ON") { inOn = true; continue; }
+                if (inOn) cond.Append(k.Text);
+                else if (k.Kind == K.Ident) { cur = k.Text; tables.Add(cur); }
+            }
+            if (inOn) conds.Add(cond.ToString());
+
+            // SET targets lose their table prefix
+            int where = FindTop(set, "WHERE");
+            int end = where < 0 ? t.Count : where;
+            for (int i = Next(set); i >= 0 && i < end; )
+            {
+                int a = i, dot = Next(a), col = Next(dot);
+                if (dot >= 0 && t[dot].Text == "." && t[a].Kind == K.Ident && col >= 0 && col < end) { t.RemoveRange(a, col - a); end -= col - a; }
+                // to the next depth-0 comma
+                int d = 0; int j = a;
+                for (; j < end; j++)
+                {
+                    if (t[j].Text == "(") d++; else if (t[j].Text == ")") d--;
+                    else if (d == 0 && t[j].Text == ",") break;
+                }
+                i = j < end ? Next(j) : -1;
+            }
+            if (tables.Count < 2) return;
+            set = FindTop(upd, "SET");
+            where = FindTop(set, "WHERE");
+            string setList = Text(set + 1, (where < 0 ? t.Count : where) - 1);
+            string w2 = where < 0 ? "" : " AND (" + Text(where + 1, t.Count - 1) + ")";
+            string sql = "UPDATE " + tables[0] + " SET" + setList + " FROM " + string.Join(", ", tables.GetRange(1, tables.Count - 1).ToArray())
+                + " WHERE (" + string.Join(") AND (", conds.ToArray()) + ")" + w2;
+            t = Tokenize(sql);
+        }
+
+        // FROM farmerreg in 'x.mdb' -> FROM jetext.farmerreg, with x.mdb attached as jetext
+        void ExternalDb()
+        {
+            for (int i = 0; i < t.Count; i++)
+            {
+                int s = Next(i);
+                if (t[i].Kind != K.Ident || s < 0 || !Is(s, "IN")) continue;
+                int f = Next(s);
+                if (f < 0 || t[f].Kind != K.Str || !Unquote(t[f].Text).EndsWith(".mdb", StringComparison.OrdinalIgnoreCase)) continue;
+                AttachFile = Unquote(t[f].Text).Replace('\\', '/');
+                t[i].Text = "jetext." + t[i].Text;
+                t.RemoveRange(i + 1, f - i);
+            }
+        }
+
+        // ---------- dates written to or compared with date columns ----------
+        bool IsDateCol(int i, out int start)
+        {
+            start = i;
+            if (i < 0 || t[i].Kind != K.Ident || schema == null) return false;
+            string col = Bare(t[i].Text);
+            int dot = Prev(i);
+            List<string> tabs = new List<string>();
+            if (dot >= 0 && t[dot].Text == "." && Prev(dot) >= 0 && t[Prev(dot)].Kind == K.Ident)
+            {
+                start = Prev(dot);
+                string q = Bare(t[start].Text);
+                if (schema.IsTable(q)) return schema.IsDateColumn(q, col);
+            }
+            foreach (Tok k in t)
+                if (k.Kind == K.Ident && schema.IsTable(Bare(k.Text)) && schema.IsDateColumn(Bare(k.Text), col)) return true;
+            return false;
+        }
+
+        void MarkValue(int i)
+        {
+            if (i < 0) return;
+            if (t[i].Kind == K.Param) t[i].Date = true;
+            else if (t[i].Kind == K.Str)
+            {
+                string v = Unquote(t[i].Text);
+                t[i].Text = Quote(Canon(ParseDate(v, false)));
+            }
+        }
+
+        bool Simple(int i) { return i >= 0 && (t[i].Kind == K.Param || t[i].Kind == K.Str); }
+
+        void MarkDates()
+        {
+            if (schema == null) return;
+            int st;
+            for (int i = 0; i < t.Count; i++)
+            {
+                Tok k = t[i];
+                if (k.Kind == K.Op && (k.Text == "=" || k.Text == "<>" || k.Text == "<" || k.Text == ">" || k.Text == "<=" || k.Text == ">=" || k.Text == "!="))
+                {
+                    int pv = Prev(i), nx = Next(i);
+                    if (Simple(nx) && IsDateCol(pv, out st)) MarkValue(nx);
+                    else if (Simple(pv) && nx >= 0 && t[nx].Kind == K.Ident)
+                    {
+                        int c = nx, d = Next(nx);
+                        if (d >= 0 && t[d].Text == "." && Next(d) >= 0) c = Next(d);
+                        if (IsDateCol(c, out st)) MarkValue(pv);
+                    }
+                }
+                else if (Is(i, "BETWEEN") && IsDateCol(Prev(i), out st))
+                {
+                    int a = Next(i), and = Next(a), b = Next(and);
+                    if (Simple(a) && Is(and, "AND") && Simple(b)) { MarkValue(a); MarkValue(b); }
+                }
+            }
+            // INSERT INTO T (c1, ...) VALUES (v1, ...)
+            int ins = Next(-1);
+            if (!Is(ins, "INSERT")) return;
+            int into = Next(ins), tab = Next(into), open = Next(tab);
+            if (!Is(into, "INTO") || tab < 0 || open < 0) return;
+            string table = Bare(t[tab].Text);
+            List<string> cols = new List<string>();
+            int close = tab;
+            if (t[open].Text == "(")
+            {
+                close = Close(open);
+                for (int i = open + 1; i < close; i++) if (t[i].Kind == K.Ident) cols.Add(Bare(t[i].Text));
+            }
+            else cols = schema.Columns(table) ?? cols;
+            int values = Next(close), vo = Next(values);
+            if (!Is(values, "VALUES") || vo < 0 || t[vo].Text != "(") return;
+            int vc = Close(vo), n = 0, d0 = 0, begin = Next(vo);
+            for (int i = vo + 1; i <= vc; i++)
+            {
+                if (t[i].Text == "(") d0++;
+                else if (t[i].Text == ")" && i < vc) d0--;
+                else if (d0 == 0 && (t[i].Text == "," || i == vc))
+                {
+                    if (n < cols.Count && begin == Prev(i) && Simple(begin) && schema.IsDateColumn(table, cols[n])) MarkValue(begin);
+                    n++; begin = Next(i);
+                }
+            }
+        }
+
+        // ? by position, @name by first appearance (a repeated name is one parameter)
+        void Params()
+        {
+            Dictionary<string, int> names = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+            foreach (Tok k in t)
+            {
+                if (k.Kind != K.Param) continue;
+                int slot;
+                if (k.Text == "?" || !names.TryGetValue(k.Text, out slot))
+                {
+                    slot = ParamCount++;
+                    DateParams.Add(false);
+                    if (k.Text != "?") names[k.Text] = slot;
+                }
+                if (k.Date) DateParams[slot] = true;
+                k.Text = "@p" + slot;
+            }
+        }
+    }
+}
