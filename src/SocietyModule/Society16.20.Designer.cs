@@ -481,9 +481,7 @@ namespace SocietyModule {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class MillRow : global::System.Data.DataRow {
-            private MillDataTable tableMill;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Transferred {

@@ -4,25 +4,16 @@ namespace SocietyModule {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("Society16")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class Society16 : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class IssueToMillerRow : global::System.Data.DataRow {
             /// <summary>
             /// Column lookups in this row go through this table reference rather than by column
             /// name. The reference must point at the IssueToMillerDataTable that owns the row, or
             /// every Is…Null and Set…Null call below reads the wrong columns.
             /// </summary>
-            private IssueToMillerDataTable tableIssueToMiller;
             
             /// <summary>
             /// Storing DBNull is the only way to clear a typed column. Once cleared, the strongly
