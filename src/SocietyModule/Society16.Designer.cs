@@ -7,421 +7,421 @@ namespace SocietyModule {
     ///</summary>
     public partial class Society16 : global::System.Data.DataSet {public ActionTakenDataTable ActionTaken {
             get {
-                return this._ActionTaken;
+                return this.tableActionTaken;
             }
         }
         
         public ZeroPaddyPurchasingOnDateDataTable ZeroPaddyPurchasingOnDate {
             get {
-                return this._ZeroPaddyPurchasingOnDate;
+                return this.tableZeroPaddyPurchasingOnDate;
             }
         }
         
         public AmtVerifyStatusDataTable AmtVerifyStatus {
             get {
-                return this._AmtVerifyStatus;
+                return this.tableAmtVerifyStatus;
             }
         }
         
         public BankMasterDataTable BankMaster {
             get {
-                return this._BankMaster;
+                return this.tableBankMaster;
             }
         }
         
         public BlocksDataTable Blocks {
             get {
-                return this._Blocks;
+                return this.tableBlocks;
             }
         }
         
         public BonusChequesDataTable BonusCheques {
             get {
-                return this._BonusCheques;
+                return this.tableBonusCheques;
             }
         }
         
         public BonusPaymentDataTable BonusPayment {
             get {
-                return this._BonusPayment;
+                return this.tableBonusPayment;
             }
         }
         
         public CancelledChequesDataTable CancelledCheques {
             get {
-                return this._CancelledCheques;
+                return this.tableCancelledCheques;
             }
         }
         
         public CasteDataTable Caste {
             get {
-                return this._Caste;
+                return this.tableCaste;
             }
         }
         
         public ChequeDeliveryDataTable ChequeDelivery {
             get {
-                return this._ChequeDelivery;
+                return this.tableChequeDelivery;
             }
         }
         
         public ChequeRollsDataTable ChequeRolls {
             get {
-                return this._ChequeRolls;
+                return this.tableChequeRolls;
             }
         }
         
         public DateControlDataTable DateControl {
             get {
-                return this._DateControl;
+                return this.tableDateControl;
             }
         }
         
         public DeliveryOrderDataTable DeliveryOrder {
             get {
-                return this._DeliveryOrder;
+                return this.tableDeliveryOrder;
             }
         }
         
         public DeliveryOrderTransporterDataTable DeliveryOrderTransporter {
             get {
-                return this._DeliveryOrderTransporter;
+                return this.tableDeliveryOrderTransporter;
             }
         }
         
         public DistinctReceiveByFCDataTable DistinctReceiveByFC {
             get {
-                return this._DistinctReceiveByFC;
+                return this.tableDistinctReceiveByFC;
             }
         }
         
         public DistinctReceiveBySKDataTable DistinctReceiveBySK {
             get {
-                return this._DistinctReceiveBySK;
+                return this.tableDistinctReceiveBySK;
             }
         }
         
         public DistrictsDataTable Districts {
             get {
-                return this._Districts;
+                return this.tableDistricts;
             }
         }
         
         public DMOGodownsDataTable DMOGodowns {
             get {
-                return this._DMOGodowns;
+                return this.tableDMOGodowns;
             }
         }
         
         public ExpensesDebitAmountDataTable ExpensesDebitAmount {
             get {
-                return this._ExpensesDebitAmount;
+                return this.tableExpensesDebitAmount;
             }
         }
         
         public ExpensesMasterDataTable ExpensesMaster {
             get {
-                return this._ExpensesMaster;
+                return this.tableExpensesMaster;
             }
         }
         
         public Farmer_MoNoDataTable Farmer_MoNo {
             get {
-                return this._Farmer_MoNo;
+                return this.tableFarmer_MoNo;
             }
         }
         
         public FarmerCreditBookNoDataTable FarmerCreditBookNo {
             get {
-                return this._FarmerCreditBookNo;
+                return this.tableFarmerCreditBookNo;
             }
         }
         
         public FarmerRegDataTable FarmerReg {
             get {
-                return this._FarmerReg;
+                return this.tableFarmerReg;
             }
         }
         
         public FarmerTokenDataTable FarmerToken {
             get {
-                return this._FarmerToken;
+                return this.tableFarmerToken;
             }
         }
         
         public FarmerUploadDataDataTable FarmerUploadData {
             get {
-                return this._FarmerUploadData;
+                return this.tableFarmerUploadData;
             }
         }
         
         public FCI_CentersDataTable FCI_Centers {
             get {
-                return this._FCI_Centers;
+                return this.tableFCI_Centers;
             }
         }
         
         public GunnyBagsIssueTableDataTable GunnyBagsIssueTable {
             get {
-                return this._GunnyBagsIssueTable;
+                return this.tableGunnyBagsIssueTable;
             }
         }
         
         public GunnyBagsReceiptDataTable GunnyBagsReceipt {
             get {
-                return this._GunnyBagsReceipt;
+                return this.tableGunnyBagsReceipt;
             }
         }
         
         public GunnyBagsRemainingDataTable GunnyBagsRemaining {
             get {
-                return this._GunnyBagsRemaining;
+                return this.tableGunnyBagsRemaining;
             }
         }
         
         public InitialDataTable Initial {
             get {
-                return this._Initial;
+                return this.tableInitial;
             }
         }
         
         public IssueToFCIDataTable IssueToFCI {
             get {
-                return this._IssueToFCI;
+                return this.tableIssueToFCI;
             }
         }
         
         public IssueToMillerDataTable IssueToMiller {
             get {
-                return this._IssueToMiller;
+                return this.tableIssueToMiller;
             }
         }
         
         public IssueToSangrahanKendraDataTable IssueToSangrahanKendra {
             get {
-                return this._IssueToSangrahanKendra;
+                return this.tableIssueToSangrahanKendra;
             }
         }
         
         public IssuetoSKHistoryDataTable IssuetoSKHistory {
             get {
-                return this._IssuetoSKHistory;
+                return this.tableIssuetoSKHistory;
             }
         }
         
         public LoanDataTable Loan {
             get {
-                return this._Loan;
+                return this.tableLoan;
             }
         }
         
         public ManualStockDataTable ManualStock {
             get {
-                return this._ManualStock;
+                return this.tableManualStock;
             }
         }
         
         public MillDataTable Mill {
             get {
-                return this._Mill;
+                return this.tableMill;
             }
         }
         
         public Miller_RepresentativeDataTable Miller_Representative {
             get {
-                return this._Miller_Representative;
+                return this.tableMiller_Representative;
             }
         }
         
         public MSP_BonusDataTable MSP_Bonus {
             get {
-                return this._MSP_Bonus;
+                return this.tableMSP_Bonus;
             }
         }
         
         public NetStockDataTable NetStock {
             get {
-                return this._NetStock;
+                return this.tableNetStock;
             }
         }
         
         public NNNDataTable NNN {
             get {
-                return this._NNN;
+                return this.tableNNN;
             }
         }
         
         public PaddyStandardDataTable PaddyStandard {
             get {
-                return this._PaddyStandard;
+                return this.tablePaddyStandard;
             }
         }
         
         public PaddyVoucherEntryDataTable PaddyVoucherEntry {
             get {
-                return this._PaddyVoucherEntry;
+                return this.tablePaddyVoucherEntry;
             }
         }
         
         public PanchayatsDataTable Panchayats {
             get {
-                return this._Panchayats;
+                return this.tablePanchayats;
             }
         }
         
         public ParcheeDataTable Parchee {
             get {
-                return this._Parchee;
+                return this.tableParchee;
             }
         }
         
         public ParcheeVerificationDataTable ParcheeVerification {
             get {
-                return this._ParcheeVerification;
+                return this.tableParcheeVerification;
             }
         }
         
         public PCDownloadedStatusDataTable PCDownloadedStatus {
             get {
-                return this._PCDownloadedStatus;
+                return this.tablePCDownloadedStatus;
             }
         }
         
         public PCStatusDataTable PCStatus {
             get {
-                return this._PCStatus;
+                return this.tablePCStatus;
             }
         }
         
         public PrevYearReceiptOfPaddyDataTable PrevYearReceiptOfPaddy {
             get {
-                return this._PrevYearReceiptOfPaddy;
+                return this.tablePrevYearReceiptOfPaddy;
             }
         }
         
         public PurchaseCenterDataTable PurchaseCenter {
             get {
-                return this._PurchaseCenter;
+                return this.tablePurchaseCenter;
             }
         }
         
         public ReceiptOfPaddyDataTable ReceiptOfPaddy {
             get {
-                return this._ReceiptOfPaddy;
+                return this.tableReceiptOfPaddy;
             }
         }
         
         public ReceivedAmtDataTable ReceivedAmt {
             get {
-                return this._ReceivedAmt;
+                return this.tableReceivedAmt;
             }
         }
         
         public ReceivedByFCDataTable ReceivedByFC {
             get {
-                return this._ReceivedByFC;
+                return this.tableReceivedByFC;
             }
         }
         
         public ReceivedBySKDataTable ReceivedBySK {
             get {
-                return this._ReceivedBySK;
+                return this.tableReceivedBySK;
             }
         }
         
         public ReceivedBySKReturnDataTable ReceivedBySKReturn {
             get {
-                return this._ReceivedBySKReturn;
+                return this.tableReceivedBySKReturn;
             }
         }
         
         public ROPBagsReplacingHistoryDataTable ROPBagsReplacingHistory {
             get {
-                return this._ROPBagsReplacingHistory;
+                return this.tableROPBagsReplacingHistory;
             }
         }
         
         public RunnersLogDataTable RunnersLog {
             get {
-                return this._RunnersLog;
+                return this.tableRunnersLog;
             }
         }
         
         public SangrahanKendraDataTable SangrahanKendra {
             get {
-                return this._SangrahanKendra;
+                return this.tableSangrahanKendra;
             }
         }
         
         public SangraPurchaseCenterDataTable SangraPurchaseCenter {
             get {
-                return this._SangraPurchaseCenter;
+                return this.tableSangraPurchaseCenter;
             }
         }
         
         public SocietyDataTable Society {
             get {
-                return this._Society;
+                return this.tableSociety;
             }
         }
         
         public Society_DetailsDataTable Society_Details {
             get {
-                return this._Society_Details;
+                return this.tableSociety_Details;
             }
         }
         
         public SourceFarmerLoanDataTable SourceFarmerLoan {
             get {
-                return this._SourceFarmerLoan;
+                return this.tableSourceFarmerLoan;
             }
         }
         
         public StgDataTable Stg {
             get {
-                return this._Stg;
+                return this.tableStg;
             }
         }
         
         public STOCKDataTable STOCK {
             get {
-                return this._STOCK;
+                return this.tableSTOCK;
             }
         }
         
         public TehsilDataTable Tehsil {
             get {
-                return this._Tehsil;
+                return this.tableTehsil;
             }
         }
         
         public TransporterTableDataTable TransporterTable {
             get {
-                return this._TransporterTable;
+                return this.tableTransporterTable;
             }
         }
         
         public VillageProductionStatusDataTable VillageProductionStatus {
             get {
-                return this._VillageProductionStatus;
+                return this.tableVillageProductionStatus;
             }
         }
         
         public villagesDataTable villages {
             get {
-                return this._villages;
+                return this.tablevillages;
             }
         }
         
         public WardsDataTable Wards {
             get {
-                return this._Wards;
+                return this.tableWards;
             }
         }
         
         public ZeroPaddyPurchasingMasterDataTable ZeroPaddyPurchasingMaster {
             get {
-                return this._ZeroPaddyPurchasingMaster;
+                return this.tableZeroPaddyPurchasingMaster;
             }
         }
         
