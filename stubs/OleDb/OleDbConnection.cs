@@ -33,7 +33,8 @@ namespace System.Data.OleDb
             {
                 int eq = part.IndexOf('=');
                 if (eq > 0 && part.Substring(0, eq).Trim().Equals("Data Source", StringComparison.OrdinalIgnoreCase))
-                    return part.Substring(eq + 1).Trim().Trim('"').Replace('\\', '/');
+                    return part.Substring(eq + 1).Trim().Trim('"').Replace("|DataDirectory|",
+                        (AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? AppDomain.CurrentDomain.BaseDirectory) + "/").Replace('\\', '/');
             }
             return "";
         }

@@ -10,11 +10,16 @@ namespace System.Data.OleDb
 {
     public enum OleDbType
     {
+        SmallInt = 2,
         Integer = 3,
+        Single = 4,
+        Double = 5,
         Date = 7,
+        Numeric = 131,
         VarChar = 200,
         VarWChar = 202,
         VarBinary = 204,
+        LongVarBinary = 205,
     }
 
     public sealed class OleDbParameter : DbParameter
