@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Drawing.Imaging;
-using MessagingToolkit.QRCode.Codec;
 using System.Management;
 using System.Net.Mail;
 using System.Windows.Forms;
@@ -550,15 +549,6 @@ namespace SocietyModule
                  
                 checkAdhiyaYesOrNo();
 
-        }
-
-        /// <summary>
-        /// Doubles single quotes so the value can sit inside a single-quoted SQL literal. For
-        /// example, O'Neil becomes O''Neil. A null value is returned as null.
-        /// </summary>
-        private static string sqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
         }
 
     }

@@ -5,8 +5,6 @@ using Data;
 using DataAccess;
 using System.Drawing.Printing;
 using System.IO;
-using MessagingToolkit.QRCode.Codec;
-using MessagingToolkit.QRCode.Codec.Data;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 

@@ -13,6 +13,7 @@ namespace SocietyModule
         public NewFarmerRegistration()
         {
             InitializeComponent();
+            try { ts = new Preview();} catch (Exception ex) { }
         }
 
         #region Controls
