@@ -12,7 +12,7 @@ namespace SocietyModule
         public ChangeVillageOfFarmer()
         {
             InitializeComponent();
-            cCommon = new Common(DbType.Oledb);
+            cCommon = new Common(DataAccess.DbType.Oledb);
             socDetailObj = new Data.Society_Details(cCommon);
             iniSoc = new Data.IniDistSociety();
             farmerObj = new Data.FarmerReg(cCommon);
