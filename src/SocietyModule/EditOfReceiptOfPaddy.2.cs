@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using DataAccess;
 using Data;
-using Microsoft.Reporting.WinForms;
 using System.Data;
 using System.Linq;
 using System.Xml.Serialization;

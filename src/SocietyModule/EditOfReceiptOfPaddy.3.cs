@@ -1,8 +1,6 @@
 using System; 
 using System.Windows.Forms; 
 using System.Data; 
-using CrystalDecisions.CrystalReports.Engine; 
-using CrystalDecisions.Shared; 
  			
 namespace SocietyModule
 {

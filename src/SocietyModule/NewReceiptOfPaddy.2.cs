@@ -16,8 +16,6 @@ namespace SocietyModule
     {
         #region Local Variables
 
-        private System.ComponentModel.IContainer components = null;
-
         public DataAccess.Common cCommon = null;
         public Data.FarmerReg farmerObj = null;
         public Data.MSP_Bonus mspBonusObj = null;
@@ -619,27 +617,27 @@ namespace SocietyModule
 
         private void txtPaddyMota_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.Numcheck(e);
+            Data.NumChkClass.Numcheck(e);
         }
 
         private void txtPaddyPatla_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.Numcheck(e);
+            Data.NumChkClass.Numcheck(e);
         }
 
         private void txtPaddySarna_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.Numcheck(e);
+            Data.NumChkClass.Numcheck(e);
         }
 
         private void txtAmountAgainstCredit_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.Numcheck(e);
+            Data.NumChkClass.Numcheck(e);
         }
 
         private void txtNoOfBagsUsed_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            SocietyModule.Data.NumChkClass.Numcheck(e);
+            Data.NumChkClass.Numcheck(e);
         }
 
         private void txtPaddyMota_Leave(object sender, System.EventArgs e)

@@ -3,10 +3,8 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using com.lanrotix.dao;
 using DataAccess;
 using System.Data.SqlClient;
-using TellerixFarmer;
 using Data;
 
 namespace SocietyModule
@@ -317,17 +315,6 @@ namespace SocietyModule
             else
             { rdBankScroll.Text = "ऑनलाइन द्वारा"; }
             btnNew.Focus();
-        }
-
-        /// <summary>
-        /// Doubles each single quote so the value stays inside a quoted SQL literal, for example
-        /// O'Neil becomes O''Neil. Null is returned as null.
-        /// </summary>
-        private static string escapeSqlValue(string value)
-        {
-            if (value == null)
-                return value;
-            return value.Replace("'", "''");
         }
 
         /// <summary>

@@ -2,12 +2,6 @@ using System.Data.SqlClient;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using LIBCOMMON;
-using SQLDBUTIL;
-using BusinessLayer;
-using CommonUtility;
-
-using MessagingToolkit.QRCode.Codec;
 
 namespace SocietyModule
 {

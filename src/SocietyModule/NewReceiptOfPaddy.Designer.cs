@@ -1,0 +1,1580 @@
+namespace SocietyModule
+{
+    partial class NewReceiptOfPaddy
+    {
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.lblHeading = new System.Windows.Forms.Label();
+            this.lblSocietyNameTitle = new System.Windows.Forms.Label();
+            this.lblSocietyName = new System.Windows.Forms.Label();
+            this.lblRecptNoTitle = new System.Windows.Forms.Label();
+            this.lblRecptNo = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.cmbParcheeNo = new System.Windows.Forms.ComboBox();
+            this.lblVillageName = new System.Windows.Forms.Label();
+            this.cmbVillage = new System.Windows.Forms.ComboBox();
+            this.lblFarmerName = new System.Windows.Forms.Label();
+            this.cmbFarmerCode = new System.Windows.Forms.ComboBox();
+            this.lblFarmerCodeDigit = new System.Windows.Forms.Label();
+            this.txtFarmerCodeDigit = new System.Windows.Forms.TextBox();
+            this.lblFarmerCode = new System.Windows.Forms.Label();
+            this.txtFarmerCode = new System.Windows.Forms.TextBox();
+            this.lblFHName = new System.Windows.Forms.Label();
+            this.txtFatherHusbandName = new System.Windows.Forms.TextBox();
+            this.lblAadharNo = new System.Windows.Forms.Label();
+            this.lblTotalRakba = new System.Windows.Forms.Label();
+            this.txtTotalRakba = new System.Windows.Forms.TextBox();
+            this.lblRakbaOfPaddy = new System.Windows.Forms.Label();
+            this.txtRakbaOfPaddy = new System.Windows.Forms.TextBox();
+            this.lblAdhiyaRakba = new System.Windows.Forms.Label();
+            this.txtAdhiyaRakba = new System.Windows.Forms.TextBox();
+            this.label10 = new System.Windows.Forms.Label();
+            this.txtTotalRakbaofPaddy = new System.Windows.Forms.TextBox();
+            this.label9 = new System.Windows.Forms.Label();
+            this.lblTotalPaddySold = new System.Windows.Forms.Label();
+            this.txtTotalPaddySold = new System.Windows.Forms.TextBox();
+            this.lblSoldPaddy = new System.Windows.Forms.Label();
+            this.lblCanSellPaddy = new System.Windows.Forms.Label();
+            this.txtCanSellPaddy = new System.Windows.Forms.TextBox();
+            this.label11 = new System.Windows.Forms.Label();
+            this.label40 = new System.Windows.Forms.Label();
+            this.lblCreditBookNo = new System.Windows.Forms.Label();
+            this.lblTaulPatrakNo = new System.Windows.Forms.Label();
+            this.txtTaulPatrakNo = new System.Windows.Forms.TextBox();
+            this.groupBoxFarmerDetails = new System.Windows.Forms.GroupBox();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.label7 = new System.Windows.Forms.Label();
+            this.cmbFarmerVillage = new System.Windows.Forms.ComboBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.txtCreditBookRakba = new System.Windows.Forms.TextBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.txtCreditBookWisePaddySold = new System.Windows.Forms.TextBox();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.txtTokenPaddyM = new System.Windows.Forms.TextBox();
+            this.txtTokenPaddyP = new System.Windows.Forms.TextBox();
+            this.txtTokenPaddyS = new System.Windows.Forms.TextBox();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.label17 = new System.Windows.Forms.Label();
+            this.label18 = new System.Windows.Forms.Label();
+            this.label19 = new System.Windows.Forms.Label();
+            this.label20 = new System.Windows.Forms.Label();
+            this.label21 = new System.Windows.Forms.Label();
+            this.label22 = new System.Windows.Forms.Label();
+            this.lblPaddyMota = new System.Windows.Forms.Label();
+            this.lblRateMota = new System.Windows.Forms.Label();
+            this.txtPaddyMota = new System.Windows.Forms.TextBox();
+            this.txtMoisture_Mota = new System.Windows.Forms.TextBox();
+            this.txtBagsMota = new System.Windows.Forms.TextBox();
+            this.txtAmountMota = new System.Windows.Forms.TextBox();
+            this.lblPaddyPatla = new System.Windows.Forms.Label();
+            this.lblRatePatla = new System.Windows.Forms.Label();
+            this.txtPaddyPatla = new System.Windows.Forms.TextBox();
+            this.txtMoisture_Patla = new System.Windows.Forms.TextBox();
+            this.txtBagsPatla = new System.Windows.Forms.TextBox();
+            this.txtAmountPatla = new System.Windows.Forms.TextBox();
+            this.lblPaddySarna = new System.Windows.Forms.Label();
+            this.lblRateSarna = new System.Windows.Forms.Label();
+            this.txtPaddySarna = new System.Windows.Forms.TextBox();
+            this.txtMoisture_Sarna = new System.Windows.Forms.TextBox();
+            this.txtBagsSarna = new System.Windows.Forms.TextBox();
+            this.txtAmountSarna = new System.Windows.Forms.TextBox();
+            this.lblTotalAmount = new System.Windows.Forms.Label();
+            this.txtTotalAmount = new System.Windows.Forms.TextBox();
+            this.groupBoxPaddyDetails = new System.Windows.Forms.GroupBox();
+            this.lblOutstandingLoan = new System.Windows.Forms.Label();
+            this.txtOutstandingLoan = new System.Windows.Forms.TextBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.lblAmountAgainstCredit = new System.Windows.Forms.Label();
+            this.txtAmountAgainstCredit = new System.Windows.Forms.TextBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.txtJilaSahakariBankLoan = new System.Windows.Forms.TextBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.txtAmountAgainstJilaSahakariBankCredit = new System.Windows.Forms.TextBox();
+            this.lblNetPayment = new System.Windows.Forms.Label();
+            this.txtNetPayment = new System.Windows.Forms.TextBox();
+            this.lblModeofPayment = new System.Windows.Forms.Label();
+            this.rdCheque = new System.Windows.Forms.RadioButton();
+            this.rdBankScroll = new System.Windows.Forms.RadioButton();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.groupBoxLoannNetPayment = new System.Windows.Forms.GroupBox();
+            this.lblNewBags = new System.Windows.Forms.Label();
+            this.txtNewBags = new System.Windows.Forms.TextBox();
+            this.lblOldBags = new System.Windows.Forms.Label();
+            this.txtOldBags = new System.Windows.Forms.TextBox();
+            this.lblFarmerMobNo = new System.Windows.Forms.Label();
+            this.txtFarmerMobNo = new System.Windows.Forms.TextBox();
+            this.label23 = new System.Windows.Forms.Label();
+            this.txtJute1213 = new System.Windows.Forms.TextBox();
+            this.label13 = new System.Windows.Forms.Label();
+            this.txtJute1314 = new System.Windows.Forms.TextBox();
+            this.label14 = new System.Windows.Forms.Label();
+            this.txtJute1415 = new System.Windows.Forms.TextBox();
+            this.label15 = new System.Windows.Forms.Label();
+            this.txtJute1516 = new System.Windows.Forms.TextBox();
+            this.label16 = new System.Windows.Forms.Label();
+            this.txtJute1617 = new System.Windows.Forms.TextBox();
+            this.label24 = new System.Windows.Forms.Label();
+            this.txtJuteMillBags = new System.Windows.Forms.TextBox();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.lblPDS = new System.Windows.Forms.Label();
+            this.txtPDSBags = new System.Windows.Forms.TextBox();
+            this.lblJUTE = new System.Windows.Forms.Label();
+            this.txtJUTEBags = new System.Windows.Forms.TextBox();
+            this.lblJUTEOLD = new System.Windows.Forms.Label();
+            this.txtJUTEOLDBags = new System.Windows.Forms.TextBox();
+            this.lblHDPE = new System.Windows.Forms.Label();
+            this.txtHDPEBags = new System.Windows.Forms.TextBox();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.groupBoxBagsnMobileNo = new System.Windows.Forms.GroupBox();
+            this.btnNew = new System.Windows.Forms.Button();
+            this.btnSave = new System.Windows.Forms.Button();
+            this.btnClose = new System.Windows.Forms.Button();
+            this.groupBoxButtons = new System.Windows.Forms.GroupBox();
+            this.groupBoxFarmerDetails.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            this.groupBox4.SuspendLayout();
+            this.groupBoxPaddyDetails.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.groupBoxLoannNetPayment.SuspendLayout();
+            this.groupBox5.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.groupBoxBagsnMobileNo.SuspendLayout();
+            this.groupBoxButtons.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // lblHeading
+            // 
+            this.lblHeading.AutoSize = true;
+            this.lblHeading.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeading.ForeColor = System.Drawing.Color.Blue;
+            this.lblHeading.Location = new System.Drawing.Point(360, 3);
+            this.lblHeading.Name = "lblHeading";
+            this.lblHeading.Size = new System.Drawing.Size(163, 17);
+            this.lblHeading.TabIndex = 0;
+            this.lblHeading.Text = "किसान से धान की प्राप्ति";
+            // 
+            // lblSocietyNameTitle
+            // 
+            this.lblSocietyNameTitle.AutoSize = true;
+            this.lblSocietyNameTitle.ForeColor = System.Drawing.Color.Blue;
+            this.lblSocietyNameTitle.Location = new System.Drawing.Point(10, 30);
+            this.lblSocietyNameTitle.Name = "lblSocietyNameTitle";
+            this.lblSocietyNameTitle.Size = new System.Drawing.Size(125, 17);
+            this.lblSocietyNameTitle.TabIndex = 1;
+            this.lblSocietyNameTitle.Text = "सोसायटी का नाम :";
+            // 
+            // lblSocietyName
+            // 
+            this.lblSocietyName.ForeColor = System.Drawing.Color.Black;
+            this.lblSocietyName.Location = new System.Drawing.Point(141, 27);
+            this.lblSocietyName.Name = "lblSocietyName";
+            this.lblSocietyName.Size = new System.Drawing.Size(420, 22);
+            this.lblSocietyName.TabIndex = 2;
+            this.lblSocietyName.Text = "";
+            // 
+            // lblRecptNoTitle
+            // 
+            this.lblRecptNoTitle.AutoSize = true;
+            this.lblRecptNoTitle.ForeColor = System.Drawing.Color.Blue;
+            this.lblRecptNoTitle.Location = new System.Drawing.Point(640, 30);
+            this.lblRecptNoTitle.Name = "lblRecptNoTitle";
+            this.lblRecptNoTitle.Size = new System.Drawing.Size(111, 17);
+            this.lblRecptNoTitle.TabIndex = 3;
+            this.lblRecptNoTitle.Text = "प्राप्ति क्रमांक :";
+            // 
+            // lblRecptNo
+            // 
+            this.lblRecptNo.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRecptNo.ForeColor = System.Drawing.Color.Red;
+            this.lblRecptNo.Location = new System.Drawing.Point(757, 27);
+            this.lblRecptNo.Name = "lblRecptNo";
+            this.lblRecptNo.Size = new System.Drawing.Size(200, 22);
+            this.lblRecptNo.TabIndex = 4;
+            this.lblRecptNo.Text = "";
+            // 
+            // label12
+            // 
+            this.label12.AutoSize = true;
+            this.label12.ForeColor = System.Drawing.Color.Blue;
+            this.label12.Location = new System.Drawing.Point(10, 57);
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(96, 17);
+            this.label12.TabIndex = 5;
+            this.label12.Text = "टोकन क्रमांक :";
+            // 
+            // cmbParcheeNo
+            // 
+            this.cmbParcheeNo.FormattingEnabled = true;
+            this.cmbParcheeNo.Location = new System.Drawing.Point(120, 54);
+            this.cmbParcheeNo.Name = "cmbParcheeNo";
+            this.cmbParcheeNo.Size = new System.Drawing.Size(170, 23);
+            this.cmbParcheeNo.TabIndex = 6;
+            // 
+            // lblVillageName
+            // 
+            this.lblVillageName.AutoSize = true;
+            this.lblVillageName.ForeColor = System.Drawing.Color.Blue;
+            this.lblVillageName.Location = new System.Drawing.Point(10, 25);
+            this.lblVillageName.Name = "lblVillageName";
+            this.lblVillageName.Size = new System.Drawing.Size(95, 17);
+            this.lblVillageName.TabIndex = 0;
+            this.lblVillageName.Text = "गॉव का नाम :";
+            // 
+            // cmbVillage
+            // 
+            this.cmbVillage.FormattingEnabled = true;
+            this.cmbVillage.Location = new System.Drawing.Point(210, 22);
+            this.cmbVillage.Name = "cmbVillage";
+            this.cmbVillage.Size = new System.Drawing.Size(230, 23);
+            this.cmbVillage.TabIndex = 1;
+            // 
+            // lblFarmerName
+            // 
+            this.lblFarmerName.AutoSize = true;
+            this.lblFarmerName.ForeColor = System.Drawing.Color.Blue;
+            this.lblFarmerName.Location = new System.Drawing.Point(10, 52);
+            this.lblFarmerName.Name = "lblFarmerName";
+            this.lblFarmerName.Size = new System.Drawing.Size(215, 17);
+            this.lblFarmerName.TabIndex = 2;
+            this.lblFarmerName.Text = "किसान का नाम / पिता का नाम :";
+            // 
+            // cmbFarmerCode
+            // 
+            this.cmbFarmerCode.FormattingEnabled = true;
+            this.cmbFarmerCode.Location = new System.Drawing.Point(210, 49);
+            this.cmbFarmerCode.Name = "cmbFarmerCode";
+            this.cmbFarmerCode.Size = new System.Drawing.Size(420, 23);
+            this.cmbFarmerCode.TabIndex = 3;
+            // 
+            // lblFarmerCodeDigit
+            // 
+            this.lblFarmerCodeDigit.AutoSize = true;
+            this.lblFarmerCodeDigit.ForeColor = System.Drawing.Color.Blue;
+            this.lblFarmerCodeDigit.Location = new System.Drawing.Point(10, 79);
+            this.lblFarmerCodeDigit.Name = "lblFarmerCodeDigit";
+            this.lblFarmerCodeDigit.Size = new System.Drawing.Size(125, 17);
+            this.lblFarmerCodeDigit.TabIndex = 4;
+            this.lblFarmerCodeDigit.Text = "किसान कोड (अंक) :";
+            // 
+            // txtFarmerCodeDigit
+            // 
+            this.txtFarmerCodeDigit.Location = new System.Drawing.Point(210, 76);
+            this.txtFarmerCodeDigit.MaxLength = 5;
+            this.txtFarmerCodeDigit.Name = "txtFarmerCodeDigit";
+            this.txtFarmerCodeDigit.Size = new System.Drawing.Size(70, 23);
+            this.txtFarmerCodeDigit.TabIndex = 5;
+            this.txtFarmerCodeDigit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtFarmerCodeDigit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFarmerCodeDigit_KeyPress);
+            // 
+            // lblFarmerCode
+            // 
+            this.lblFarmerCode.AutoSize = true;
+            this.lblFarmerCode.ForeColor = System.Drawing.Color.Blue;
+            this.lblFarmerCode.Location = new System.Drawing.Point(300, 79);
+            this.lblFarmerCode.Name = "lblFarmerCode";
+            this.lblFarmerCode.Size = new System.Drawing.Size(88, 17);
+            this.lblFarmerCode.TabIndex = 6;
+            this.lblFarmerCode.Text = "किसान कोड :";
+            // 
+            // txtFarmerCode
+            // 
+            this.txtFarmerCode.Location = new System.Drawing.Point(394, 76);
+            this.txtFarmerCode.Name = "txtFarmerCode";
+            this.txtFarmerCode.ReadOnly = true;
+            this.txtFarmerCode.Size = new System.Drawing.Size(170, 23);
+            this.txtFarmerCode.TabIndex = 7;
+            this.txtFarmerCode.TabStop = false;
+            // 
+            // lblFHName
+            // 
+            this.lblFHName.AutoSize = true;
+            this.lblFHName.ForeColor = System.Drawing.Color.Blue;
+            this.lblFHName.Location = new System.Drawing.Point(10, 106);
+            this.lblFHName.Name = "lblFHName";
+            this.lblFHName.Size = new System.Drawing.Size(133, 17);
+            this.lblFHName.TabIndex = 8;
+            this.lblFHName.Text = "पिता/पति का नाम :";
+            // 
+            // txtFatherHusbandName
+            // 
+            this.txtFatherHusbandName.Location = new System.Drawing.Point(210, 103);
+            this.txtFatherHusbandName.Name = "txtFatherHusbandName";
+            this.txtFatherHusbandName.ReadOnly = true;
+            this.txtFatherHusbandName.Size = new System.Drawing.Size(250, 23);
+            this.txtFatherHusbandName.TabIndex = 9;
+            this.txtFatherHusbandName.TabStop = false;
+            // 
+            // lblAadharNo
+            // 
+            this.lblAadharNo.ForeColor = System.Drawing.Color.Black;
+            this.lblAadharNo.Location = new System.Drawing.Point(470, 103);
+            this.lblAadharNo.Name = "lblAadharNo";
+            this.lblAadharNo.Size = new System.Drawing.Size(160, 22);
+            this.lblAadharNo.TabIndex = 10;
+            this.lblAadharNo.Text = "";
+            // 
+            // lblTotalRakba
+            // 
+            this.lblTotalRakba.AutoSize = true;
+            this.lblTotalRakba.ForeColor = System.Drawing.Color.Blue;
+            this.lblTotalRakba.Location = new System.Drawing.Point(10, 133);
+            this.lblTotalRakba.Name = "lblTotalRakba";
+            this.lblTotalRakba.Size = new System.Drawing.Size(139, 17);
+            this.lblTotalRakba.TabIndex = 11;
+            this.lblTotalRakba.Text = "कुल रकबा (हेक्ट में ) :";
+            // 
+            // txtTotalRakba
+            // 
+            this.txtTotalRakba.Location = new System.Drawing.Point(210, 130);
+            this.txtTotalRakba.Name = "txtTotalRakba";
+            this.txtTotalRakba.ReadOnly = true;
+            this.txtTotalRakba.Size = new System.Drawing.Size(80, 23);
+            this.txtTotalRakba.TabIndex = 12;
+            this.txtTotalRakba.TabStop = false;
+            this.txtTotalRakba.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // lblRakbaOfPaddy
+            // 
+            this.lblRakbaOfPaddy.AutoSize = true;
+            this.lblRakbaOfPaddy.ForeColor = System.Drawing.Color.Blue;
+            this.lblRakbaOfPaddy.Location = new System.Drawing.Point(310, 133);
+            this.lblRakbaOfPaddy.Name = "lblRakbaOfPaddy";
+            this.lblRakbaOfPaddy.Size = new System.Drawing.Size(169, 17);
+            this.lblRakbaOfPaddy.TabIndex = 13;
+            this.lblRakbaOfPaddy.Text = "धान का रकबा (हेक्ट में ) :";
+            // 
+            // txtRakbaOfPaddy
+            // 
+            this.txtRakbaOfPaddy.Location = new System.Drawing.Point(550, 130);
+            this.txtRakbaOfPaddy.Name = "txtRakbaOfPaddy";
+            this.txtRakbaOfPaddy.ReadOnly = true;
+            this.txtRakbaOfPaddy.Size = new System.Drawing.Size(80, 23);
+            this.txtRakbaOfPaddy.TabIndex = 14;
+            this.txtRakbaOfPaddy.TabStop = false;
+            this.txtRakbaOfPaddy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // lblAdhiyaRakba
+            // 
+            this.lblAdhiyaRakba.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lblAdhiyaRakba.ForeColor = System.Drawing.Color.Blue;
+            this.lblAdhiyaRakba.Location = new System.Drawing.Point(10, 157);
+            this.lblAdhiyaRakba.Name = "lblAdhiyaRakba";
+            this.lblAdhiyaRakba.Size = new System.Drawing.Size(534, 22);
+            this.lblAdhiyaRakba.TabIndex = 15;
+            this.lblAdhiyaRakba.Text = "अधिया का रकबा (हेक्ट में ) :";
+            // 
+            // txtAdhiyaRakba
+            // 
+            this.txtAdhiyaRakba.Location = new System.Drawing.Point(550, 154);
+            this.txtAdhiyaRakba.Name = "txtAdhiyaRakba";
+            this.txtAdhiyaRakba.ReadOnly = true;
+            this.txtAdhiyaRakba.Size = new System.Drawing.Size(80, 23);
+            this.txtAdhiyaRakba.TabIndex = 16;
+            this.txtAdhiyaRakba.TabStop = false;
+            this.txtAdhiyaRakba.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // label10
+            // 
+            this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.label10.ForeColor = System.Drawing.Color.Blue;
+            this.label10.Location = new System.Drawing.Point(10, 184);
+            this.label10.Name = "label10";
+            this.label10.Size = new System.Drawing.Size(534, 22);
+            this.label10.TabIndex = 17;
+            this.label10.Text = "खरीदी योग्य धान का रकबा (हेक्ट में ) :";
+            // 
+            // txtTotalRakbaofPaddy
+            // 
+            this.txtTotalRakbaofPaddy.Location = new System.Drawing.Point(550, 181);
+            this.txtTotalRakbaofPaddy.Name = "txtTotalRakbaofPaddy";
+            this.txtTotalRakbaofPaddy.ReadOnly = true;
+            this.txtTotalRakbaofPaddy.Size = new System.Drawing.Size(80, 23);
+            this.txtTotalRakbaofPaddy.TabIndex = 18;
+            this.txtTotalRakbaofPaddy.TabStop = false;
+            this.txtTotalRakbaofPaddy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // label9
+            // 
+            this.label9.AutoSize = true;
+            this.label9.ForeColor = System.Drawing.Color.Blue;
+            this.label9.Location = new System.Drawing.Point(636, 187);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(35, 17);
+            this.label9.TabIndex = 19;
+            this.label9.Text = "हेक्ट.";
+            // 
+            // lblTotalPaddySold
+            // 
+            this.lblTotalPaddySold.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lblTotalPaddySold.ForeColor = System.Drawing.Color.Blue;
+            this.lblTotalPaddySold.Location = new System.Drawing.Point(10, 211);
+            this.lblTotalPaddySold.Name = "lblTotalPaddySold";
+            this.lblTotalPaddySold.Size = new System.Drawing.Size(534, 22);
+            this.lblTotalPaddySold.TabIndex = 20;
+            this.lblTotalPaddySold.Text = "बेचे गए कुल धान की मात्रा (क्विं. में) :";
+            // 
+            // txtTotalPaddySold
+            // 
+            this.txtTotalPaddySold.Location = new System.Drawing.Point(550, 208);
+            this.txtTotalPaddySold.Name = "txtTotalPaddySold";
+            this.txtTotalPaddySold.ReadOnly = true;
+            this.txtTotalPaddySold.Size = new System.Drawing.Size(80, 23);
+            this.txtTotalPaddySold.TabIndex = 21;
+            this.txtTotalPaddySold.TabStop = false;
+            this.txtTotalPaddySold.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtTotalPaddySold.Text = "0.00";
+            // 
+            // lblSoldPaddy
+            // 
+            this.lblSoldPaddy.ForeColor = System.Drawing.Color.Green;
+            this.lblSoldPaddy.Location = new System.Drawing.Point(636, 211);
+            this.lblSoldPaddy.Name = "lblSoldPaddy";
+            this.lblSoldPaddy.Size = new System.Drawing.Size(70, 22);
+            this.lblSoldPaddy.TabIndex = 22;
+            this.lblSoldPaddy.Text = "";
+            // 
+            // lblCanSellPaddy
+            // 
+            this.lblCanSellPaddy.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lblCanSellPaddy.ForeColor = System.Drawing.Color.Blue;
+            this.lblCanSellPaddy.Location = new System.Drawing.Point(10, 238);
+            this.lblCanSellPaddy.Name = "lblCanSellPaddy";
+            this.lblCanSellPaddy.Size = new System.Drawing.Size(534, 22);
+            this.lblCanSellPaddy.TabIndex = 23;
+            this.lblCanSellPaddy.Text = "विक्रय योग्य धान की मात्रा (क्विं. में) :";
+            // 
+            // txtCanSellPaddy
+            // 
+            this.txtCanSellPaddy.Location = new System.Drawing.Point(550, 235);
+            this.txtCanSellPaddy.Name = "txtCanSellPaddy";
+            this.txtCanSellPaddy.ReadOnly = true;
+            this.txtCanSellPaddy.Size = new System.Drawing.Size(80, 23);
+            this.txtCanSellPaddy.TabIndex = 24;
+            this.txtCanSellPaddy.TabStop = false;
+            this.txtCanSellPaddy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // label11
+            // 
+            this.label11.AutoSize = true;
+            this.label11.ForeColor = System.Drawing.Color.Blue;
+            this.label11.Location = new System.Drawing.Point(636, 241);
+            this.label11.Name = "label11";
+            this.label11.Size = new System.Drawing.Size(35, 17);
+            this.label11.TabIndex = 25;
+            this.label11.Text = "क्विं.";
+            // 
+            // label40
+            // 
+            this.label40.AutoSize = true;
+            this.label40.ForeColor = System.Drawing.Color.Blue;
+            this.label40.Location = new System.Drawing.Point(10, 268);
+            this.label40.Name = "label40";
+            this.label40.Size = new System.Drawing.Size(133, 17);
+            this.label40.TabIndex = 26;
+            this.label40.Text = "ऋण पुस्तिका क्रमांक :";
+            // 
+            // lblCreditBookNo
+            // 
+            this.lblCreditBookNo.ForeColor = System.Drawing.Color.Black;
+            this.lblCreditBookNo.Location = new System.Drawing.Point(210, 265);
+            this.lblCreditBookNo.Name = "lblCreditBookNo";
+            this.lblCreditBookNo.Size = new System.Drawing.Size(250, 22);
+            this.lblCreditBookNo.TabIndex = 27;
+            this.lblCreditBookNo.Text = "";
+            // 
+            // lblTaulPatrakNo
+            // 
+            this.lblTaulPatrakNo.AutoSize = true;
+            this.lblTaulPatrakNo.ForeColor = System.Drawing.Color.Blue;
+            this.lblTaulPatrakNo.Location = new System.Drawing.Point(465, 268);
+            this.lblTaulPatrakNo.Name = "lblTaulPatrakNo";
+            this.lblTaulPatrakNo.Size = new System.Drawing.Size(125, 17);
+            this.lblTaulPatrakNo.TabIndex = 28;
+            this.lblTaulPatrakNo.Text = "तौल पत्रक क्रमांक :";
+            // 
+            // txtTaulPatrakNo
+            // 
+            this.txtTaulPatrakNo.Location = new System.Drawing.Point(600, 265);
+            this.txtTaulPatrakNo.MaxLength = 10;
+            this.txtTaulPatrakNo.Name = "txtTaulPatrakNo";
+            this.txtTaulPatrakNo.Size = new System.Drawing.Size(100, 23);
+            this.txtTaulPatrakNo.TabIndex = 29;
+            this.txtTaulPatrakNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaulPatrakNo_KeyPress);
+            // 
+            // groupBoxFarmerDetails
+            // 
+            this.groupBoxFarmerDetails.Controls.Add(this.txtTaulPatrakNo);
+            this.groupBoxFarmerDetails.Controls.Add(this.lblTaulPatrakNo);
+            this.groupBoxFarmerDetails.Controls.Add(this.lblCreditBookNo);
+            this.groupBoxFarmerDetails.Controls.Add(this.label40);
+            this.groupBoxFarmerDetails.Controls.Add(this.label11);
+            this.groupBoxFarmerDetails.Controls.Add(this.txtCanSellPaddy);
+            this.groupBoxFarmerDetails.Controls.Add(this.lblCanSellPaddy);
+            this.groupBoxFarmerDetails.Controls.Add(this.lblSoldPaddy);
+            this.groupBoxFarmerDetails.Controls.Add(this.txtTotalPaddySold);
+            this.groupBoxFarmerDetails.Controls.Add(this.lblTotalPaddySold);
+            this.groupBoxFarmerDetails.Controls.Add(this.label9);
+            this.groupBoxFarmerDetails.Controls.Add(this.txtTotalRakbaofPaddy);
+            this.groupBoxFarmerDetails.Controls.Add(this.label10);
+            this.groupBoxFarmerDetails.Controls.Add(this.txtAdhiyaRakba);
+            this.groupBoxFarmerDetails.Controls.Add(this.lblAdhiyaRakba);
+            this.groupBoxFarmerDetails.Controls.Add(this.txtRakbaOfPaddy);
+            this.groupBoxFarmerDetails.Controls.Add(this.lblRakbaOfPaddy);
+            this.groupBoxFarmerDetails.Controls.Add(this.txtTotalRakba);
+            this.groupBoxFarmerDetails.Controls.Add(this.lblTotalRakba);
+            this.groupBoxFarmerDetails.Controls.Add(this.lblAadharNo);
+            this.groupBoxFarmerDetails.Controls.Add(this.txtFatherHusbandName);
+            this.groupBoxFarmerDetails.Controls.Add(this.lblFHName);
+            this.groupBoxFarmerDetails.Controls.Add(this.txtFarmerCode);
+            this.groupBoxFarmerDetails.Controls.Add(this.lblFarmerCode);
+            this.groupBoxFarmerDetails.Controls.Add(this.txtFarmerCodeDigit);
+            this.groupBoxFarmerDetails.Controls.Add(this.lblFarmerCodeDigit);
+            this.groupBoxFarmerDetails.Controls.Add(this.cmbFarmerCode);
+            this.groupBoxFarmerDetails.Controls.Add(this.lblFarmerName);
+            this.groupBoxFarmerDetails.Controls.Add(this.cmbVillage);
+            this.groupBoxFarmerDetails.Controls.Add(this.lblVillageName);
+            this.groupBoxFarmerDetails.Location = new System.Drawing.Point(8, 81);
+            this.groupBoxFarmerDetails.Name = "groupBoxFarmerDetails";
+            this.groupBoxFarmerDetails.Size = new System.Drawing.Size(716, 296);
+            this.groupBoxFarmerDetails.TabIndex = 7;
+            this.groupBoxFarmerDetails.TabStop = false;
+            this.groupBoxFarmerDetails.Text = "किसान का विवरण";
+            // 
+            // pictureBox1
+            // 
+            this.pictureBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pictureBox1.Location = new System.Drawing.Point(736, 81);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(110, 120);
+            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pictureBox1.TabIndex = 8;
+            this.pictureBox1.TabStop = false;
+            // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.label7.ForeColor = System.Drawing.Color.Blue;
+            this.label7.Location = new System.Drawing.Point(10, 25);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(43, 17);
+            this.label7.TabIndex = 0;
+            this.label7.Text = "गाँव :";
+            // 
+            // cmbFarmerVillage
+            // 
+            this.cmbFarmerVillage.FormattingEnabled = true;
+            this.cmbFarmerVillage.Location = new System.Drawing.Point(70, 22);
+            this.cmbFarmerVillage.Name = "cmbFarmerVillage";
+            this.cmbFarmerVillage.Size = new System.Drawing.Size(200, 23);
+            this.cmbFarmerVillage.TabIndex = 1;
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.ForeColor = System.Drawing.Color.Blue;
+            this.label8.Location = new System.Drawing.Point(10, 52);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(169, 17);
+            this.label8.TabIndex = 2;
+            this.label8.Text = "धान का रकबा (हेक्ट में ) :";
+            // 
+            // txtCreditBookRakba
+            // 
+            this.txtCreditBookRakba.Location = new System.Drawing.Point(185, 49);
+            this.txtCreditBookRakba.Name = "txtCreditBookRakba";
+            this.txtCreditBookRakba.ReadOnly = true;
+            this.txtCreditBookRakba.Size = new System.Drawing.Size(70, 23);
+            this.txtCreditBookRakba.TabIndex = 3;
+            this.txtCreditBookRakba.TabStop = false;
+            this.txtCreditBookRakba.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.ForeColor = System.Drawing.Color.Blue;
+            this.label5.Location = new System.Drawing.Point(10, 79);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(169, 17);
+            this.label5.TabIndex = 4;
+            this.label5.Text = "बेचा गया धान (क्विं. में) :";
+            // 
+            // txtCreditBookWisePaddySold
+            // 
+            this.txtCreditBookWisePaddySold.Location = new System.Drawing.Point(185, 76);
+            this.txtCreditBookWisePaddySold.Name = "txtCreditBookWisePaddySold";
+            this.txtCreditBookWisePaddySold.ReadOnly = true;
+            this.txtCreditBookWisePaddySold.Size = new System.Drawing.Size(70, 23);
+            this.txtCreditBookWisePaddySold.TabIndex = 5;
+            this.txtCreditBookWisePaddySold.TabStop = false;
+            this.txtCreditBookWisePaddySold.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // groupBox3
+            // 
+            this.groupBox3.Controls.Add(this.txtCreditBookWisePaddySold);
+            this.groupBox3.Controls.Add(this.label5);
+            this.groupBox3.Controls.Add(this.txtCreditBookRakba);
+            this.groupBox3.Controls.Add(this.label8);
+            this.groupBox3.Controls.Add(this.cmbFarmerVillage);
+            this.groupBox3.Controls.Add(this.label7);
+            this.groupBox3.Location = new System.Drawing.Point(736, 207);
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(280, 107);
+            this.groupBox3.TabIndex = 9;
+            this.groupBox3.TabStop = false;
+            this.groupBox3.Text = "ऋण पुस्तिका अनुसार";
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.ForeColor = System.Drawing.Color.Blue;
+            this.label6.Location = new System.Drawing.Point(10, 25);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(154, 17);
+            this.label6.TabIndex = 0;
+            this.label6.Text = "मोटा / पतला / सरना :";
+            // 
+            // txtTokenPaddyM
+            // 
+            this.txtTokenPaddyM.Location = new System.Drawing.Point(10, 49);
+            this.txtTokenPaddyM.Name = "txtTokenPaddyM";
+            this.txtTokenPaddyM.ReadOnly = true;
+            this.txtTokenPaddyM.Size = new System.Drawing.Size(70, 23);
+            this.txtTokenPaddyM.TabIndex = 1;
+            this.txtTokenPaddyM.TabStop = false;
+            this.txtTokenPaddyM.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtTokenPaddyM.Text = "0.00";
+            // 
+            // txtTokenPaddyP
+            // 
+            this.txtTokenPaddyP.Location = new System.Drawing.Point(86, 49);
+            this.txtTokenPaddyP.Name = "txtTokenPaddyP";
+            this.txtTokenPaddyP.ReadOnly = true;
+            this.txtTokenPaddyP.Size = new System.Drawing.Size(70, 23);
+            this.txtTokenPaddyP.TabIndex = 2;
+            this.txtTokenPaddyP.TabStop = false;
+            this.txtTokenPaddyP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtTokenPaddyP.Text = "0.00";
+            // 
+            // txtTokenPaddyS
+            // 
+            this.txtTokenPaddyS.Location = new System.Drawing.Point(162, 49);
+            this.txtTokenPaddyS.Name = "txtTokenPaddyS";
+            this.txtTokenPaddyS.ReadOnly = true;
+            this.txtTokenPaddyS.Size = new System.Drawing.Size(70, 23);
+            this.txtTokenPaddyS.TabIndex = 3;
+            this.txtTokenPaddyS.TabStop = false;
+            this.txtTokenPaddyS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtTokenPaddyS.Text = "0.00";
+            // 
+            // groupBox4
+            // 
+            this.groupBox4.Controls.Add(this.txtTokenPaddyS);
+            this.groupBox4.Controls.Add(this.txtTokenPaddyP);
+            this.groupBox4.Controls.Add(this.txtTokenPaddyM);
+            this.groupBox4.Controls.Add(this.label6);
+            this.groupBox4.Location = new System.Drawing.Point(736, 320);
+            this.groupBox4.Name = "groupBox4";
+            this.groupBox4.Size = new System.Drawing.Size(242, 80);
+            this.groupBox4.TabIndex = 10;
+            this.groupBox4.TabStop = false;
+            this.groupBox4.Text = "टोकन में धान की मात्रा (क्विं. में)";
+            // 
+            // label17
+            // 
+            this.label17.AutoSize = true;
+            this.label17.ForeColor = System.Drawing.Color.Blue;
+            this.label17.Location = new System.Drawing.Point(10, 25);
+            this.label17.Name = "label17";
+            this.label17.Size = new System.Drawing.Size(96, 17);
+            this.label17.TabIndex = 0;
+            this.label17.Text = "धान का प्रकार";
+            // 
+            // label18
+            // 
+            this.label18.AutoSize = true;
+            this.label18.ForeColor = System.Drawing.Color.Blue;
+            this.label18.Location = new System.Drawing.Point(110, 25);
+            this.label18.Name = "label18";
+            this.label18.Size = new System.Drawing.Size(57, 17);
+            this.label18.TabIndex = 1;
+            this.label18.Text = "दर (रु.)";
+            // 
+            // label19
+            // 
+            this.label19.AutoSize = true;
+            this.label19.ForeColor = System.Drawing.Color.Blue;
+            this.label19.Location = new System.Drawing.Point(245, 25);
+            this.label19.Name = "label19";
+            this.label19.Size = new System.Drawing.Size(95, 17);
+            this.label19.TabIndex = 2;
+            this.label19.Text = "मात्रा (क्विं.)";
+            // 
+            // label20
+            // 
+            this.label20.AutoSize = true;
+            this.label20.ForeColor = System.Drawing.Color.Blue;
+            this.label20.Location = new System.Drawing.Point(330, 25);
+            this.label20.Name = "label20";
+            this.label20.Size = new System.Drawing.Size(57, 17);
+            this.label20.TabIndex = 3;
+            this.label20.Text = "नमी (%)";
+            // 
+            // label21
+            // 
+            this.label21.AutoSize = true;
+            this.label21.ForeColor = System.Drawing.Color.Blue;
+            this.label21.Location = new System.Drawing.Point(400, 25);
+            this.label21.Name = "label21";
+            this.label21.Size = new System.Drawing.Size(28, 17);
+            this.label21.TabIndex = 4;
+            this.label21.Text = "बोरे";
+            // 
+            // label22
+            // 
+            this.label22.AutoSize = true;
+            this.label22.ForeColor = System.Drawing.Color.Blue;
+            this.label22.Location = new System.Drawing.Point(465, 25);
+            this.label22.Name = "label22";
+            this.label22.Size = new System.Drawing.Size(87, 17);
+            this.label22.TabIndex = 5;
+            this.label22.Text = "राशि (रु.पै.)";
+            // 
+            // lblPaddyMota
+            // 
+            this.lblPaddyMota.AutoSize = true;
+            this.lblPaddyMota.ForeColor = System.Drawing.Color.Blue;
+            this.lblPaddyMota.Location = new System.Drawing.Point(10, 52);
+            this.lblPaddyMota.Name = "lblPaddyMota";
+            this.lblPaddyMota.Size = new System.Drawing.Size(80, 17);
+            this.lblPaddyMota.TabIndex = 6;
+            this.lblPaddyMota.Text = "धान मोटा :";
+            // 
+            // lblRateMota
+            // 
+            this.lblRateMota.ForeColor = System.Drawing.Color.Black;
+            this.lblRateMota.Location = new System.Drawing.Point(110, 49);
+            this.lblRateMota.Name = "lblRateMota";
+            this.lblRateMota.Size = new System.Drawing.Size(130, 22);
+            this.lblRateMota.TabIndex = 7;
+            this.lblRateMota.Text = "";
+            // 
+            // txtPaddyMota
+            // 
+            this.txtPaddyMota.Location = new System.Drawing.Point(245, 49);
+            this.txtPaddyMota.Name = "txtPaddyMota";
+            this.txtPaddyMota.Size = new System.Drawing.Size(80, 23);
+            this.txtPaddyMota.TabIndex = 8;
+            this.txtPaddyMota.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPaddyMota.Text = "0.00";
+            this.txtPaddyMota.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPaddyMota_KeyPress);
+            // 
+            // txtMoisture_Mota
+            // 
+            this.txtMoisture_Mota.Location = new System.Drawing.Point(330, 49);
+            this.txtMoisture_Mota.Name = "txtMoisture_Mota";
+            this.txtMoisture_Mota.Size = new System.Drawing.Size(65, 23);
+            this.txtMoisture_Mota.TabIndex = 9;
+            this.txtMoisture_Mota.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMoisture_Mota.Text = "0.00";
+            this.txtMoisture_Mota.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMoisture_Mota_KeyPress);
+            // 
+            // txtBagsMota
+            // 
+            this.txtBagsMota.Location = new System.Drawing.Point(400, 49);
+            this.txtBagsMota.Name = "txtBagsMota";
+            this.txtBagsMota.Size = new System.Drawing.Size(60, 23);
+            this.txtBagsMota.TabIndex = 10;
+            this.txtBagsMota.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBagsMota.Text = "0";
+            // 
+            // txtAmountMota
+            // 
+            this.txtAmountMota.Location = new System.Drawing.Point(465, 49);
+            this.txtAmountMota.Name = "txtAmountMota";
+            this.txtAmountMota.ReadOnly = true;
+            this.txtAmountMota.Size = new System.Drawing.Size(100, 23);
+            this.txtAmountMota.TabIndex = 11;
+            this.txtAmountMota.TabStop = false;
+            this.txtAmountMota.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtAmountMota.Text = "0.00";
+            // 
+            // lblPaddyPatla
+            // 
+            this.lblPaddyPatla.AutoSize = true;
+            this.lblPaddyPatla.ForeColor = System.Drawing.Color.Blue;
+            this.lblPaddyPatla.Location = new System.Drawing.Point(10, 79);
+            this.lblPaddyPatla.Name = "lblPaddyPatla";
+            this.lblPaddyPatla.Size = new System.Drawing.Size(80, 17);
+            this.lblPaddyPatla.TabIndex = 12;
+            this.lblPaddyPatla.Text = "धान पतला :";
+            // 
+            // lblRatePatla
+            // 
+            this.lblRatePatla.ForeColor = System.Drawing.Color.Black;
+            this.lblRatePatla.Location = new System.Drawing.Point(110, 76);
+            this.lblRatePatla.Name = "lblRatePatla";
+            this.lblRatePatla.Size = new System.Drawing.Size(130, 22);
+            this.lblRatePatla.TabIndex = 13;
+            this.lblRatePatla.Text = "";
+            // 
+            // txtPaddyPatla
+            // 
+            this.txtPaddyPatla.Location = new System.Drawing.Point(245, 76);
+            this.txtPaddyPatla.Name = "txtPaddyPatla";
+            this.txtPaddyPatla.Size = new System.Drawing.Size(80, 23);
+            this.txtPaddyPatla.TabIndex = 14;
+            this.txtPaddyPatla.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPaddyPatla.Text = "0.00";
+            this.txtPaddyPatla.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPaddyPatla_KeyPress);
+            // 
+            // txtMoisture_Patla
+            // 
+            this.txtMoisture_Patla.Location = new System.Drawing.Point(330, 76);
+            this.txtMoisture_Patla.Name = "txtMoisture_Patla";
+            this.txtMoisture_Patla.Size = new System.Drawing.Size(65, 23);
+            this.txtMoisture_Patla.TabIndex = 15;
+            this.txtMoisture_Patla.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMoisture_Patla.Text = "0.00";
+            this.txtMoisture_Patla.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMoisture_Patla_KeyPress);
+            // 
+            // txtBagsPatla
+            // 
+            this.txtBagsPatla.Location = new System.Drawing.Point(400, 76);
+            this.txtBagsPatla.Name = "txtBagsPatla";
+            this.txtBagsPatla.Size = new System.Drawing.Size(60, 23);
+            this.txtBagsPatla.TabIndex = 16;
+            this.txtBagsPatla.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBagsPatla.Text = "0";
+            // 
+            // txtAmountPatla
+            // 
+            this.txtAmountPatla.Location = new System.Drawing.Point(465, 76);
+            this.txtAmountPatla.Name = "txtAmountPatla";
+            this.txtAmountPatla.ReadOnly = true;
+            this.txtAmountPatla.Size = new System.Drawing.Size(100, 23);
+            this.txtAmountPatla.TabIndex = 17;
+            this.txtAmountPatla.TabStop = false;
+            this.txtAmountPatla.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtAmountPatla.Text = "0.00";
+            // 
+            // lblPaddySarna
+            // 
+            this.lblPaddySarna.AutoSize = true;
+            this.lblPaddySarna.ForeColor = System.Drawing.Color.Blue;
+            this.lblPaddySarna.Location = new System.Drawing.Point(10, 106);
+            this.lblPaddySarna.Name = "lblPaddySarna";
+            this.lblPaddySarna.Size = new System.Drawing.Size(80, 17);
+            this.lblPaddySarna.TabIndex = 18;
+            this.lblPaddySarna.Text = "धान सरना :";
+            // 
+            // lblRateSarna
+            // 
+            this.lblRateSarna.ForeColor = System.Drawing.Color.Black;
+            this.lblRateSarna.Location = new System.Drawing.Point(110, 103);
+            this.lblRateSarna.Name = "lblRateSarna";
+            this.lblRateSarna.Size = new System.Drawing.Size(130, 22);
+            this.lblRateSarna.TabIndex = 19;
+            this.lblRateSarna.Text = "";
+            // 
+            // txtPaddySarna
+            // 
+            this.txtPaddySarna.Location = new System.Drawing.Point(245, 103);
+            this.txtPaddySarna.Name = "txtPaddySarna";
+            this.txtPaddySarna.Size = new System.Drawing.Size(80, 23);
+            this.txtPaddySarna.TabIndex = 20;
+            this.txtPaddySarna.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPaddySarna.Text = "0.00";
+            this.txtPaddySarna.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPaddySarna_KeyPress);
+            // 
+            // txtMoisture_Sarna
+            // 
+            this.txtMoisture_Sarna.Location = new System.Drawing.Point(330, 103);
+            this.txtMoisture_Sarna.Name = "txtMoisture_Sarna";
+            this.txtMoisture_Sarna.Size = new System.Drawing.Size(65, 23);
+            this.txtMoisture_Sarna.TabIndex = 21;
+            this.txtMoisture_Sarna.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMoisture_Sarna.Text = "0.00";
+            this.txtMoisture_Sarna.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMoisture_Sarna_KeyPress);
+            // 
+            // txtBagsSarna
+            // 
+            this.txtBagsSarna.Location = new System.Drawing.Point(400, 103);
+            this.txtBagsSarna.Name = "txtBagsSarna";
+            this.txtBagsSarna.Size = new System.Drawing.Size(60, 23);
+            this.txtBagsSarna.TabIndex = 22;
+            this.txtBagsSarna.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBagsSarna.Text = "0";
+            // 
+            // txtAmountSarna
+            // 
+            this.txtAmountSarna.Location = new System.Drawing.Point(465, 103);
+            this.txtAmountSarna.Name = "txtAmountSarna";
+            this.txtAmountSarna.ReadOnly = true;
+            this.txtAmountSarna.Size = new System.Drawing.Size(100, 23);
+            this.txtAmountSarna.TabIndex = 23;
+            this.txtAmountSarna.TabStop = false;
+            this.txtAmountSarna.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtAmountSarna.Text = "0.00";
+            // 
+            // lblTotalAmount
+            // 
+            this.lblTotalAmount.AutoSize = true;
+            this.lblTotalAmount.ForeColor = System.Drawing.Color.Blue;
+            this.lblTotalAmount.Location = new System.Drawing.Point(330, 133);
+            this.lblTotalAmount.Name = "lblTotalAmount";
+            this.lblTotalAmount.Size = new System.Drawing.Size(73, 17);
+            this.lblTotalAmount.TabIndex = 24;
+            this.lblTotalAmount.Text = "कुल राशि :";
+            // 
+            // txtTotalAmount
+            // 
+            this.txtTotalAmount.Location = new System.Drawing.Point(465, 130);
+            this.txtTotalAmount.Name = "txtTotalAmount";
+            this.txtTotalAmount.ReadOnly = true;
+            this.txtTotalAmount.Size = new System.Drawing.Size(100, 23);
+            this.txtTotalAmount.TabIndex = 25;
+            this.txtTotalAmount.TabStop = false;
+            this.txtTotalAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtTotalAmount.Text = "0.00";
+            // 
+            // groupBoxPaddyDetails
+            // 
+            this.groupBoxPaddyDetails.Controls.Add(this.txtTotalAmount);
+            this.groupBoxPaddyDetails.Controls.Add(this.lblTotalAmount);
+            this.groupBoxPaddyDetails.Controls.Add(this.txtAmountSarna);
+            this.groupBoxPaddyDetails.Controls.Add(this.txtBagsSarna);
+            this.groupBoxPaddyDetails.Controls.Add(this.txtMoisture_Sarna);
+            this.groupBoxPaddyDetails.Controls.Add(this.txtPaddySarna);
+            this.groupBoxPaddyDetails.Controls.Add(this.lblRateSarna);
+            this.groupBoxPaddyDetails.Controls.Add(this.lblPaddySarna);
+            this.groupBoxPaddyDetails.Controls.Add(this.txtAmountPatla);
+            this.groupBoxPaddyDetails.Controls.Add(this.txtBagsPatla);
+            this.groupBoxPaddyDetails.Controls.Add(this.txtMoisture_Patla);
+            this.groupBoxPaddyDetails.Controls.Add(this.txtPaddyPatla);
+            this.groupBoxPaddyDetails.Controls.Add(this.lblRatePatla);
+            this.groupBoxPaddyDetails.Controls.Add(this.lblPaddyPatla);
+            this.groupBoxPaddyDetails.Controls.Add(this.txtAmountMota);
+            this.groupBoxPaddyDetails.Controls.Add(this.txtBagsMota);
+            this.groupBoxPaddyDetails.Controls.Add(this.txtMoisture_Mota);
+            this.groupBoxPaddyDetails.Controls.Add(this.txtPaddyMota);
+            this.groupBoxPaddyDetails.Controls.Add(this.lblRateMota);
+            this.groupBoxPaddyDetails.Controls.Add(this.lblPaddyMota);
+            this.groupBoxPaddyDetails.Controls.Add(this.label22);
+            this.groupBoxPaddyDetails.Controls.Add(this.label21);
+            this.groupBoxPaddyDetails.Controls.Add(this.label20);
+            this.groupBoxPaddyDetails.Controls.Add(this.label19);
+            this.groupBoxPaddyDetails.Controls.Add(this.label18);
+            this.groupBoxPaddyDetails.Controls.Add(this.label17);
+            this.groupBoxPaddyDetails.Location = new System.Drawing.Point(8, 406);
+            this.groupBoxPaddyDetails.Name = "groupBoxPaddyDetails";
+            this.groupBoxPaddyDetails.Size = new System.Drawing.Size(575, 161);
+            this.groupBoxPaddyDetails.TabIndex = 11;
+            this.groupBoxPaddyDetails.TabStop = false;
+            this.groupBoxPaddyDetails.Text = "धान का विवरण - दर (रु. प्रति क्विं.) : समर्थन मूल्य ";
+            // 
+            // lblOutstandingLoan
+            // 
+            this.lblOutstandingLoan.AutoSize = true;
+            this.lblOutstandingLoan.ForeColor = System.Drawing.Color.Blue;
+            this.lblOutstandingLoan.Location = new System.Drawing.Point(10, 25);
+            this.lblOutstandingLoan.Name = "lblOutstandingLoan";
+            this.lblOutstandingLoan.Size = new System.Drawing.Size(141, 17);
+            this.lblOutstandingLoan.TabIndex = 0;
+            this.lblOutstandingLoan.Text = "बकाया सोसायटी ऋण :";
+            // 
+            // txtOutstandingLoan
+            // 
+            this.txtOutstandingLoan.Location = new System.Drawing.Point(240, 22);
+            this.txtOutstandingLoan.Name = "txtOutstandingLoan";
+            this.txtOutstandingLoan.ReadOnly = true;
+            this.txtOutstandingLoan.Size = new System.Drawing.Size(90, 23);
+            this.txtOutstandingLoan.TabIndex = 1;
+            this.txtOutstandingLoan.TabStop = false;
+            this.txtOutstandingLoan.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtOutstandingLoan.Text = "0.00";
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.ForeColor = System.Drawing.Color.Blue;
+            this.label2.Location = new System.Drawing.Point(336, 25);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(20, 17);
+            this.label2.TabIndex = 2;
+            this.label2.Text = "रु.";
+            // 
+            // lblAmountAgainstCredit
+            // 
+            this.lblAmountAgainstCredit.AutoSize = true;
+            this.lblAmountAgainstCredit.ForeColor = System.Drawing.Color.Blue;
+            this.lblAmountAgainstCredit.Location = new System.Drawing.Point(10, 52);
+            this.lblAmountAgainstCredit.Name = "lblAmountAgainstCredit";
+            this.lblAmountAgainstCredit.Size = new System.Drawing.Size(171, 17);
+            this.lblAmountAgainstCredit.TabIndex = 3;
+            this.lblAmountAgainstCredit.Text = "सोसायटी ऋण वसूली राशि :";
+            // 
+            // txtAmountAgainstCredit
+            // 
+            this.txtAmountAgainstCredit.Location = new System.Drawing.Point(240, 49);
+            this.txtAmountAgainstCredit.Name = "txtAmountAgainstCredit";
+            this.txtAmountAgainstCredit.Size = new System.Drawing.Size(90, 23);
+            this.txtAmountAgainstCredit.TabIndex = 4;
+            this.txtAmountAgainstCredit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtAmountAgainstCredit.Text = "0.00";
+            this.txtAmountAgainstCredit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtAmountAgainstCredit_KeyPress);
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.ForeColor = System.Drawing.Color.Blue;
+            this.label1.Location = new System.Drawing.Point(10, 79);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(193, 17);
+            this.label1.TabIndex = 5;
+            this.label1.Text = "बकाया जिला सहकारी बैंक ऋण :";
+            // 
+            // txtJilaSahakariBankLoan
+            // 
+            this.txtJilaSahakariBankLoan.Location = new System.Drawing.Point(240, 76);
+            this.txtJilaSahakariBankLoan.Name = "txtJilaSahakariBankLoan";
+            this.txtJilaSahakariBankLoan.ReadOnly = true;
+            this.txtJilaSahakariBankLoan.Size = new System.Drawing.Size(90, 23);
+            this.txtJilaSahakariBankLoan.TabIndex = 6;
+            this.txtJilaSahakariBankLoan.TabStop = false;
+            this.txtJilaSahakariBankLoan.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtJilaSahakariBankLoan.Text = "0.00";
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.ForeColor = System.Drawing.Color.Blue;
+            this.label3.Location = new System.Drawing.Point(336, 79);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(20, 17);
+            this.label3.TabIndex = 7;
+            this.label3.Text = "रु.";
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.ForeColor = System.Drawing.Color.Blue;
+            this.label4.Location = new System.Drawing.Point(10, 106);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(185, 17);
+            this.label4.TabIndex = 8;
+            this.label4.Text = "जिला सहकारी बैंक ऋण वसूली :";
+            // 
+            // txtAmountAgainstJilaSahakariBankCredit
+            // 
+            this.txtAmountAgainstJilaSahakariBankCredit.Location = new System.Drawing.Point(240, 103);
+            this.txtAmountAgainstJilaSahakariBankCredit.Name = "txtAmountAgainstJilaSahakariBankCredit";
+            this.txtAmountAgainstJilaSahakariBankCredit.Size = new System.Drawing.Size(90, 23);
+            this.txtAmountAgainstJilaSahakariBankCredit.TabIndex = 9;
+            this.txtAmountAgainstJilaSahakariBankCredit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtAmountAgainstJilaSahakariBankCredit.Text = "0.00";
+            this.txtAmountAgainstJilaSahakariBankCredit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtAmountAgainstJilaSahakariBankCredit_KeyPress);
+            // 
+            // lblNetPayment
+            // 
+            this.lblNetPayment.AutoSize = true;
+            this.lblNetPayment.ForeColor = System.Drawing.Color.Blue;
+            this.lblNetPayment.Location = new System.Drawing.Point(10, 133);
+            this.lblNetPayment.Name = "lblNetPayment";
+            this.lblNetPayment.Size = new System.Drawing.Size(96, 17);
+            this.lblNetPayment.TabIndex = 10;
+            this.lblNetPayment.Text = "भुगतान राशि :";
+            // 
+            // txtNetPayment
+            // 
+            this.txtNetPayment.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtNetPayment.Location = new System.Drawing.Point(240, 130);
+            this.txtNetPayment.Name = "txtNetPayment";
+            this.txtNetPayment.ReadOnly = true;
+            this.txtNetPayment.Size = new System.Drawing.Size(90, 23);
+            this.txtNetPayment.TabIndex = 11;
+            this.txtNetPayment.TabStop = false;
+            this.txtNetPayment.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNetPayment.Text = "0.00";
+            // 
+            // lblModeofPayment
+            // 
+            this.lblModeofPayment.AutoSize = true;
+            this.lblModeofPayment.ForeColor = System.Drawing.Color.Blue;
+            this.lblModeofPayment.Location = new System.Drawing.Point(10, 160);
+            this.lblModeofPayment.Name = "lblModeofPayment";
+            this.lblModeofPayment.Size = new System.Drawing.Size(125, 17);
+            this.lblModeofPayment.TabIndex = 12;
+            this.lblModeofPayment.Text = "भुगतान का प्रकार :";
+            // 
+            // rdCheque
+            // 
+            this.rdCheque.AutoSize = true;
+            this.rdCheque.ForeColor = System.Drawing.Color.Blue;
+            this.rdCheque.Location = new System.Drawing.Point(10, 10);
+            this.rdCheque.Name = "rdCheque";
+            this.rdCheque.Size = new System.Drawing.Size(88, 21);
+            this.rdCheque.TabIndex = 0;
+            this.rdCheque.Text = "चेक द्वारा";
+            this.rdCheque.UseVisualStyleBackColor = true;
+            // 
+            // rdBankScroll
+            // 
+            this.rdBankScroll.AutoSize = true;
+            this.rdBankScroll.ForeColor = System.Drawing.Color.Blue;
+            this.rdBankScroll.Location = new System.Drawing.Point(104, 10);
+            this.rdBankScroll.Name = "rdBankScroll";
+            this.rdBankScroll.Size = new System.Drawing.Size(118, 21);
+            this.rdBankScroll.TabIndex = 1;
+            this.rdBankScroll.Text = "ऑनलाइन द्वारा";
+            this.rdBankScroll.Checked = true;
+            this.rdBankScroll.UseVisualStyleBackColor = true;
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.rdBankScroll);
+            this.groupBox1.Controls.Add(this.rdCheque);
+            this.groupBox1.Location = new System.Drawing.Point(141, 149);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(232, 41);
+            this.groupBox1.TabIndex = 13;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "";
+            // 
+            // groupBoxLoannNetPayment
+            // 
+            this.groupBoxLoannNetPayment.Controls.Add(this.groupBox1);
+            this.groupBoxLoannNetPayment.Controls.Add(this.lblModeofPayment);
+            this.groupBoxLoannNetPayment.Controls.Add(this.txtNetPayment);
+            this.groupBoxLoannNetPayment.Controls.Add(this.lblNetPayment);
+            this.groupBoxLoannNetPayment.Controls.Add(this.txtAmountAgainstJilaSahakariBankCredit);
+            this.groupBoxLoannNetPayment.Controls.Add(this.label4);
+            this.groupBoxLoannNetPayment.Controls.Add(this.label3);
+            this.groupBoxLoannNetPayment.Controls.Add(this.txtJilaSahakariBankLoan);
+            this.groupBoxLoannNetPayment.Controls.Add(this.label1);
+            this.groupBoxLoannNetPayment.Controls.Add(this.txtAmountAgainstCredit);
+            this.groupBoxLoannNetPayment.Controls.Add(this.lblAmountAgainstCredit);
+            this.groupBoxLoannNetPayment.Controls.Add(this.label2);
+            this.groupBoxLoannNetPayment.Controls.Add(this.txtOutstandingLoan);
+            this.groupBoxLoannNetPayment.Controls.Add(this.lblOutstandingLoan);
+            this.groupBoxLoannNetPayment.Location = new System.Drawing.Point(589, 406);
+            this.groupBoxLoannNetPayment.Name = "groupBoxLoannNetPayment";
+            this.groupBoxLoannNetPayment.Size = new System.Drawing.Size(383, 208);
+            this.groupBoxLoannNetPayment.TabIndex = 12;
+            this.groupBoxLoannNetPayment.TabStop = false;
+            this.groupBoxLoannNetPayment.Text = "ऋण वसूली एवं भुगतान (रु.पै. में)";
+            // 
+            // lblNewBags
+            // 
+            this.lblNewBags.AutoSize = true;
+            this.lblNewBags.ForeColor = System.Drawing.Color.Blue;
+            this.lblNewBags.Location = new System.Drawing.Point(10, 25);
+            this.lblNewBags.Name = "lblNewBags";
+            this.lblNewBags.Size = new System.Drawing.Size(155, 17);
+            this.lblNewBags.TabIndex = 0;
+            this.lblNewBags.Text = "उपयोग हुए कुल बारदाने :";
+            // 
+            // txtNewBags
+            // 
+            this.txtNewBags.Location = new System.Drawing.Point(171, 22);
+            this.txtNewBags.Name = "txtNewBags";
+            this.txtNewBags.Size = new System.Drawing.Size(70, 23);
+            this.txtNewBags.TabIndex = 1;
+            this.txtNewBags.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNewBags.Text = "0";
+            // 
+            // lblOldBags
+            // 
+            this.lblOldBags.AutoSize = true;
+            this.lblOldBags.ForeColor = System.Drawing.Color.Blue;
+            this.lblOldBags.Location = new System.Drawing.Point(280, 25);
+            this.lblOldBags.Name = "lblOldBags";
+            this.lblOldBags.Size = new System.Drawing.Size(103, 17);
+            this.lblOldBags.TabIndex = 2;
+            this.lblOldBags.Text = "पुराने बारदाने :";
+            // 
+            // txtOldBags
+            // 
+            this.txtOldBags.Location = new System.Drawing.Point(389, 22);
+            this.txtOldBags.Name = "txtOldBags";
+            this.txtOldBags.Size = new System.Drawing.Size(70, 23);
+            this.txtOldBags.TabIndex = 3;
+            this.txtOldBags.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtOldBags.Text = "0";
+            // 
+            // lblFarmerMobNo
+            // 
+            this.lblFarmerMobNo.AutoSize = true;
+            this.lblFarmerMobNo.ForeColor = System.Drawing.Color.Blue;
+            this.lblFarmerMobNo.Location = new System.Drawing.Point(480, 25);
+            this.lblFarmerMobNo.Name = "lblFarmerMobNo";
+            this.lblFarmerMobNo.Size = new System.Drawing.Size(103, 17);
+            this.lblFarmerMobNo.TabIndex = 4;
+            this.lblFarmerMobNo.Text = "मोबाइल नम्बर :";
+            // 
+            // txtFarmerMobNo
+            // 
+            this.txtFarmerMobNo.Location = new System.Drawing.Point(589, 22);
+            this.txtFarmerMobNo.MaxLength = 10;
+            this.txtFarmerMobNo.Name = "txtFarmerMobNo";
+            this.txtFarmerMobNo.Size = new System.Drawing.Size(130, 23);
+            this.txtFarmerMobNo.TabIndex = 5;
+            this.txtFarmerMobNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFarmerMobNo_KeyPress);
+            // 
+            // label23
+            // 
+            this.label23.AutoSize = true;
+            this.label23.ForeColor = System.Drawing.Color.Blue;
+            this.label23.Location = new System.Drawing.Point(10, 25);
+            this.label23.Name = "label23";
+            this.label23.Size = new System.Drawing.Size(42, 17);
+            this.label23.TabIndex = 0;
+            this.label23.Text = "12-13";
+            // 
+            // txtJute1213
+            // 
+            this.txtJute1213.Location = new System.Drawing.Point(58, 22);
+            this.txtJute1213.Name = "txtJute1213";
+            this.txtJute1213.Size = new System.Drawing.Size(45, 23);
+            this.txtJute1213.TabIndex = 1;
+            this.txtJute1213.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtJute1213.Text = "0";
+            this.txtJute1213.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJute1213_KeyPress);
+            // 
+            // label13
+            // 
+            this.label13.AutoSize = true;
+            this.label13.ForeColor = System.Drawing.Color.Blue;
+            this.label13.Location = new System.Drawing.Point(109, 25);
+            this.label13.Name = "label13";
+            this.label13.Size = new System.Drawing.Size(42, 17);
+            this.label13.TabIndex = 2;
+            this.label13.Text = "13-14";
+            // 
+            // txtJute1314
+            // 
+            this.txtJute1314.Location = new System.Drawing.Point(157, 22);
+            this.txtJute1314.Name = "txtJute1314";
+            this.txtJute1314.Size = new System.Drawing.Size(45, 23);
+            this.txtJute1314.TabIndex = 3;
+            this.txtJute1314.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtJute1314.Text = "0";
+            this.txtJute1314.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJute1314_KeyPress);
+            // 
+            // label14
+            // 
+            this.label14.AutoSize = true;
+            this.label14.ForeColor = System.Drawing.Color.Blue;
+            this.label14.Location = new System.Drawing.Point(208, 25);
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(42, 17);
+            this.label14.TabIndex = 4;
+            this.label14.Text = "14-15";
+            // 
+            // txtJute1415
+            // 
+            this.txtJute1415.Location = new System.Drawing.Point(256, 22);
+            this.txtJute1415.Name = "txtJute1415";
+            this.txtJute1415.Size = new System.Drawing.Size(45, 23);
+            this.txtJute1415.TabIndex = 5;
+            this.txtJute1415.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtJute1415.Text = "0";
+            this.txtJute1415.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJute1415_KeyPress);
+            // 
+            // label15
+            // 
+            this.label15.AutoSize = true;
+            this.label15.ForeColor = System.Drawing.Color.Blue;
+            this.label15.Location = new System.Drawing.Point(307, 25);
+            this.label15.Name = "label15";
+            this.label15.Size = new System.Drawing.Size(42, 17);
+            this.label15.TabIndex = 6;
+            this.label15.Text = "15-16";
+            // 
+            // txtJute1516
+            // 
+            this.txtJute1516.Location = new System.Drawing.Point(355, 22);
+            this.txtJute1516.Name = "txtJute1516";
+            this.txtJute1516.Size = new System.Drawing.Size(45, 23);
+            this.txtJute1516.TabIndex = 7;
+            this.txtJute1516.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtJute1516.Text = "0";
+            this.txtJute1516.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJute1516_KeyPress);
+            // 
+            // label16
+            // 
+            this.label16.AutoSize = true;
+            this.label16.ForeColor = System.Drawing.Color.Blue;
+            this.label16.Location = new System.Drawing.Point(406, 25);
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(42, 17);
+            this.label16.TabIndex = 8;
+            this.label16.Text = "16-17";
+            // 
+            // txtJute1617
+            // 
+            this.txtJute1617.Location = new System.Drawing.Point(454, 22);
+            this.txtJute1617.Name = "txtJute1617";
+            this.txtJute1617.Size = new System.Drawing.Size(45, 23);
+            this.txtJute1617.TabIndex = 9;
+            this.txtJute1617.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtJute1617.Text = "0";
+            this.txtJute1617.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJute1617_KeyPress);
+            // 
+            // label24
+            // 
+            this.label24.AutoSize = true;
+            this.label24.ForeColor = System.Drawing.Color.Blue;
+            this.label24.Location = new System.Drawing.Point(505, 25);
+            this.label24.Name = "label24";
+            this.label24.Size = new System.Drawing.Size(125, 17);
+            this.label24.TabIndex = 10;
+            this.label24.Text = "मिलर से एक भर्ती :";
+            // 
+            // txtJuteMillBags
+            // 
+            this.txtJuteMillBags.Location = new System.Drawing.Point(636, 22);
+            this.txtJuteMillBags.Name = "txtJuteMillBags";
+            this.txtJuteMillBags.Size = new System.Drawing.Size(45, 23);
+            this.txtJuteMillBags.TabIndex = 11;
+            this.txtJuteMillBags.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtJuteMillBags.Text = "0";
+            this.txtJuteMillBags.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJuteMillBags_KeyPress);
+            // 
+            // groupBox5
+            // 
+            this.groupBox5.Controls.Add(this.txtJuteMillBags);
+            this.groupBox5.Controls.Add(this.label24);
+            this.groupBox5.Controls.Add(this.txtJute1617);
+            this.groupBox5.Controls.Add(this.label16);
+            this.groupBox5.Controls.Add(this.txtJute1516);
+            this.groupBox5.Controls.Add(this.label15);
+            this.groupBox5.Controls.Add(this.txtJute1415);
+            this.groupBox5.Controls.Add(this.label14);
+            this.groupBox5.Controls.Add(this.txtJute1314);
+            this.groupBox5.Controls.Add(this.label13);
+            this.groupBox5.Controls.Add(this.txtJute1213);
+            this.groupBox5.Controls.Add(this.label23);
+            this.groupBox5.Location = new System.Drawing.Point(10, 49);
+            this.groupBox5.Name = "groupBox5";
+            this.groupBox5.Size = new System.Drawing.Size(691, 53);
+            this.groupBox5.TabIndex = 6;
+            this.groupBox5.TabStop = false;
+            this.groupBox5.Text = "खरीफ वर्ष - जूट बारदाने";
+            // 
+            // lblPDS
+            // 
+            this.lblPDS.AutoSize = true;
+            this.lblPDS.ForeColor = System.Drawing.Color.Blue;
+            this.lblPDS.Location = new System.Drawing.Point(10, 25);
+            this.lblPDS.Name = "lblPDS";
+            this.lblPDS.Size = new System.Drawing.Size(80, 17);
+            this.lblPDS.TabIndex = 0;
+            this.lblPDS.Text = "पी.डी.एस :";
+            // 
+            // txtPDSBags
+            // 
+            this.txtPDSBags.Location = new System.Drawing.Point(96, 22);
+            this.txtPDSBags.Name = "txtPDSBags";
+            this.txtPDSBags.Size = new System.Drawing.Size(55, 23);
+            this.txtPDSBags.TabIndex = 1;
+            this.txtPDSBags.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPDSBags.Text = "0";
+            this.txtPDSBags.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPDSBags_KeyPress);
+            // 
+            // lblJUTE
+            // 
+            this.lblJUTE.AutoSize = true;
+            this.lblJUTE.ForeColor = System.Drawing.Color.Blue;
+            this.lblJUTE.Location = new System.Drawing.Point(157, 25);
+            this.lblJUTE.Name = "lblJUTE";
+            this.lblJUTE.Size = new System.Drawing.Size(58, 17);
+            this.lblJUTE.TabIndex = 2;
+            this.lblJUTE.Text = "नये जूट :";
+            // 
+            // txtJUTEBags
+            // 
+            this.txtJUTEBags.Location = new System.Drawing.Point(221, 22);
+            this.txtJUTEBags.Name = "txtJUTEBags";
+            this.txtJUTEBags.Size = new System.Drawing.Size(55, 23);
+            this.txtJUTEBags.TabIndex = 3;
+            this.txtJUTEBags.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtJUTEBags.Text = "0";
+            this.txtJUTEBags.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJUTEBags_KeyPress);
+            // 
+            // lblJUTEOLD
+            // 
+            this.lblJUTEOLD.AutoSize = true;
+            this.lblJUTEOLD.ForeColor = System.Drawing.Color.Blue;
+            this.lblJUTEOLD.Location = new System.Drawing.Point(282, 25);
+            this.lblJUTEOLD.Name = "lblJUTEOLD";
+            this.lblJUTEOLD.Size = new System.Drawing.Size(95, 17);
+            this.lblJUTEOLD.TabIndex = 4;
+            this.lblJUTEOLD.Text = "एक भर्ती जूट :";
+            // 
+            // txtJUTEOLDBags
+            // 
+            this.txtJUTEOLDBags.Location = new System.Drawing.Point(383, 22);
+            this.txtJUTEOLDBags.Name = "txtJUTEOLDBags";
+            this.txtJUTEOLDBags.Size = new System.Drawing.Size(55, 23);
+            this.txtJUTEOLDBags.TabIndex = 5;
+            this.txtJUTEOLDBags.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtJUTEOLDBags.Text = "0";
+            this.txtJUTEOLDBags.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJUTEOLDBags_KeyPress);
+            // 
+            // lblHDPE
+            // 
+            this.lblHDPE.AutoSize = true;
+            this.lblHDPE.ForeColor = System.Drawing.Color.Blue;
+            this.lblHDPE.Location = new System.Drawing.Point(444, 25);
+            this.lblHDPE.Name = "lblHDPE";
+            this.lblHDPE.Size = new System.Drawing.Size(102, 17);
+            this.lblHDPE.TabIndex = 6;
+            this.lblHDPE.Text = "एच.डी.पी.ई. :";
+            // 
+            // txtHDPEBags
+            // 
+            this.txtHDPEBags.Location = new System.Drawing.Point(552, 22);
+            this.txtHDPEBags.Name = "txtHDPEBags";
+            this.txtHDPEBags.Size = new System.Drawing.Size(55, 23);
+            this.txtHDPEBags.TabIndex = 7;
+            this.txtHDPEBags.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtHDPEBags.Text = "0";
+            this.txtHDPEBags.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtHDPEBags_KeyPress);
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.txtHDPEBags);
+            this.groupBox2.Controls.Add(this.lblHDPE);
+            this.groupBox2.Controls.Add(this.txtJUTEOLDBags);
+            this.groupBox2.Controls.Add(this.lblJUTEOLD);
+            this.groupBox2.Controls.Add(this.txtJUTEBags);
+            this.groupBox2.Controls.Add(this.lblJUTE);
+            this.groupBox2.Controls.Add(this.txtPDSBags);
+            this.groupBox2.Controls.Add(this.lblPDS);
+            this.groupBox2.Location = new System.Drawing.Point(10, 108);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(617, 53);
+            this.groupBox2.TabIndex = 7;
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Text = "अन्य बारदाने";
+            // 
+            // groupBoxBagsnMobileNo
+            // 
+            this.groupBoxBagsnMobileNo.Controls.Add(this.groupBox2);
+            this.groupBoxBagsnMobileNo.Controls.Add(this.groupBox5);
+            this.groupBoxBagsnMobileNo.Controls.Add(this.txtFarmerMobNo);
+            this.groupBoxBagsnMobileNo.Controls.Add(this.lblFarmerMobNo);
+            this.groupBoxBagsnMobileNo.Controls.Add(this.txtOldBags);
+            this.groupBoxBagsnMobileNo.Controls.Add(this.lblOldBags);
+            this.groupBoxBagsnMobileNo.Controls.Add(this.txtNewBags);
+            this.groupBoxBagsnMobileNo.Controls.Add(this.lblNewBags);
+            this.groupBoxBagsnMobileNo.Location = new System.Drawing.Point(8, 620);
+            this.groupBoxBagsnMobileNo.Name = "groupBoxBagsnMobileNo";
+            this.groupBoxBagsnMobileNo.Size = new System.Drawing.Size(729, 171);
+            this.groupBoxBagsnMobileNo.TabIndex = 13;
+            this.groupBoxBagsnMobileNo.TabStop = false;
+            this.groupBoxBagsnMobileNo.Text = "बारदाने एवं मोबाइल नम्बर";
+            // 
+            // btnNew
+            // 
+            this.btnNew.Location = new System.Drawing.Point(10, 22);
+            this.btnNew.Name = "btnNew";
+            this.btnNew.Size = new System.Drawing.Size(140, 30);
+            this.btnNew.TabIndex = 0;
+            this.btnNew.Text = "नया ";
+            this.btnNew.UseVisualStyleBackColor = true;
+            // 
+            // btnSave
+            // 
+            this.btnSave.Location = new System.Drawing.Point(10, 58);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(140, 30);
+            this.btnSave.TabIndex = 1;
+            this.btnSave.Text = "सुरक्षित करें";
+            this.btnSave.UseVisualStyleBackColor = true;
+            // 
+            // btnClose
+            // 
+            this.btnClose.Location = new System.Drawing.Point(10, 94);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(140, 30);
+            this.btnClose.TabIndex = 2;
+            this.btnClose.Text = "बंद करें";
+            this.btnClose.UseVisualStyleBackColor = true;
+            // 
+            // groupBoxButtons
+            // 
+            this.groupBoxButtons.Controls.Add(this.btnClose);
+            this.groupBoxButtons.Controls.Add(this.btnSave);
+            this.groupBoxButtons.Controls.Add(this.btnNew);
+            this.groupBoxButtons.Location = new System.Drawing.Point(743, 620);
+            this.groupBoxButtons.Name = "groupBoxButtons";
+            this.groupBoxButtons.Size = new System.Drawing.Size(160, 134);
+            this.groupBoxButtons.TabIndex = 14;
+            this.groupBoxButtons.TabStop = false;
+            this.groupBoxButtons.Text = "";
+            // 
+            // NewReceiptOfPaddy
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(1038, 807);
+            this.Controls.Add(this.groupBoxButtons);
+            this.Controls.Add(this.groupBoxBagsnMobileNo);
+            this.Controls.Add(this.groupBoxLoannNetPayment);
+            this.Controls.Add(this.groupBoxPaddyDetails);
+            this.Controls.Add(this.groupBox4);
+            this.Controls.Add(this.groupBox3);
+            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.groupBoxFarmerDetails);
+            this.Controls.Add(this.cmbParcheeNo);
+            this.Controls.Add(this.label12);
+            this.Controls.Add(this.lblRecptNo);
+            this.Controls.Add(this.lblRecptNoTitle);
+            this.Controls.Add(this.lblSocietyName);
+            this.Controls.Add(this.lblSocietyNameTitle);
+            this.Controls.Add(this.lblHeading);
+            this.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Name = "NewReceiptOfPaddy";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "किसान से धान की प्राप्ति";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReceiptOfPaddy_FormClosing);
+            this.groupBoxFarmerDetails.ResumeLayout(false);
+            this.groupBoxFarmerDetails.PerformLayout();
+            this.groupBox3.ResumeLayout(false);
+            this.groupBox3.PerformLayout();
+            this.groupBox4.ResumeLayout(false);
+            this.groupBox4.PerformLayout();
+            this.groupBoxPaddyDetails.ResumeLayout(false);
+            this.groupBoxPaddyDetails.PerformLayout();
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            this.groupBoxLoannNetPayment.ResumeLayout(false);
+            this.groupBoxLoannNetPayment.PerformLayout();
+            this.groupBox5.ResumeLayout(false);
+            this.groupBox5.PerformLayout();
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox2.PerformLayout();
+            this.groupBoxBagsnMobileNo.ResumeLayout(false);
+            this.groupBoxBagsnMobileNo.PerformLayout();
+            this.groupBoxButtons.ResumeLayout(false);
+            this.groupBoxButtons.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+    }
+}
