@@ -10,7 +10,6 @@ using DataAccess;
 
 using System.Management;
 
-using MessagingToolkit.QRCode.Codec;
 using Data;
 
 namespace SocietyModule

@@ -1,6 +1,3 @@
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using Microsoft.Reporting.WinForms;
 using System;
 using System.Data;
 using System.Drawing;
