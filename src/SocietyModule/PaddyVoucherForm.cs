@@ -269,7 +269,7 @@ namespace SocietyModule
                     // partial voucher is not left behind. Otherwise getSelectedDateVoucherCreated
                     // would block the date from then on. A failure in this delete is swallowed.
                     string sql4 = "delete from PaddyVoucherEntry where VoucherDate=#" + DateOfTransaction.Value.ToString("MM/dd/yyyy") + "#";
-                    OleDbCommand cmd4 = new OleDbCommand(sql4, comnObj.Connection);
+                    OleDbCommand cmd4 = new OleDbCommand(sql4, (OleDbConnection)comnObj.Connection);
                     try
                     {
                         int upd = cmd4.ExecuteNonQuery();

@@ -16,7 +16,7 @@ namespace SocietyModule
 {
     public partial class PrintBankScrollForReceiptOfPaddy : Form
     {
-        Common comnObj = new Common(DbType.Oledb);
+        Common comnObj = new Common(DataAccess.DbType.Oledb);
         public BankMaster bnkMaster = null;
         public FarmerReg farmerObj = null;
 

@@ -12,7 +12,7 @@ namespace SocietyModule
 {
     public partial class PrintChequeForReceiptOfPaddy : Form
     {
-        Common comnObj = new Common(DbType.Oledb);
+        Common comnObj = new Common(DataAccess.DbType.Oledb);
         public BankMaster bnkMaster = null;
         public FarmerReg farmerObj = null;
         public Society socObj = null;

@@ -334,7 +334,7 @@ namespace SocietyModule
             // Blanking InternetUpload marks the receipt for upload again.
             sqlUpdate = "update ReceiptOfPaddy set datetimestamp=?,InternetUpload='' where ReceiveNo=? ";
             
-             System.Data.OleDb.OleDbCommand receiptCmd = new System.Data.OleDb.OleDbCommand(sqlUpdate, comnObj.Connection);
+             System.Data.OleDb.OleDbCommand receiptCmd = new System.Data.OleDb.OleDbCommand(sqlUpdate, (System.Data.OleDb.OleDbConnection)comnObj.Connection);
              // OleDb binds ? markers by position, not by name, so these two parameters must stay
              // in the same order as the markers.
              receiptCmd.Parameters.AddWithValue("@datetimestamp", DateTime.Now.ToString());
