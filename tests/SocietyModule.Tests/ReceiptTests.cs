@@ -1,0 +1,224 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SocietyModule.Tests
+{
+    // Paddy received from farmers and paid for, through the forms' own controls and handlers.
+    // Message boxes are answered by a timer (Yes / OK unless a test queues another answer).
+    public class ReceiptTests : IDisposable
+    {
+        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+        readonly List<string> shown = new List<string>();
+        readonly Queue<string> answers = new Queue<string>();
+        readonly Timer boxes = new Timer { Interval = 40 };
+        readonly string pc;
+
+        public ReceiptTests()
+        {
+            boxes.Tick += (s, e) => AnswerBoxes();
+            boxes.Start();
+            if (Table("select * from Initial").Rows.Count == 0)
+                Db("insert into Initial (District_ID, District_Name, SocietyCode, SocietyName, PC_Id, PC_NAME, SocietyFullName, VersionNo, LinkingAccount) values ('42','Durg','420023','Bholapur','42002302','Bholapur','Bholapur Sewa Sahakari Samiti','1617.3','1001')");
+            Db("update Initial set AveragePaddy=21");
+            pc = Table("select PC_Id from Initial").Rows[0][0].ToString();
+            Db("delete from MSP_Bonus");
+            Db("insert into MSP_Bonus (SNO, PaddyType, M_S_P, Bonus) values ('01','Mota',1410,0)");
+            Db("insert into MSP_Bonus (SNO, PaddyType, M_S_P, Bonus) values ('02','Patla',1450,0)");
+            Db("insert into MSP_Bonus (SNO, PaddyType, M_S_P, Bonus) values ('03','Sarna',1410,0)");
+            Db("delete from GunnyBagsReceipt where GReceiptNo='RCPTTEST'");
+            Db("insert into GunnyBagsReceipt (GReceiptNo, DateOfRecv, BagNew, BagOld, NoOfBags, BagsType, Years, opration) values ('RCPTTEST', #01/01/2017#, 5000, 0, 5000, 'JUTEBAGS', '2016', 'Save')");
+            new CommonTasks().initializeDate();
+            new CommonTasks().updateStock();
+        }
+
+        public void Dispose()
+        {
+            boxes.Dispose();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+        }
+
+        void AnswerBoxes()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
+            {
+                shown.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
+                List<Button> buttons = f.Controls.OfType<Button>().ToList();
+                string want = answers.Count > 0 ? answers.Dequeue() : "Yes";
+                (buttons.FirstOrDefault(b => b.Text == want) ?? buttons[0]).PerformClick();
+            }
+        }
+
+        static void Db(string sql)
+        {
+            DataAccess.Common c = new DataAccess.Common(DataAccess.DbType.Oledb);
+            IDbCommand cmd = c.Connection.CreateCommand();
+            cmd.CommandText = sql;
+            cmd.ExecuteNonQuery();
+            c.CloseConnection();
+        }
+
+        static DataTable Table(string sql)
+        {
+            return new Data.ReceiptOfPaddy(new DataAccess.Common(DataAccess.DbType.Oledb)).selectAny(sql).Tables[0];
+        }
+
+        static double Num(string sql)
+        {
+            return Convert.ToDouble(Table(sql).Rows[0][0]);
+        }
+
+        static T Ctl<T>(Form f, string name) where T : Control
+        {
+            return (T)f.GetType().GetField(name, Any).GetValue(f);
+        }
+
+        static void Raise(Control c, string ev)
+        {
+            c.GetType().GetMethod("On" + ev, Any, null, new[] { typeof(EventArgs) }, null).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        static void Type(Form f, string box, string text)
+        {
+            TextBox t = Ctl<TextBox>(f, box);
+            t.Text = text;
+            Raise(t, "Leave");
+        }
+
+        static void Pick(Form f, string combo, object value)
+        {
+            ComboBox c = Ctl<ComboBox>(f, combo);
+            c.SelectedValue = value;
+            Raise(c, "SelectionChangeCommitted");
+        }
+
+        static void Click(Form f, string button)
+        {
+            Ctl<Button>(f, button).PerformClick();
+        }
+
+        static T Open<T>() where T : Form, new()
+        {
+            T f = new T();
+            f.Show();
+            return f;
+        }
+
+        // A registered farmer of a village of this society: 2 ha of paddy land, a credit book, a society loan.
+        string Farmer(string digits, string village)
+        {
+            string code = "FC" + pc + digits;
+            string soc = Table("select SocietyCode from Initial").Rows[0][0].ToString();
+            foreach (string t in new[] { "FarmerReg", "FarmerCreditBookNo", "Farmer_MoNo" })
+                Db("delete from " + t + " where FarmerCode='" + code + "'");
+            Db("delete from Society_Details where vulocation='" + village + "'");
+            Db("delete from VillageProductionStatus where vlocation='" + village + "'");
+            Db("insert into Society_Details (Society_Id, vlocation, vlocationname, vulocation, PC_ID) values ('" + soc + "','" + village + "','Gram " + village + "','" + village + "','" + pc + "')");
+            Db("insert into VillageProductionStatus (vlocation, village_name, PC_ID) values ('" + village + "','Gram " + village + "','" + pc + "')");
+            Db("insert into FarmerReg (FarmerCode, FarmerName, Father_HusbandName, VLocationCode, TotalRakba, RakbaOfPaddy, AdhiyaRakba, AdhiyaRakbaLand, LoanSociety, LoanJilaSahakariBank, AadharNo, AccountNo, BankName, BranchName, IFSCCode, VerifyBankDetails, UserID, Opration, DateTimeStamp) values ('"
+                + code + "','Ramesh','Shyam','" + village + "',2,2,0,'NO',5000,0,'123456789012','55501','State Bank','Durg','SBIN0000001','YES','FARMERREG','Save',#01/01/2017#)");
+            Db("insert into FarmerCreditBookNo (FarmerCode, CreditBookNo, VLocationCode, RakbaOfPaddy, Transferred) values ('" + code + "','CB" + digits + "','" + village + "',2,'')");
+            return code;
+        }
+
+        // Receives mota paddy from the farmer on the new-receipt form; returns the receipt number.
+        string Receive(string farmer, string village, string mota, string loan = "0")
+        {
+            NewReceiptOfPaddy f = Open<NewReceiptOfPaddy>();
+            Click(f, "btnNew");
+            string receiptNo = Ctl<Label>(f, "lblRecptNo").Text;
+            Pick(f, "cmbVillage", village);
+            Ctl<ComboBox>(f, "cmbFarmerCode").SelectedValue = farmer;
+            Raise(Ctl<ComboBox>(f, "cmbFarmerCode"), "Leave");
+            Type(f, "txtTaulPatrakNo", receiptNo.Substring(receiptNo.Length - 5) + new Random().Next(100, 999));
+            Type(f, "txtPaddyMota", mota);
+            Type(f, "txtMoisture_Mota", "16");
+            Type(f, "txtJute1617", Ctl<TextBox>(f, "txtNewBags").Text);
+            Type(f, "txtAmountAgainstCredit", loan);
+            Click(f, "btnSave");
+            f.Dispose();
+            return receiptNo;
+        }
+
+        [Fact]
+        public void ReceivePaddyFromAFarmerAndPrintThePawati()
+        {
+            string farmer = Farmer("90001", "RCPV1");
+            double stock = Num("select CurrentStock from STOCK where Commodity_ID='01'");
+            answers.Enqueue("Yes"); answers.Enqueue("Yes"); answers.Enqueue("Yes"); // farmer right, save, print pawati
+            string no = Receive(farmer, "RCPV1", "10", "1000");
+
+            DataRow r = Table("select * from ReceiptOfPaddy where ReceiveNo='" + no + "'").Rows[0];
+            Assert.Equal(farmer, r["FarmerCode"].ToString());
+            Assert.Equal(10, Convert.ToDouble(r["PaddyMotaW"]));
+            Assert.Equal(14100, Convert.ToDouble(r["TotalAmount"]));
+            Assert.Equal(13100, Convert.ToDouble(r["NetPayment"]));
+            Assert.Equal(25, Convert.ToInt32(r["BagsMota"]));
+            Assert.Equal("25", r["Year_1617"].ToString());
+            Assert.Equal("ONLINEPAYMENT", r["ModeOfPayment"].ToString());
+            Assert.Equal(1000, Num("select LoanSociety from SourceFarmerLoan where ReceiveNo='" + no + "'"));
+            Assert.Equal(stock + 10, Num("select CurrentStock from STOCK where Commodity_ID='01'"));
+            Assert.NotNull(Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\SIFYVAL").GetValue("LTD"));
+            Form pawati = Application.OpenForms.Cast<Form>().Single(x => x is KisanReceipt_Report);
+            Assert.Equal(no, ((KisanReceipt_Report)pawati).receiptNo);
+        }
+
+        [Fact]
+        public void MoreThanTheFarmersLimitOrNoQuantityIsRefused()
+        {
+            string farmer = Farmer("90002", "RCPV2");
+            NewReceiptOfPaddy f = Open<NewReceiptOfPaddy>();
+            Click(f, "btnNew");
+            Pick(f, "cmbVillage", "RCPV2");
+            Ctl<ComboBox>(f, "cmbFarmerCode").SelectedValue = farmer;
+            Raise(Ctl<ComboBox>(f, "cmbFarmerCode"), "Leave");
+            Type(f, "txtTaulPatrakNo", "4711");
+            Type(f, "txtPaddyMota", "43");  // 2 ha x 21 q/ha = 42 q allowed
+            Assert.Contains(shown, m => m.StartsWith("खरीदे जा रहे मोटे धान की मात्रा किसान के धान के रकबे"));
+            Type(f, "txtPaddyMota", "");
+            Assert.Equal("0.00", Ctl<TextBox>(f, "txtPaddyMota").Text);
+            Click(f, "btnSave");
+            Assert.Contains(shown, m => m.Contains("धान की मात्रा भरें"));
+            Assert.Equal(0, Table("select * from ReceiptOfPaddy where FarmerCode='" + farmer + "'").Rows.Count);
+        }
+
+        [Fact]
+        public void EditAReceipt()
+        {
+            string farmer = Farmer("90003", "RCPV3");
+            string no = Receive(farmer, "RCPV3", "10");
+            double stock = Num("select CurrentStock from STOCK where Commodity_ID='01'");
+            EditOfReceiptOfPaddy f = new EditOfReceiptOfPaddy { paramEditOrParchee = 2 };
+            f.Show();
+            Pick(f, "cmbReceiptNo", no);
+            Assert.Equal(farmer, Ctl<TextBox>(f, "txtFarmerCode").Text);
+            Type(f, "txtPaddyMota", "12");
+            Type(f, "txtJute1617", "30");
+            Click(f, "btnSaveEdit");
+
+            DataRow r = Table("select * from ReceiptOfPaddy where ReceiveNo='" + no + "'").Rows[0];
+            Assert.Equal(12, Convert.ToDouble(r["PaddyMotaW"]));
+            Assert.Equal(16920, Convert.ToDouble(r["TotalAmount"]));
+            Assert.Equal(30, Convert.ToInt32(r["NewBags"]));
+            Assert.Equal(stock + 2, Num("select CurrentStock from STOCK where Commodity_ID='01'"));
+        }
+
+        [Fact]
+        public void DeleteAReceipt()
+        {
+            string farmer = Farmer("90004", "RCPV4");
+            string no = Receive(farmer, "RCPV4", "8");
+            double stock = Num("select CurrentStock from STOCK where Commodity_ID='01'");
+            EditOfReceiptOfPaddy f = new EditOfReceiptOfPaddy { paramEditOrParchee = 2 };
+            f.Show();
+            Pick(f, "cmbReceiptNo", no);
+            Click(f, "btnDelete");
+            Assert.Equal("DELETED", Table("select opration from ReceiptOfPaddy where ReceiveNo='" + no + "'").Rows[0][0].ToString());
+            Assert.Equal(stock - 8, Num("select CurrentStock from STOCK where Commodity_ID='01'"));
+        }
+    }
+}
