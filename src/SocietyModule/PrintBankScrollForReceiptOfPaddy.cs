@@ -10,14 +10,13 @@ using DataAccess;
 
 using System.Management;
 
-using MessagingToolkit.QRCode.Codec;
 using Data;
 
 namespace SocietyModule
 {
     public partial class PrintBankScrollForReceiptOfPaddy : Form
     {
-        Common comnObj = new Common(DbType.Oledb);
+        Common comnObj = new Common(DataAccess.DbType.Oledb);
         public BankMaster bnkMaster = null;
         public FarmerReg farmerObj = null;
 
