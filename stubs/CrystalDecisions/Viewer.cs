@@ -10,15 +10,15 @@ namespace CrystalDecisions.Windows.Forms
 {
     public class CrystalReportViewer : UserControl
     {
-        readonly TextBox text = new TextBox();
+        readonly Label text = new Label();
         object reportSource;
 
         public CrystalReportViewer()
         {
-            text.Multiline = true;
-            text.ReadOnly = true;
-            text.ScrollBars = ScrollBars.Both;
-            text.Dock = DockStyle.Fill;
+            text.AutoSize = true;
+            text.Padding = new Padding(8);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.Window;
             Controls.Add(text);
         }
 
