@@ -180,6 +180,7 @@ namespace SocietyModule
             this.rdBtnShowAllRecptNos.Text = "सभी प्राप्ति क्रमांक";
             this.rdBtnShowAllRecptNos.Checked = true;
             this.rdBtnShowAllRecptNos.UseVisualStyleBackColor = true;
+            this.rdBtnShowAllRecptNos.CheckedChanged += new System.EventHandler(this.rdBtnShowAllRecptNos_CheckedChanged);
             // 
             // rdBtnSelectDate
             // 
@@ -191,6 +192,7 @@ namespace SocietyModule
             this.rdBtnSelectDate.TabIndex = 1;
             this.rdBtnSelectDate.Text = "दिनाँक अनुसार";
             this.rdBtnSelectDate.UseVisualStyleBackColor = true;
+            this.rdBtnSelectDate.CheckedChanged += new System.EventHandler(this.rdBtnSelectDate_CheckedChanged);
             // 
             // lblSelectDateOfReceipt
             // 
@@ -212,6 +214,7 @@ namespace SocietyModule
             this.DateOfReceipt.Size = new System.Drawing.Size(120, 23);
             this.DateOfReceipt.TabIndex = 3;
             this.DateOfReceipt.Visible = false;
+            this.DateOfReceipt.ValueChanged += new System.EventHandler(this.DateOfReceipt_ValueChanged);
             // 
             // groupBoxDateOfRecptSelection
             // 
@@ -243,6 +246,7 @@ namespace SocietyModule
             this.cmbReceiptNo.Name = "cmbReceiptNo";
             this.cmbReceiptNo.Size = new System.Drawing.Size(200, 23);
             this.cmbReceiptNo.TabIndex = 1;
+            this.cmbReceiptNo.SelectionChangeCommitted += new System.EventHandler(this.cmbReceiptNo_SelectionChangeCommitted);
             // 
             // lblDateOfReceipt
             // 
@@ -573,6 +577,7 @@ namespace SocietyModule
             this.cmbFarmerVillage.Name = "cmbFarmerVillage";
             this.cmbFarmerVillage.Size = new System.Drawing.Size(200, 23);
             this.cmbFarmerVillage.TabIndex = 1;
+            this.cmbFarmerVillage.SelectionChangeCommitted += new System.EventHandler(this.cmbFarmerVillage_SelectionChangeCommitted);
             // 
             // label18
             // 
@@ -805,6 +810,7 @@ namespace SocietyModule
             this.txtPaddyMota.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtPaddyMota.Text = "0.00";
             this.txtPaddyMota.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPaddyMota_KeyPress);
+            this.txtPaddyMota.Leave += new System.EventHandler(this.txtPaddyMota_Leave);
             // 
             // txtMoisture_Mota
             // 
@@ -815,6 +821,7 @@ namespace SocietyModule
             this.txtMoisture_Mota.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMoisture_Mota.Text = "0.00";
             this.txtMoisture_Mota.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMoisture_Mota_KeyPress);
+            this.txtMoisture_Mota.Leave += new System.EventHandler(this.txtMoisture_Mota_Leave);
             // 
             // txtBagsMota
             // 
@@ -824,6 +831,7 @@ namespace SocietyModule
             this.txtBagsMota.TabIndex = 11;
             this.txtBagsMota.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtBagsMota.Text = "0";
+            this.txtBagsMota.TextChanged += new System.EventHandler(this.txtBagsMota_TextChanged);
             // 
             // txtAmountMota
             // 
@@ -864,6 +872,7 @@ namespace SocietyModule
             this.txtPaddyPatla.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtPaddyPatla.Text = "0.00";
             this.txtPaddyPatla.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPaddyPatla_KeyPress);
+            this.txtPaddyPatla.Leave += new System.EventHandler(this.txtPaddyPatla_Leave);
             // 
             // txtMoisture_Patla
             // 
@@ -874,6 +883,7 @@ namespace SocietyModule
             this.txtMoisture_Patla.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMoisture_Patla.Text = "0.00";
             this.txtMoisture_Patla.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMoisture_Patla_KeyPress);
+            this.txtMoisture_Patla.Leave += new System.EventHandler(this.txtMoisture_Patla_Leave);
             // 
             // txtBagsPatla
             // 
@@ -883,6 +893,7 @@ namespace SocietyModule
             this.txtBagsPatla.TabIndex = 17;
             this.txtBagsPatla.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtBagsPatla.Text = "0";
+            this.txtBagsPatla.TextChanged += new System.EventHandler(this.txtBagsPatla_TextChanged);
             // 
             // txtAmountPatla
             // 
@@ -923,6 +934,7 @@ namespace SocietyModule
             this.txtPaddySarna.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtPaddySarna.Text = "0.00";
             this.txtPaddySarna.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPaddySarna_KeyPress);
+            this.txtPaddySarna.Leave += new System.EventHandler(this.txtPaddySarna_Leave);
             // 
             // txtMoisture_Sarna
             // 
@@ -933,6 +945,7 @@ namespace SocietyModule
             this.txtMoisture_Sarna.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMoisture_Sarna.Text = "0.00";
             this.txtMoisture_Sarna.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMoisture_Sarna_KeyPress);
+            this.txtMoisture_Sarna.Leave += new System.EventHandler(this.txtMoisture_Sarna_Leave);
             // 
             // txtBagsSarna
             // 
@@ -942,6 +955,7 @@ namespace SocietyModule
             this.txtBagsSarna.TabIndex = 23;
             this.txtBagsSarna.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtBagsSarna.Text = "0";
+            this.txtBagsSarna.TextChanged += new System.EventHandler(this.txtBagsSarna_TextChanged);
             // 
             // txtAmountSarna
             // 
@@ -1042,6 +1056,7 @@ namespace SocietyModule
             this.txtOutstandingLoan.TabStop = false;
             this.txtOutstandingLoan.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtOutstandingLoan.Text = "0.00";
+            this.txtOutstandingLoan.TextChanged += new System.EventHandler(this.txtOutstandingLoan_TextChanged);
             // 
             // label3
             // 
@@ -1071,6 +1086,7 @@ namespace SocietyModule
             this.txtAmountAgainstCredit.TabIndex = 4;
             this.txtAmountAgainstCredit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtAmountAgainstCredit.Text = "0.00";
+            this.txtAmountAgainstCredit.Leave += new System.EventHandler(this.txtAmountAgainstCredit_Leave);
             this.txtAmountAgainstCredit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtAmountAgainstCredit_KeyPress);
             // 
             // lblAsterisk2
@@ -1133,6 +1149,7 @@ namespace SocietyModule
             this.txtAmountAgainstJilaSahakariBankCredit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtAmountAgainstJilaSahakariBankCredit.Text = "0.00";
             this.txtAmountAgainstJilaSahakariBankCredit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtAmountAgainstJilaSahakariBankCredit_KeyPress);
+            this.txtAmountAgainstJilaSahakariBankCredit.Leave += new System.EventHandler(this.txtAmountAgainstJilaSahakariBankCredit_Leave);
             // 
             // label9
             // 
@@ -1262,6 +1279,7 @@ namespace SocietyModule
             this.txtOldBags.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtOldBags.Text = "0";
             this.txtOldBags.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtOldBags_KeyPress);
+            this.txtOldBags.Leave += new System.EventHandler(this.txtOldBags_Leave);
             // 
             // label17
             // 
@@ -1281,6 +1299,7 @@ namespace SocietyModule
             this.txtFarmerMobNo.Size = new System.Drawing.Size(130, 23);
             this.txtFarmerMobNo.TabIndex = 5;
             this.txtFarmerMobNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFarmerMobNo_KeyPress);
+            this.txtFarmerMobNo.Leave += new System.EventHandler(this.txtFarmerMobNo_Leave);
             // 
             // label30
             // 
@@ -1301,6 +1320,7 @@ namespace SocietyModule
             this.txtJute1213.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtJute1213.Text = "0";
             this.txtJute1213.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJute1213_KeyPress);
+            this.txtJute1213.Leave += new System.EventHandler(this.txtJute1213_Leave);
             // 
             // label34
             // 
@@ -1321,6 +1341,7 @@ namespace SocietyModule
             this.txtJute1314.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtJute1314.Text = "0";
             this.txtJute1314.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJute1314_KeyPress);
+            this.txtJute1314.Leave += new System.EventHandler(this.txtJute1314_Leave);
             // 
             // label33
             // 
@@ -1341,6 +1362,7 @@ namespace SocietyModule
             this.txtJute1415.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtJute1415.Text = "0";
             this.txtJute1415.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJute1415_KeyPress);
+            this.txtJute1415.Leave += new System.EventHandler(this.txtJute1415_Leave);
             // 
             // label32
             // 
@@ -1361,6 +1383,7 @@ namespace SocietyModule
             this.txtJute1516.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtJute1516.Text = "0";
             this.txtJute1516.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJute1516_KeyPress);
+            this.txtJute1516.Leave += new System.EventHandler(this.txtJute1516_Leave);
             // 
             // label31
             // 
@@ -1381,6 +1404,7 @@ namespace SocietyModule
             this.txtJute1617.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtJute1617.Text = "0";
             this.txtJute1617.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJute1617_KeyPress);
+            this.txtJute1617.Leave += new System.EventHandler(this.txtJute1617_Leave);
             // 
             // label35
             // 
@@ -1401,6 +1425,7 @@ namespace SocietyModule
             this.txtJuteMillBags.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtJuteMillBags.Text = "0";
             this.txtJuteMillBags.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJuteMillBags_KeyPress);
+            this.txtJuteMillBags.Leave += new System.EventHandler(this.txtJuteMillBags_Leave);
             // 
             // groupBox5
             // 
@@ -1442,6 +1467,7 @@ namespace SocietyModule
             this.txtPDSBags.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtPDSBags.Text = "0";
             this.txtPDSBags.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPDSBags_KeyPress);
+            this.txtPDSBags.Leave += new System.EventHandler(this.txtPDSBags_Leave);
             // 
             // lblJUTE
             // 
@@ -1462,6 +1488,7 @@ namespace SocietyModule
             this.txtJUTEBags.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtJUTEBags.Text = "0";
             this.txtJUTEBags.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJUTEBags_KeyPress);
+            this.txtJUTEBags.Leave += new System.EventHandler(this.txtJUTEBags_Leave);
             // 
             // lblJUTEOLD
             // 
@@ -1482,6 +1509,7 @@ namespace SocietyModule
             this.txtJUTEOLDBags.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtJUTEOLDBags.Text = "0";
             this.txtJUTEOLDBags.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJUTEOLDBags_KeyPress);
+            this.txtJUTEOLDBags.Leave += new System.EventHandler(this.txtJUTEOLDBags_Leave);
             // 
             // lblHDPE
             // 
@@ -1502,6 +1530,7 @@ namespace SocietyModule
             this.txtHDPEBags.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtHDPEBags.Text = "0";
             this.txtHDPEBags.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtHDPEBags_KeyPress);
+            this.txtHDPEBags.Leave += new System.EventHandler(this.txtHDPEBags_Leave);
             // 
             // groupBox2
             // 
@@ -1545,6 +1574,7 @@ namespace SocietyModule
             this.btnNew.TabIndex = 0;
             this.btnNew.Text = "नया ";
             this.btnNew.UseVisualStyleBackColor = true;
+            this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
             // 
             // btnSaveParchee
             // 
@@ -1554,6 +1584,7 @@ namespace SocietyModule
             this.btnSaveParchee.TabIndex = 1;
             this.btnSaveParchee.Text = "सुरक्षित करें";
             this.btnSaveParchee.UseVisualStyleBackColor = true;
+            this.btnSaveParchee.Click += new System.EventHandler(this.btnSaveParchee_Click);
             // 
             // btnSaveEdit
             // 
@@ -1563,6 +1594,7 @@ namespace SocietyModule
             this.btnSaveEdit.TabIndex = 2;
             this.btnSaveEdit.Text = "संशोधित करें";
             this.btnSaveEdit.UseVisualStyleBackColor = true;
+            this.btnSaveEdit.Click += new System.EventHandler(this.btnSaveEdit_Click);
             // 
             // btnDelete
             // 
@@ -1572,6 +1604,7 @@ namespace SocietyModule
             this.btnDelete.TabIndex = 3;
             this.btnDelete.Text = "रिकार्ड हटाएँ ";
             this.btnDelete.UseVisualStyleBackColor = true;
+            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // btnClose
             // 
@@ -1581,6 +1614,7 @@ namespace SocietyModule
             this.btnClose.TabIndex = 4;
             this.btnClose.Text = "बंद करें";
             this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // groupBoxButtons
             // 
@@ -1627,6 +1661,7 @@ namespace SocietyModule
             this.Name = "EditOfReceiptOfPaddy";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = " धान प्राप्ति में संशोधन ";
+            this.Load += new System.EventHandler(this.EditOfReceiptOfPaddy_Load);
             this.groupBoxDateOfRecptSelection.ResumeLayout(false);
             this.groupBoxDateOfRecptSelection.PerformLayout();
             this.groupBoxRecptNoFarmer.ResumeLayout(false);

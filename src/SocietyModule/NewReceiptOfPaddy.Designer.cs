@@ -218,6 +218,7 @@ namespace SocietyModule
             this.cmbParcheeNo.Name = "cmbParcheeNo";
             this.cmbParcheeNo.Size = new System.Drawing.Size(170, 23);
             this.cmbParcheeNo.TabIndex = 6;
+            this.cmbParcheeNo.SelectionChangeCommitted += new System.EventHandler(this.cmbParcheeNo_SelectionChangeCommitted);
             // 
             // lblVillageName
             // 
@@ -236,6 +237,7 @@ namespace SocietyModule
             this.cmbVillage.Name = "cmbVillage";
             this.cmbVillage.Size = new System.Drawing.Size(230, 23);
             this.cmbVillage.TabIndex = 1;
+            this.cmbVillage.SelectionChangeCommitted += new System.EventHandler(this.cmbVillage_SelectionChangeCommitted);
             // 
             // lblFarmerName
             // 
@@ -254,6 +256,8 @@ namespace SocietyModule
             this.cmbFarmerCode.Name = "cmbFarmerCode";
             this.cmbFarmerCode.Size = new System.Drawing.Size(420, 23);
             this.cmbFarmerCode.TabIndex = 3;
+            this.cmbFarmerCode.SelectionChangeCommitted += new System.EventHandler(this.cmbFarmerCode_SelectionChangeCommitted);
+            this.cmbFarmerCode.Leave += new System.EventHandler(this.cmbFarmerCode_Leave);
             // 
             // lblFarmerCodeDigit
             // 
@@ -273,7 +277,9 @@ namespace SocietyModule
             this.txtFarmerCodeDigit.Size = new System.Drawing.Size(70, 23);
             this.txtFarmerCodeDigit.TabIndex = 5;
             this.txtFarmerCodeDigit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtFarmerCodeDigit.Leave += new System.EventHandler(this.txtFarmerCodeDigit_Leave);
             this.txtFarmerCodeDigit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFarmerCodeDigit_KeyPress);
+            this.txtFarmerCodeDigit.Click += new System.EventHandler(this.txtFarmerCodeDigit_Click);
             // 
             // lblFarmerCode
             // 
@@ -509,6 +515,7 @@ namespace SocietyModule
             this.txtTaulPatrakNo.Size = new System.Drawing.Size(100, 23);
             this.txtTaulPatrakNo.TabIndex = 29;
             this.txtTaulPatrakNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaulPatrakNo_KeyPress);
+            this.txtTaulPatrakNo.Leave += new System.EventHandler(this.txtTaulPatrakNo_Leave);
             // 
             // groupBoxFarmerDetails
             // 
@@ -576,6 +583,7 @@ namespace SocietyModule
             this.cmbFarmerVillage.Name = "cmbFarmerVillage";
             this.cmbFarmerVillage.Size = new System.Drawing.Size(200, 23);
             this.cmbFarmerVillage.TabIndex = 1;
+            this.cmbFarmerVillage.SelectionChangeCommitted += new System.EventHandler(this.cmbFarmerVillage_SelectionChangeCommitted);
             // 
             // label8
             // 
@@ -776,6 +784,7 @@ namespace SocietyModule
             this.txtPaddyMota.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtPaddyMota.Text = "0.00";
             this.txtPaddyMota.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPaddyMota_KeyPress);
+            this.txtPaddyMota.Leave += new System.EventHandler(this.txtPaddyMota_Leave);
             // 
             // txtMoisture_Mota
             // 
@@ -786,6 +795,7 @@ namespace SocietyModule
             this.txtMoisture_Mota.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMoisture_Mota.Text = "0.00";
             this.txtMoisture_Mota.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMoisture_Mota_KeyPress);
+            this.txtMoisture_Mota.Leave += new System.EventHandler(this.txtMoisture_Mota_Leave);
             // 
             // txtBagsMota
             // 
@@ -795,6 +805,8 @@ namespace SocietyModule
             this.txtBagsMota.TabIndex = 10;
             this.txtBagsMota.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtBagsMota.Text = "0";
+            this.txtBagsMota.Leave += new System.EventHandler(this.txtBagsMota_Leave);
+            this.txtBagsMota.TextChanged += new System.EventHandler(this.txtBagsMota_TextChanged);
             // 
             // txtAmountMota
             // 
@@ -835,6 +847,7 @@ namespace SocietyModule
             this.txtPaddyPatla.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtPaddyPatla.Text = "0.00";
             this.txtPaddyPatla.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPaddyPatla_KeyPress);
+            this.txtPaddyPatla.Leave += new System.EventHandler(this.txtPaddyPatla_Leave);
             // 
             // txtMoisture_Patla
             // 
@@ -845,6 +858,7 @@ namespace SocietyModule
             this.txtMoisture_Patla.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMoisture_Patla.Text = "0.00";
             this.txtMoisture_Patla.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMoisture_Patla_KeyPress);
+            this.txtMoisture_Patla.Leave += new System.EventHandler(this.txtMoisture_Patla_Leave);
             // 
             // txtBagsPatla
             // 
@@ -854,6 +868,8 @@ namespace SocietyModule
             this.txtBagsPatla.TabIndex = 16;
             this.txtBagsPatla.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtBagsPatla.Text = "0";
+            this.txtBagsPatla.Leave += new System.EventHandler(this.txtBagsPatla_Leave);
+            this.txtBagsPatla.TextChanged += new System.EventHandler(this.txtBagsPatla_TextChanged);
             // 
             // txtAmountPatla
             // 
@@ -894,6 +910,7 @@ namespace SocietyModule
             this.txtPaddySarna.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtPaddySarna.Text = "0.00";
             this.txtPaddySarna.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPaddySarna_KeyPress);
+            this.txtPaddySarna.Leave += new System.EventHandler(this.txtPaddySarna_Leave);
             // 
             // txtMoisture_Sarna
             // 
@@ -904,6 +921,7 @@ namespace SocietyModule
             this.txtMoisture_Sarna.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMoisture_Sarna.Text = "0.00";
             this.txtMoisture_Sarna.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMoisture_Sarna_KeyPress);
+            this.txtMoisture_Sarna.Leave += new System.EventHandler(this.txtMoisture_Sarna_Leave);
             // 
             // txtBagsSarna
             // 
@@ -913,6 +931,8 @@ namespace SocietyModule
             this.txtBagsSarna.TabIndex = 22;
             this.txtBagsSarna.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtBagsSarna.Text = "0";
+            this.txtBagsSarna.Leave += new System.EventHandler(this.txtBagsSarna_Leave);
+            this.txtBagsSarna.TextChanged += new System.EventHandler(this.txtBagsSarna_TextChanged);
             // 
             // txtAmountSarna
             // 
@@ -1031,6 +1051,7 @@ namespace SocietyModule
             this.txtAmountAgainstCredit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtAmountAgainstCredit.Text = "0.00";
             this.txtAmountAgainstCredit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtAmountAgainstCredit_KeyPress);
+            this.txtAmountAgainstCredit.Leave += new System.EventHandler(this.txtAmountAgainstCredit_Leave);
             // 
             // label1
             // 
@@ -1082,6 +1103,7 @@ namespace SocietyModule
             this.txtAmountAgainstJilaSahakariBankCredit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtAmountAgainstJilaSahakariBankCredit.Text = "0.00";
             this.txtAmountAgainstJilaSahakariBankCredit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtAmountAgainstJilaSahakariBankCredit_KeyPress);
+            this.txtAmountAgainstJilaSahakariBankCredit.Leave += new System.EventHandler(this.txtAmountAgainstJilaSahakariBankCredit_Leave);
             // 
             // lblNetPayment
             // 
@@ -1209,6 +1231,7 @@ namespace SocietyModule
             this.txtOldBags.TabIndex = 3;
             this.txtOldBags.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtOldBags.Text = "0";
+            this.txtOldBags.Leave += new System.EventHandler(this.txtOldBags_Leave);
             // 
             // lblFarmerMobNo
             // 
@@ -1227,6 +1250,7 @@ namespace SocietyModule
             this.txtFarmerMobNo.Name = "txtFarmerMobNo";
             this.txtFarmerMobNo.Size = new System.Drawing.Size(130, 23);
             this.txtFarmerMobNo.TabIndex = 5;
+            this.txtFarmerMobNo.Leave += new System.EventHandler(this.txtFarmerMobNo_Leave);
             this.txtFarmerMobNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFarmerMobNo_KeyPress);
             // 
             // label23
@@ -1248,6 +1272,7 @@ namespace SocietyModule
             this.txtJute1213.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtJute1213.Text = "0";
             this.txtJute1213.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJute1213_KeyPress);
+            this.txtJute1213.Leave += new System.EventHandler(this.txtJute1213_Leave);
             // 
             // label13
             // 
@@ -1268,6 +1293,7 @@ namespace SocietyModule
             this.txtJute1314.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtJute1314.Text = "0";
             this.txtJute1314.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJute1314_KeyPress);
+            this.txtJute1314.Leave += new System.EventHandler(this.txtJute1314_Leave);
             // 
             // label14
             // 
@@ -1288,6 +1314,7 @@ namespace SocietyModule
             this.txtJute1415.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtJute1415.Text = "0";
             this.txtJute1415.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJute1415_KeyPress);
+            this.txtJute1415.Leave += new System.EventHandler(this.txtJute1415_Leave);
             // 
             // label15
             // 
@@ -1308,6 +1335,7 @@ namespace SocietyModule
             this.txtJute1516.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtJute1516.Text = "0";
             this.txtJute1516.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJute1516_KeyPress);
+            this.txtJute1516.Leave += new System.EventHandler(this.txtJute1516_Leave);
             // 
             // label16
             // 
@@ -1328,6 +1356,7 @@ namespace SocietyModule
             this.txtJute1617.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtJute1617.Text = "0";
             this.txtJute1617.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJute1617_KeyPress);
+            this.txtJute1617.Leave += new System.EventHandler(this.txtJute1617_Leave);
             // 
             // label24
             // 
@@ -1348,6 +1377,7 @@ namespace SocietyModule
             this.txtJuteMillBags.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtJuteMillBags.Text = "0";
             this.txtJuteMillBags.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJuteMillBags_KeyPress);
+            this.txtJuteMillBags.Leave += new System.EventHandler(this.txtJuteMillBags_Leave);
             // 
             // groupBox5
             // 
@@ -1389,6 +1419,7 @@ namespace SocietyModule
             this.txtPDSBags.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtPDSBags.Text = "0";
             this.txtPDSBags.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPDSBags_KeyPress);
+            this.txtPDSBags.Leave += new System.EventHandler(this.txtPDSBags_Leave);
             // 
             // lblJUTE
             // 
@@ -1409,6 +1440,7 @@ namespace SocietyModule
             this.txtJUTEBags.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtJUTEBags.Text = "0";
             this.txtJUTEBags.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJUTEBags_KeyPress);
+            this.txtJUTEBags.Leave += new System.EventHandler(this.txtJUTEBags_Leave);
             // 
             // lblJUTEOLD
             // 
@@ -1429,6 +1461,7 @@ namespace SocietyModule
             this.txtJUTEOLDBags.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtJUTEOLDBags.Text = "0";
             this.txtJUTEOLDBags.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtJUTEOLDBags_KeyPress);
+            this.txtJUTEOLDBags.Leave += new System.EventHandler(this.txtJUTEOLDBags_Leave);
             // 
             // lblHDPE
             // 
@@ -1449,6 +1482,7 @@ namespace SocietyModule
             this.txtHDPEBags.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtHDPEBags.Text = "0";
             this.txtHDPEBags.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtHDPEBags_KeyPress);
+            this.txtHDPEBags.Leave += new System.EventHandler(this.txtHDPEBags_Leave);
             // 
             // groupBox2
             // 
@@ -1492,6 +1526,7 @@ namespace SocietyModule
             this.btnNew.TabIndex = 0;
             this.btnNew.Text = "नया ";
             this.btnNew.UseVisualStyleBackColor = true;
+            this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
             // 
             // btnSave
             // 
@@ -1501,6 +1536,7 @@ namespace SocietyModule
             this.btnSave.TabIndex = 1;
             this.btnSave.Text = "सुरक्षित करें";
             this.btnSave.UseVisualStyleBackColor = true;
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // btnClose
             // 
@@ -1510,6 +1546,7 @@ namespace SocietyModule
             this.btnClose.TabIndex = 2;
             this.btnClose.Text = "बंद करें";
             this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // groupBoxButtons
             // 
@@ -1549,6 +1586,7 @@ namespace SocietyModule
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "किसान से धान की प्राप्ति";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReceiptOfPaddy_FormClosing);
+            this.Load += new System.EventHandler(this.NewReceiptOfPaddy_Load);
             this.groupBoxFarmerDetails.ResumeLayout(false);
             this.groupBoxFarmerDetails.PerformLayout();
             this.groupBox3.ResumeLayout(false);
