@@ -1,0 +1,76 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SocietyModule.Tests
+{
+    // The main window: its stock panel from STOCK, and menu items opening their forms as children.
+    public class MainWindowTests : IDisposable
+    {
+        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+        readonly SocietyModuleMDI mdi = new SocietyModuleMDI();
+
+        public void Dispose()
+        {
+            mdi.Dispose();
+        }
+
+        static void Db(string sql)
+        {
+            DataAccess.Common c = new DataAccess.Common(DataAccess.DbType.Oledb);
+            IDbCommand cmd = c.Connection.CreateCommand();
+            cmd.CommandText = sql;
+            cmd.ExecuteNonQuery();
+            c.CloseConnection();
+        }
+
+        static T Ctl<T>(object f, string name)
+        {
+            return (T)f.GetType().GetField(name, Any).GetValue(f);
+        }
+
+        string Text(string box)
+        {
+            return Ctl<TextBox>(mdi, box).Text;
+        }
+
+        [Fact]
+        public void LoadFillsTheStockPanelAndRefreshRereadsIt()
+        {
+            Db("update STOCK set CurrentStock = 0");
+            Db("update STOCK set CurrentStock = 12.5 where Commodity_ID = '01'");
+            Db("update STOCK set CurrentStock = 3.25 where Commodity_ID = '03'");
+            Db("update STOCK set CurrentStock = 500 where Commodity_ID = '07'");
+            Db("update STOCK set CurrentStock = 40 where Commodity_ID = '20'");
+            Db("update STOCK set CurrentStock = 30 where Commodity_ID = '11'");
+            mdi.Show();
+
+            Assert.Equal("12.50", Text("txtMotaPaddy"));
+            Assert.Equal("15.75", Text("txtTotalPaddy"));
+            Assert.Equal("540", Text("txtTotalBags"));
+            Assert.Equal("30", Text("txtUsedJuteBags"));
+            Assert.Contains(CommonTasks.versionNo, Ctl<ToolStripStatusLabel>(mdi, "SLbl").Text);
+            Assert.True(Ctl<Timer>(mdi, "timerAutoBkp").Enabled);
+
+            Db("update STOCK set CurrentStock = 7 where Commodity_ID = '09'");
+            Ctl<Button>(mdi, "btnRefresh").PerformClick();
+            Assert.Equal("547", Text("txtTotalBags"));
+        }
+
+        [Fact]
+        public void ReceiptReportMenuOpensTheDateFormAndThenTheViewerAsChildren()
+        {
+            mdi.Show();
+            Ctl<ToolStripMenuItem>(mdi, "दनकधनपरपतववरणToolStripMenuItem").PerformClick();
+            ReportDateForm dates = mdi.MdiChildren.OfType<ReportDateForm>().Single();
+
+            Ctl<Button>(dates, "btnreport").PerformClick();
+            DailyReciptViewer viewer = mdi.MdiChildren.OfType<DailyReciptViewer>().Single();
+            Assert.Equal(1, viewer.status);
+            Assert.Equal(DateTime.Today.ToString(), viewer.startdate);
+        }
+    }
+}
