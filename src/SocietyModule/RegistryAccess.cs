@@ -6,7 +6,7 @@ namespace SocietyModule
 {
     // Keeps under HKLM\SOFTWARE\SIFYVAL the purchase centre this machine is bound to ("PC", encoded with
     // EncodeNumeric) and the date of the last transaction ("LTD", encoded with EncodeDate).
-    class RegistryAccess
+    public class RegistryAccess
     {
         private const string keyName = "SOFTWARE\\SIFYVAL";
 
