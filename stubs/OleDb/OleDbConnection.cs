@@ -45,10 +45,10 @@ namespace System.Data.OleDb
             string file = FileName(connectionString);
             if (!File.Exists(file)) throw new Exception("Could not find file '" + file + "'.");
             JetFunctions.Register();
-            SqliteConnection c = new SqliteConnection("Data Source=" + file + ";Version=3;Pooling=False;Default Timeout=30");
+            SqliteConnection c = new SqliteConnection("Data Source=" + file + ";Version=3;Pooling=False;Default Timeout=30;Journal Mode=WAL");
             c.Open();
             Sqlite = c;
-            Exec("PRAGMA busy_timeout=30000; PRAGMA journal_mode=WAL;");
+            Exec("PRAGMA busy_timeout=30000");
             path = Path.GetFullPath(file);
         }
 
