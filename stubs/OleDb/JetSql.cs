@@ -355,7 +355,7 @@ namespace System.Data.OleDb
             else if (t[i].Kind == K.Str)
             {
                 string v = Unquote(t[i].Text);
-                t[i].Text = Quote(Canon(ParseDate(v, false)));
+                t[i].Text = v.Trim().Length == 0 ? "NULL" : Quote(Canon(ParseDate(v, false)));
             }
         }
 

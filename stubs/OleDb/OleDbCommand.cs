@@ -54,7 +54,8 @@ namespace System.Data.OleDb
             if (v is DateTime) return JetSql.Canon((DateTime)v);
             if (v is bool) return (bool)v ? -1L : 0L;
             if (v is decimal) return (double)(decimal)v;
-            if (v is string && (date || p.OleDbType == OleDbType.Date)) return JetSql.Canon(JetSql.ParseDate((string)v, false));
+            if (v is string && (date || p.OleDbType == OleDbType.Date))
+                return ((string)v).Trim().Length == 0 ? (object)DBNull.Value : JetSql.Canon(JetSql.ParseDate((string)v, false));
             return v;
         }
 

@@ -39,11 +39,24 @@ namespace System.Data.OleDb
             return "";
         }
 
+        // Jet on Windows finds "Exp.mdb" when "exp.mdb" is there: the file's name is matched without case
+        static string Existing(string file)
+        {
+            string dir = Path.GetDirectoryName(file), name = Path.GetFileName(file);
+            if (dir == "") dir = ".";
+            if (Directory.Exists(dir))
+                foreach (string f in Directory.GetFiles(dir))
+                    if (Path.GetFileName(f) == name) return f;
+            if (Directory.Exists(dir))
+                foreach (string f in Directory.GetFiles(dir))
+                    if (string.Equals(Path.GetFileName(f), name, StringComparison.OrdinalIgnoreCase)) return f;
+            throw new Exception("Could not find file '" + file + "'.");
+        }
+
         public override void Open()
         {
             if (Sqlite != null) throw new InvalidOperationException("The connection is already open.");
-            string file = FileName(connectionString);
-            if (!File.Exists(file)) throw new Exception("Could not find file '" + file + "'.");
+            string file = Existing(FileName(connectionString));
             JetFunctions.Register();
             SqliteConnection c = new SqliteConnection("Data Source=" + file + ";Version=3;Pooling=False;Default Timeout=30;Journal Mode=WAL");
             c.Open();
@@ -60,8 +73,8 @@ namespace System.Data.OleDb
         // Jet's "FROM t IN 'other.mdb'": the other file is attached as jetext
         internal void Attach(string file)
         {
+            file = Existing(file);
             if (file == attached) return;
-            if (!File.Exists(file)) throw new Exception("Could not find file '" + file + "'.");
             if (attached != null) Exec("DETACH DATABASE jetext");
             using (SqliteCommand cmd = new SqliteCommand("ATTACH DATABASE @f AS jetext", Sqlite))
             {
