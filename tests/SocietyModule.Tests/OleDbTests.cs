@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 using Xunit;
 
 namespace SocietyModule.Tests
@@ -57,7 +56,7 @@ namespace SocietyModule.Tests
             Assert.Equal(2.0, r["r0"]);   // 310/124 = 2.5: Jet rounds half to even
             Assert.Equal(2.34, r["r2"]);
             Assert.Equal(1510.0, r["p"]);
-            Assert.Single(((OleDbConnection)Db().Connection).GetSchema("tables").Select("TABLE_NAME='MSP_Bonus'"));
+            Assert.Single(((System.Data.Common.DbConnection)Db().Connection).GetSchema("tables").Select("TABLE_NAME='MSP_Bonus'"));
             m.delete();
         }
     }
