@@ -522,7 +522,7 @@ namespace SocietyModule
 			int i = 0;
 			try
 			{
-				DataSet receiptPaddyDS = recptObj.selectAll(" where RecieptNo='"+sqlText(recptNo)+"' ");
+				DataSet receiptPaddyDS = recptObj.selectAll(" where ReceiveNo='"+sqlText(recptNo)+"' ");
 				DataRow receiptDR = receiptPaddyDS.Tables[0].Rows[0];
 				// A receipt whose opration value is "CertIssue" is kept.
 				if(receiptDR["opration"].ToString().Equals("CertIssue"))
@@ -555,13 +555,13 @@ namespace SocietyModule
 			int i = 0;
 			try
 			{
-				DataSet chequeDS = chkDelObj.selectAll(" where RecieptNo='"+sqlText(recptNo)+"' ");
+				DataSet chequeDS = chkDelObj.selectAll(" where ReceiptNo='"+sqlText(recptNo)+"' ");
 				int j = chequeDS.Tables[0].Rows.Count;
 				if(j>0 )
 				{
-					cmd.CommandText="INSERT INTO ChequeDelivery_Dummy  select * from ChequeDelivery where RecieptNo='"+sqlText(recptNo)+"' ";
+					cmd.CommandText="INSERT INTO ChequeDelivery_Dummy  select * from ChequeDelivery where ReceiptNo='"+sqlText(recptNo)+"' ";
 					i = cmd.ExecuteNonQuery();
-					cmd.CommandText="DELETE FROM ChequeDelivery where RecieptNo='"+sqlText(recptNo)+"' ";
+					cmd.CommandText="DELETE FROM ChequeDelivery where ReceiptNo='"+sqlText(recptNo)+"' ";
 					i = cmd.ExecuteNonQuery();
 				}
 				else
@@ -583,7 +583,7 @@ namespace SocietyModule
 			int i = 0;
 			try
 			{
-				DataSet chequeDS = bonPayObj.selectAll(" where RecieptNo='"+sqlText(recptNo)+"' ");
+				DataSet chequeDS = bonPayObj.selectAll(" where ReceiptNo='"+sqlText(recptNo)+"' ");
 				int j = chequeDS.Tables[0].Rows.Count;
 				if(j>0 )
 				{

@@ -265,6 +265,7 @@ namespace SocietyModule
             chequeObj.ChequeNo = chequeIssued;
             // SelectedValue is the ReceiveNo of the chosen row, because ValueMember is ReceiveNo.
             chequeObj.ReceiptNo = cmbReceiptNo.SelectedValue.ToString();
+            chequeObj.FarmerCode = farmerCode;
             chequeObj.AccountNo = iniSocObj.acc_no;           
             chequeObj.FrmAccountNo = txtAccountNo.Text;
             chequeObj.FrmBankName = txtBankName.Text;

@@ -117,16 +117,25 @@ namespace SocietyModule.Tests
                 Db("delete from " + t + " where FarmerCode='" + code + "'");
             Db("delete from Society_Details where vulocation='" + village + "'");
             Db("delete from VillageProductionStatus where vlocation='" + village + "'");
+            Db("delete from villages where vlocation='" + village + "'");
+            Db("insert into villages (vlocation, Village_Name) values ('" + village + "','Gram " + village + "')");
             Db("insert into Society_Details (Society_Id, vlocation, vlocationname, vulocation, PC_ID) values ('" + soc + "','" + village + "','Gram " + village + "','" + village + "','" + pc + "')");
             Db("insert into VillageProductionStatus (vlocation, village_name, PC_ID) values ('" + village + "','Gram " + village + "','" + pc + "')");
+            // the payment forms list the bank branches of district 41's societies
+            DataTable branches = Table("select BranchName from Society where District_Id='41' and BranchName<>''");
+            if (branches.Rows.Count == 0)
+                Db("insert into Society (Society_Id, Society_Name, District_Id, BranchName) values ('419999','Test','41','Durg')");
+            string branch = branches.Rows.Count == 0 ? "Durg" : branches.Rows[0][0].ToString();
             Db("insert into FarmerReg (FarmerCode, FarmerName, Father_HusbandName, VLocationCode, TotalRakba, RakbaOfPaddy, AdhiyaRakba, AdhiyaRakbaLand, LoanSociety, LoanJilaSahakariBank, AadharNo, AccountNo, BankName, BranchName, IFSCCode, VerifyBankDetails, UserID, Opration, DateTimeStamp) values ('"
-                + code + "','Ramesh','Shyam','" + village + "',2,2,0,'NO',5000,0,'123456789012','55501','State Bank','Durg','SBIN0000001','YES','FARMERREG','Save',#01/01/2017#)");
+                + code + "','Ramesh','Shyam','" + village + "',2,2,0,'NO',5000,0,'123456789012','55501','State Bank','" + branch + "','SBIN0000001','YES','FARMERREG','Save',#01/01/2017#)");
+            if (Table("select * from BankMaster where BankName='State Bank'").Rows.Count == 0)
+                Db("insert into BankMaster (SNO, BankName) values (99,'State Bank')");
             Db("insert into FarmerCreditBookNo (FarmerCode, CreditBookNo, VLocationCode, RakbaOfPaddy, Transferred) values ('" + code + "','CB" + digits + "','" + village + "',2,'')");
             return code;
         }
 
         // Receives mota paddy from the farmer on the new-receipt form; returns the receipt number.
-        string Receive(string farmer, string village, string mota, string loan = "0")
+        string Receive(string farmer, string village, string mota, string loan = "0", bool cheque = false)
         {
             NewReceiptOfPaddy f = Open<NewReceiptOfPaddy>();
             Click(f, "btnNew");
@@ -139,6 +148,7 @@ namespace SocietyModule.Tests
             Type(f, "txtMoisture_Mota", "16");
             Type(f, "txtJute1617", Ctl<TextBox>(f, "txtNewBags").Text);
             Type(f, "txtAmountAgainstCredit", loan);
+            Ctl<RadioButton>(f, cheque ? "rdCheque" : "rdBankScroll").Checked = true;
             Click(f, "btnSave");
             f.Dispose();
             return receiptNo;
@@ -219,6 +229,116 @@ namespace SocietyModule.Tests
             Click(f, "btnDelete");
             Assert.Equal("DELETED", Table("select opration from ReceiptOfPaddy where ReceiveNo='" + no + "'").Rows[0][0].ToString());
             Assert.Equal(stock - 8, Num("select CurrentStock from STOCK where Commodity_ID='01'"));
+        }
+    
+        static string Delivered(string receiptNo, string column)
+        {
+            return Table("select " + column + " from ChequeDelivery where ReceiptNo='" + receiptNo + "'").Rows[0][0].ToString();
+        }
+
+        [Fact]
+        public void PayOnlineCorrectTheBankDetailsAndPrintTheCertificate()
+        {
+            string farmer = Farmer("90005", "RCPV5");
+            string no = Receive(farmer, "RCPV5", "10", "1000");
+            PrintChequeForReceiptOfPaddy pay = Open<PrintChequeForReceiptOfPaddy>();
+            Ctl<RadioButton>(pay, "rdoBankScroll").Checked = true;
+            Pick(pay, "cmbReceiptNo", no);  // a farmer's first online payment: verify his bank details here
+            Raise(Ctl<CheckBox>(pay, "chkBankDetailsVerified"), "Click");
+            Click(pay, "btnSaveBankDetails");
+            Click(pay, "btnBankScroll");
+            string op = "OP" + pc + no.Substring(14);
+            Assert.Equal(op, Table("select ChequeIssued from ReceiptOfPaddy where ReceiveNo='" + no + "'").Rows[0][0].ToString());
+            Assert.Equal(op, Delivered(no, "ChequeNo"));
+            Assert.Equal(13100, Convert.ToDouble(Delivered(no, "ChequeAmount")));
+            Assert.Equal("55501", Delivered(no, "FrmAccountNo"));
+
+            Db("update FarmerReg set AccountNo='66602' where FarmerCode='" + farmer + "'");
+            UpdateChequeForReceiptOfPaddy upd = Open<UpdateChequeForReceiptOfPaddy>();
+            Pick(upd, "cmbReceiptNo", no);
+            Assert.Equal("55501", Ctl<TextBox>(upd, "txtOldAccountNo").Text);
+            Click(upd, "btnBankScroll");
+            Assert.Equal("66602", Delivered(no, "FrmAccountNo"));
+
+            PrintOnlinePaymentForReceiptOfPaddy cert = Open<PrintOnlinePaymentForReceiptOfPaddy>();
+            Pick(cert, "cmbReceiptNo", no);
+            Click(cert, "btnBankScroll");  // the bank's payment date, then the certificate
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(Table("select DateofBank from ReceiptOfPaddy where ReceiveNo='" + no + "'").Rows[0][0]).Date);
+            Assert.Equal(no, Application.OpenForms.OfType<OnlinePaymetPramanPatraViewer>().Single().receiptno);
+        }
+
+        [Fact]
+        public void PayByCheque()
+        {
+            Db("delete from ChequeRolls where ChequeRollID='RCPT1'");
+            Db("update ChequeRolls set RollActive='F'");
+            Db("insert into ChequeRolls (ChequeRollID, StartChequeNo, EndChequeNo, CurrentChequeNo, RollActive) values ('RCPT1','300001','300100','300001','A')");
+            string farmer = Farmer("90006", "RCPV6");
+            string no = Receive(farmer, "RCPV6", "5", "0", cheque: true);
+            PrintChequeForReceiptOfPaddy pay = Open<PrintChequeForReceiptOfPaddy>();
+            Assert.Equal("300001", Ctl<Label>(pay, "lblChequeID").Text);
+            Pick(pay, "cmbReceiptNo", no);
+            Click(pay, "btnShowReport");
+            Assert.Equal("300001", Delivered(no, "ChequeNo"));
+            Assert.Equal(7050, Convert.ToDouble(Delivered(no, "ChequeAmount")));
+            Assert.Equal("300002", Table("select CurrentChequeNo from ChequeRolls where ChequeRollID='RCPT1'").Rows[0][0].ToString());
+            Assert.Equal("300001", Application.OpenForms.OfType<PrintChequeViewer>().Single().chequeNo);
+        }
+
+        [Fact]
+        public void PayByBankScrollInDistrict41()
+        {
+            string district = Table("select District_ID from Initial").Rows[0][0].ToString();
+            Db("update Initial set District_ID='41'");
+            try
+            {
+                string farmer = Farmer("90007", "RCPV7");
+                string no = Receive(farmer, "RCPV7", "10");
+                Assert.Equal("BankScroll", Table("select ModeOfPayment from ReceiptOfPaddy where ReceiveNo='" + no + "'").Rows[0][0].ToString());
+                PrintBankScrollForReceiptOfPaddy pay = Open<PrintBankScrollForReceiptOfPaddy>();
+                Pick(pay, "cmbReceiptNo", no);
+                Click(pay, "btnBankScroll");
+                Assert.StartsWith("BS" + pc, Delivered(no, "ChequeNo"));
+                Assert.Equal(Delivered(no, "ChequeNo"), Table("select ChequeIssued from ReceiptOfPaddy where ReceiveNo='" + no + "'").Rows[0][0].ToString());
+            }
+            finally
+            {
+                Db("update Initial set District_ID='" + district + "'");
+            }
+        }
+
+        [Fact]
+        public void EnterTheVoucherOfAPastDay()
+        {
+            string farmer = Farmer("90008", "RCPV8");
+            string no = Receive(farmer, "RCPV8", "10");
+            DateTime day = DateTime.Today.AddDays(-3);
+            Db("update ReceiptOfPaddy set DateOfReceipt=#" + day.ToString("MM/dd/yyyy") + "#, ChequeIssued='OP1' where ReceiveNo='" + no + "'");
+            PaddyVoucherForm f = Open<PaddyVoucherForm>();
+            DateTimePicker date = Ctl<DateTimePicker>(f, "DateOfTransaction");
+            date.Value = day;
+            Raise(date, "CloseUp");
+            Ctl<TextBox>(f, "txtVoucherNo").Text = "V77";
+            Click(f, "btnSave");
+            DataRow v = Table("select * from PaddyVoucherEntry where ReceiptNo='" + no + "'").Rows[0];
+            Assert.Equal("V77", v["VoucherNo"].ToString());
+            Assert.Equal(10, Convert.ToDouble(v["PaddyMotaW"]));
+            Assert.Equal(day, Convert.ToDateTime(v["VoucherDate"]));
+            Raise(date, "CloseUp");
+            Assert.Contains(shown, m => m.StartsWith("चयनित दिनांक का धान प्राप्ति का वाउचर पुर्व ही बनाया जा चुका"));
+        }
+
+        [Fact]
+        public void RemoveADummyReceipt()
+        {
+            string farmer = Farmer("90009", "RCPV9");
+            string no = Receive(farmer, "RCPV9", "4");
+            DeleteRecOfPaddyRecords f = Open<DeleteRecOfPaddyRecords>();
+            Pick(f, "cmbRecvNo", no);
+            Assert.Equal("4", Ctl<TextBox>(f, "txtPaddyMota").Text);
+            Click(f, "btnDelete");
+            Assert.Equal(0, Table("select * from ReceiptOfPaddy where ReceiveNo='" + no + "'").Rows.Count);
+            Assert.Equal(1, Table("select * from ReceiptOfPaddy_Dummy where ReceiveNo='" + no + "'").Rows.Count);
         }
     }
 }
