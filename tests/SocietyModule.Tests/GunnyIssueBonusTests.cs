@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.OleDb;
 using System.Reflection;
 using System.Windows.Forms;
 using SocietyModule;
@@ -48,14 +47,18 @@ namespace SocietyModule.Tests
         static void Seed(string sql)
         {
             DataAccess.Common c = new DataAccess.Common(DataAccess.DbType.Oledb);
-            new OleDbCommand(sql, (OleDbConnection)c.Connection).ExecuteNonQuery();
+            IDbCommand cmd = c.Connection.CreateCommand();
+            cmd.CommandText = sql;
+            cmd.ExecuteNonQuery();
             c.CloseConnection();
         }
 
         static string Scalar(string sql)
         {
             DataAccess.Common c = new DataAccess.Common(DataAccess.DbType.Oledb);
-            object o = new OleDbCommand(sql, (OleDbConnection)c.Connection).ExecuteScalar();
+            IDbCommand cmd = c.Connection.CreateCommand();
+            cmd.CommandText = sql;
+            object o = cmd.ExecuteScalar();
             c.CloseConnection();
             return Convert.ToString(o);
         }
