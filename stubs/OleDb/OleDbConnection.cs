@@ -33,7 +33,8 @@ namespace System.Data.OleDb
             {
                 int eq = part.IndexOf('=');
                 if (eq > 0 && part.Substring(0, eq).Trim().Equals("Data Source", StringComparison.OrdinalIgnoreCase))
-                    return part.Substring(eq + 1).Trim().Trim('"').Replace('\\', '/');
+                    return part.Substring(eq + 1).Trim().Trim('"').Replace("|DataDirectory|",
+                        (AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? AppDomain.CurrentDomain.BaseDirectory) + "/").Replace('\\', '/');
             }
             return "";
         }
@@ -44,7 +45,7 @@ namespace System.Data.OleDb
             string file = FileName(connectionString);
             if (!File.Exists(file)) throw new Exception("Could not find file '" + file + "'.");
             JetFunctions.Register();
-            SqliteConnection c = new SqliteConnection("Data Source=" + file + ";Version=3;Pooling=False;Default Timeout=30");
+            SqliteConnection c = new SqliteConnection("Data Source=" + file + ";Version=3;Pooling=False;Default Timeout=30;Journal Mode=WAL");
             c.Open();
             Sqlite = c;
             Exec("PRAGMA busy_timeout=30000; PRAGMA journal_mode=WAL;");
