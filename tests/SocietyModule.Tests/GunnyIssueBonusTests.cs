@@ -33,8 +33,8 @@ namespace SocietyModule.Tests
                         }
                 };
                 answerer.Start();
-                Seed("INSERT INTO Initial (District_ID, District_Name, SocietyCode, SocietyName, Password1, PC_Id, PC_NAME, SocietyFullName, AveragePaddy, VersionNo, MarketPurchase, AadharPurchase) " +
-                     "SELECT '41', 'जिला 41', '4100', 'सोसायटी', 'x', '41006702', 'तोलगे', 'सोसायटी', 20, '1617.3', 'NO', 'NO' WHERE NOT EXISTS (SELECT 1 FROM Initial)");
+                if (Scalar("SELECT count(*) FROM Initial") == "0")
+                    Seed("insert into Initial (District_ID, District_Name, SocietyCode, SocietyName, PC_Id, PC_NAME, SocietyFullName, VersionNo, LinkingAccount) values ('42','Durg','420023','Bholapur','42002302','Bholapur','Bholapur Sewa Sahakari Samiti','1617.3','1001')");
             }
         }
 
@@ -65,7 +65,7 @@ namespace SocietyModule.Tests
 
         static T Ctl<T>(Form f, string name) where T : Control
         {
-            return (T)f.Controls.Find(name, true)[0];
+            return (T)f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(f);
         }
 
         static void Call(Form f, string handler)
@@ -82,21 +82,152 @@ namespace SocietyModule.Tests
             return f;
         }
 
-        [Fact]
-        public void ReceiveBags_SavesReceiptAndRaisesStock()
+        static double Stock(string id)
         {
-            double before = double.Parse(Scalar("SELECT CurrentStock FROM STOCK WHERE Commodity_ID = '19'"));
+            return double.Parse(Scalar("SELECT CurrentStock FROM STOCK WHERE Commodity_ID = '" + id + "'"));
+        }
+
+        static string Report(Form viewer)
+        {
+            return Ctl<Control>(viewer, "crystalReportViewer1").Controls[0].Text;
+        }
+
+        static Form Opened(string type)
+        {
+            foreach (Form f in Application.OpenForms.Cast())
+                if (f.GetType().Name == type) return f;
+            return null;
+        }
+
+        Gunny_BagsReceipt NewReceipt(string dm, string bags)
+        {
             Gunny_BagsReceipt f = Open<Gunny_BagsReceipt>();
             Call(f, "btnNew_Click");
-            Ctl<TextBox>(f, "txtDMNumber").Text = "DM-R1";
-            Ctl<TextBox>(f, "txtNewBags").Text = "500";
+            Ctl<TextBox>(f, "txtDMNumber").Text = dm + DateTime.Now.Ticks;
+            Ctl<TextBox>(f, "txtNewBags").Text = bags;
             Ctl<TextBox>(f, "txtTruckNo").Text = "CG04 1234";
             Ctl<ComboBox>(f, "cmbCentreName").SelectedIndex = 1;
             Ctl<RadioButton>(f, "rdBtnYear1617").Checked = true;
+            return f;
+        }
+
+        [Fact]
+        public void ReceiveBags_SavesReceiptRaisesStockAndPrintsPawati()
+        {
+            double jute = Stock("07"), jute1617 = Stock("19");
+            Gunny_BagsReceipt f = NewReceipt("DM-R1", "500");
+            string no = Ctl<TextBox>(f, "txtGRNumber").Text;
             Call(f, "btnSave_Click");
-            Assert.Equal("500", Scalar("SELECT BagNew FROM GunnyBagsReceipt WHERE DMNumber = 'DM-R1'"));
-            Assert.Equal(before + 500, double.Parse(Scalar("SELECT CurrentStock FROM STOCK WHERE Commodity_ID = '19'")));
+            Assert.Equal("500", Scalar("SELECT BagNew FROM GunnyBagsReceipt WHERE GReceiptNo = '" + no + "' AND Years = '2016' AND BagsType = 'JUTEBAGS'"));
+            Assert.Equal(jute + 500, Stock("07"));
+            Assert.Equal(jute1617 + 500, Stock("19"));
             Assert.Contains(seen, m => m.Contains("सफलतापूर्वक सुरक्षित"));
+            Assert.Contains("ReceiptNo = " + no + "\r\nBagsReceived =  डी.एम.ओ गोदाम : गोदाम 42", Report(Opened("GunnyBagsPavatiReport")));
+        }
+
+        [Fact]
+        public void ReceiveBags_WithoutYearCountOrCentre_ShowsMessageAndSavesNothing()
+        {
+            Gunny_BagsReceipt f = NewReceipt("DM-X1", "0");
+            Ctl<RadioButton>(f, "rdBtnYear1617").Checked = false;
+            Call(f, "btnSave_Click");
+            Ctl<RadioButton>(f, "rdBtnYear1617").Checked = true;
+            Call(f, "btnSave_Click");
+            Ctl<TextBox>(f, "txtNewBags").Text = "10";
+            Ctl<ComboBox>(f, "cmbCentreName").SelectedIndex = 0;
+            Call(f, "btnSave_Click");
+            Assert.Equal(new[] { "जूट बारदाने का खरीफ वर्ष का चयन करें । ", "बोरों की संख्या भरिये ।", " केन्द्र, जहॉ से बारदाना प्राप्त हुआ, का नाम चुनें ।" }, seen);
+            Assert.Equal("0", Scalar("SELECT count(*) FROM GunnyBagsReceipt WHERE DMNumber LIKE 'DM-X1%'"));
+        }
+
+        [Fact]
+        public void OpeningStock_EnteredThenEdited()
+        {
+            Seed("DELETE FROM GunnyBagsReceipt WHERE DMNumber = 'Opening Stock'");
+            double before = Stock("04");
+            Gunny_BagsReceipt f = Open<Gunny_BagsReceipt>();
+            f.flagOpeningStockOrReceipt = "O";
+            f.switchFormView("O");
+            Ctl<TextBox>(f, "txtOpeningStock").Text = "300";
+            Call(f, "btnEnterOpeningStock_Click");
+            Assert.Equal("300", Scalar("SELECT BagNew FROM GunnyBagsReceipt WHERE DMNumber = 'Opening Stock'"));
+            f = Open<Gunny_BagsReceipt>();
+            f.flagOpeningStockOrReceipt = "E";
+            f.switchFormView("E");
+            Assert.Equal("300", Ctl<TextBox>(f, "txtOpeningStock").Text);
+            Ctl<TextBox>(f, "txtOpeningStock").Text = "350";
+            Call(f, "btnEnterOpeningStock_Click");
+            Assert.Equal("350", Scalar("SELECT BagNew FROM GunnyBagsReceipt WHERE DMNumber = 'Opening Stock'"));
+            Assert.Equal(before + 350, Stock("04"));
+            Assert.Contains(" प्रारंभिक स्कंध की प्रविष्टि संशोधित हो गई है । ", seen);
+        }
+
+        [Fact]
+        public void IssueBags_SavesIssueLowersStockAndPrintsPawati()
+        {
+            Call(NewReceipt("DM-I1", "400"), "btnSave_Click");
+            double jute = Stock("07"), jute1617 = Stock("19");
+            GunnyBagsIssueForm f = Open<GunnyBagsIssueForm>();
+            Call(f, "btnNew_Click");
+            string no = Ctl<TextBox>(f, "txtIssueNo").Text;
+            Ctl<TextBox>(f, "txtBagNew").Text = "150";
+            Ctl<TextBox>(f, "txtTruckNo").Text = "CG04 99";
+            Ctl<ComboBox>(f, "cmbCentreName").SelectedIndex = 1;
+            Ctl<RadioButton>(f, "rdBtnYear1617").Checked = true;
+            Call(f, "cmdSave_Click");
+            Assert.Equal("150", Scalar("SELECT BagNew FROM GunnyBagsIssueTable WHERE IssueNo = '" + no + "' AND ToWhereType = '1' AND Years = '2016'"));
+            Assert.Equal(jute - 150, Stock("07"));
+            Assert.Equal(jute1617 - 150, Stock("19"));
+            Assert.Contains("BabsIssueNo = " + no, Report(Opened("GunnyBagsIssuePavatiReport")));
+        }
+
+        [Fact]
+        public void SeepageBags_SavedAgainstPaddyInStock()
+        {
+            Call(NewReceipt("DM-S1", "100"), "btnSave_Click");
+            Seed("UPDATE GunnyBagsReceipt SET opration = 'Deleted' WHERE BagsType = 'SEEPAGEBAGS'");
+            Seed("DELETE FROM ReceiptOfPaddy WHERE ReceiveNo = 'SEEPTEST'");
+            Seed("INSERT INTO ReceiptOfPaddy (ReceiveNo, PaddyMotaW, PaddyPatlaW, PaddySarnaW, NewBags, OldBags, JuteBags, Year_1617, opration) VALUES ('SEEPTEST', 20, 0, 0, 0, 0, 0, 0, 'Save')");
+            SeepageGunnyBagsRecvForm f = Open<SeepageGunnyBagsRecvForm>();
+            Call(f, "btnNew_Click");
+            string no = Ctl<TextBox>(f, "txtIssueNo").Text;
+            double jute = Stock("07");
+            Ctl<TextBox>(f, "txtBagNew").Text = "10";
+            Call(f, "txtBagNew_Leave");
+            Call(f, "cmdSave_Click");
+            Assert.Equal("10", Scalar("SELECT BagNew FROM GunnyBagsReceipt WHERE GReceiptNo = '" + no + "' AND BagsType = 'SEEPAGEBAGS'"));
+            Assert.Equal(jute - 10, Stock("07"));
+            Assert.Contains("ReceiptNo = " + no, Report(Opened("SeepageGunnyBagsPavatiReport")));
+        }
+
+        [Fact]
+        public void RemainingBags_ShownFromRecordsAndSaved()
+        {
+            Seed("UPDATE GunnyBagsReceipt SET opration = 'Deleted' WHERE BagsType = 'MILLERBAGS'");
+            frmGunnyBagsRemaining f = Open<frmGunnyBagsRemaining>();
+            string received = Scalar("SELECT sum(NoOfBags) FROM GunnyBagsReceipt WHERE opration <> 'Deleted' AND BagsType = 'JUTEBAGS'");
+            Assert.Equal(received, Ctl<TextBox>(f, "txtRecvNewBags").Text);
+            Call(f, "cmdSave_Click");
+            Assert.Contains(" बारदानो की संख्या सफलतापूर्वक सुरक्षित हो गया हैं । ", seen);
+            Assert.Equal(received, Scalar("SELECT CurrentStock FROM GunnyBagsRemaining WHERE Commodity_ID = '01'"));
+        }
+
+        [Fact]
+        public void PawatiOfBagsFromFarmer_ListsTodaysReceiptsAndPrints()
+        {
+            Seed("UPDATE Mill SET Application_No = 1");
+            Gunny_BagsReceipt r = NewReceipt("DM-F1", "40");
+            Ctl<RadioButton>(r, "rdBtnMillerOnceUsed").Checked = true;
+            Ctl<ComboBox>(r, "cmbCentreName").SelectedIndex = 1;
+            string no = Ctl<TextBox>(r, "txtGRNumber").Text;
+            Call(r, "btnSave_Click");
+            PrintPawatiOfGunnyBags4rmFarmer f = Open<PrintPawatiOfGunnyBags4rmFarmer>();
+            Call(f, "btnPrintIMMemo_Click");
+            ComboBox list = Ctl<ComboBox>(f, "cmbReceiptNo");
+            list.SelectedItem = no;
+            Call(f, "btnPrintIMMemo_Click");
+            Assert.Contains("बारदाना प्राप्ति क्रमांक चुनिये । ", seen);
+            Assert.Contains("ReceiptNo = " + no, Report(Opened("GunnyBagsFromFarmerPawatiViewer")));
         }
     }
 
