@@ -61,7 +61,13 @@ namespace System.Data.OleDb
 
         public override int ExecuteNonQuery()
         {
-            using (SqliteCommand c = Build()) return c.ExecuteNonQuery();
+            using (SqliteCommand c = Build())
+            {
+                int n = c.ExecuteNonQuery();
+                // The program copies .mdb files (export, backup, restore): the file alone must hold every change.
+                if (transaction == null) connection.Exec("PRAGMA wal_checkpoint(TRUNCATE)");
+                return n;
+            }
         }
 
         public override object ExecuteScalar()
