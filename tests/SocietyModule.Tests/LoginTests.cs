@@ -128,6 +128,7 @@ namespace SocietyModule.Tests
         [Fact]
         public void RegistryRefusesADatabaseOlderThanTheLastTransaction()
         {
+            Db("insert into FarmerReg (FarmerCode, DateTimeStamp) values ('410067000000001', #12/01/2016#)");
             RegistryAccess reg = new RegistryAccess();
             DateTime last = new CommonTasks().getLastDateFromTransactionTables();
             reg.setDTKeyWithoutChecking(last.AddDays(3));
