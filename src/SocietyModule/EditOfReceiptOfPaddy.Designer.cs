@@ -10,22 +10,25 @@ namespace SocietyModule
         /// </summary>
         private void InitializeComponent()
         {
-            this.lblHeading = new System.Windows.Forms.Label();
             this.rdBtnShowAllRecptNos = new System.Windows.Forms.RadioButton();
             this.rdBtnSelectDate = new System.Windows.Forms.RadioButton();
             this.lblSelectDateOfReceipt = new System.Windows.Forms.Label();
             this.DateOfReceipt = new System.Windows.Forms.DateTimePicker();
             this.groupBoxDateOfRecptSelection = new System.Windows.Forms.GroupBox();
+            this.lblHeading = new System.Windows.Forms.Label();
             this.lblRecptNo = new System.Windows.Forms.Label();
             this.cmbReceiptNo = new System.Windows.Forms.ComboBox();
             this.lblDateOfReceipt = new System.Windows.Forms.Label();
             this.txtDateOfReceipt = new System.Windows.Forms.TextBox();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.lblFarmerName = new System.Windows.Forms.Label();
             this.txtFarmerName = new System.Windows.Forms.TextBox();
-            this.lblFarmerCode = new System.Windows.Forms.Label();
-            this.txtFarmerCode = new System.Windows.Forms.TextBox();
             this.lblFHName = new System.Windows.Forms.Label();
             this.txtFatherName = new System.Windows.Forms.TextBox();
+            this.label22 = new System.Windows.Forms.Label();
+            this.lblTokenNo = new System.Windows.Forms.Label();
+            this.lblFarmerCode = new System.Windows.Forms.Label();
+            this.txtFarmerCode = new System.Windows.Forms.TextBox();
             this.lblVillageName = new System.Windows.Forms.Label();
             this.txtVillageName = new System.Windows.Forms.TextBox();
             this.lblTotalRakba = new System.Windows.Forms.Label();
@@ -43,10 +46,7 @@ namespace SocietyModule
             this.lblCreditBookNo = new System.Windows.Forms.Label();
             this.lblTaulPatrakNo = new System.Windows.Forms.Label();
             this.txtTaulPatrakNo = new System.Windows.Forms.TextBox();
-            this.label22 = new System.Windows.Forms.Label();
-            this.lblTokenNo = new System.Windows.Forms.Label();
             this.groupBoxRecptNoFarmer = new System.Windows.Forms.GroupBox();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.label19 = new System.Windows.Forms.Label();
             this.cmbFarmerVillage = new System.Windows.Forms.ComboBox();
             this.label18 = new System.Windows.Forms.Label();
@@ -158,24 +158,13 @@ namespace SocietyModule
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.SuspendLayout();
             // 
-            // lblHeading
-            // 
-            this.lblHeading.AutoSize = true;
-            this.lblHeading.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblHeading.ForeColor = System.Drawing.Color.Blue;
-            this.lblHeading.Location = new System.Drawing.Point(360, 3);
-            this.lblHeading.Name = "lblHeading";
-            this.lblHeading.Size = new System.Drawing.Size(155, 17);
-            this.lblHeading.TabIndex = 0;
-            this.lblHeading.Text = " धान प्राप्ति में संशोधन ";
-            // 
             // rdBtnShowAllRecptNos
             // 
             this.rdBtnShowAllRecptNos.AutoSize = true;
             this.rdBtnShowAllRecptNos.ForeColor = System.Drawing.Color.Blue;
-            this.rdBtnShowAllRecptNos.Location = new System.Drawing.Point(10, 10);
+            this.rdBtnShowAllRecptNos.Location = new System.Drawing.Point(10, 8);
             this.rdBtnShowAllRecptNos.Name = "rdBtnShowAllRecptNos";
-            this.rdBtnShowAllRecptNos.Size = new System.Drawing.Size(148, 21);
+            this.rdBtnShowAllRecptNos.Size = new System.Drawing.Size(125, 21);
             this.rdBtnShowAllRecptNos.TabIndex = 0;
             this.rdBtnShowAllRecptNos.Text = "सभी प्राप्ति क्रमांक";
             this.rdBtnShowAllRecptNos.Checked = true;
@@ -186,9 +175,9 @@ namespace SocietyModule
             // 
             this.rdBtnSelectDate.AutoSize = true;
             this.rdBtnSelectDate.ForeColor = System.Drawing.Color.Blue;
-            this.rdBtnSelectDate.Location = new System.Drawing.Point(164, 10);
+            this.rdBtnSelectDate.Location = new System.Drawing.Point(141, 8);
             this.rdBtnSelectDate.Name = "rdBtnSelectDate";
-            this.rdBtnSelectDate.Size = new System.Drawing.Size(111, 21);
+            this.rdBtnSelectDate.Size = new System.Drawing.Size(94, 21);
             this.rdBtnSelectDate.TabIndex = 1;
             this.rdBtnSelectDate.Text = "दिनाँक अनुसार";
             this.rdBtnSelectDate.UseVisualStyleBackColor = true;
@@ -198,9 +187,9 @@ namespace SocietyModule
             // 
             this.lblSelectDateOfReceipt.AutoSize = true;
             this.lblSelectDateOfReceipt.ForeColor = System.Drawing.Color.Blue;
-            this.lblSelectDateOfReceipt.Location = new System.Drawing.Point(281, 13);
+            this.lblSelectDateOfReceipt.Location = new System.Drawing.Point(241, 11);
             this.lblSelectDateOfReceipt.Name = "lblSelectDateOfReceipt";
-            this.lblSelectDateOfReceipt.Size = new System.Drawing.Size(140, 17);
+            this.lblSelectDateOfReceipt.Size = new System.Drawing.Size(116, 17);
             this.lblSelectDateOfReceipt.TabIndex = 2;
             this.lblSelectDateOfReceipt.Text = "प्राप्ति दिनाँक चुनें : ";
             this.lblSelectDateOfReceipt.Visible = false;
@@ -209,9 +198,9 @@ namespace SocietyModule
             // 
             this.DateOfReceipt.CustomFormat = "dd/MM/yyyy";
             this.DateOfReceipt.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.DateOfReceipt.Location = new System.Drawing.Point(427, 8);
+            this.DateOfReceipt.Location = new System.Drawing.Point(363, 6);
             this.DateOfReceipt.Name = "DateOfReceipt";
-            this.DateOfReceipt.Size = new System.Drawing.Size(120, 23);
+            this.DateOfReceipt.Size = new System.Drawing.Size(110, 23);
             this.DateOfReceipt.TabIndex = 3;
             this.DateOfReceipt.Visible = false;
             this.DateOfReceipt.ValueChanged += new System.EventHandler(this.DateOfReceipt_ValueChanged);
@@ -222,12 +211,23 @@ namespace SocietyModule
             this.groupBoxDateOfRecptSelection.Controls.Add(this.lblSelectDateOfReceipt);
             this.groupBoxDateOfRecptSelection.Controls.Add(this.rdBtnSelectDate);
             this.groupBoxDateOfRecptSelection.Controls.Add(this.rdBtnShowAllRecptNos);
-            this.groupBoxDateOfRecptSelection.Location = new System.Drawing.Point(8, 27);
+            this.groupBoxDateOfRecptSelection.Location = new System.Drawing.Point(8, 0);
             this.groupBoxDateOfRecptSelection.Name = "groupBoxDateOfRecptSelection";
-            this.groupBoxDateOfRecptSelection.Size = new System.Drawing.Size(557, 41);
-            this.groupBoxDateOfRecptSelection.TabIndex = 1;
+            this.groupBoxDateOfRecptSelection.Size = new System.Drawing.Size(483, 38);
+            this.groupBoxDateOfRecptSelection.TabIndex = 0;
             this.groupBoxDateOfRecptSelection.TabStop = false;
             this.groupBoxDateOfRecptSelection.Text = "";
+            // 
+            // lblHeading
+            // 
+            this.lblHeading.AutoSize = true;
+            this.lblHeading.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeading.ForeColor = System.Drawing.Color.Blue;
+            this.lblHeading.Location = new System.Drawing.Point(560, 9);
+            this.lblHeading.Name = "lblHeading";
+            this.lblHeading.Size = new System.Drawing.Size(128, 17);
+            this.lblHeading.TabIndex = 1;
+            this.lblHeading.Text = " धान प्राप्ति में संशोधन ";
             // 
             // lblRecptNo
             // 
@@ -235,14 +235,14 @@ namespace SocietyModule
             this.lblRecptNo.ForeColor = System.Drawing.Color.Blue;
             this.lblRecptNo.Location = new System.Drawing.Point(10, 25);
             this.lblRecptNo.Name = "lblRecptNo";
-            this.lblRecptNo.Size = new System.Drawing.Size(111, 17);
+            this.lblRecptNo.Size = new System.Drawing.Size(91, 17);
             this.lblRecptNo.TabIndex = 0;
             this.lblRecptNo.Text = "प्राप्ति क्रमांक :";
             // 
             // cmbReceiptNo
             // 
             this.cmbReceiptNo.FormattingEnabled = true;
-            this.cmbReceiptNo.Location = new System.Drawing.Point(210, 22);
+            this.cmbReceiptNo.Location = new System.Drawing.Point(180, 22);
             this.cmbReceiptNo.Name = "cmbReceiptNo";
             this.cmbReceiptNo.Size = new System.Drawing.Size(200, 23);
             this.cmbReceiptNo.TabIndex = 1;
@@ -252,135 +252,164 @@ namespace SocietyModule
             // 
             this.lblDateOfReceipt.AutoSize = true;
             this.lblDateOfReceipt.ForeColor = System.Drawing.Color.Blue;
-            this.lblDateOfReceipt.Location = new System.Drawing.Point(440, 25);
+            this.lblDateOfReceipt.Location = new System.Drawing.Point(400, 25);
             this.lblDateOfReceipt.Name = "lblDateOfReceipt";
-            this.lblDateOfReceipt.Size = new System.Drawing.Size(111, 17);
+            this.lblDateOfReceipt.Size = new System.Drawing.Size(91, 17);
             this.lblDateOfReceipt.TabIndex = 2;
             this.lblDateOfReceipt.Text = "प्राप्ति दिनाँक :";
             // 
             // txtDateOfReceipt
             // 
-            this.txtDateOfReceipt.Location = new System.Drawing.Point(557, 22);
+            this.txtDateOfReceipt.Location = new System.Drawing.Point(497, 22);
             this.txtDateOfReceipt.Name = "txtDateOfReceipt";
             this.txtDateOfReceipt.ReadOnly = true;
             this.txtDateOfReceipt.Size = new System.Drawing.Size(110, 23);
             this.txtDateOfReceipt.TabIndex = 3;
             this.txtDateOfReceipt.TabStop = false;
             // 
+            // pictureBox1
+            // 
+            this.pictureBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pictureBox1.Location = new System.Drawing.Point(630, 22);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(90, 100);
+            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pictureBox1.TabIndex = 4;
+            this.pictureBox1.TabStop = false;
+            // 
             // lblFarmerName
             // 
             this.lblFarmerName.AutoSize = true;
             this.lblFarmerName.ForeColor = System.Drawing.Color.Blue;
-            this.lblFarmerName.Location = new System.Drawing.Point(10, 52);
+            this.lblFarmerName.Location = new System.Drawing.Point(10, 51);
             this.lblFarmerName.Name = "lblFarmerName";
-            this.lblFarmerName.Size = new System.Drawing.Size(110, 17);
-            this.lblFarmerName.TabIndex = 4;
+            this.lblFarmerName.Size = new System.Drawing.Size(92, 17);
+            this.lblFarmerName.TabIndex = 5;
             this.lblFarmerName.Text = "किसान का नाम :";
             // 
             // txtFarmerName
             // 
-            this.txtFarmerName.Location = new System.Drawing.Point(210, 49);
+            this.txtFarmerName.Location = new System.Drawing.Point(180, 48);
             this.txtFarmerName.Name = "txtFarmerName";
             this.txtFarmerName.ReadOnly = true;
             this.txtFarmerName.Size = new System.Drawing.Size(250, 23);
-            this.txtFarmerName.TabIndex = 5;
+            this.txtFarmerName.TabIndex = 6;
             this.txtFarmerName.TabStop = false;
-            // 
-            // lblFarmerCode
-            // 
-            this.lblFarmerCode.AutoSize = true;
-            this.lblFarmerCode.ForeColor = System.Drawing.Color.Blue;
-            this.lblFarmerCode.Location = new System.Drawing.Point(470, 52);
-            this.lblFarmerCode.Name = "lblFarmerCode";
-            this.lblFarmerCode.Size = new System.Drawing.Size(88, 17);
-            this.lblFarmerCode.TabIndex = 6;
-            this.lblFarmerCode.Text = "किसान कोड :";
-            // 
-            // txtFarmerCode
-            // 
-            this.txtFarmerCode.Location = new System.Drawing.Point(560, 49);
-            this.txtFarmerCode.Name = "txtFarmerCode";
-            this.txtFarmerCode.ReadOnly = true;
-            this.txtFarmerCode.Size = new System.Drawing.Size(150, 23);
-            this.txtFarmerCode.TabIndex = 7;
-            this.txtFarmerCode.TabStop = false;
             // 
             // lblFHName
             // 
             this.lblFHName.AutoSize = true;
             this.lblFHName.ForeColor = System.Drawing.Color.Blue;
-            this.lblFHName.Location = new System.Drawing.Point(10, 79);
+            this.lblFHName.Location = new System.Drawing.Point(10, 77);
             this.lblFHName.Name = "lblFHName";
-            this.lblFHName.Size = new System.Drawing.Size(133, 17);
-            this.lblFHName.TabIndex = 8;
+            this.lblFHName.Size = new System.Drawing.Size(110, 17);
+            this.lblFHName.TabIndex = 7;
             this.lblFHName.Text = "पिता/पति का नाम :";
             // 
             // txtFatherName
             // 
-            this.txtFatherName.Location = new System.Drawing.Point(210, 76);
+            this.txtFatherName.Location = new System.Drawing.Point(180, 74);
             this.txtFatherName.Name = "txtFatherName";
             this.txtFatherName.ReadOnly = true;
             this.txtFatherName.Size = new System.Drawing.Size(250, 23);
-            this.txtFatherName.TabIndex = 9;
+            this.txtFatherName.TabIndex = 8;
             this.txtFatherName.TabStop = false;
+            // 
+            // label22
+            // 
+            this.label22.AutoSize = true;
+            this.label22.ForeColor = System.Drawing.Color.Blue;
+            this.label22.Location = new System.Drawing.Point(440, 77);
+            this.label22.Name = "label22";
+            this.label22.Size = new System.Drawing.Size(79, 17);
+            this.label22.TabIndex = 9;
+            this.label22.Text = "टोकन क्रमांक :";
+            // 
+            // lblTokenNo
+            // 
+            this.lblTokenNo.ForeColor = System.Drawing.Color.Black;
+            this.lblTokenNo.Location = new System.Drawing.Point(525, 74);
+            this.lblTokenNo.Name = "lblTokenNo";
+            this.lblTokenNo.Size = new System.Drawing.Size(90, 22);
+            this.lblTokenNo.TabIndex = 10;
+            this.lblTokenNo.Text = "";
+            // 
+            // lblFarmerCode
+            // 
+            this.lblFarmerCode.AutoSize = true;
+            this.lblFarmerCode.ForeColor = System.Drawing.Color.Blue;
+            this.lblFarmerCode.Location = new System.Drawing.Point(10, 103);
+            this.lblFarmerCode.Name = "lblFarmerCode";
+            this.lblFarmerCode.Size = new System.Drawing.Size(73, 17);
+            this.lblFarmerCode.TabIndex = 11;
+            this.lblFarmerCode.Text = "किसान कोड :";
+            // 
+            // txtFarmerCode
+            // 
+            this.txtFarmerCode.Location = new System.Drawing.Point(180, 100);
+            this.txtFarmerCode.Name = "txtFarmerCode";
+            this.txtFarmerCode.ReadOnly = true;
+            this.txtFarmerCode.Size = new System.Drawing.Size(170, 23);
+            this.txtFarmerCode.TabIndex = 12;
+            this.txtFarmerCode.TabStop = false;
             // 
             // lblVillageName
             // 
             this.lblVillageName.AutoSize = true;
             this.lblVillageName.ForeColor = System.Drawing.Color.Blue;
-            this.lblVillageName.Location = new System.Drawing.Point(470, 79);
+            this.lblVillageName.Location = new System.Drawing.Point(360, 103);
             this.lblVillageName.Name = "lblVillageName";
-            this.lblVillageName.Size = new System.Drawing.Size(95, 17);
-            this.lblVillageName.TabIndex = 10;
+            this.lblVillageName.Size = new System.Drawing.Size(80, 17);
+            this.lblVillageName.TabIndex = 13;
             this.lblVillageName.Text = "गॉव का नाम :";
             // 
             // txtVillageName
             // 
-            this.txtVillageName.Location = new System.Drawing.Point(560, 76);
+            this.txtVillageName.Location = new System.Drawing.Point(446, 100);
             this.txtVillageName.Name = "txtVillageName";
             this.txtVillageName.ReadOnly = true;
-            this.txtVillageName.Size = new System.Drawing.Size(150, 23);
-            this.txtVillageName.TabIndex = 11;
+            this.txtVillageName.Size = new System.Drawing.Size(160, 23);
+            this.txtVillageName.TabIndex = 14;
             this.txtVillageName.TabStop = false;
             // 
             // lblTotalRakba
             // 
-            this.lblTotalRakba.AutoSize = true;
+            this.lblTotalRakba.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblTotalRakba.ForeColor = System.Drawing.Color.Blue;
-            this.lblTotalRakba.Location = new System.Drawing.Point(10, 106);
+            this.lblTotalRakba.Location = new System.Drawing.Point(10, 126);
             this.lblTotalRakba.Name = "lblTotalRakba";
-            this.lblTotalRakba.Size = new System.Drawing.Size(139, 17);
-            this.lblTotalRakba.TabIndex = 12;
+            this.lblTotalRakba.Size = new System.Drawing.Size(250, 22);
+            this.lblTotalRakba.TabIndex = 15;
             this.lblTotalRakba.Text = "कुल रकबा (हेक्ट में ) :";
             // 
             // txtTotalRakba
             // 
-            this.txtTotalRakba.Location = new System.Drawing.Point(210, 103);
+            this.txtTotalRakba.Location = new System.Drawing.Point(266, 123);
             this.txtTotalRakba.Name = "txtTotalRakba";
             this.txtTotalRakba.ReadOnly = true;
-            this.txtTotalRakba.Size = new System.Drawing.Size(80, 23);
-            this.txtTotalRakba.TabIndex = 13;
+            this.txtTotalRakba.Size = new System.Drawing.Size(70, 23);
+            this.txtTotalRakba.TabIndex = 16;
             this.txtTotalRakba.TabStop = false;
             this.txtTotalRakba.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtTotalRakba.Text = "0.000";
             // 
             // lblRakbaOfPaddy
             // 
-            this.lblRakbaOfPaddy.AutoSize = true;
+            this.lblRakbaOfPaddy.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblRakbaOfPaddy.ForeColor = System.Drawing.Color.Blue;
-            this.lblRakbaOfPaddy.Location = new System.Drawing.Point(310, 106);
+            this.lblRakbaOfPaddy.Location = new System.Drawing.Point(340, 126);
             this.lblRakbaOfPaddy.Name = "lblRakbaOfPaddy";
-            this.lblRakbaOfPaddy.Size = new System.Drawing.Size(169, 17);
-            this.lblRakbaOfPaddy.TabIndex = 14;
+            this.lblRakbaOfPaddy.Size = new System.Drawing.Size(250, 22);
+            this.lblRakbaOfPaddy.TabIndex = 17;
             this.lblRakbaOfPaddy.Text = "धान का रकबा (हेक्ट में ) :";
             // 
             // txtRakbaOfPaddy
             // 
-            this.txtRakbaOfPaddy.Location = new System.Drawing.Point(550, 103);
+            this.txtRakbaOfPaddy.Location = new System.Drawing.Point(596, 123);
             this.txtRakbaOfPaddy.Name = "txtRakbaOfPaddy";
             this.txtRakbaOfPaddy.ReadOnly = true;
-            this.txtRakbaOfPaddy.Size = new System.Drawing.Size(80, 23);
-            this.txtRakbaOfPaddy.TabIndex = 15;
+            this.txtRakbaOfPaddy.Size = new System.Drawing.Size(70, 23);
+            this.txtRakbaOfPaddy.TabIndex = 18;
             this.txtRakbaOfPaddy.TabStop = false;
             this.txtRakbaOfPaddy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtRakbaOfPaddy.Text = "0.000";
@@ -389,19 +418,19 @@ namespace SocietyModule
             // 
             this.lblAdhiyaRakba.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblAdhiyaRakba.ForeColor = System.Drawing.Color.Blue;
-            this.lblAdhiyaRakba.Location = new System.Drawing.Point(10, 130);
+            this.lblAdhiyaRakba.Location = new System.Drawing.Point(10, 152);
             this.lblAdhiyaRakba.Name = "lblAdhiyaRakba";
-            this.lblAdhiyaRakba.Size = new System.Drawing.Size(534, 22);
-            this.lblAdhiyaRakba.TabIndex = 16;
+            this.lblAdhiyaRakba.Size = new System.Drawing.Size(250, 22);
+            this.lblAdhiyaRakba.TabIndex = 19;
             this.lblAdhiyaRakba.Text = "अधिया का रकबा (हेक्ट में ) :";
             // 
             // txtAdhiyaRakba
             // 
-            this.txtAdhiyaRakba.Location = new System.Drawing.Point(550, 127);
+            this.txtAdhiyaRakba.Location = new System.Drawing.Point(266, 149);
             this.txtAdhiyaRakba.Name = "txtAdhiyaRakba";
             this.txtAdhiyaRakba.ReadOnly = true;
-            this.txtAdhiyaRakba.Size = new System.Drawing.Size(80, 23);
-            this.txtAdhiyaRakba.TabIndex = 17;
+            this.txtAdhiyaRakba.Size = new System.Drawing.Size(70, 23);
+            this.txtAdhiyaRakba.TabIndex = 20;
             this.txtAdhiyaRakba.TabStop = false;
             this.txtAdhiyaRakba.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtAdhiyaRakba.Text = "0.000";
@@ -410,19 +439,19 @@ namespace SocietyModule
             // 
             this.label23.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label23.ForeColor = System.Drawing.Color.Blue;
-            this.label23.Location = new System.Drawing.Point(10, 157);
+            this.label23.Location = new System.Drawing.Point(340, 152);
             this.label23.Name = "label23";
-            this.label23.Size = new System.Drawing.Size(534, 22);
-            this.label23.TabIndex = 18;
-            this.label23.Text = "खरीदी योग्य धान का रकबा (हेक्ट में ) :";
+            this.label23.Size = new System.Drawing.Size(250, 22);
+            this.label23.TabIndex = 21;
+            this.label23.Text = "खरीदी योग्य धान का रकबा :";
             // 
             // txtTotalRakbaofPaddy
             // 
-            this.txtTotalRakbaofPaddy.Location = new System.Drawing.Point(550, 154);
+            this.txtTotalRakbaofPaddy.Location = new System.Drawing.Point(596, 149);
             this.txtTotalRakbaofPaddy.Name = "txtTotalRakbaofPaddy";
             this.txtTotalRakbaofPaddy.ReadOnly = true;
-            this.txtTotalRakbaofPaddy.Size = new System.Drawing.Size(80, 23);
-            this.txtTotalRakbaofPaddy.TabIndex = 19;
+            this.txtTotalRakbaofPaddy.Size = new System.Drawing.Size(70, 23);
+            this.txtTotalRakbaofPaddy.TabIndex = 22;
             this.txtTotalRakbaofPaddy.TabStop = false;
             this.txtTotalRakbaofPaddy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
@@ -430,19 +459,19 @@ namespace SocietyModule
             // 
             this.lblTotalPaddySold.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblTotalPaddySold.ForeColor = System.Drawing.Color.Blue;
-            this.lblTotalPaddySold.Location = new System.Drawing.Point(10, 184);
+            this.lblTotalPaddySold.Location = new System.Drawing.Point(10, 178);
             this.lblTotalPaddySold.Name = "lblTotalPaddySold";
-            this.lblTotalPaddySold.Size = new System.Drawing.Size(534, 22);
-            this.lblTotalPaddySold.TabIndex = 20;
-            this.lblTotalPaddySold.Text = "बेचे गए कुल धान की मात्रा (क्विं. में) :";
+            this.lblTotalPaddySold.Size = new System.Drawing.Size(250, 22);
+            this.lblTotalPaddySold.TabIndex = 23;
+            this.lblTotalPaddySold.Text = "बेचे गए कुल धान की मात्रा :";
             // 
             // txtTotalPaddySold
             // 
-            this.txtTotalPaddySold.Location = new System.Drawing.Point(550, 181);
+            this.txtTotalPaddySold.Location = new System.Drawing.Point(266, 175);
             this.txtTotalPaddySold.Name = "txtTotalPaddySold";
             this.txtTotalPaddySold.ReadOnly = true;
-            this.txtTotalPaddySold.Size = new System.Drawing.Size(80, 23);
-            this.txtTotalPaddySold.TabIndex = 21;
+            this.txtTotalPaddySold.Size = new System.Drawing.Size(70, 23);
+            this.txtTotalPaddySold.TabIndex = 24;
             this.txtTotalPaddySold.TabStop = false;
             this.txtTotalPaddySold.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtTotalPaddySold.Text = "0.00";
@@ -450,72 +479,51 @@ namespace SocietyModule
             // lblSoldPaddy
             // 
             this.lblSoldPaddy.ForeColor = System.Drawing.Color.Green;
-            this.lblSoldPaddy.Location = new System.Drawing.Point(636, 184);
+            this.lblSoldPaddy.Location = new System.Drawing.Point(340, 178);
             this.lblSoldPaddy.Name = "lblSoldPaddy";
-            this.lblSoldPaddy.Size = new System.Drawing.Size(70, 22);
-            this.lblSoldPaddy.TabIndex = 22;
+            this.lblSoldPaddy.Size = new System.Drawing.Size(60, 22);
+            this.lblSoldPaddy.TabIndex = 25;
             this.lblSoldPaddy.Text = "";
             // 
             // label40
             // 
             this.label40.AutoSize = true;
             this.label40.ForeColor = System.Drawing.Color.Blue;
-            this.label40.Location = new System.Drawing.Point(10, 214);
+            this.label40.Location = new System.Drawing.Point(10, 207);
             this.label40.Name = "label40";
-            this.label40.Size = new System.Drawing.Size(133, 17);
-            this.label40.TabIndex = 23;
+            this.label40.Size = new System.Drawing.Size(110, 17);
+            this.label40.TabIndex = 26;
             this.label40.Text = "ऋण पुस्तिका क्रमांक :";
             // 
             // lblCreditBookNo
             // 
             this.lblCreditBookNo.ForeColor = System.Drawing.Color.Black;
-            this.lblCreditBookNo.Location = new System.Drawing.Point(210, 211);
+            this.lblCreditBookNo.Location = new System.Drawing.Point(180, 204);
             this.lblCreditBookNo.Name = "lblCreditBookNo";
             this.lblCreditBookNo.Size = new System.Drawing.Size(250, 22);
-            this.lblCreditBookNo.TabIndex = 24;
+            this.lblCreditBookNo.TabIndex = 27;
             this.lblCreditBookNo.Text = "";
             // 
             // lblTaulPatrakNo
             // 
             this.lblTaulPatrakNo.AutoSize = true;
             this.lblTaulPatrakNo.ForeColor = System.Drawing.Color.Blue;
-            this.lblTaulPatrakNo.Location = new System.Drawing.Point(465, 214);
+            this.lblTaulPatrakNo.Location = new System.Drawing.Point(450, 207);
             this.lblTaulPatrakNo.Name = "lblTaulPatrakNo";
-            this.lblTaulPatrakNo.Size = new System.Drawing.Size(125, 17);
-            this.lblTaulPatrakNo.TabIndex = 25;
+            this.lblTaulPatrakNo.Size = new System.Drawing.Size(104, 17);
+            this.lblTaulPatrakNo.TabIndex = 28;
             this.lblTaulPatrakNo.Text = "तौल पत्रक क्रमांक :";
             // 
             // txtTaulPatrakNo
             // 
-            this.txtTaulPatrakNo.Location = new System.Drawing.Point(600, 211);
+            this.txtTaulPatrakNo.Location = new System.Drawing.Point(566, 204);
             this.txtTaulPatrakNo.MaxLength = 10;
             this.txtTaulPatrakNo.Name = "txtTaulPatrakNo";
             this.txtTaulPatrakNo.Size = new System.Drawing.Size(100, 23);
-            this.txtTaulPatrakNo.TabIndex = 26;
-            // 
-            // label22
-            // 
-            this.label22.AutoSize = true;
-            this.label22.ForeColor = System.Drawing.Color.Blue;
-            this.label22.Location = new System.Drawing.Point(10, 241);
-            this.label22.Name = "label22";
-            this.label22.Size = new System.Drawing.Size(96, 17);
-            this.label22.TabIndex = 27;
-            this.label22.Text = "टोकन क्रमांक :";
-            // 
-            // lblTokenNo
-            // 
-            this.lblTokenNo.ForeColor = System.Drawing.Color.Black;
-            this.lblTokenNo.Location = new System.Drawing.Point(210, 238);
-            this.lblTokenNo.Name = "lblTokenNo";
-            this.lblTokenNo.Size = new System.Drawing.Size(200, 22);
-            this.lblTokenNo.TabIndex = 28;
-            this.lblTokenNo.Text = "";
+            this.txtTaulPatrakNo.TabIndex = 29;
             // 
             // groupBoxRecptNoFarmer
             // 
-            this.groupBoxRecptNoFarmer.Controls.Add(this.lblTokenNo);
-            this.groupBoxRecptNoFarmer.Controls.Add(this.label22);
             this.groupBoxRecptNoFarmer.Controls.Add(this.txtTaulPatrakNo);
             this.groupBoxRecptNoFarmer.Controls.Add(this.lblTaulPatrakNo);
             this.groupBoxRecptNoFarmer.Controls.Add(this.lblCreditBookNo);
@@ -533,32 +541,25 @@ namespace SocietyModule
             this.groupBoxRecptNoFarmer.Controls.Add(this.lblTotalRakba);
             this.groupBoxRecptNoFarmer.Controls.Add(this.txtVillageName);
             this.groupBoxRecptNoFarmer.Controls.Add(this.lblVillageName);
-            this.groupBoxRecptNoFarmer.Controls.Add(this.txtFatherName);
-            this.groupBoxRecptNoFarmer.Controls.Add(this.lblFHName);
             this.groupBoxRecptNoFarmer.Controls.Add(this.txtFarmerCode);
             this.groupBoxRecptNoFarmer.Controls.Add(this.lblFarmerCode);
+            this.groupBoxRecptNoFarmer.Controls.Add(this.lblTokenNo);
+            this.groupBoxRecptNoFarmer.Controls.Add(this.label22);
+            this.groupBoxRecptNoFarmer.Controls.Add(this.txtFatherName);
+            this.groupBoxRecptNoFarmer.Controls.Add(this.lblFHName);
             this.groupBoxRecptNoFarmer.Controls.Add(this.txtFarmerName);
             this.groupBoxRecptNoFarmer.Controls.Add(this.lblFarmerName);
+            this.groupBoxRecptNoFarmer.Controls.Add(this.pictureBox1);
             this.groupBoxRecptNoFarmer.Controls.Add(this.txtDateOfReceipt);
             this.groupBoxRecptNoFarmer.Controls.Add(this.lblDateOfReceipt);
             this.groupBoxRecptNoFarmer.Controls.Add(this.cmbReceiptNo);
             this.groupBoxRecptNoFarmer.Controls.Add(this.lblRecptNo);
-            this.groupBoxRecptNoFarmer.Location = new System.Drawing.Point(8, 74);
+            this.groupBoxRecptNoFarmer.Location = new System.Drawing.Point(8, 44);
             this.groupBoxRecptNoFarmer.Name = "groupBoxRecptNoFarmer";
-            this.groupBoxRecptNoFarmer.Size = new System.Drawing.Size(720, 269);
+            this.groupBoxRecptNoFarmer.Size = new System.Drawing.Size(730, 234);
             this.groupBoxRecptNoFarmer.TabIndex = 2;
             this.groupBoxRecptNoFarmer.TabStop = false;
             this.groupBoxRecptNoFarmer.Text = "प्राप्ति एवं किसान का विवरण";
-            // 
-            // pictureBox1
-            // 
-            this.pictureBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pictureBox1.Location = new System.Drawing.Point(740, 74);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(110, 120);
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.pictureBox1.TabIndex = 3;
-            this.pictureBox1.TabStop = false;
             // 
             // label19
             // 
@@ -566,7 +567,7 @@ namespace SocietyModule
             this.label19.ForeColor = System.Drawing.Color.Blue;
             this.label19.Location = new System.Drawing.Point(10, 25);
             this.label19.Name = "label19";
-            this.label19.Size = new System.Drawing.Size(43, 17);
+            this.label19.Size = new System.Drawing.Size(37, 17);
             this.label19.TabIndex = 0;
             this.label19.Text = "गाँव :";
             // 
@@ -575,7 +576,7 @@ namespace SocietyModule
             this.cmbFarmerVillage.FormattingEnabled = true;
             this.cmbFarmerVillage.Location = new System.Drawing.Point(70, 22);
             this.cmbFarmerVillage.Name = "cmbFarmerVillage";
-            this.cmbFarmerVillage.Size = new System.Drawing.Size(200, 23);
+            this.cmbFarmerVillage.Size = new System.Drawing.Size(170, 23);
             this.cmbFarmerVillage.TabIndex = 1;
             this.cmbFarmerVillage.SelectionChangeCommitted += new System.EventHandler(this.cmbFarmerVillage_SelectionChangeCommitted);
             // 
@@ -583,15 +584,15 @@ namespace SocietyModule
             // 
             this.label18.AutoSize = true;
             this.label18.ForeColor = System.Drawing.Color.Blue;
-            this.label18.Location = new System.Drawing.Point(10, 52);
+            this.label18.Location = new System.Drawing.Point(10, 51);
             this.label18.Name = "label18";
-            this.label18.Size = new System.Drawing.Size(169, 17);
+            this.label18.Size = new System.Drawing.Size(143, 17);
             this.label18.TabIndex = 2;
             this.label18.Text = "धान का रकबा (हेक्ट में ) :";
             // 
             // txtCreditBookRakba
             // 
-            this.txtCreditBookRakba.Location = new System.Drawing.Point(185, 49);
+            this.txtCreditBookRakba.Location = new System.Drawing.Point(159, 48);
             this.txtCreditBookRakba.Name = "txtCreditBookRakba";
             this.txtCreditBookRakba.ReadOnly = true;
             this.txtCreditBookRakba.Size = new System.Drawing.Size(70, 23);
@@ -603,15 +604,15 @@ namespace SocietyModule
             // 
             this.label14.AutoSize = true;
             this.label14.ForeColor = System.Drawing.Color.Blue;
-            this.label14.Location = new System.Drawing.Point(10, 79);
+            this.label14.Location = new System.Drawing.Point(10, 77);
             this.label14.Name = "label14";
-            this.label14.Size = new System.Drawing.Size(169, 17);
+            this.label14.Size = new System.Drawing.Size(143, 17);
             this.label14.TabIndex = 4;
             this.label14.Text = "बेचा गया धान (क्विं. में) :";
             // 
             // txtCreditBookWisePaddySold
             // 
-            this.txtCreditBookWisePaddySold.Location = new System.Drawing.Point(185, 76);
+            this.txtCreditBookWisePaddySold.Location = new System.Drawing.Point(159, 74);
             this.txtCreditBookWisePaddySold.Name = "txtCreditBookWisePaddySold";
             this.txtCreditBookWisePaddySold.ReadOnly = true;
             this.txtCreditBookWisePaddySold.Size = new System.Drawing.Size(70, 23);
@@ -627,10 +628,10 @@ namespace SocietyModule
             this.groupBox3.Controls.Add(this.label18);
             this.groupBox3.Controls.Add(this.cmbFarmerVillage);
             this.groupBox3.Controls.Add(this.label19);
-            this.groupBox3.Location = new System.Drawing.Point(740, 200);
+            this.groupBox3.Location = new System.Drawing.Point(750, 44);
             this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(280, 107);
-            this.groupBox3.TabIndex = 4;
+            this.groupBox3.Size = new System.Drawing.Size(250, 104);
+            this.groupBox3.TabIndex = 3;
             this.groupBox3.TabStop = false;
             this.groupBox3.Text = "ऋण पुस्तिका अनुसार";
             // 
@@ -640,7 +641,7 @@ namespace SocietyModule
             this.label20.ForeColor = System.Drawing.Color.Blue;
             this.label20.Location = new System.Drawing.Point(10, 25);
             this.label20.Name = "label20";
-            this.label20.Size = new System.Drawing.Size(36, 17);
+            this.label20.Size = new System.Drawing.Size(30, 17);
             this.label20.TabIndex = 0;
             this.label20.Text = "मोटा";
             // 
@@ -650,7 +651,7 @@ namespace SocietyModule
             this.label21.ForeColor = System.Drawing.Color.Blue;
             this.label21.Location = new System.Drawing.Point(86, 25);
             this.label21.Name = "label21";
-            this.label21.Size = new System.Drawing.Size(36, 17);
+            this.label21.Size = new System.Drawing.Size(30, 17);
             this.label21.TabIndex = 1;
             this.label21.Text = "पतला";
             // 
@@ -660,13 +661,13 @@ namespace SocietyModule
             this.label16.ForeColor = System.Drawing.Color.Blue;
             this.label16.Location = new System.Drawing.Point(162, 25);
             this.label16.Name = "label16";
-            this.label16.Size = new System.Drawing.Size(36, 17);
+            this.label16.Size = new System.Drawing.Size(30, 17);
             this.label16.TabIndex = 2;
             this.label16.Text = "सरना";
             // 
             // txtTokenPaddyM
             // 
-            this.txtTokenPaddyM.Location = new System.Drawing.Point(10, 49);
+            this.txtTokenPaddyM.Location = new System.Drawing.Point(10, 48);
             this.txtTokenPaddyM.Name = "txtTokenPaddyM";
             this.txtTokenPaddyM.ReadOnly = true;
             this.txtTokenPaddyM.Size = new System.Drawing.Size(70, 23);
@@ -677,7 +678,7 @@ namespace SocietyModule
             // 
             // txtTokenPaddyP
             // 
-            this.txtTokenPaddyP.Location = new System.Drawing.Point(86, 49);
+            this.txtTokenPaddyP.Location = new System.Drawing.Point(86, 48);
             this.txtTokenPaddyP.Name = "txtTokenPaddyP";
             this.txtTokenPaddyP.ReadOnly = true;
             this.txtTokenPaddyP.Size = new System.Drawing.Size(70, 23);
@@ -688,7 +689,7 @@ namespace SocietyModule
             // 
             // txtTokenPaddyS
             // 
-            this.txtTokenPaddyS.Location = new System.Drawing.Point(162, 49);
+            this.txtTokenPaddyS.Location = new System.Drawing.Point(162, 48);
             this.txtTokenPaddyS.Name = "txtTokenPaddyS";
             this.txtTokenPaddyS.ReadOnly = true;
             this.txtTokenPaddyS.Size = new System.Drawing.Size(70, 23);
@@ -705,10 +706,10 @@ namespace SocietyModule
             this.groupBox4.Controls.Add(this.label16);
             this.groupBox4.Controls.Add(this.label21);
             this.groupBox4.Controls.Add(this.label20);
-            this.groupBox4.Location = new System.Drawing.Point(740, 313);
+            this.groupBox4.Location = new System.Drawing.Point(750, 154);
             this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Size = new System.Drawing.Size(242, 80);
-            this.groupBox4.TabIndex = 5;
+            this.groupBox4.Size = new System.Drawing.Size(242, 78);
+            this.groupBox4.TabIndex = 4;
             this.groupBox4.TabStop = false;
             this.groupBox4.Text = "टोकन में धान की मात्रा (क्विं. में)";
             // 
@@ -718,7 +719,7 @@ namespace SocietyModule
             this.label15.ForeColor = System.Drawing.Color.Blue;
             this.label15.Location = new System.Drawing.Point(10, 25);
             this.label15.Name = "label15";
-            this.label15.Size = new System.Drawing.Size(96, 17);
+            this.label15.Size = new System.Drawing.Size(79, 17);
             this.label15.TabIndex = 0;
             this.label15.Text = "धान का प्रकार";
             // 
@@ -728,7 +729,7 @@ namespace SocietyModule
             this.label24.ForeColor = System.Drawing.Color.Blue;
             this.label24.Location = new System.Drawing.Point(110, 25);
             this.label24.Name = "label24";
-            this.label24.Size = new System.Drawing.Size(57, 17);
+            this.label24.Size = new System.Drawing.Size(50, 17);
             this.label24.TabIndex = 1;
             this.label24.Text = "दर (रु.)";
             // 
@@ -738,7 +739,7 @@ namespace SocietyModule
             this.label25.ForeColor = System.Drawing.Color.Blue;
             this.label25.Location = new System.Drawing.Point(245, 25);
             this.label25.Name = "label25";
-            this.label25.Size = new System.Drawing.Size(95, 17);
+            this.label25.Size = new System.Drawing.Size(80, 17);
             this.label25.TabIndex = 2;
             this.label25.Text = "मात्रा (क्विं.)";
             // 
@@ -748,7 +749,7 @@ namespace SocietyModule
             this.lblAsterisk1.ForeColor = System.Drawing.Color.Red;
             this.lblAsterisk1.Location = new System.Drawing.Point(315, 25);
             this.lblAsterisk1.Name = "lblAsterisk1";
-            this.lblAsterisk1.Size = new System.Drawing.Size(13, 17);
+            this.lblAsterisk1.Size = new System.Drawing.Size(12, 17);
             this.lblAsterisk1.TabIndex = 3;
             this.lblAsterisk1.Text = "*";
             // 
@@ -758,7 +759,7 @@ namespace SocietyModule
             this.label26.ForeColor = System.Drawing.Color.Blue;
             this.label26.Location = new System.Drawing.Point(330, 25);
             this.label26.Name = "label26";
-            this.label26.Size = new System.Drawing.Size(57, 17);
+            this.label26.Size = new System.Drawing.Size(50, 17);
             this.label26.TabIndex = 4;
             this.label26.Text = "नमी (%)";
             // 
@@ -768,7 +769,7 @@ namespace SocietyModule
             this.label27.ForeColor = System.Drawing.Color.Blue;
             this.label27.Location = new System.Drawing.Point(400, 25);
             this.label27.Name = "label27";
-            this.label27.Size = new System.Drawing.Size(28, 17);
+            this.label27.Size = new System.Drawing.Size(24, 17);
             this.label27.TabIndex = 5;
             this.label27.Text = "बोरे";
             // 
@@ -778,7 +779,7 @@ namespace SocietyModule
             this.label28.ForeColor = System.Drawing.Color.Blue;
             this.label28.Location = new System.Drawing.Point(465, 25);
             this.label28.Name = "label28";
-            this.label28.Size = new System.Drawing.Size(87, 17);
+            this.label28.Size = new System.Drawing.Size(75, 17);
             this.label28.TabIndex = 6;
             this.label28.Text = "राशि (रु.पै.)";
             // 
@@ -786,16 +787,16 @@ namespace SocietyModule
             // 
             this.label4.AutoSize = true;
             this.label4.ForeColor = System.Drawing.Color.Blue;
-            this.label4.Location = new System.Drawing.Point(10, 52);
+            this.label4.Location = new System.Drawing.Point(10, 51);
             this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(80, 17);
+            this.label4.Size = new System.Drawing.Size(67, 17);
             this.label4.TabIndex = 7;
             this.label4.Text = "धान मोटा :";
             // 
             // lblRateMota
             // 
             this.lblRateMota.ForeColor = System.Drawing.Color.Black;
-            this.lblRateMota.Location = new System.Drawing.Point(110, 49);
+            this.lblRateMota.Location = new System.Drawing.Point(110, 48);
             this.lblRateMota.Name = "lblRateMota";
             this.lblRateMota.Size = new System.Drawing.Size(130, 22);
             this.lblRateMota.TabIndex = 8;
@@ -803,7 +804,7 @@ namespace SocietyModule
             // 
             // txtPaddyMota
             // 
-            this.txtPaddyMota.Location = new System.Drawing.Point(245, 49);
+            this.txtPaddyMota.Location = new System.Drawing.Point(245, 48);
             this.txtPaddyMota.Name = "txtPaddyMota";
             this.txtPaddyMota.Size = new System.Drawing.Size(80, 23);
             this.txtPaddyMota.TabIndex = 9;
@@ -814,7 +815,7 @@ namespace SocietyModule
             // 
             // txtMoisture_Mota
             // 
-            this.txtMoisture_Mota.Location = new System.Drawing.Point(330, 49);
+            this.txtMoisture_Mota.Location = new System.Drawing.Point(330, 48);
             this.txtMoisture_Mota.Name = "txtMoisture_Mota";
             this.txtMoisture_Mota.Size = new System.Drawing.Size(65, 23);
             this.txtMoisture_Mota.TabIndex = 10;
@@ -825,7 +826,7 @@ namespace SocietyModule
             // 
             // txtBagsMota
             // 
-            this.txtBagsMota.Location = new System.Drawing.Point(400, 49);
+            this.txtBagsMota.Location = new System.Drawing.Point(400, 48);
             this.txtBagsMota.Name = "txtBagsMota";
             this.txtBagsMota.Size = new System.Drawing.Size(60, 23);
             this.txtBagsMota.TabIndex = 11;
@@ -835,7 +836,7 @@ namespace SocietyModule
             // 
             // txtAmountMota
             // 
-            this.txtAmountMota.Location = new System.Drawing.Point(465, 49);
+            this.txtAmountMota.Location = new System.Drawing.Point(465, 48);
             this.txtAmountMota.Name = "txtAmountMota";
             this.txtAmountMota.ReadOnly = true;
             this.txtAmountMota.Size = new System.Drawing.Size(100, 23);
@@ -848,16 +849,16 @@ namespace SocietyModule
             // 
             this.label5.AutoSize = true;
             this.label5.ForeColor = System.Drawing.Color.Blue;
-            this.label5.Location = new System.Drawing.Point(10, 79);
+            this.label5.Location = new System.Drawing.Point(10, 77);
             this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(80, 17);
+            this.label5.Size = new System.Drawing.Size(67, 17);
             this.label5.TabIndex = 13;
             this.label5.Text = "धान पतला :";
             // 
             // lblRatePatla
             // 
             this.lblRatePatla.ForeColor = System.Drawing.Color.Black;
-            this.lblRatePatla.Location = new System.Drawing.Point(110, 76);
+            this.lblRatePatla.Location = new System.Drawing.Point(110, 74);
             this.lblRatePatla.Name = "lblRatePatla";
             this.lblRatePatla.Size = new System.Drawing.Size(130, 22);
             this.lblRatePatla.TabIndex = 14;
@@ -865,7 +866,7 @@ namespace SocietyModule
             // 
             // txtPaddyPatla
             // 
-            this.txtPaddyPatla.Location = new System.Drawing.Point(245, 76);
+            this.txtPaddyPatla.Location = new System.Drawing.Point(245, 74);
             this.txtPaddyPatla.Name = "txtPaddyPatla";
             this.txtPaddyPatla.Size = new System.Drawing.Size(80, 23);
             this.txtPaddyPatla.TabIndex = 15;
@@ -876,7 +877,7 @@ namespace SocietyModule
             // 
             // txtMoisture_Patla
             // 
-            this.txtMoisture_Patla.Location = new System.Drawing.Point(330, 76);
+            this.txtMoisture_Patla.Location = new System.Drawing.Point(330, 74);
             this.txtMoisture_Patla.Name = "txtMoisture_Patla";
             this.txtMoisture_Patla.Size = new System.Drawing.Size(65, 23);
             this.txtMoisture_Patla.TabIndex = 16;
@@ -887,7 +888,7 @@ namespace SocietyModule
             // 
             // txtBagsPatla
             // 
-            this.txtBagsPatla.Location = new System.Drawing.Point(400, 76);
+            this.txtBagsPatla.Location = new System.Drawing.Point(400, 74);
             this.txtBagsPatla.Name = "txtBagsPatla";
             this.txtBagsPatla.Size = new System.Drawing.Size(60, 23);
             this.txtBagsPatla.TabIndex = 17;
@@ -897,7 +898,7 @@ namespace SocietyModule
             // 
             // txtAmountPatla
             // 
-            this.txtAmountPatla.Location = new System.Drawing.Point(465, 76);
+            this.txtAmountPatla.Location = new System.Drawing.Point(465, 74);
             this.txtAmountPatla.Name = "txtAmountPatla";
             this.txtAmountPatla.ReadOnly = true;
             this.txtAmountPatla.Size = new System.Drawing.Size(100, 23);
@@ -910,16 +911,16 @@ namespace SocietyModule
             // 
             this.label6.AutoSize = true;
             this.label6.ForeColor = System.Drawing.Color.Blue;
-            this.label6.Location = new System.Drawing.Point(10, 106);
+            this.label6.Location = new System.Drawing.Point(10, 103);
             this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(80, 17);
+            this.label6.Size = new System.Drawing.Size(67, 17);
             this.label6.TabIndex = 19;
             this.label6.Text = "धान सरना :";
             // 
             // lblRateSarna
             // 
             this.lblRateSarna.ForeColor = System.Drawing.Color.Black;
-            this.lblRateSarna.Location = new System.Drawing.Point(110, 103);
+            this.lblRateSarna.Location = new System.Drawing.Point(110, 100);
             this.lblRateSarna.Name = "lblRateSarna";
             this.lblRateSarna.Size = new System.Drawing.Size(130, 22);
             this.lblRateSarna.TabIndex = 20;
@@ -927,7 +928,7 @@ namespace SocietyModule
             // 
             // txtPaddySarna
             // 
-            this.txtPaddySarna.Location = new System.Drawing.Point(245, 103);
+            this.txtPaddySarna.Location = new System.Drawing.Point(245, 100);
             this.txtPaddySarna.Name = "txtPaddySarna";
             this.txtPaddySarna.Size = new System.Drawing.Size(80, 23);
             this.txtPaddySarna.TabIndex = 21;
@@ -938,7 +939,7 @@ namespace SocietyModule
             // 
             // txtMoisture_Sarna
             // 
-            this.txtMoisture_Sarna.Location = new System.Drawing.Point(330, 103);
+            this.txtMoisture_Sarna.Location = new System.Drawing.Point(330, 100);
             this.txtMoisture_Sarna.Name = "txtMoisture_Sarna";
             this.txtMoisture_Sarna.Size = new System.Drawing.Size(65, 23);
             this.txtMoisture_Sarna.TabIndex = 22;
@@ -949,7 +950,7 @@ namespace SocietyModule
             // 
             // txtBagsSarna
             // 
-            this.txtBagsSarna.Location = new System.Drawing.Point(400, 103);
+            this.txtBagsSarna.Location = new System.Drawing.Point(400, 100);
             this.txtBagsSarna.Name = "txtBagsSarna";
             this.txtBagsSarna.Size = new System.Drawing.Size(60, 23);
             this.txtBagsSarna.TabIndex = 23;
@@ -959,7 +960,7 @@ namespace SocietyModule
             // 
             // txtAmountSarna
             // 
-            this.txtAmountSarna.Location = new System.Drawing.Point(465, 103);
+            this.txtAmountSarna.Location = new System.Drawing.Point(465, 100);
             this.txtAmountSarna.Name = "txtAmountSarna";
             this.txtAmountSarna.ReadOnly = true;
             this.txtAmountSarna.Size = new System.Drawing.Size(100, 23);
@@ -972,9 +973,9 @@ namespace SocietyModule
             // 
             this.label29.AutoSize = true;
             this.label29.ForeColor = System.Drawing.Color.Gray;
-            this.label29.Location = new System.Drawing.Point(10, 133);
+            this.label29.Location = new System.Drawing.Point(10, 129);
             this.label29.Name = "label29";
-            this.label29.Size = new System.Drawing.Size(139, 17);
+            this.label29.Size = new System.Drawing.Size(118, 17);
             this.label29.TabIndex = 25;
             this.label29.Text = "नमी 14 से 17 प्रतिशत";
             // 
@@ -982,15 +983,15 @@ namespace SocietyModule
             // 
             this.label7.AutoSize = true;
             this.label7.ForeColor = System.Drawing.Color.Blue;
-            this.label7.Location = new System.Drawing.Point(330, 133);
+            this.label7.Location = new System.Drawing.Point(330, 129);
             this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(73, 17);
+            this.label7.Size = new System.Drawing.Size(61, 17);
             this.label7.TabIndex = 26;
             this.label7.Text = "कुल राशि :";
             // 
             // txtTotalAmount
             // 
-            this.txtTotalAmount.Location = new System.Drawing.Point(465, 130);
+            this.txtTotalAmount.Location = new System.Drawing.Point(465, 126);
             this.txtTotalAmount.Name = "txtTotalAmount";
             this.txtTotalAmount.ReadOnly = true;
             this.txtTotalAmount.Size = new System.Drawing.Size(100, 23);
@@ -1029,10 +1030,10 @@ namespace SocietyModule
             this.groupBoxPaddyDetails.Controls.Add(this.label25);
             this.groupBoxPaddyDetails.Controls.Add(this.label24);
             this.groupBoxPaddyDetails.Controls.Add(this.label15);
-            this.groupBoxPaddyDetails.Location = new System.Drawing.Point(8, 399);
+            this.groupBoxPaddyDetails.Location = new System.Drawing.Point(8, 284);
             this.groupBoxPaddyDetails.Name = "groupBoxPaddyDetails";
-            this.groupBoxPaddyDetails.Size = new System.Drawing.Size(575, 161);
-            this.groupBoxPaddyDetails.TabIndex = 6;
+            this.groupBoxPaddyDetails.Size = new System.Drawing.Size(575, 156);
+            this.groupBoxPaddyDetails.TabIndex = 5;
             this.groupBoxPaddyDetails.TabStop = false;
             this.groupBoxPaddyDetails.Text = "धान का विवरण - दर (रु. प्रति क्विं.) : समर्थन मूल्य ";
             // 
@@ -1042,7 +1043,7 @@ namespace SocietyModule
             this.label12.ForeColor = System.Drawing.Color.Blue;
             this.label12.Location = new System.Drawing.Point(10, 25);
             this.label12.Name = "label12";
-            this.label12.Size = new System.Drawing.Size(141, 17);
+            this.label12.Size = new System.Drawing.Size(116, 17);
             this.label12.TabIndex = 0;
             this.label12.Text = "बकाया सोसायटी ऋण :";
             // 
@@ -1064,7 +1065,7 @@ namespace SocietyModule
             this.label3.ForeColor = System.Drawing.Color.Blue;
             this.label3.Location = new System.Drawing.Point(336, 25);
             this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(20, 17);
+            this.label3.Size = new System.Drawing.Size(18, 17);
             this.label3.TabIndex = 2;
             this.label3.Text = "रु.";
             // 
@@ -1072,15 +1073,15 @@ namespace SocietyModule
             // 
             this.label8.AutoSize = true;
             this.label8.ForeColor = System.Drawing.Color.Blue;
-            this.label8.Location = new System.Drawing.Point(10, 52);
+            this.label8.Location = new System.Drawing.Point(10, 51);
             this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(171, 17);
+            this.label8.Size = new System.Drawing.Size(141, 17);
             this.label8.TabIndex = 3;
             this.label8.Text = "सोसायटी ऋण वसूली राशि :";
             // 
             // txtAmountAgainstCredit
             // 
-            this.txtAmountAgainstCredit.Location = new System.Drawing.Point(240, 49);
+            this.txtAmountAgainstCredit.Location = new System.Drawing.Point(240, 48);
             this.txtAmountAgainstCredit.Name = "txtAmountAgainstCredit";
             this.txtAmountAgainstCredit.Size = new System.Drawing.Size(90, 23);
             this.txtAmountAgainstCredit.TabIndex = 4;
@@ -1093,9 +1094,9 @@ namespace SocietyModule
             // 
             this.lblAsterisk2.AutoSize = true;
             this.lblAsterisk2.ForeColor = System.Drawing.Color.Red;
-            this.lblAsterisk2.Location = new System.Drawing.Point(336, 52);
+            this.lblAsterisk2.Location = new System.Drawing.Point(336, 51);
             this.lblAsterisk2.Name = "lblAsterisk2";
-            this.lblAsterisk2.Size = new System.Drawing.Size(13, 17);
+            this.lblAsterisk2.Size = new System.Drawing.Size(12, 17);
             this.lblAsterisk2.TabIndex = 5;
             this.lblAsterisk2.Text = "*";
             // 
@@ -1103,15 +1104,15 @@ namespace SocietyModule
             // 
             this.label2.AutoSize = true;
             this.label2.ForeColor = System.Drawing.Color.Blue;
-            this.label2.Location = new System.Drawing.Point(10, 79);
+            this.label2.Location = new System.Drawing.Point(10, 77);
             this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(193, 17);
+            this.label2.Size = new System.Drawing.Size(159, 17);
             this.label2.TabIndex = 6;
             this.label2.Text = "बकाया जिला सहकारी बैंक ऋण :";
             // 
             // txtJilaSahakariBankLoan
             // 
-            this.txtJilaSahakariBankLoan.Location = new System.Drawing.Point(240, 76);
+            this.txtJilaSahakariBankLoan.Location = new System.Drawing.Point(240, 74);
             this.txtJilaSahakariBankLoan.Name = "txtJilaSahakariBankLoan";
             this.txtJilaSahakariBankLoan.ReadOnly = true;
             this.txtJilaSahakariBankLoan.Size = new System.Drawing.Size(90, 23);
@@ -1124,9 +1125,9 @@ namespace SocietyModule
             // 
             this.label13.AutoSize = true;
             this.label13.ForeColor = System.Drawing.Color.Blue;
-            this.label13.Location = new System.Drawing.Point(336, 79);
+            this.label13.Location = new System.Drawing.Point(336, 77);
             this.label13.Name = "label13";
-            this.label13.Size = new System.Drawing.Size(20, 17);
+            this.label13.Size = new System.Drawing.Size(18, 17);
             this.label13.TabIndex = 8;
             this.label13.Text = "रु.";
             // 
@@ -1134,15 +1135,15 @@ namespace SocietyModule
             // 
             this.label1.AutoSize = true;
             this.label1.ForeColor = System.Drawing.Color.Blue;
-            this.label1.Location = new System.Drawing.Point(10, 106);
+            this.label1.Location = new System.Drawing.Point(10, 103);
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(185, 17);
+            this.label1.Size = new System.Drawing.Size(153, 17);
             this.label1.TabIndex = 9;
             this.label1.Text = "जिला सहकारी बैंक ऋण वसूली :";
             // 
             // txtAmountAgainstJilaSahakariBankCredit
             // 
-            this.txtAmountAgainstJilaSahakariBankCredit.Location = new System.Drawing.Point(240, 103);
+            this.txtAmountAgainstJilaSahakariBankCredit.Location = new System.Drawing.Point(240, 100);
             this.txtAmountAgainstJilaSahakariBankCredit.Name = "txtAmountAgainstJilaSahakariBankCredit";
             this.txtAmountAgainstJilaSahakariBankCredit.Size = new System.Drawing.Size(90, 23);
             this.txtAmountAgainstJilaSahakariBankCredit.TabIndex = 10;
@@ -1155,16 +1156,16 @@ namespace SocietyModule
             // 
             this.label9.AutoSize = true;
             this.label9.ForeColor = System.Drawing.Color.Blue;
-            this.label9.Location = new System.Drawing.Point(10, 133);
+            this.label9.Location = new System.Drawing.Point(10, 129);
             this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(96, 17);
+            this.label9.Size = new System.Drawing.Size(79, 17);
             this.label9.TabIndex = 11;
             this.label9.Text = "भुगतान राशि :";
             // 
             // txtNetPayment
             // 
             this.txtNetPayment.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtNetPayment.Location = new System.Drawing.Point(240, 130);
+            this.txtNetPayment.Location = new System.Drawing.Point(240, 126);
             this.txtNetPayment.Name = "txtNetPayment";
             this.txtNetPayment.ReadOnly = true;
             this.txtNetPayment.Size = new System.Drawing.Size(90, 23);
@@ -1177,9 +1178,9 @@ namespace SocietyModule
             // 
             this.lblModeofPayment.AutoSize = true;
             this.lblModeofPayment.ForeColor = System.Drawing.Color.Blue;
-            this.lblModeofPayment.Location = new System.Drawing.Point(10, 160);
+            this.lblModeofPayment.Location = new System.Drawing.Point(10, 155);
             this.lblModeofPayment.Name = "lblModeofPayment";
-            this.lblModeofPayment.Size = new System.Drawing.Size(125, 17);
+            this.lblModeofPayment.Size = new System.Drawing.Size(104, 17);
             this.lblModeofPayment.TabIndex = 13;
             this.lblModeofPayment.Text = "भुगतान का प्रकार :";
             // 
@@ -1189,7 +1190,7 @@ namespace SocietyModule
             this.rdCheque.ForeColor = System.Drawing.Color.Blue;
             this.rdCheque.Location = new System.Drawing.Point(10, 10);
             this.rdCheque.Name = "rdCheque";
-            this.rdCheque.Size = new System.Drawing.Size(88, 21);
+            this.rdCheque.Size = new System.Drawing.Size(76, 21);
             this.rdCheque.TabIndex = 0;
             this.rdCheque.Text = "चेक द्वारा";
             this.rdCheque.UseVisualStyleBackColor = true;
@@ -1198,9 +1199,9 @@ namespace SocietyModule
             // 
             this.rdBankScroll.AutoSize = true;
             this.rdBankScroll.ForeColor = System.Drawing.Color.Blue;
-            this.rdBankScroll.Location = new System.Drawing.Point(104, 10);
+            this.rdBankScroll.Location = new System.Drawing.Point(92, 10);
             this.rdBankScroll.Name = "rdBankScroll";
-            this.rdBankScroll.Size = new System.Drawing.Size(118, 21);
+            this.rdBankScroll.Size = new System.Drawing.Size(100, 21);
             this.rdBankScroll.TabIndex = 1;
             this.rdBankScroll.Text = "ऑनलाइन द्वारा";
             this.rdBankScroll.Checked = true;
@@ -1210,9 +1211,9 @@ namespace SocietyModule
             // 
             this.groupBox1.Controls.Add(this.rdBankScroll);
             this.groupBox1.Controls.Add(this.rdCheque);
-            this.groupBox1.Location = new System.Drawing.Point(141, 149);
+            this.groupBox1.Location = new System.Drawing.Point(120, 144);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(232, 41);
+            this.groupBox1.Size = new System.Drawing.Size(202, 40);
             this.groupBox1.TabIndex = 14;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "";
@@ -1234,10 +1235,10 @@ namespace SocietyModule
             this.groupBoxLoannNetPayment.Controls.Add(this.label3);
             this.groupBoxLoannNetPayment.Controls.Add(this.txtOutstandingLoan);
             this.groupBoxLoannNetPayment.Controls.Add(this.label12);
-            this.groupBoxLoannNetPayment.Location = new System.Drawing.Point(589, 399);
+            this.groupBoxLoannNetPayment.Location = new System.Drawing.Point(589, 284);
             this.groupBoxLoannNetPayment.Name = "groupBoxLoannNetPayment";
-            this.groupBoxLoannNetPayment.Size = new System.Drawing.Size(383, 208);
-            this.groupBoxLoannNetPayment.TabIndex = 7;
+            this.groupBoxLoannNetPayment.Size = new System.Drawing.Size(364, 202);
+            this.groupBoxLoannNetPayment.TabIndex = 6;
             this.groupBoxLoannNetPayment.TabStop = false;
             this.groupBoxLoannNetPayment.Text = "ऋण वसूली एवं भुगतान (रु.पै. में)";
             // 
@@ -1247,13 +1248,13 @@ namespace SocietyModule
             this.label11.ForeColor = System.Drawing.Color.Blue;
             this.label11.Location = new System.Drawing.Point(10, 25);
             this.label11.Name = "label11";
-            this.label11.Size = new System.Drawing.Size(155, 17);
+            this.label11.Size = new System.Drawing.Size(128, 17);
             this.label11.TabIndex = 0;
             this.label11.Text = "उपयोग हुए कुल बारदाने :";
             // 
             // txtNewBags
             // 
-            this.txtNewBags.Location = new System.Drawing.Point(171, 22);
+            this.txtNewBags.Location = new System.Drawing.Point(144, 22);
             this.txtNewBags.Name = "txtNewBags";
             this.txtNewBags.Size = new System.Drawing.Size(70, 23);
             this.txtNewBags.TabIndex = 1;
@@ -1266,13 +1267,13 @@ namespace SocietyModule
             this.label10.ForeColor = System.Drawing.Color.Blue;
             this.label10.Location = new System.Drawing.Point(280, 25);
             this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(103, 17);
+            this.label10.Size = new System.Drawing.Size(85, 17);
             this.label10.TabIndex = 2;
             this.label10.Text = "पुराने बारदाने :";
             // 
             // txtOldBags
             // 
-            this.txtOldBags.Location = new System.Drawing.Point(389, 22);
+            this.txtOldBags.Location = new System.Drawing.Point(371, 22);
             this.txtOldBags.Name = "txtOldBags";
             this.txtOldBags.Size = new System.Drawing.Size(70, 23);
             this.txtOldBags.TabIndex = 3;
@@ -1287,13 +1288,13 @@ namespace SocietyModule
             this.label17.ForeColor = System.Drawing.Color.Blue;
             this.label17.Location = new System.Drawing.Point(480, 25);
             this.label17.Name = "label17";
-            this.label17.Size = new System.Drawing.Size(103, 17);
+            this.label17.Size = new System.Drawing.Size(85, 17);
             this.label17.TabIndex = 4;
             this.label17.Text = "मोबाइल नम्बर :";
             // 
             // txtFarmerMobNo
             // 
-            this.txtFarmerMobNo.Location = new System.Drawing.Point(589, 22);
+            this.txtFarmerMobNo.Location = new System.Drawing.Point(571, 22);
             this.txtFarmerMobNo.MaxLength = 10;
             this.txtFarmerMobNo.Name = "txtFarmerMobNo";
             this.txtFarmerMobNo.Size = new System.Drawing.Size(130, 23);
@@ -1307,13 +1308,13 @@ namespace SocietyModule
             this.label30.ForeColor = System.Drawing.Color.Blue;
             this.label30.Location = new System.Drawing.Point(10, 25);
             this.label30.Name = "label30";
-            this.label30.Size = new System.Drawing.Size(42, 17);
+            this.label30.Size = new System.Drawing.Size(39, 17);
             this.label30.TabIndex = 0;
             this.label30.Text = "12-13";
             // 
             // txtJute1213
             // 
-            this.txtJute1213.Location = new System.Drawing.Point(58, 22);
+            this.txtJute1213.Location = new System.Drawing.Point(55, 22);
             this.txtJute1213.Name = "txtJute1213";
             this.txtJute1213.Size = new System.Drawing.Size(45, 23);
             this.txtJute1213.TabIndex = 1;
@@ -1326,15 +1327,15 @@ namespace SocietyModule
             // 
             this.label34.AutoSize = true;
             this.label34.ForeColor = System.Drawing.Color.Blue;
-            this.label34.Location = new System.Drawing.Point(109, 25);
+            this.label34.Location = new System.Drawing.Point(106, 25);
             this.label34.Name = "label34";
-            this.label34.Size = new System.Drawing.Size(42, 17);
+            this.label34.Size = new System.Drawing.Size(39, 17);
             this.label34.TabIndex = 2;
             this.label34.Text = "13-14";
             // 
             // txtJute1314
             // 
-            this.txtJute1314.Location = new System.Drawing.Point(157, 22);
+            this.txtJute1314.Location = new System.Drawing.Point(151, 22);
             this.txtJute1314.Name = "txtJute1314";
             this.txtJute1314.Size = new System.Drawing.Size(45, 23);
             this.txtJute1314.TabIndex = 3;
@@ -1347,15 +1348,15 @@ namespace SocietyModule
             // 
             this.label33.AutoSize = true;
             this.label33.ForeColor = System.Drawing.Color.Blue;
-            this.label33.Location = new System.Drawing.Point(208, 25);
+            this.label33.Location = new System.Drawing.Point(202, 25);
             this.label33.Name = "label33";
-            this.label33.Size = new System.Drawing.Size(42, 17);
+            this.label33.Size = new System.Drawing.Size(39, 17);
             this.label33.TabIndex = 4;
             this.label33.Text = "14-15";
             // 
             // txtJute1415
             // 
-            this.txtJute1415.Location = new System.Drawing.Point(256, 22);
+            this.txtJute1415.Location = new System.Drawing.Point(247, 22);
             this.txtJute1415.Name = "txtJute1415";
             this.txtJute1415.Size = new System.Drawing.Size(45, 23);
             this.txtJute1415.TabIndex = 5;
@@ -1368,15 +1369,15 @@ namespace SocietyModule
             // 
             this.label32.AutoSize = true;
             this.label32.ForeColor = System.Drawing.Color.Blue;
-            this.label32.Location = new System.Drawing.Point(307, 25);
+            this.label32.Location = new System.Drawing.Point(298, 25);
             this.label32.Name = "label32";
-            this.label32.Size = new System.Drawing.Size(42, 17);
+            this.label32.Size = new System.Drawing.Size(39, 17);
             this.label32.TabIndex = 6;
             this.label32.Text = "15-16";
             // 
             // txtJute1516
             // 
-            this.txtJute1516.Location = new System.Drawing.Point(355, 22);
+            this.txtJute1516.Location = new System.Drawing.Point(343, 22);
             this.txtJute1516.Name = "txtJute1516";
             this.txtJute1516.Size = new System.Drawing.Size(45, 23);
             this.txtJute1516.TabIndex = 7;
@@ -1389,15 +1390,15 @@ namespace SocietyModule
             // 
             this.label31.AutoSize = true;
             this.label31.ForeColor = System.Drawing.Color.Blue;
-            this.label31.Location = new System.Drawing.Point(406, 25);
+            this.label31.Location = new System.Drawing.Point(394, 25);
             this.label31.Name = "label31";
-            this.label31.Size = new System.Drawing.Size(42, 17);
+            this.label31.Size = new System.Drawing.Size(39, 17);
             this.label31.TabIndex = 8;
             this.label31.Text = "16-17";
             // 
             // txtJute1617
             // 
-            this.txtJute1617.Location = new System.Drawing.Point(454, 22);
+            this.txtJute1617.Location = new System.Drawing.Point(439, 22);
             this.txtJute1617.Name = "txtJute1617";
             this.txtJute1617.Size = new System.Drawing.Size(45, 23);
             this.txtJute1617.TabIndex = 9;
@@ -1410,15 +1411,15 @@ namespace SocietyModule
             // 
             this.label35.AutoSize = true;
             this.label35.ForeColor = System.Drawing.Color.Blue;
-            this.label35.Location = new System.Drawing.Point(505, 25);
+            this.label35.Location = new System.Drawing.Point(490, 25);
             this.label35.Name = "label35";
-            this.label35.Size = new System.Drawing.Size(125, 17);
+            this.label35.Size = new System.Drawing.Size(105, 17);
             this.label35.TabIndex = 10;
             this.label35.Text = "मिलर से एक भर्ती :";
             // 
             // txtJuteMillBags
             // 
-            this.txtJuteMillBags.Location = new System.Drawing.Point(636, 22);
+            this.txtJuteMillBags.Location = new System.Drawing.Point(601, 22);
             this.txtJuteMillBags.Name = "txtJuteMillBags";
             this.txtJuteMillBags.Size = new System.Drawing.Size(45, 23);
             this.txtJuteMillBags.TabIndex = 11;
@@ -1441,9 +1442,9 @@ namespace SocietyModule
             this.groupBox5.Controls.Add(this.label34);
             this.groupBox5.Controls.Add(this.txtJute1213);
             this.groupBox5.Controls.Add(this.label30);
-            this.groupBox5.Location = new System.Drawing.Point(10, 49);
+            this.groupBox5.Location = new System.Drawing.Point(10, 48);
             this.groupBox5.Name = "groupBox5";
-            this.groupBox5.Size = new System.Drawing.Size(691, 53);
+            this.groupBox5.Size = new System.Drawing.Size(656, 52);
             this.groupBox5.TabIndex = 6;
             this.groupBox5.TabStop = false;
             this.groupBox5.Text = "खरीफ वर्ष - जूट बारदाने";
@@ -1454,13 +1455,13 @@ namespace SocietyModule
             this.lblPDS.ForeColor = System.Drawing.Color.Blue;
             this.lblPDS.Location = new System.Drawing.Point(10, 25);
             this.lblPDS.Name = "lblPDS";
-            this.lblPDS.Size = new System.Drawing.Size(80, 17);
+            this.lblPDS.Size = new System.Drawing.Size(68, 17);
             this.lblPDS.TabIndex = 0;
             this.lblPDS.Text = "पी.डी.एस :";
             // 
             // txtPDSBags
             // 
-            this.txtPDSBags.Location = new System.Drawing.Point(96, 22);
+            this.txtPDSBags.Location = new System.Drawing.Point(84, 22);
             this.txtPDSBags.Name = "txtPDSBags";
             this.txtPDSBags.Size = new System.Drawing.Size(55, 23);
             this.txtPDSBags.TabIndex = 1;
@@ -1473,15 +1474,15 @@ namespace SocietyModule
             // 
             this.lblJUTE.AutoSize = true;
             this.lblJUTE.ForeColor = System.Drawing.Color.Blue;
-            this.lblJUTE.Location = new System.Drawing.Point(157, 25);
+            this.lblJUTE.Location = new System.Drawing.Point(145, 25);
             this.lblJUTE.Name = "lblJUTE";
-            this.lblJUTE.Size = new System.Drawing.Size(58, 17);
+            this.lblJUTE.Size = new System.Drawing.Size(49, 17);
             this.lblJUTE.TabIndex = 2;
             this.lblJUTE.Text = "नये जूट :";
             // 
             // txtJUTEBags
             // 
-            this.txtJUTEBags.Location = new System.Drawing.Point(221, 22);
+            this.txtJUTEBags.Location = new System.Drawing.Point(200, 22);
             this.txtJUTEBags.Name = "txtJUTEBags";
             this.txtJUTEBags.Size = new System.Drawing.Size(55, 23);
             this.txtJUTEBags.TabIndex = 3;
@@ -1494,15 +1495,15 @@ namespace SocietyModule
             // 
             this.lblJUTEOLD.AutoSize = true;
             this.lblJUTEOLD.ForeColor = System.Drawing.Color.Blue;
-            this.lblJUTEOLD.Location = new System.Drawing.Point(282, 25);
+            this.lblJUTEOLD.Location = new System.Drawing.Point(261, 25);
             this.lblJUTEOLD.Name = "lblJUTEOLD";
-            this.lblJUTEOLD.Size = new System.Drawing.Size(95, 17);
+            this.lblJUTEOLD.Size = new System.Drawing.Size(80, 17);
             this.lblJUTEOLD.TabIndex = 4;
             this.lblJUTEOLD.Text = "एक भर्ती जूट :";
             // 
             // txtJUTEOLDBags
             // 
-            this.txtJUTEOLDBags.Location = new System.Drawing.Point(383, 22);
+            this.txtJUTEOLDBags.Location = new System.Drawing.Point(347, 22);
             this.txtJUTEOLDBags.Name = "txtJUTEOLDBags";
             this.txtJUTEOLDBags.Size = new System.Drawing.Size(55, 23);
             this.txtJUTEOLDBags.TabIndex = 5;
@@ -1515,15 +1516,15 @@ namespace SocietyModule
             // 
             this.lblHDPE.AutoSize = true;
             this.lblHDPE.ForeColor = System.Drawing.Color.Blue;
-            this.lblHDPE.Location = new System.Drawing.Point(444, 25);
+            this.lblHDPE.Location = new System.Drawing.Point(408, 25);
             this.lblHDPE.Name = "lblHDPE";
-            this.lblHDPE.Size = new System.Drawing.Size(102, 17);
+            this.lblHDPE.Size = new System.Drawing.Size(87, 17);
             this.lblHDPE.TabIndex = 6;
             this.lblHDPE.Text = "एच.डी.पी.ई. :";
             // 
             // txtHDPEBags
             // 
-            this.txtHDPEBags.Location = new System.Drawing.Point(552, 22);
+            this.txtHDPEBags.Location = new System.Drawing.Point(501, 22);
             this.txtHDPEBags.Name = "txtHDPEBags";
             this.txtHDPEBags.Size = new System.Drawing.Size(55, 23);
             this.txtHDPEBags.TabIndex = 7;
@@ -1542,9 +1543,9 @@ namespace SocietyModule
             this.groupBox2.Controls.Add(this.lblJUTE);
             this.groupBox2.Controls.Add(this.txtPDSBags);
             this.groupBox2.Controls.Add(this.lblPDS);
-            this.groupBox2.Location = new System.Drawing.Point(10, 108);
+            this.groupBox2.Location = new System.Drawing.Point(10, 106);
             this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(617, 53);
+            this.groupBox2.Size = new System.Drawing.Size(566, 52);
             this.groupBox2.TabIndex = 7;
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "अन्य बारदाने";
@@ -1559,10 +1560,10 @@ namespace SocietyModule
             this.groupBoxBagsnMobileNo.Controls.Add(this.label10);
             this.groupBoxBagsnMobileNo.Controls.Add(this.txtNewBags);
             this.groupBoxBagsnMobileNo.Controls.Add(this.label11);
-            this.groupBoxBagsnMobileNo.Location = new System.Drawing.Point(8, 613);
+            this.groupBoxBagsnMobileNo.Location = new System.Drawing.Point(8, 492);
             this.groupBoxBagsnMobileNo.Name = "groupBoxBagsnMobileNo";
-            this.groupBoxBagsnMobileNo.Size = new System.Drawing.Size(729, 171);
-            this.groupBoxBagsnMobileNo.TabIndex = 8;
+            this.groupBoxBagsnMobileNo.Size = new System.Drawing.Size(711, 168);
+            this.groupBoxBagsnMobileNo.TabIndex = 7;
             this.groupBoxBagsnMobileNo.TabStop = false;
             this.groupBoxBagsnMobileNo.Text = "बारदाने एवं मोबाइल नम्बर";
             // 
@@ -1570,7 +1571,7 @@ namespace SocietyModule
             // 
             this.btnNew.Location = new System.Drawing.Point(10, 22);
             this.btnNew.Name = "btnNew";
-            this.btnNew.Size = new System.Drawing.Size(140, 30);
+            this.btnNew.Size = new System.Drawing.Size(120, 30);
             this.btnNew.TabIndex = 0;
             this.btnNew.Text = "नया ";
             this.btnNew.UseVisualStyleBackColor = true;
@@ -1578,9 +1579,9 @@ namespace SocietyModule
             // 
             // btnSaveParchee
             // 
-            this.btnSaveParchee.Location = new System.Drawing.Point(10, 58);
+            this.btnSaveParchee.Location = new System.Drawing.Point(136, 22);
             this.btnSaveParchee.Name = "btnSaveParchee";
-            this.btnSaveParchee.Size = new System.Drawing.Size(140, 30);
+            this.btnSaveParchee.Size = new System.Drawing.Size(120, 30);
             this.btnSaveParchee.TabIndex = 1;
             this.btnSaveParchee.Text = "सुरक्षित करें";
             this.btnSaveParchee.UseVisualStyleBackColor = true;
@@ -1588,9 +1589,9 @@ namespace SocietyModule
             // 
             // btnSaveEdit
             // 
-            this.btnSaveEdit.Location = new System.Drawing.Point(10, 94);
+            this.btnSaveEdit.Location = new System.Drawing.Point(10, 58);
             this.btnSaveEdit.Name = "btnSaveEdit";
-            this.btnSaveEdit.Size = new System.Drawing.Size(140, 30);
+            this.btnSaveEdit.Size = new System.Drawing.Size(120, 30);
             this.btnSaveEdit.TabIndex = 2;
             this.btnSaveEdit.Text = "संशोधित करें";
             this.btnSaveEdit.UseVisualStyleBackColor = true;
@@ -1598,9 +1599,9 @@ namespace SocietyModule
             // 
             // btnDelete
             // 
-            this.btnDelete.Location = new System.Drawing.Point(10, 130);
+            this.btnDelete.Location = new System.Drawing.Point(136, 58);
             this.btnDelete.Name = "btnDelete";
-            this.btnDelete.Size = new System.Drawing.Size(140, 30);
+            this.btnDelete.Size = new System.Drawing.Size(120, 30);
             this.btnDelete.TabIndex = 3;
             this.btnDelete.Text = "रिकार्ड हटाएँ ";
             this.btnDelete.UseVisualStyleBackColor = true;
@@ -1608,9 +1609,9 @@ namespace SocietyModule
             // 
             // btnClose
             // 
-            this.btnClose.Location = new System.Drawing.Point(10, 166);
+            this.btnClose.Location = new System.Drawing.Point(73, 94);
             this.btnClose.Name = "btnClose";
-            this.btnClose.Size = new System.Drawing.Size(140, 30);
+            this.btnClose.Size = new System.Drawing.Size(120, 30);
             this.btnClose.TabIndex = 4;
             this.btnClose.Text = "बंद करें";
             this.btnClose.UseVisualStyleBackColor = true;
@@ -1623,21 +1624,20 @@ namespace SocietyModule
             this.groupBoxButtons.Controls.Add(this.btnSaveEdit);
             this.groupBoxButtons.Controls.Add(this.btnSaveParchee);
             this.groupBoxButtons.Controls.Add(this.btnNew);
-            this.groupBoxButtons.Location = new System.Drawing.Point(743, 613);
+            this.groupBoxButtons.Location = new System.Drawing.Point(725, 492);
             this.groupBoxButtons.Name = "groupBoxButtons";
-            this.groupBoxButtons.Size = new System.Drawing.Size(160, 206);
-            this.groupBoxButtons.TabIndex = 9;
+            this.groupBoxButtons.Size = new System.Drawing.Size(266, 134);
+            this.groupBoxButtons.TabIndex = 8;
             this.groupBoxButtons.TabStop = false;
             this.groupBoxButtons.Text = "";
             // 
             // lblAsteriskNote
             // 
-            this.lblAsteriskNote.AutoSize = true;
             this.lblAsteriskNote.ForeColor = System.Drawing.Color.Red;
-            this.lblAsteriskNote.Location = new System.Drawing.Point(10, 828);
+            this.lblAsteriskNote.Location = new System.Drawing.Point(725, 632);
             this.lblAsteriskNote.Name = "lblAsteriskNote";
-            this.lblAsteriskNote.Size = new System.Drawing.Size(298, 17);
-            this.lblAsteriskNote.TabIndex = 10;
+            this.lblAsteriskNote.Size = new System.Drawing.Size(290, 40);
+            this.lblAsteriskNote.TabIndex = 9;
             this.lblAsteriskNote.Text = "* चिन्हित जानकारी में संशोधन किया जा सकता है";
             // 
             // EditOfReceiptOfPaddy
@@ -1645,7 +1645,7 @@ namespace SocietyModule
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(1042, 862);
+            this.ClientSize = new System.Drawing.Size(1037, 676);
             this.Controls.Add(this.lblAsteriskNote);
             this.Controls.Add(this.groupBoxButtons);
             this.Controls.Add(this.groupBoxBagsnMobileNo);
@@ -1653,10 +1653,9 @@ namespace SocietyModule
             this.Controls.Add(this.groupBoxPaddyDetails);
             this.Controls.Add(this.groupBox4);
             this.Controls.Add(this.groupBox3);
-            this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.groupBoxRecptNoFarmer);
-            this.Controls.Add(this.groupBoxDateOfRecptSelection);
             this.Controls.Add(this.lblHeading);
+            this.Controls.Add(this.groupBoxDateOfRecptSelection);
             this.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Name = "EditOfReceiptOfPaddy";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;

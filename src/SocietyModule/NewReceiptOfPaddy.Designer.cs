@@ -10,15 +10,16 @@ namespace SocietyModule
         /// </summary>
         private void InitializeComponent()
         {
-            this.lblHeading = new System.Windows.Forms.Label();
             this.lblSocietyNameTitle = new System.Windows.Forms.Label();
             this.lblSocietyName = new System.Windows.Forms.Label();
-            this.lblRecptNoTitle = new System.Windows.Forms.Label();
-            this.lblRecptNo = new System.Windows.Forms.Label();
+            this.lblHeading = new System.Windows.Forms.Label();
             this.label12 = new System.Windows.Forms.Label();
             this.cmbParcheeNo = new System.Windows.Forms.ComboBox();
+            this.lblRecptNoTitle = new System.Windows.Forms.Label();
+            this.lblRecptNo = new System.Windows.Forms.Label();
             this.lblVillageName = new System.Windows.Forms.Label();
             this.cmbVillage = new System.Windows.Forms.ComboBox();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.lblFarmerName = new System.Windows.Forms.Label();
             this.cmbFarmerCode = new System.Windows.Forms.ComboBox();
             this.lblFarmerCodeDigit = new System.Windows.Forms.Label();
@@ -32,11 +33,11 @@ namespace SocietyModule
             this.txtTotalRakba = new System.Windows.Forms.TextBox();
             this.lblRakbaOfPaddy = new System.Windows.Forms.Label();
             this.txtRakbaOfPaddy = new System.Windows.Forms.TextBox();
+            this.label9 = new System.Windows.Forms.Label();
             this.lblAdhiyaRakba = new System.Windows.Forms.Label();
             this.txtAdhiyaRakba = new System.Windows.Forms.TextBox();
             this.label10 = new System.Windows.Forms.Label();
             this.txtTotalRakbaofPaddy = new System.Windows.Forms.TextBox();
-            this.label9 = new System.Windows.Forms.Label();
             this.lblTotalPaddySold = new System.Windows.Forms.Label();
             this.txtTotalPaddySold = new System.Windows.Forms.TextBox();
             this.lblSoldPaddy = new System.Windows.Forms.Label();
@@ -48,7 +49,6 @@ namespace SocietyModule
             this.lblTaulPatrakNo = new System.Windows.Forms.Label();
             this.txtTaulPatrakNo = new System.Windows.Forms.TextBox();
             this.groupBoxFarmerDetails = new System.Windows.Forms.GroupBox();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.label7 = new System.Windows.Forms.Label();
             this.cmbFarmerVillage = new System.Windows.Forms.ComboBox();
             this.label8 = new System.Windows.Forms.Label();
@@ -151,74 +151,74 @@ namespace SocietyModule
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.SuspendLayout();
             // 
-            // lblHeading
-            // 
-            this.lblHeading.AutoSize = true;
-            this.lblHeading.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblHeading.ForeColor = System.Drawing.Color.Blue;
-            this.lblHeading.Location = new System.Drawing.Point(360, 3);
-            this.lblHeading.Name = "lblHeading";
-            this.lblHeading.Size = new System.Drawing.Size(163, 17);
-            this.lblHeading.TabIndex = 0;
-            this.lblHeading.Text = "किसान से धान की प्राप्ति";
-            // 
             // lblSocietyNameTitle
             // 
             this.lblSocietyNameTitle.AutoSize = true;
             this.lblSocietyNameTitle.ForeColor = System.Drawing.Color.Blue;
-            this.lblSocietyNameTitle.Location = new System.Drawing.Point(10, 30);
+            this.lblSocietyNameTitle.Location = new System.Drawing.Point(10, 3);
             this.lblSocietyNameTitle.Name = "lblSocietyNameTitle";
-            this.lblSocietyNameTitle.Size = new System.Drawing.Size(125, 17);
-            this.lblSocietyNameTitle.TabIndex = 1;
+            this.lblSocietyNameTitle.Size = new System.Drawing.Size(104, 17);
+            this.lblSocietyNameTitle.TabIndex = 0;
             this.lblSocietyNameTitle.Text = "सोसायटी का नाम :";
             // 
             // lblSocietyName
             // 
             this.lblSocietyName.ForeColor = System.Drawing.Color.Black;
-            this.lblSocietyName.Location = new System.Drawing.Point(141, 27);
+            this.lblSocietyName.Location = new System.Drawing.Point(120, 0);
             this.lblSocietyName.Name = "lblSocietyName";
-            this.lblSocietyName.Size = new System.Drawing.Size(420, 22);
-            this.lblSocietyName.TabIndex = 2;
+            this.lblSocietyName.Size = new System.Drawing.Size(300, 22);
+            this.lblSocietyName.TabIndex = 1;
             this.lblSocietyName.Text = "";
+            // 
+            // lblHeading
+            // 
+            this.lblHeading.AutoSize = true;
+            this.lblHeading.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeading.ForeColor = System.Drawing.Color.Blue;
+            this.lblHeading.Location = new System.Drawing.Point(420, 3);
+            this.lblHeading.Name = "lblHeading";
+            this.lblHeading.Size = new System.Drawing.Size(134, 17);
+            this.lblHeading.TabIndex = 2;
+            this.lblHeading.Text = "किसान से धान की प्राप्ति";
+            // 
+            // label12
+            // 
+            this.label12.AutoSize = true;
+            this.label12.ForeColor = System.Drawing.Color.Blue;
+            this.label12.Location = new System.Drawing.Point(10, 29);
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(79, 17);
+            this.label12.TabIndex = 3;
+            this.label12.Text = "टोकन क्रमांक :";
+            // 
+            // cmbParcheeNo
+            // 
+            this.cmbParcheeNo.FormattingEnabled = true;
+            this.cmbParcheeNo.Location = new System.Drawing.Point(120, 26);
+            this.cmbParcheeNo.Name = "cmbParcheeNo";
+            this.cmbParcheeNo.Size = new System.Drawing.Size(170, 23);
+            this.cmbParcheeNo.TabIndex = 4;
+            this.cmbParcheeNo.SelectionChangeCommitted += new System.EventHandler(this.cmbParcheeNo_SelectionChangeCommitted);
             // 
             // lblRecptNoTitle
             // 
             this.lblRecptNoTitle.AutoSize = true;
             this.lblRecptNoTitle.ForeColor = System.Drawing.Color.Blue;
-            this.lblRecptNoTitle.Location = new System.Drawing.Point(640, 30);
+            this.lblRecptNoTitle.Location = new System.Drawing.Point(420, 29);
             this.lblRecptNoTitle.Name = "lblRecptNoTitle";
-            this.lblRecptNoTitle.Size = new System.Drawing.Size(111, 17);
-            this.lblRecptNoTitle.TabIndex = 3;
+            this.lblRecptNoTitle.Size = new System.Drawing.Size(91, 17);
+            this.lblRecptNoTitle.TabIndex = 5;
             this.lblRecptNoTitle.Text = "प्राप्ति क्रमांक :";
             // 
             // lblRecptNo
             // 
             this.lblRecptNo.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblRecptNo.ForeColor = System.Drawing.Color.Red;
-            this.lblRecptNo.Location = new System.Drawing.Point(757, 27);
+            this.lblRecptNo.Location = new System.Drawing.Point(517, 26);
             this.lblRecptNo.Name = "lblRecptNo";
             this.lblRecptNo.Size = new System.Drawing.Size(200, 22);
-            this.lblRecptNo.TabIndex = 4;
+            this.lblRecptNo.TabIndex = 6;
             this.lblRecptNo.Text = "";
-            // 
-            // label12
-            // 
-            this.label12.AutoSize = true;
-            this.label12.ForeColor = System.Drawing.Color.Blue;
-            this.label12.Location = new System.Drawing.Point(10, 57);
-            this.label12.Name = "label12";
-            this.label12.Size = new System.Drawing.Size(96, 17);
-            this.label12.TabIndex = 5;
-            this.label12.Text = "टोकन क्रमांक :";
-            // 
-            // cmbParcheeNo
-            // 
-            this.cmbParcheeNo.FormattingEnabled = true;
-            this.cmbParcheeNo.Location = new System.Drawing.Point(120, 54);
-            this.cmbParcheeNo.Name = "cmbParcheeNo";
-            this.cmbParcheeNo.Size = new System.Drawing.Size(170, 23);
-            this.cmbParcheeNo.TabIndex = 6;
-            this.cmbParcheeNo.SelectionChangeCommitted += new System.EventHandler(this.cmbParcheeNo_SelectionChangeCommitted);
             // 
             // lblVillageName
             // 
@@ -226,36 +226,46 @@ namespace SocietyModule
             this.lblVillageName.ForeColor = System.Drawing.Color.Blue;
             this.lblVillageName.Location = new System.Drawing.Point(10, 25);
             this.lblVillageName.Name = "lblVillageName";
-            this.lblVillageName.Size = new System.Drawing.Size(95, 17);
+            this.lblVillageName.Size = new System.Drawing.Size(80, 17);
             this.lblVillageName.TabIndex = 0;
             this.lblVillageName.Text = "गॉव का नाम :";
             // 
             // cmbVillage
             // 
             this.cmbVillage.FormattingEnabled = true;
-            this.cmbVillage.Location = new System.Drawing.Point(210, 22);
+            this.cmbVillage.Location = new System.Drawing.Point(180, 22);
             this.cmbVillage.Name = "cmbVillage";
             this.cmbVillage.Size = new System.Drawing.Size(230, 23);
             this.cmbVillage.TabIndex = 1;
             this.cmbVillage.SelectionChangeCommitted += new System.EventHandler(this.cmbVillage_SelectionChangeCommitted);
             // 
+            // pictureBox1
+            // 
+            this.pictureBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pictureBox1.Location = new System.Drawing.Point(630, 22);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(90, 100);
+            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pictureBox1.TabIndex = 2;
+            this.pictureBox1.TabStop = false;
+            // 
             // lblFarmerName
             // 
             this.lblFarmerName.AutoSize = true;
             this.lblFarmerName.ForeColor = System.Drawing.Color.Blue;
-            this.lblFarmerName.Location = new System.Drawing.Point(10, 52);
+            this.lblFarmerName.Location = new System.Drawing.Point(10, 51);
             this.lblFarmerName.Name = "lblFarmerName";
-            this.lblFarmerName.Size = new System.Drawing.Size(215, 17);
-            this.lblFarmerName.TabIndex = 2;
+            this.lblFarmerName.Size = new System.Drawing.Size(179, 17);
+            this.lblFarmerName.TabIndex = 3;
             this.lblFarmerName.Text = "किसान का नाम / पिता का नाम :";
             // 
             // cmbFarmerCode
             // 
             this.cmbFarmerCode.FormattingEnabled = true;
-            this.cmbFarmerCode.Location = new System.Drawing.Point(210, 49);
+            this.cmbFarmerCode.Location = new System.Drawing.Point(180, 48);
             this.cmbFarmerCode.Name = "cmbFarmerCode";
-            this.cmbFarmerCode.Size = new System.Drawing.Size(420, 23);
-            this.cmbFarmerCode.TabIndex = 3;
+            this.cmbFarmerCode.Size = new System.Drawing.Size(430, 23);
+            this.cmbFarmerCode.TabIndex = 4;
             this.cmbFarmerCode.SelectionChangeCommitted += new System.EventHandler(this.cmbFarmerCode_SelectionChangeCommitted);
             this.cmbFarmerCode.Leave += new System.EventHandler(this.cmbFarmerCode_Leave);
             // 
@@ -263,19 +273,19 @@ namespace SocietyModule
             // 
             this.lblFarmerCodeDigit.AutoSize = true;
             this.lblFarmerCodeDigit.ForeColor = System.Drawing.Color.Blue;
-            this.lblFarmerCodeDigit.Location = new System.Drawing.Point(10, 79);
+            this.lblFarmerCodeDigit.Location = new System.Drawing.Point(10, 77);
             this.lblFarmerCodeDigit.Name = "lblFarmerCodeDigit";
-            this.lblFarmerCodeDigit.Size = new System.Drawing.Size(125, 17);
-            this.lblFarmerCodeDigit.TabIndex = 4;
+            this.lblFarmerCodeDigit.Size = new System.Drawing.Size(105, 17);
+            this.lblFarmerCodeDigit.TabIndex = 5;
             this.lblFarmerCodeDigit.Text = "किसान कोड (अंक) :";
             // 
             // txtFarmerCodeDigit
             // 
-            this.txtFarmerCodeDigit.Location = new System.Drawing.Point(210, 76);
+            this.txtFarmerCodeDigit.Location = new System.Drawing.Point(180, 74);
             this.txtFarmerCodeDigit.MaxLength = 5;
             this.txtFarmerCodeDigit.Name = "txtFarmerCodeDigit";
             this.txtFarmerCodeDigit.Size = new System.Drawing.Size(70, 23);
-            this.txtFarmerCodeDigit.TabIndex = 5;
+            this.txtFarmerCodeDigit.TabIndex = 6;
             this.txtFarmerCodeDigit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtFarmerCodeDigit.Leave += new System.EventHandler(this.txtFarmerCodeDigit_Leave);
             this.txtFarmerCodeDigit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFarmerCodeDigit_KeyPress);
@@ -285,106 +295,116 @@ namespace SocietyModule
             // 
             this.lblFarmerCode.AutoSize = true;
             this.lblFarmerCode.ForeColor = System.Drawing.Color.Blue;
-            this.lblFarmerCode.Location = new System.Drawing.Point(300, 79);
+            this.lblFarmerCode.Location = new System.Drawing.Point(270, 77);
             this.lblFarmerCode.Name = "lblFarmerCode";
-            this.lblFarmerCode.Size = new System.Drawing.Size(88, 17);
-            this.lblFarmerCode.TabIndex = 6;
+            this.lblFarmerCode.Size = new System.Drawing.Size(73, 17);
+            this.lblFarmerCode.TabIndex = 7;
             this.lblFarmerCode.Text = "किसान कोड :";
             // 
             // txtFarmerCode
             // 
-            this.txtFarmerCode.Location = new System.Drawing.Point(394, 76);
+            this.txtFarmerCode.Location = new System.Drawing.Point(349, 74);
             this.txtFarmerCode.Name = "txtFarmerCode";
             this.txtFarmerCode.ReadOnly = true;
             this.txtFarmerCode.Size = new System.Drawing.Size(170, 23);
-            this.txtFarmerCode.TabIndex = 7;
+            this.txtFarmerCode.TabIndex = 8;
             this.txtFarmerCode.TabStop = false;
             // 
             // lblFHName
             // 
             this.lblFHName.AutoSize = true;
             this.lblFHName.ForeColor = System.Drawing.Color.Blue;
-            this.lblFHName.Location = new System.Drawing.Point(10, 106);
+            this.lblFHName.Location = new System.Drawing.Point(10, 103);
             this.lblFHName.Name = "lblFHName";
-            this.lblFHName.Size = new System.Drawing.Size(133, 17);
-            this.lblFHName.TabIndex = 8;
+            this.lblFHName.Size = new System.Drawing.Size(110, 17);
+            this.lblFHName.TabIndex = 9;
             this.lblFHName.Text = "पिता/पति का नाम :";
             // 
             // txtFatherHusbandName
             // 
-            this.txtFatherHusbandName.Location = new System.Drawing.Point(210, 103);
+            this.txtFatherHusbandName.Location = new System.Drawing.Point(180, 100);
             this.txtFatherHusbandName.Name = "txtFatherHusbandName";
             this.txtFatherHusbandName.ReadOnly = true;
             this.txtFatherHusbandName.Size = new System.Drawing.Size(250, 23);
-            this.txtFatherHusbandName.TabIndex = 9;
+            this.txtFatherHusbandName.TabIndex = 10;
             this.txtFatherHusbandName.TabStop = false;
             // 
             // lblAadharNo
             // 
             this.lblAadharNo.ForeColor = System.Drawing.Color.Black;
-            this.lblAadharNo.Location = new System.Drawing.Point(470, 103);
+            this.lblAadharNo.Location = new System.Drawing.Point(436, 100);
             this.lblAadharNo.Name = "lblAadharNo";
-            this.lblAadharNo.Size = new System.Drawing.Size(160, 22);
-            this.lblAadharNo.TabIndex = 10;
+            this.lblAadharNo.Size = new System.Drawing.Size(170, 22);
+            this.lblAadharNo.TabIndex = 11;
             this.lblAadharNo.Text = "";
             // 
             // lblTotalRakba
             // 
-            this.lblTotalRakba.AutoSize = true;
+            this.lblTotalRakba.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblTotalRakba.ForeColor = System.Drawing.Color.Blue;
-            this.lblTotalRakba.Location = new System.Drawing.Point(10, 133);
+            this.lblTotalRakba.Location = new System.Drawing.Point(10, 126);
             this.lblTotalRakba.Name = "lblTotalRakba";
-            this.lblTotalRakba.Size = new System.Drawing.Size(139, 17);
-            this.lblTotalRakba.TabIndex = 11;
+            this.lblTotalRakba.Size = new System.Drawing.Size(250, 22);
+            this.lblTotalRakba.TabIndex = 12;
             this.lblTotalRakba.Text = "कुल रकबा (हेक्ट में ) :";
             // 
             // txtTotalRakba
             // 
-            this.txtTotalRakba.Location = new System.Drawing.Point(210, 130);
+            this.txtTotalRakba.Location = new System.Drawing.Point(266, 123);
             this.txtTotalRakba.Name = "txtTotalRakba";
             this.txtTotalRakba.ReadOnly = true;
-            this.txtTotalRakba.Size = new System.Drawing.Size(80, 23);
-            this.txtTotalRakba.TabIndex = 12;
+            this.txtTotalRakba.Size = new System.Drawing.Size(70, 23);
+            this.txtTotalRakba.TabIndex = 13;
             this.txtTotalRakba.TabStop = false;
             this.txtTotalRakba.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblRakbaOfPaddy
             // 
-            this.lblRakbaOfPaddy.AutoSize = true;
+            this.lblRakbaOfPaddy.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblRakbaOfPaddy.ForeColor = System.Drawing.Color.Blue;
-            this.lblRakbaOfPaddy.Location = new System.Drawing.Point(310, 133);
+            this.lblRakbaOfPaddy.Location = new System.Drawing.Point(340, 126);
             this.lblRakbaOfPaddy.Name = "lblRakbaOfPaddy";
-            this.lblRakbaOfPaddy.Size = new System.Drawing.Size(169, 17);
-            this.lblRakbaOfPaddy.TabIndex = 13;
+            this.lblRakbaOfPaddy.Size = new System.Drawing.Size(250, 22);
+            this.lblRakbaOfPaddy.TabIndex = 14;
             this.lblRakbaOfPaddy.Text = "धान का रकबा (हेक्ट में ) :";
             // 
             // txtRakbaOfPaddy
             // 
-            this.txtRakbaOfPaddy.Location = new System.Drawing.Point(550, 130);
+            this.txtRakbaOfPaddy.Location = new System.Drawing.Point(596, 123);
             this.txtRakbaOfPaddy.Name = "txtRakbaOfPaddy";
             this.txtRakbaOfPaddy.ReadOnly = true;
-            this.txtRakbaOfPaddy.Size = new System.Drawing.Size(80, 23);
-            this.txtRakbaOfPaddy.TabIndex = 14;
+            this.txtRakbaOfPaddy.Size = new System.Drawing.Size(70, 23);
+            this.txtRakbaOfPaddy.TabIndex = 15;
             this.txtRakbaOfPaddy.TabStop = false;
             this.txtRakbaOfPaddy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // label9
+            // 
+            this.label9.AutoSize = true;
+            this.label9.ForeColor = System.Drawing.Color.Blue;
+            this.label9.Location = new System.Drawing.Point(672, 129);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(30, 17);
+            this.label9.TabIndex = 16;
+            this.label9.Text = "हेक्ट.";
             // 
             // lblAdhiyaRakba
             // 
             this.lblAdhiyaRakba.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblAdhiyaRakba.ForeColor = System.Drawing.Color.Blue;
-            this.lblAdhiyaRakba.Location = new System.Drawing.Point(10, 157);
+            this.lblAdhiyaRakba.Location = new System.Drawing.Point(10, 152);
             this.lblAdhiyaRakba.Name = "lblAdhiyaRakba";
-            this.lblAdhiyaRakba.Size = new System.Drawing.Size(534, 22);
-            this.lblAdhiyaRakba.TabIndex = 15;
+            this.lblAdhiyaRakba.Size = new System.Drawing.Size(250, 22);
+            this.lblAdhiyaRakba.TabIndex = 17;
             this.lblAdhiyaRakba.Text = "अधिया का रकबा (हेक्ट में ) :";
             // 
             // txtAdhiyaRakba
             // 
-            this.txtAdhiyaRakba.Location = new System.Drawing.Point(550, 154);
+            this.txtAdhiyaRakba.Location = new System.Drawing.Point(266, 149);
             this.txtAdhiyaRakba.Name = "txtAdhiyaRakba";
             this.txtAdhiyaRakba.ReadOnly = true;
-            this.txtAdhiyaRakba.Size = new System.Drawing.Size(80, 23);
-            this.txtAdhiyaRakba.TabIndex = 16;
+            this.txtAdhiyaRakba.Size = new System.Drawing.Size(70, 23);
+            this.txtAdhiyaRakba.TabIndex = 18;
             this.txtAdhiyaRakba.TabStop = false;
             this.txtAdhiyaRakba.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
@@ -392,49 +412,39 @@ namespace SocietyModule
             // 
             this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label10.ForeColor = System.Drawing.Color.Blue;
-            this.label10.Location = new System.Drawing.Point(10, 184);
+            this.label10.Location = new System.Drawing.Point(340, 152);
             this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(534, 22);
-            this.label10.TabIndex = 17;
-            this.label10.Text = "खरीदी योग्य धान का रकबा (हेक्ट में ) :";
+            this.label10.Size = new System.Drawing.Size(250, 22);
+            this.label10.TabIndex = 19;
+            this.label10.Text = "खरीदी योग्य धान का रकबा :";
             // 
             // txtTotalRakbaofPaddy
             // 
-            this.txtTotalRakbaofPaddy.Location = new System.Drawing.Point(550, 181);
+            this.txtTotalRakbaofPaddy.Location = new System.Drawing.Point(596, 149);
             this.txtTotalRakbaofPaddy.Name = "txtTotalRakbaofPaddy";
             this.txtTotalRakbaofPaddy.ReadOnly = true;
-            this.txtTotalRakbaofPaddy.Size = new System.Drawing.Size(80, 23);
-            this.txtTotalRakbaofPaddy.TabIndex = 18;
+            this.txtTotalRakbaofPaddy.Size = new System.Drawing.Size(70, 23);
+            this.txtTotalRakbaofPaddy.TabIndex = 20;
             this.txtTotalRakbaofPaddy.TabStop = false;
             this.txtTotalRakbaofPaddy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // label9
-            // 
-            this.label9.AutoSize = true;
-            this.label9.ForeColor = System.Drawing.Color.Blue;
-            this.label9.Location = new System.Drawing.Point(636, 187);
-            this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(35, 17);
-            this.label9.TabIndex = 19;
-            this.label9.Text = "हेक्ट.";
             // 
             // lblTotalPaddySold
             // 
             this.lblTotalPaddySold.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblTotalPaddySold.ForeColor = System.Drawing.Color.Blue;
-            this.lblTotalPaddySold.Location = new System.Drawing.Point(10, 211);
+            this.lblTotalPaddySold.Location = new System.Drawing.Point(10, 178);
             this.lblTotalPaddySold.Name = "lblTotalPaddySold";
-            this.lblTotalPaddySold.Size = new System.Drawing.Size(534, 22);
-            this.lblTotalPaddySold.TabIndex = 20;
-            this.lblTotalPaddySold.Text = "बेचे गए कुल धान की मात्रा (क्विं. में) :";
+            this.lblTotalPaddySold.Size = new System.Drawing.Size(250, 22);
+            this.lblTotalPaddySold.TabIndex = 21;
+            this.lblTotalPaddySold.Text = "बेचे गए कुल धान की मात्रा :";
             // 
             // txtTotalPaddySold
             // 
-            this.txtTotalPaddySold.Location = new System.Drawing.Point(550, 208);
+            this.txtTotalPaddySold.Location = new System.Drawing.Point(266, 175);
             this.txtTotalPaddySold.Name = "txtTotalPaddySold";
             this.txtTotalPaddySold.ReadOnly = true;
-            this.txtTotalPaddySold.Size = new System.Drawing.Size(80, 23);
-            this.txtTotalPaddySold.TabIndex = 21;
+            this.txtTotalPaddySold.Size = new System.Drawing.Size(70, 23);
+            this.txtTotalPaddySold.TabIndex = 22;
             this.txtTotalPaddySold.TabStop = false;
             this.txtTotalPaddySold.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtTotalPaddySold.Text = "0.00";
@@ -442,29 +452,29 @@ namespace SocietyModule
             // lblSoldPaddy
             // 
             this.lblSoldPaddy.ForeColor = System.Drawing.Color.Green;
-            this.lblSoldPaddy.Location = new System.Drawing.Point(636, 211);
+            this.lblSoldPaddy.Location = new System.Drawing.Point(340, 178);
             this.lblSoldPaddy.Name = "lblSoldPaddy";
-            this.lblSoldPaddy.Size = new System.Drawing.Size(70, 22);
-            this.lblSoldPaddy.TabIndex = 22;
+            this.lblSoldPaddy.Size = new System.Drawing.Size(60, 22);
+            this.lblSoldPaddy.TabIndex = 23;
             this.lblSoldPaddy.Text = "";
             // 
             // lblCanSellPaddy
             // 
             this.lblCanSellPaddy.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblCanSellPaddy.ForeColor = System.Drawing.Color.Blue;
-            this.lblCanSellPaddy.Location = new System.Drawing.Point(10, 238);
+            this.lblCanSellPaddy.Location = new System.Drawing.Point(406, 178);
             this.lblCanSellPaddy.Name = "lblCanSellPaddy";
-            this.lblCanSellPaddy.Size = new System.Drawing.Size(534, 22);
-            this.lblCanSellPaddy.TabIndex = 23;
-            this.lblCanSellPaddy.Text = "विक्रय योग्य धान की मात्रा (क्विं. में) :";
+            this.lblCanSellPaddy.Size = new System.Drawing.Size(184, 22);
+            this.lblCanSellPaddy.TabIndex = 24;
+            this.lblCanSellPaddy.Text = "विक्रय योग्य धान की मात्रा :";
             // 
             // txtCanSellPaddy
             // 
-            this.txtCanSellPaddy.Location = new System.Drawing.Point(550, 235);
+            this.txtCanSellPaddy.Location = new System.Drawing.Point(596, 175);
             this.txtCanSellPaddy.Name = "txtCanSellPaddy";
             this.txtCanSellPaddy.ReadOnly = true;
-            this.txtCanSellPaddy.Size = new System.Drawing.Size(80, 23);
-            this.txtCanSellPaddy.TabIndex = 24;
+            this.txtCanSellPaddy.Size = new System.Drawing.Size(70, 23);
+            this.txtCanSellPaddy.TabIndex = 25;
             this.txtCanSellPaddy.TabStop = false;
             this.txtCanSellPaddy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
@@ -472,48 +482,48 @@ namespace SocietyModule
             // 
             this.label11.AutoSize = true;
             this.label11.ForeColor = System.Drawing.Color.Blue;
-            this.label11.Location = new System.Drawing.Point(636, 241);
+            this.label11.Location = new System.Drawing.Point(672, 181);
             this.label11.Name = "label11";
-            this.label11.Size = new System.Drawing.Size(35, 17);
-            this.label11.TabIndex = 25;
+            this.label11.Size = new System.Drawing.Size(30, 17);
+            this.label11.TabIndex = 26;
             this.label11.Text = "क्विं.";
             // 
             // label40
             // 
             this.label40.AutoSize = true;
             this.label40.ForeColor = System.Drawing.Color.Blue;
-            this.label40.Location = new System.Drawing.Point(10, 268);
+            this.label40.Location = new System.Drawing.Point(10, 207);
             this.label40.Name = "label40";
-            this.label40.Size = new System.Drawing.Size(133, 17);
-            this.label40.TabIndex = 26;
+            this.label40.Size = new System.Drawing.Size(110, 17);
+            this.label40.TabIndex = 27;
             this.label40.Text = "ऋण पुस्तिका क्रमांक :";
             // 
             // lblCreditBookNo
             // 
             this.lblCreditBookNo.ForeColor = System.Drawing.Color.Black;
-            this.lblCreditBookNo.Location = new System.Drawing.Point(210, 265);
+            this.lblCreditBookNo.Location = new System.Drawing.Point(180, 204);
             this.lblCreditBookNo.Name = "lblCreditBookNo";
             this.lblCreditBookNo.Size = new System.Drawing.Size(250, 22);
-            this.lblCreditBookNo.TabIndex = 27;
+            this.lblCreditBookNo.TabIndex = 28;
             this.lblCreditBookNo.Text = "";
             // 
             // lblTaulPatrakNo
             // 
             this.lblTaulPatrakNo.AutoSize = true;
             this.lblTaulPatrakNo.ForeColor = System.Drawing.Color.Blue;
-            this.lblTaulPatrakNo.Location = new System.Drawing.Point(465, 268);
+            this.lblTaulPatrakNo.Location = new System.Drawing.Point(450, 207);
             this.lblTaulPatrakNo.Name = "lblTaulPatrakNo";
-            this.lblTaulPatrakNo.Size = new System.Drawing.Size(125, 17);
-            this.lblTaulPatrakNo.TabIndex = 28;
+            this.lblTaulPatrakNo.Size = new System.Drawing.Size(104, 17);
+            this.lblTaulPatrakNo.TabIndex = 29;
             this.lblTaulPatrakNo.Text = "तौल पत्रक क्रमांक :";
             // 
             // txtTaulPatrakNo
             // 
-            this.txtTaulPatrakNo.Location = new System.Drawing.Point(600, 265);
+            this.txtTaulPatrakNo.Location = new System.Drawing.Point(566, 204);
             this.txtTaulPatrakNo.MaxLength = 10;
             this.txtTaulPatrakNo.Name = "txtTaulPatrakNo";
             this.txtTaulPatrakNo.Size = new System.Drawing.Size(100, 23);
-            this.txtTaulPatrakNo.TabIndex = 29;
+            this.txtTaulPatrakNo.TabIndex = 30;
             this.txtTaulPatrakNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaulPatrakNo_KeyPress);
             this.txtTaulPatrakNo.Leave += new System.EventHandler(this.txtTaulPatrakNo_Leave);
             // 
@@ -529,11 +539,11 @@ namespace SocietyModule
             this.groupBoxFarmerDetails.Controls.Add(this.lblSoldPaddy);
             this.groupBoxFarmerDetails.Controls.Add(this.txtTotalPaddySold);
             this.groupBoxFarmerDetails.Controls.Add(this.lblTotalPaddySold);
-            this.groupBoxFarmerDetails.Controls.Add(this.label9);
             this.groupBoxFarmerDetails.Controls.Add(this.txtTotalRakbaofPaddy);
             this.groupBoxFarmerDetails.Controls.Add(this.label10);
             this.groupBoxFarmerDetails.Controls.Add(this.txtAdhiyaRakba);
             this.groupBoxFarmerDetails.Controls.Add(this.lblAdhiyaRakba);
+            this.groupBoxFarmerDetails.Controls.Add(this.label9);
             this.groupBoxFarmerDetails.Controls.Add(this.txtRakbaOfPaddy);
             this.groupBoxFarmerDetails.Controls.Add(this.lblRakbaOfPaddy);
             this.groupBoxFarmerDetails.Controls.Add(this.txtTotalRakba);
@@ -547,24 +557,15 @@ namespace SocietyModule
             this.groupBoxFarmerDetails.Controls.Add(this.lblFarmerCodeDigit);
             this.groupBoxFarmerDetails.Controls.Add(this.cmbFarmerCode);
             this.groupBoxFarmerDetails.Controls.Add(this.lblFarmerName);
+            this.groupBoxFarmerDetails.Controls.Add(this.pictureBox1);
             this.groupBoxFarmerDetails.Controls.Add(this.cmbVillage);
             this.groupBoxFarmerDetails.Controls.Add(this.lblVillageName);
-            this.groupBoxFarmerDetails.Location = new System.Drawing.Point(8, 81);
+            this.groupBoxFarmerDetails.Location = new System.Drawing.Point(8, 52);
             this.groupBoxFarmerDetails.Name = "groupBoxFarmerDetails";
-            this.groupBoxFarmerDetails.Size = new System.Drawing.Size(716, 296);
+            this.groupBoxFarmerDetails.Size = new System.Drawing.Size(730, 234);
             this.groupBoxFarmerDetails.TabIndex = 7;
             this.groupBoxFarmerDetails.TabStop = false;
             this.groupBoxFarmerDetails.Text = "किसान का विवरण";
-            // 
-            // pictureBox1
-            // 
-            this.pictureBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pictureBox1.Location = new System.Drawing.Point(736, 81);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(110, 120);
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.pictureBox1.TabIndex = 8;
-            this.pictureBox1.TabStop = false;
             // 
             // label7
             // 
@@ -572,7 +573,7 @@ namespace SocietyModule
             this.label7.ForeColor = System.Drawing.Color.Blue;
             this.label7.Location = new System.Drawing.Point(10, 25);
             this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(43, 17);
+            this.label7.Size = new System.Drawing.Size(37, 17);
             this.label7.TabIndex = 0;
             this.label7.Text = "गाँव :";
             // 
@@ -581,7 +582,7 @@ namespace SocietyModule
             this.cmbFarmerVillage.FormattingEnabled = true;
             this.cmbFarmerVillage.Location = new System.Drawing.Point(70, 22);
             this.cmbFarmerVillage.Name = "cmbFarmerVillage";
-            this.cmbFarmerVillage.Size = new System.Drawing.Size(200, 23);
+            this.cmbFarmerVillage.Size = new System.Drawing.Size(170, 23);
             this.cmbFarmerVillage.TabIndex = 1;
             this.cmbFarmerVillage.SelectionChangeCommitted += new System.EventHandler(this.cmbFarmerVillage_SelectionChangeCommitted);
             // 
@@ -589,15 +590,15 @@ namespace SocietyModule
             // 
             this.label8.AutoSize = true;
             this.label8.ForeColor = System.Drawing.Color.Blue;
-            this.label8.Location = new System.Drawing.Point(10, 52);
+            this.label8.Location = new System.Drawing.Point(10, 51);
             this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(169, 17);
+            this.label8.Size = new System.Drawing.Size(143, 17);
             this.label8.TabIndex = 2;
             this.label8.Text = "धान का रकबा (हेक्ट में ) :";
             // 
             // txtCreditBookRakba
             // 
-            this.txtCreditBookRakba.Location = new System.Drawing.Point(185, 49);
+            this.txtCreditBookRakba.Location = new System.Drawing.Point(159, 48);
             this.txtCreditBookRakba.Name = "txtCreditBookRakba";
             this.txtCreditBookRakba.ReadOnly = true;
             this.txtCreditBookRakba.Size = new System.Drawing.Size(70, 23);
@@ -609,15 +610,15 @@ namespace SocietyModule
             // 
             this.label5.AutoSize = true;
             this.label5.ForeColor = System.Drawing.Color.Blue;
-            this.label5.Location = new System.Drawing.Point(10, 79);
+            this.label5.Location = new System.Drawing.Point(10, 77);
             this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(169, 17);
+            this.label5.Size = new System.Drawing.Size(143, 17);
             this.label5.TabIndex = 4;
             this.label5.Text = "बेचा गया धान (क्विं. में) :";
             // 
             // txtCreditBookWisePaddySold
             // 
-            this.txtCreditBookWisePaddySold.Location = new System.Drawing.Point(185, 76);
+            this.txtCreditBookWisePaddySold.Location = new System.Drawing.Point(159, 74);
             this.txtCreditBookWisePaddySold.Name = "txtCreditBookWisePaddySold";
             this.txtCreditBookWisePaddySold.ReadOnly = true;
             this.txtCreditBookWisePaddySold.Size = new System.Drawing.Size(70, 23);
@@ -633,10 +634,10 @@ namespace SocietyModule
             this.groupBox3.Controls.Add(this.label8);
             this.groupBox3.Controls.Add(this.cmbFarmerVillage);
             this.groupBox3.Controls.Add(this.label7);
-            this.groupBox3.Location = new System.Drawing.Point(736, 207);
+            this.groupBox3.Location = new System.Drawing.Point(750, 52);
             this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(280, 107);
-            this.groupBox3.TabIndex = 9;
+            this.groupBox3.Size = new System.Drawing.Size(250, 104);
+            this.groupBox3.TabIndex = 8;
             this.groupBox3.TabStop = false;
             this.groupBox3.Text = "ऋण पुस्तिका अनुसार";
             // 
@@ -646,13 +647,13 @@ namespace SocietyModule
             this.label6.ForeColor = System.Drawing.Color.Blue;
             this.label6.Location = new System.Drawing.Point(10, 25);
             this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(154, 17);
+            this.label6.Size = new System.Drawing.Size(130, 17);
             this.label6.TabIndex = 0;
             this.label6.Text = "मोटा / पतला / सरना :";
             // 
             // txtTokenPaddyM
             // 
-            this.txtTokenPaddyM.Location = new System.Drawing.Point(10, 49);
+            this.txtTokenPaddyM.Location = new System.Drawing.Point(10, 48);
             this.txtTokenPaddyM.Name = "txtTokenPaddyM";
             this.txtTokenPaddyM.ReadOnly = true;
             this.txtTokenPaddyM.Size = new System.Drawing.Size(70, 23);
@@ -663,7 +664,7 @@ namespace SocietyModule
             // 
             // txtTokenPaddyP
             // 
-            this.txtTokenPaddyP.Location = new System.Drawing.Point(86, 49);
+            this.txtTokenPaddyP.Location = new System.Drawing.Point(86, 48);
             this.txtTokenPaddyP.Name = "txtTokenPaddyP";
             this.txtTokenPaddyP.ReadOnly = true;
             this.txtTokenPaddyP.Size = new System.Drawing.Size(70, 23);
@@ -674,7 +675,7 @@ namespace SocietyModule
             // 
             // txtTokenPaddyS
             // 
-            this.txtTokenPaddyS.Location = new System.Drawing.Point(162, 49);
+            this.txtTokenPaddyS.Location = new System.Drawing.Point(162, 48);
             this.txtTokenPaddyS.Name = "txtTokenPaddyS";
             this.txtTokenPaddyS.ReadOnly = true;
             this.txtTokenPaddyS.Size = new System.Drawing.Size(70, 23);
@@ -689,10 +690,10 @@ namespace SocietyModule
             this.groupBox4.Controls.Add(this.txtTokenPaddyP);
             this.groupBox4.Controls.Add(this.txtTokenPaddyM);
             this.groupBox4.Controls.Add(this.label6);
-            this.groupBox4.Location = new System.Drawing.Point(736, 320);
+            this.groupBox4.Location = new System.Drawing.Point(750, 162);
             this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Size = new System.Drawing.Size(242, 80);
-            this.groupBox4.TabIndex = 10;
+            this.groupBox4.Size = new System.Drawing.Size(242, 78);
+            this.groupBox4.TabIndex = 9;
             this.groupBox4.TabStop = false;
             this.groupBox4.Text = "टोकन में धान की मात्रा (क्विं. में)";
             // 
@@ -702,7 +703,7 @@ namespace SocietyModule
             this.label17.ForeColor = System.Drawing.Color.Blue;
             this.label17.Location = new System.Drawing.Point(10, 25);
             this.label17.Name = "label17";
-            this.label17.Size = new System.Drawing.Size(96, 17);
+            this.label17.Size = new System.Drawing.Size(79, 17);
             this.label17.TabIndex = 0;
             this.label17.Text = "धान का प्रकार";
             // 
@@ -712,7 +713,7 @@ namespace SocietyModule
             this.label18.ForeColor = System.Drawing.Color.Blue;
             this.label18.Location = new System.Drawing.Point(110, 25);
             this.label18.Name = "label18";
-            this.label18.Size = new System.Drawing.Size(57, 17);
+            this.label18.Size = new System.Drawing.Size(50, 17);
             this.label18.TabIndex = 1;
             this.label18.Text = "दर (रु.)";
             // 
@@ -722,7 +723,7 @@ namespace SocietyModule
             this.label19.ForeColor = System.Drawing.Color.Blue;
             this.label19.Location = new System.Drawing.Point(245, 25);
             this.label19.Name = "label19";
-            this.label19.Size = new System.Drawing.Size(95, 17);
+            this.label19.Size = new System.Drawing.Size(80, 17);
             this.label19.TabIndex = 2;
             this.label19.Text = "मात्रा (क्विं.)";
             // 
@@ -732,7 +733,7 @@ namespace SocietyModule
             this.label20.ForeColor = System.Drawing.Color.Blue;
             this.label20.Location = new System.Drawing.Point(330, 25);
             this.label20.Name = "label20";
-            this.label20.Size = new System.Drawing.Size(57, 17);
+            this.label20.Size = new System.Drawing.Size(50, 17);
             this.label20.TabIndex = 3;
             this.label20.Text = "नमी (%)";
             // 
@@ -742,7 +743,7 @@ namespace SocietyModule
             this.label21.ForeColor = System.Drawing.Color.Blue;
             this.label21.Location = new System.Drawing.Point(400, 25);
             this.label21.Name = "label21";
-            this.label21.Size = new System.Drawing.Size(28, 17);
+            this.label21.Size = new System.Drawing.Size(24, 17);
             this.label21.TabIndex = 4;
             this.label21.Text = "बोरे";
             // 
@@ -752,7 +753,7 @@ namespace SocietyModule
             this.label22.ForeColor = System.Drawing.Color.Blue;
             this.label22.Location = new System.Drawing.Point(465, 25);
             this.label22.Name = "label22";
-            this.label22.Size = new System.Drawing.Size(87, 17);
+            this.label22.Size = new System.Drawing.Size(75, 17);
             this.label22.TabIndex = 5;
             this.label22.Text = "राशि (रु.पै.)";
             // 
@@ -760,16 +761,16 @@ namespace SocietyModule
             // 
             this.lblPaddyMota.AutoSize = true;
             this.lblPaddyMota.ForeColor = System.Drawing.Color.Blue;
-            this.lblPaddyMota.Location = new System.Drawing.Point(10, 52);
+            this.lblPaddyMota.Location = new System.Drawing.Point(10, 51);
             this.lblPaddyMota.Name = "lblPaddyMota";
-            this.lblPaddyMota.Size = new System.Drawing.Size(80, 17);
+            this.lblPaddyMota.Size = new System.Drawing.Size(67, 17);
             this.lblPaddyMota.TabIndex = 6;
             this.lblPaddyMota.Text = "धान मोटा :";
             // 
             // lblRateMota
             // 
             this.lblRateMota.ForeColor = System.Drawing.Color.Black;
-            this.lblRateMota.Location = new System.Drawing.Point(110, 49);
+            this.lblRateMota.Location = new System.Drawing.Point(110, 48);
             this.lblRateMota.Name = "lblRateMota";
             this.lblRateMota.Size = new System.Drawing.Size(130, 22);
             this.lblRateMota.TabIndex = 7;
@@ -777,7 +778,7 @@ namespace SocietyModule
             // 
             // txtPaddyMota
             // 
-            this.txtPaddyMota.Location = new System.Drawing.Point(245, 49);
+            this.txtPaddyMota.Location = new System.Drawing.Point(245, 48);
             this.txtPaddyMota.Name = "txtPaddyMota";
             this.txtPaddyMota.Size = new System.Drawing.Size(80, 23);
             this.txtPaddyMota.TabIndex = 8;
@@ -788,7 +789,7 @@ namespace SocietyModule
             // 
             // txtMoisture_Mota
             // 
-            this.txtMoisture_Mota.Location = new System.Drawing.Point(330, 49);
+            this.txtMoisture_Mota.Location = new System.Drawing.Point(330, 48);
             this.txtMoisture_Mota.Name = "txtMoisture_Mota";
             this.txtMoisture_Mota.Size = new System.Drawing.Size(65, 23);
             this.txtMoisture_Mota.TabIndex = 9;
@@ -799,7 +800,7 @@ namespace SocietyModule
             // 
             // txtBagsMota
             // 
-            this.txtBagsMota.Location = new System.Drawing.Point(400, 49);
+            this.txtBagsMota.Location = new System.Drawing.Point(400, 48);
             this.txtBagsMota.Name = "txtBagsMota";
             this.txtBagsMota.Size = new System.Drawing.Size(60, 23);
             this.txtBagsMota.TabIndex = 10;
@@ -810,7 +811,7 @@ namespace SocietyModule
             // 
             // txtAmountMota
             // 
-            this.txtAmountMota.Location = new System.Drawing.Point(465, 49);
+            this.txtAmountMota.Location = new System.Drawing.Point(465, 48);
             this.txtAmountMota.Name = "txtAmountMota";
             this.txtAmountMota.ReadOnly = true;
             this.txtAmountMota.Size = new System.Drawing.Size(100, 23);
@@ -823,16 +824,16 @@ namespace SocietyModule
             // 
             this.lblPaddyPatla.AutoSize = true;
             this.lblPaddyPatla.ForeColor = System.Drawing.Color.Blue;
-            this.lblPaddyPatla.Location = new System.Drawing.Point(10, 79);
+            this.lblPaddyPatla.Location = new System.Drawing.Point(10, 77);
             this.lblPaddyPatla.Name = "lblPaddyPatla";
-            this.lblPaddyPatla.Size = new System.Drawing.Size(80, 17);
+            this.lblPaddyPatla.Size = new System.Drawing.Size(67, 17);
             this.lblPaddyPatla.TabIndex = 12;
             this.lblPaddyPatla.Text = "धान पतला :";
             // 
             // lblRatePatla
             // 
             this.lblRatePatla.ForeColor = System.Drawing.Color.Black;
-            this.lblRatePatla.Location = new System.Drawing.Point(110, 76);
+            this.lblRatePatla.Location = new System.Drawing.Point(110, 74);
             this.lblRatePatla.Name = "lblRatePatla";
             this.lblRatePatla.Size = new System.Drawing.Size(130, 22);
             this.lblRatePatla.TabIndex = 13;
@@ -840,7 +841,7 @@ namespace SocietyModule
             // 
             // txtPaddyPatla
             // 
-            this.txtPaddyPatla.Location = new System.Drawing.Point(245, 76);
+            this.txtPaddyPatla.Location = new System.Drawing.Point(245, 74);
             this.txtPaddyPatla.Name = "txtPaddyPatla";
             this.txtPaddyPatla.Size = new System.Drawing.Size(80, 23);
             this.txtPaddyPatla.TabIndex = 14;
@@ -851,7 +852,7 @@ namespace SocietyModule
             // 
             // txtMoisture_Patla
             // 
-            this.txtMoisture_Patla.Location = new System.Drawing.Point(330, 76);
+            this.txtMoisture_Patla.Location = new System.Drawing.Point(330, 74);
             this.txtMoisture_Patla.Name = "txtMoisture_Patla";
             this.txtMoisture_Patla.Size = new System.Drawing.Size(65, 23);
             this.txtMoisture_Patla.TabIndex = 15;
@@ -862,7 +863,7 @@ namespace SocietyModule
             // 
             // txtBagsPatla
             // 
-            this.txtBagsPatla.Location = new System.Drawing.Point(400, 76);
+            this.txtBagsPatla.Location = new System.Drawing.Point(400, 74);
             this.txtBagsPatla.Name = "txtBagsPatla";
             this.txtBagsPatla.Size = new System.Drawing.Size(60, 23);
             this.txtBagsPatla.TabIndex = 16;
@@ -873,7 +874,7 @@ namespace SocietyModule
             // 
             // txtAmountPatla
             // 
-            this.txtAmountPatla.Location = new System.Drawing.Point(465, 76);
+            this.txtAmountPatla.Location = new System.Drawing.Point(465, 74);
             this.txtAmountPatla.Name = "txtAmountPatla";
             this.txtAmountPatla.ReadOnly = true;
             this.txtAmountPatla.Size = new System.Drawing.Size(100, 23);
@@ -886,16 +887,16 @@ namespace SocietyModule
             // 
             this.lblPaddySarna.AutoSize = true;
             this.lblPaddySarna.ForeColor = System.Drawing.Color.Blue;
-            this.lblPaddySarna.Location = new System.Drawing.Point(10, 106);
+            this.lblPaddySarna.Location = new System.Drawing.Point(10, 103);
             this.lblPaddySarna.Name = "lblPaddySarna";
-            this.lblPaddySarna.Size = new System.Drawing.Size(80, 17);
+            this.lblPaddySarna.Size = new System.Drawing.Size(67, 17);
             this.lblPaddySarna.TabIndex = 18;
             this.lblPaddySarna.Text = "धान सरना :";
             // 
             // lblRateSarna
             // 
             this.lblRateSarna.ForeColor = System.Drawing.Color.Black;
-            this.lblRateSarna.Location = new System.Drawing.Point(110, 103);
+            this.lblRateSarna.Location = new System.Drawing.Point(110, 100);
             this.lblRateSarna.Name = "lblRateSarna";
             this.lblRateSarna.Size = new System.Drawing.Size(130, 22);
             this.lblRateSarna.TabIndex = 19;
@@ -903,7 +904,7 @@ namespace SocietyModule
             // 
             // txtPaddySarna
             // 
-            this.txtPaddySarna.Location = new System.Drawing.Point(245, 103);
+            this.txtPaddySarna.Location = new System.Drawing.Point(245, 100);
             this.txtPaddySarna.Name = "txtPaddySarna";
             this.txtPaddySarna.Size = new System.Drawing.Size(80, 23);
             this.txtPaddySarna.TabIndex = 20;
@@ -914,7 +915,7 @@ namespace SocietyModule
             // 
             // txtMoisture_Sarna
             // 
-            this.txtMoisture_Sarna.Location = new System.Drawing.Point(330, 103);
+            this.txtMoisture_Sarna.Location = new System.Drawing.Point(330, 100);
             this.txtMoisture_Sarna.Name = "txtMoisture_Sarna";
             this.txtMoisture_Sarna.Size = new System.Drawing.Size(65, 23);
             this.txtMoisture_Sarna.TabIndex = 21;
@@ -925,7 +926,7 @@ namespace SocietyModule
             // 
             // txtBagsSarna
             // 
-            this.txtBagsSarna.Location = new System.Drawing.Point(400, 103);
+            this.txtBagsSarna.Location = new System.Drawing.Point(400, 100);
             this.txtBagsSarna.Name = "txtBagsSarna";
             this.txtBagsSarna.Size = new System.Drawing.Size(60, 23);
             this.txtBagsSarna.TabIndex = 22;
@@ -936,7 +937,7 @@ namespace SocietyModule
             // 
             // txtAmountSarna
             // 
-            this.txtAmountSarna.Location = new System.Drawing.Point(465, 103);
+            this.txtAmountSarna.Location = new System.Drawing.Point(465, 100);
             this.txtAmountSarna.Name = "txtAmountSarna";
             this.txtAmountSarna.ReadOnly = true;
             this.txtAmountSarna.Size = new System.Drawing.Size(100, 23);
@@ -949,15 +950,15 @@ namespace SocietyModule
             // 
             this.lblTotalAmount.AutoSize = true;
             this.lblTotalAmount.ForeColor = System.Drawing.Color.Blue;
-            this.lblTotalAmount.Location = new System.Drawing.Point(330, 133);
+            this.lblTotalAmount.Location = new System.Drawing.Point(330, 129);
             this.lblTotalAmount.Name = "lblTotalAmount";
-            this.lblTotalAmount.Size = new System.Drawing.Size(73, 17);
+            this.lblTotalAmount.Size = new System.Drawing.Size(61, 17);
             this.lblTotalAmount.TabIndex = 24;
             this.lblTotalAmount.Text = "कुल राशि :";
             // 
             // txtTotalAmount
             // 
-            this.txtTotalAmount.Location = new System.Drawing.Point(465, 130);
+            this.txtTotalAmount.Location = new System.Drawing.Point(465, 126);
             this.txtTotalAmount.Name = "txtTotalAmount";
             this.txtTotalAmount.ReadOnly = true;
             this.txtTotalAmount.Size = new System.Drawing.Size(100, 23);
@@ -994,10 +995,10 @@ namespace SocietyModule
             this.groupBoxPaddyDetails.Controls.Add(this.label19);
             this.groupBoxPaddyDetails.Controls.Add(this.label18);
             this.groupBoxPaddyDetails.Controls.Add(this.label17);
-            this.groupBoxPaddyDetails.Location = new System.Drawing.Point(8, 406);
+            this.groupBoxPaddyDetails.Location = new System.Drawing.Point(8, 292);
             this.groupBoxPaddyDetails.Name = "groupBoxPaddyDetails";
-            this.groupBoxPaddyDetails.Size = new System.Drawing.Size(575, 161);
-            this.groupBoxPaddyDetails.TabIndex = 11;
+            this.groupBoxPaddyDetails.Size = new System.Drawing.Size(575, 156);
+            this.groupBoxPaddyDetails.TabIndex = 10;
             this.groupBoxPaddyDetails.TabStop = false;
             this.groupBoxPaddyDetails.Text = "धान का विवरण - दर (रु. प्रति क्विं.) : समर्थन मूल्य ";
             // 
@@ -1007,7 +1008,7 @@ namespace SocietyModule
             this.lblOutstandingLoan.ForeColor = System.Drawing.Color.Blue;
             this.lblOutstandingLoan.Location = new System.Drawing.Point(10, 25);
             this.lblOutstandingLoan.Name = "lblOutstandingLoan";
-            this.lblOutstandingLoan.Size = new System.Drawing.Size(141, 17);
+            this.lblOutstandingLoan.Size = new System.Drawing.Size(116, 17);
             this.lblOutstandingLoan.TabIndex = 0;
             this.lblOutstandingLoan.Text = "बकाया सोसायटी ऋण :";
             // 
@@ -1028,7 +1029,7 @@ namespace SocietyModule
             this.label2.ForeColor = System.Drawing.Color.Blue;
             this.label2.Location = new System.Drawing.Point(336, 25);
             this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(20, 17);
+            this.label2.Size = new System.Drawing.Size(18, 17);
             this.label2.TabIndex = 2;
             this.label2.Text = "रु.";
             // 
@@ -1036,15 +1037,15 @@ namespace SocietyModule
             // 
             this.lblAmountAgainstCredit.AutoSize = true;
             this.lblAmountAgainstCredit.ForeColor = System.Drawing.Color.Blue;
-            this.lblAmountAgainstCredit.Location = new System.Drawing.Point(10, 52);
+            this.lblAmountAgainstCredit.Location = new System.Drawing.Point(10, 51);
             this.lblAmountAgainstCredit.Name = "lblAmountAgainstCredit";
-            this.lblAmountAgainstCredit.Size = new System.Drawing.Size(171, 17);
+            this.lblAmountAgainstCredit.Size = new System.Drawing.Size(141, 17);
             this.lblAmountAgainstCredit.TabIndex = 3;
             this.lblAmountAgainstCredit.Text = "सोसायटी ऋण वसूली राशि :";
             // 
             // txtAmountAgainstCredit
             // 
-            this.txtAmountAgainstCredit.Location = new System.Drawing.Point(240, 49);
+            this.txtAmountAgainstCredit.Location = new System.Drawing.Point(240, 48);
             this.txtAmountAgainstCredit.Name = "txtAmountAgainstCredit";
             this.txtAmountAgainstCredit.Size = new System.Drawing.Size(90, 23);
             this.txtAmountAgainstCredit.TabIndex = 4;
@@ -1057,15 +1058,15 @@ namespace SocietyModule
             // 
             this.label1.AutoSize = true;
             this.label1.ForeColor = System.Drawing.Color.Blue;
-            this.label1.Location = new System.Drawing.Point(10, 79);
+            this.label1.Location = new System.Drawing.Point(10, 77);
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(193, 17);
+            this.label1.Size = new System.Drawing.Size(159, 17);
             this.label1.TabIndex = 5;
             this.label1.Text = "बकाया जिला सहकारी बैंक ऋण :";
             // 
             // txtJilaSahakariBankLoan
             // 
-            this.txtJilaSahakariBankLoan.Location = new System.Drawing.Point(240, 76);
+            this.txtJilaSahakariBankLoan.Location = new System.Drawing.Point(240, 74);
             this.txtJilaSahakariBankLoan.Name = "txtJilaSahakariBankLoan";
             this.txtJilaSahakariBankLoan.ReadOnly = true;
             this.txtJilaSahakariBankLoan.Size = new System.Drawing.Size(90, 23);
@@ -1078,9 +1079,9 @@ namespace SocietyModule
             // 
             this.label3.AutoSize = true;
             this.label3.ForeColor = System.Drawing.Color.Blue;
-            this.label3.Location = new System.Drawing.Point(336, 79);
+            this.label3.Location = new System.Drawing.Point(336, 77);
             this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(20, 17);
+            this.label3.Size = new System.Drawing.Size(18, 17);
             this.label3.TabIndex = 7;
             this.label3.Text = "रु.";
             // 
@@ -1088,15 +1089,15 @@ namespace SocietyModule
             // 
             this.label4.AutoSize = true;
             this.label4.ForeColor = System.Drawing.Color.Blue;
-            this.label4.Location = new System.Drawing.Point(10, 106);
+            this.label4.Location = new System.Drawing.Point(10, 103);
             this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(185, 17);
+            this.label4.Size = new System.Drawing.Size(153, 17);
             this.label4.TabIndex = 8;
             this.label4.Text = "जिला सहकारी बैंक ऋण वसूली :";
             // 
             // txtAmountAgainstJilaSahakariBankCredit
             // 
-            this.txtAmountAgainstJilaSahakariBankCredit.Location = new System.Drawing.Point(240, 103);
+            this.txtAmountAgainstJilaSahakariBankCredit.Location = new System.Drawing.Point(240, 100);
             this.txtAmountAgainstJilaSahakariBankCredit.Name = "txtAmountAgainstJilaSahakariBankCredit";
             this.txtAmountAgainstJilaSahakariBankCredit.Size = new System.Drawing.Size(90, 23);
             this.txtAmountAgainstJilaSahakariBankCredit.TabIndex = 9;
@@ -1109,16 +1110,16 @@ namespace SocietyModule
             // 
             this.lblNetPayment.AutoSize = true;
             this.lblNetPayment.ForeColor = System.Drawing.Color.Blue;
-            this.lblNetPayment.Location = new System.Drawing.Point(10, 133);
+            this.lblNetPayment.Location = new System.Drawing.Point(10, 129);
             this.lblNetPayment.Name = "lblNetPayment";
-            this.lblNetPayment.Size = new System.Drawing.Size(96, 17);
+            this.lblNetPayment.Size = new System.Drawing.Size(79, 17);
             this.lblNetPayment.TabIndex = 10;
             this.lblNetPayment.Text = "भुगतान राशि :";
             // 
             // txtNetPayment
             // 
             this.txtNetPayment.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtNetPayment.Location = new System.Drawing.Point(240, 130);
+            this.txtNetPayment.Location = new System.Drawing.Point(240, 126);
             this.txtNetPayment.Name = "txtNetPayment";
             this.txtNetPayment.ReadOnly = true;
             this.txtNetPayment.Size = new System.Drawing.Size(90, 23);
@@ -1131,9 +1132,9 @@ namespace SocietyModule
             // 
             this.lblModeofPayment.AutoSize = true;
             this.lblModeofPayment.ForeColor = System.Drawing.Color.Blue;
-            this.lblModeofPayment.Location = new System.Drawing.Point(10, 160);
+            this.lblModeofPayment.Location = new System.Drawing.Point(10, 155);
             this.lblModeofPayment.Name = "lblModeofPayment";
-            this.lblModeofPayment.Size = new System.Drawing.Size(125, 17);
+            this.lblModeofPayment.Size = new System.Drawing.Size(104, 17);
             this.lblModeofPayment.TabIndex = 12;
             this.lblModeofPayment.Text = "भुगतान का प्रकार :";
             // 
@@ -1141,9 +1142,9 @@ namespace SocietyModule
             // 
             this.rdCheque.AutoSize = true;
             this.rdCheque.ForeColor = System.Drawing.Color.Blue;
-            this.rdCheque.Location = new System.Drawing.Point(10, 10);
+            this.rdCheque.Location = new System.Drawing.Point(10, 8);
             this.rdCheque.Name = "rdCheque";
-            this.rdCheque.Size = new System.Drawing.Size(88, 21);
+            this.rdCheque.Size = new System.Drawing.Size(76, 21);
             this.rdCheque.TabIndex = 0;
             this.rdCheque.Text = "चेक द्वारा";
             this.rdCheque.UseVisualStyleBackColor = true;
@@ -1152,9 +1153,9 @@ namespace SocietyModule
             // 
             this.rdBankScroll.AutoSize = true;
             this.rdBankScroll.ForeColor = System.Drawing.Color.Blue;
-            this.rdBankScroll.Location = new System.Drawing.Point(104, 10);
+            this.rdBankScroll.Location = new System.Drawing.Point(92, 8);
             this.rdBankScroll.Name = "rdBankScroll";
-            this.rdBankScroll.Size = new System.Drawing.Size(118, 21);
+            this.rdBankScroll.Size = new System.Drawing.Size(100, 21);
             this.rdBankScroll.TabIndex = 1;
             this.rdBankScroll.Text = "ऑनलाइन द्वारा";
             this.rdBankScroll.Checked = true;
@@ -1164,9 +1165,9 @@ namespace SocietyModule
             // 
             this.groupBox1.Controls.Add(this.rdBankScroll);
             this.groupBox1.Controls.Add(this.rdCheque);
-            this.groupBox1.Location = new System.Drawing.Point(141, 149);
+            this.groupBox1.Location = new System.Drawing.Point(120, 146);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(232, 41);
+            this.groupBox1.Size = new System.Drawing.Size(202, 38);
             this.groupBox1.TabIndex = 13;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "";
@@ -1187,10 +1188,10 @@ namespace SocietyModule
             this.groupBoxLoannNetPayment.Controls.Add(this.label2);
             this.groupBoxLoannNetPayment.Controls.Add(this.txtOutstandingLoan);
             this.groupBoxLoannNetPayment.Controls.Add(this.lblOutstandingLoan);
-            this.groupBoxLoannNetPayment.Location = new System.Drawing.Point(589, 406);
+            this.groupBoxLoannNetPayment.Location = new System.Drawing.Point(589, 292);
             this.groupBoxLoannNetPayment.Name = "groupBoxLoannNetPayment";
-            this.groupBoxLoannNetPayment.Size = new System.Drawing.Size(383, 208);
-            this.groupBoxLoannNetPayment.TabIndex = 12;
+            this.groupBoxLoannNetPayment.Size = new System.Drawing.Size(364, 200);
+            this.groupBoxLoannNetPayment.TabIndex = 11;
             this.groupBoxLoannNetPayment.TabStop = false;
             this.groupBoxLoannNetPayment.Text = "ऋण वसूली एवं भुगतान (रु.पै. में)";
             // 
@@ -1200,13 +1201,13 @@ namespace SocietyModule
             this.lblNewBags.ForeColor = System.Drawing.Color.Blue;
             this.lblNewBags.Location = new System.Drawing.Point(10, 25);
             this.lblNewBags.Name = "lblNewBags";
-            this.lblNewBags.Size = new System.Drawing.Size(155, 17);
+            this.lblNewBags.Size = new System.Drawing.Size(128, 17);
             this.lblNewBags.TabIndex = 0;
             this.lblNewBags.Text = "उपयोग हुए कुल बारदाने :";
             // 
             // txtNewBags
             // 
-            this.txtNewBags.Location = new System.Drawing.Point(171, 22);
+            this.txtNewBags.Location = new System.Drawing.Point(144, 22);
             this.txtNewBags.Name = "txtNewBags";
             this.txtNewBags.Size = new System.Drawing.Size(70, 23);
             this.txtNewBags.TabIndex = 1;
@@ -1219,13 +1220,13 @@ namespace SocietyModule
             this.lblOldBags.ForeColor = System.Drawing.Color.Blue;
             this.lblOldBags.Location = new System.Drawing.Point(280, 25);
             this.lblOldBags.Name = "lblOldBags";
-            this.lblOldBags.Size = new System.Drawing.Size(103, 17);
+            this.lblOldBags.Size = new System.Drawing.Size(85, 17);
             this.lblOldBags.TabIndex = 2;
             this.lblOldBags.Text = "पुराने बारदाने :";
             // 
             // txtOldBags
             // 
-            this.txtOldBags.Location = new System.Drawing.Point(389, 22);
+            this.txtOldBags.Location = new System.Drawing.Point(371, 22);
             this.txtOldBags.Name = "txtOldBags";
             this.txtOldBags.Size = new System.Drawing.Size(70, 23);
             this.txtOldBags.TabIndex = 3;
@@ -1239,13 +1240,13 @@ namespace SocietyModule
             this.lblFarmerMobNo.ForeColor = System.Drawing.Color.Blue;
             this.lblFarmerMobNo.Location = new System.Drawing.Point(480, 25);
             this.lblFarmerMobNo.Name = "lblFarmerMobNo";
-            this.lblFarmerMobNo.Size = new System.Drawing.Size(103, 17);
+            this.lblFarmerMobNo.Size = new System.Drawing.Size(85, 17);
             this.lblFarmerMobNo.TabIndex = 4;
             this.lblFarmerMobNo.Text = "मोबाइल नम्बर :";
             // 
             // txtFarmerMobNo
             // 
-            this.txtFarmerMobNo.Location = new System.Drawing.Point(589, 22);
+            this.txtFarmerMobNo.Location = new System.Drawing.Point(571, 22);
             this.txtFarmerMobNo.MaxLength = 10;
             this.txtFarmerMobNo.Name = "txtFarmerMobNo";
             this.txtFarmerMobNo.Size = new System.Drawing.Size(130, 23);
@@ -1259,13 +1260,13 @@ namespace SocietyModule
             this.label23.ForeColor = System.Drawing.Color.Blue;
             this.label23.Location = new System.Drawing.Point(10, 25);
             this.label23.Name = "label23";
-            this.label23.Size = new System.Drawing.Size(42, 17);
+            this.label23.Size = new System.Drawing.Size(39, 17);
             this.label23.TabIndex = 0;
             this.label23.Text = "12-13";
             // 
             // txtJute1213
             // 
-            this.txtJute1213.Location = new System.Drawing.Point(58, 22);
+            this.txtJute1213.Location = new System.Drawing.Point(55, 22);
             this.txtJute1213.Name = "txtJute1213";
             this.txtJute1213.Size = new System.Drawing.Size(45, 23);
             this.txtJute1213.TabIndex = 1;
@@ -1278,15 +1279,15 @@ namespace SocietyModule
             // 
             this.label13.AutoSize = true;
             this.label13.ForeColor = System.Drawing.Color.Blue;
-            this.label13.Location = new System.Drawing.Point(109, 25);
+            this.label13.Location = new System.Drawing.Point(106, 25);
             this.label13.Name = "label13";
-            this.label13.Size = new System.Drawing.Size(42, 17);
+            this.label13.Size = new System.Drawing.Size(39, 17);
             this.label13.TabIndex = 2;
             this.label13.Text = "13-14";
             // 
             // txtJute1314
             // 
-            this.txtJute1314.Location = new System.Drawing.Point(157, 22);
+            this.txtJute1314.Location = new System.Drawing.Point(151, 22);
             this.txtJute1314.Name = "txtJute1314";
             this.txtJute1314.Size = new System.Drawing.Size(45, 23);
             this.txtJute1314.TabIndex = 3;
@@ -1299,15 +1300,15 @@ namespace SocietyModule
             // 
             this.label14.AutoSize = true;
             this.label14.ForeColor = System.Drawing.Color.Blue;
-            this.label14.Location = new System.Drawing.Point(208, 25);
+            this.label14.Location = new System.Drawing.Point(202, 25);
             this.label14.Name = "label14";
-            this.label14.Size = new System.Drawing.Size(42, 17);
+            this.label14.Size = new System.Drawing.Size(39, 17);
             this.label14.TabIndex = 4;
             this.label14.Text = "14-15";
             // 
             // txtJute1415
             // 
-            this.txtJute1415.Location = new System.Drawing.Point(256, 22);
+            this.txtJute1415.Location = new System.Drawing.Point(247, 22);
             this.txtJute1415.Name = "txtJute1415";
             this.txtJute1415.Size = new System.Drawing.Size(45, 23);
             this.txtJute1415.TabIndex = 5;
@@ -1320,15 +1321,15 @@ namespace SocietyModule
             // 
             this.label15.AutoSize = true;
             this.label15.ForeColor = System.Drawing.Color.Blue;
-            this.label15.Location = new System.Drawing.Point(307, 25);
+            this.label15.Location = new System.Drawing.Point(298, 25);
             this.label15.Name = "label15";
-            this.label15.Size = new System.Drawing.Size(42, 17);
+            this.label15.Size = new System.Drawing.Size(39, 17);
             this.label15.TabIndex = 6;
             this.label15.Text = "15-16";
             // 
             // txtJute1516
             // 
-            this.txtJute1516.Location = new System.Drawing.Point(355, 22);
+            this.txtJute1516.Location = new System.Drawing.Point(343, 22);
             this.txtJute1516.Name = "txtJute1516";
             this.txtJute1516.Size = new System.Drawing.Size(45, 23);
             this.txtJute1516.TabIndex = 7;
@@ -1341,15 +1342,15 @@ namespace SocietyModule
             // 
             this.label16.AutoSize = true;
             this.label16.ForeColor = System.Drawing.Color.Blue;
-            this.label16.Location = new System.Drawing.Point(406, 25);
+            this.label16.Location = new System.Drawing.Point(394, 25);
             this.label16.Name = "label16";
-            this.label16.Size = new System.Drawing.Size(42, 17);
+            this.label16.Size = new System.Drawing.Size(39, 17);
             this.label16.TabIndex = 8;
             this.label16.Text = "16-17";
             // 
             // txtJute1617
             // 
-            this.txtJute1617.Location = new System.Drawing.Point(454, 22);
+            this.txtJute1617.Location = new System.Drawing.Point(439, 22);
             this.txtJute1617.Name = "txtJute1617";
             this.txtJute1617.Size = new System.Drawing.Size(45, 23);
             this.txtJute1617.TabIndex = 9;
@@ -1362,15 +1363,15 @@ namespace SocietyModule
             // 
             this.label24.AutoSize = true;
             this.label24.ForeColor = System.Drawing.Color.Blue;
-            this.label24.Location = new System.Drawing.Point(505, 25);
+            this.label24.Location = new System.Drawing.Point(490, 25);
             this.label24.Name = "label24";
-            this.label24.Size = new System.Drawing.Size(125, 17);
+            this.label24.Size = new System.Drawing.Size(105, 17);
             this.label24.TabIndex = 10;
             this.label24.Text = "मिलर से एक भर्ती :";
             // 
             // txtJuteMillBags
             // 
-            this.txtJuteMillBags.Location = new System.Drawing.Point(636, 22);
+            this.txtJuteMillBags.Location = new System.Drawing.Point(601, 22);
             this.txtJuteMillBags.Name = "txtJuteMillBags";
             this.txtJuteMillBags.Size = new System.Drawing.Size(45, 23);
             this.txtJuteMillBags.TabIndex = 11;
@@ -1393,9 +1394,9 @@ namespace SocietyModule
             this.groupBox5.Controls.Add(this.label13);
             this.groupBox5.Controls.Add(this.txtJute1213);
             this.groupBox5.Controls.Add(this.label23);
-            this.groupBox5.Location = new System.Drawing.Point(10, 49);
+            this.groupBox5.Location = new System.Drawing.Point(10, 48);
             this.groupBox5.Name = "groupBox5";
-            this.groupBox5.Size = new System.Drawing.Size(691, 53);
+            this.groupBox5.Size = new System.Drawing.Size(656, 52);
             this.groupBox5.TabIndex = 6;
             this.groupBox5.TabStop = false;
             this.groupBox5.Text = "खरीफ वर्ष - जूट बारदाने";
@@ -1406,13 +1407,13 @@ namespace SocietyModule
             this.lblPDS.ForeColor = System.Drawing.Color.Blue;
             this.lblPDS.Location = new System.Drawing.Point(10, 25);
             this.lblPDS.Name = "lblPDS";
-            this.lblPDS.Size = new System.Drawing.Size(80, 17);
+            this.lblPDS.Size = new System.Drawing.Size(68, 17);
             this.lblPDS.TabIndex = 0;
             this.lblPDS.Text = "पी.डी.एस :";
             // 
             // txtPDSBags
             // 
-            this.txtPDSBags.Location = new System.Drawing.Point(96, 22);
+            this.txtPDSBags.Location = new System.Drawing.Point(84, 22);
             this.txtPDSBags.Name = "txtPDSBags";
             this.txtPDSBags.Size = new System.Drawing.Size(55, 23);
             this.txtPDSBags.TabIndex = 1;
@@ -1425,15 +1426,15 @@ namespace SocietyModule
             // 
             this.lblJUTE.AutoSize = true;
             this.lblJUTE.ForeColor = System.Drawing.Color.Blue;
-            this.lblJUTE.Location = new System.Drawing.Point(157, 25);
+            this.lblJUTE.Location = new System.Drawing.Point(145, 25);
             this.lblJUTE.Name = "lblJUTE";
-            this.lblJUTE.Size = new System.Drawing.Size(58, 17);
+            this.lblJUTE.Size = new System.Drawing.Size(49, 17);
             this.lblJUTE.TabIndex = 2;
             this.lblJUTE.Text = "नये जूट :";
             // 
             // txtJUTEBags
             // 
-            this.txtJUTEBags.Location = new System.Drawing.Point(221, 22);
+            this.txtJUTEBags.Location = new System.Drawing.Point(200, 22);
             this.txtJUTEBags.Name = "txtJUTEBags";
             this.txtJUTEBags.Size = new System.Drawing.Size(55, 23);
             this.txtJUTEBags.TabIndex = 3;
@@ -1446,15 +1447,15 @@ namespace SocietyModule
             // 
             this.lblJUTEOLD.AutoSize = true;
             this.lblJUTEOLD.ForeColor = System.Drawing.Color.Blue;
-            this.lblJUTEOLD.Location = new System.Drawing.Point(282, 25);
+            this.lblJUTEOLD.Location = new System.Drawing.Point(261, 25);
             this.lblJUTEOLD.Name = "lblJUTEOLD";
-            this.lblJUTEOLD.Size = new System.Drawing.Size(95, 17);
+            this.lblJUTEOLD.Size = new System.Drawing.Size(80, 17);
             this.lblJUTEOLD.TabIndex = 4;
             this.lblJUTEOLD.Text = "एक भर्ती जूट :";
             // 
             // txtJUTEOLDBags
             // 
-            this.txtJUTEOLDBags.Location = new System.Drawing.Point(383, 22);
+            this.txtJUTEOLDBags.Location = new System.Drawing.Point(347, 22);
             this.txtJUTEOLDBags.Name = "txtJUTEOLDBags";
             this.txtJUTEOLDBags.Size = new System.Drawing.Size(55, 23);
             this.txtJUTEOLDBags.TabIndex = 5;
@@ -1467,15 +1468,15 @@ namespace SocietyModule
             // 
             this.lblHDPE.AutoSize = true;
             this.lblHDPE.ForeColor = System.Drawing.Color.Blue;
-            this.lblHDPE.Location = new System.Drawing.Point(444, 25);
+            this.lblHDPE.Location = new System.Drawing.Point(408, 25);
             this.lblHDPE.Name = "lblHDPE";
-            this.lblHDPE.Size = new System.Drawing.Size(102, 17);
+            this.lblHDPE.Size = new System.Drawing.Size(87, 17);
             this.lblHDPE.TabIndex = 6;
             this.lblHDPE.Text = "एच.डी.पी.ई. :";
             // 
             // txtHDPEBags
             // 
-            this.txtHDPEBags.Location = new System.Drawing.Point(552, 22);
+            this.txtHDPEBags.Location = new System.Drawing.Point(501, 22);
             this.txtHDPEBags.Name = "txtHDPEBags";
             this.txtHDPEBags.Size = new System.Drawing.Size(55, 23);
             this.txtHDPEBags.TabIndex = 7;
@@ -1494,9 +1495,9 @@ namespace SocietyModule
             this.groupBox2.Controls.Add(this.lblJUTE);
             this.groupBox2.Controls.Add(this.txtPDSBags);
             this.groupBox2.Controls.Add(this.lblPDS);
-            this.groupBox2.Location = new System.Drawing.Point(10, 108);
+            this.groupBox2.Location = new System.Drawing.Point(10, 106);
             this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(617, 53);
+            this.groupBox2.Size = new System.Drawing.Size(566, 52);
             this.groupBox2.TabIndex = 7;
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "अन्य बारदाने";
@@ -1511,10 +1512,10 @@ namespace SocietyModule
             this.groupBoxBagsnMobileNo.Controls.Add(this.lblOldBags);
             this.groupBoxBagsnMobileNo.Controls.Add(this.txtNewBags);
             this.groupBoxBagsnMobileNo.Controls.Add(this.lblNewBags);
-            this.groupBoxBagsnMobileNo.Location = new System.Drawing.Point(8, 620);
+            this.groupBoxBagsnMobileNo.Location = new System.Drawing.Point(8, 498);
             this.groupBoxBagsnMobileNo.Name = "groupBoxBagsnMobileNo";
-            this.groupBoxBagsnMobileNo.Size = new System.Drawing.Size(729, 171);
-            this.groupBoxBagsnMobileNo.TabIndex = 13;
+            this.groupBoxBagsnMobileNo.Size = new System.Drawing.Size(711, 168);
+            this.groupBoxBagsnMobileNo.TabIndex = 12;
             this.groupBoxBagsnMobileNo.TabStop = false;
             this.groupBoxBagsnMobileNo.Text = "बारदाने एवं मोबाइल नम्बर";
             // 
@@ -1553,10 +1554,10 @@ namespace SocietyModule
             this.groupBoxButtons.Controls.Add(this.btnClose);
             this.groupBoxButtons.Controls.Add(this.btnSave);
             this.groupBoxButtons.Controls.Add(this.btnNew);
-            this.groupBoxButtons.Location = new System.Drawing.Point(743, 620);
+            this.groupBoxButtons.Location = new System.Drawing.Point(725, 498);
             this.groupBoxButtons.Name = "groupBoxButtons";
             this.groupBoxButtons.Size = new System.Drawing.Size(160, 134);
-            this.groupBoxButtons.TabIndex = 14;
+            this.groupBoxButtons.TabIndex = 13;
             this.groupBoxButtons.TabStop = false;
             this.groupBoxButtons.Text = "";
             // 
@@ -1565,22 +1566,21 @@ namespace SocietyModule
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(1038, 807);
+            this.ClientSize = new System.Drawing.Size(1022, 682);
             this.Controls.Add(this.groupBoxButtons);
             this.Controls.Add(this.groupBoxBagsnMobileNo);
             this.Controls.Add(this.groupBoxLoannNetPayment);
             this.Controls.Add(this.groupBoxPaddyDetails);
             this.Controls.Add(this.groupBox4);
             this.Controls.Add(this.groupBox3);
-            this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.groupBoxFarmerDetails);
-            this.Controls.Add(this.cmbParcheeNo);
-            this.Controls.Add(this.label12);
             this.Controls.Add(this.lblRecptNo);
             this.Controls.Add(this.lblRecptNoTitle);
+            this.Controls.Add(this.cmbParcheeNo);
+            this.Controls.Add(this.label12);
+            this.Controls.Add(this.lblHeading);
             this.Controls.Add(this.lblSocietyName);
             this.Controls.Add(this.lblSocietyNameTitle);
-            this.Controls.Add(this.lblHeading);
             this.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Name = "NewReceiptOfPaddy";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;

@@ -113,7 +113,7 @@ namespace SocietyModule.Tests
         {
             string code = "FC" + pc + digits;
             string soc = Table("select SocietyCode from Initial").Rows[0][0].ToString();
-            foreach (string t in new[] { "FarmerReg", "FarmerCreditBookNo", "Farmer_MoNo" })
+            foreach (string t in new[] { "FarmerReg", "FarmerCreditBookNo", "Farmer_MoNo", "ReceiptOfPaddy", "SourceFarmerLoan", "ChequeDelivery" })
                 Db("delete from " + t + " where FarmerCode='" + code + "'");
             Db("delete from Society_Details where vulocation='" + village + "'");
             Db("delete from VillageProductionStatus where vlocation='" + village + "'");
@@ -131,6 +131,7 @@ namespace SocietyModule.Tests
             if (Table("select * from BankMaster where BankName='State Bank'").Rows.Count == 0)
                 Db("insert into BankMaster (SNO, BankName) values (99,'State Bank')");
             Db("insert into FarmerCreditBookNo (FarmerCode, CreditBookNo, VLocationCode, RakbaOfPaddy, Transferred) values ('" + code + "','CB" + digits + "','" + village + "',2,'')");
+            new CommonTasks().updateStock();
             return code;
         }
 
@@ -271,6 +272,7 @@ namespace SocietyModule.Tests
         public void PayByCheque()
         {
             Db("delete from ChequeRolls where ChequeRollID='RCPT1'");
+            Db("delete from ChequeDelivery where ChequeNo like '3000%'");
             Db("update ChequeRolls set RollActive='F'");
             Db("insert into ChequeRolls (ChequeRollID, StartChequeNo, EndChequeNo, CurrentChequeNo, RollActive) values ('RCPT1','300001','300100','300001','A')");
             string farmer = Farmer("90006", "RCPV6");
@@ -313,6 +315,7 @@ namespace SocietyModule.Tests
             string farmer = Farmer("90008", "RCPV8");
             string no = Receive(farmer, "RCPV8", "10");
             DateTime day = DateTime.Today.AddDays(-3);
+            Db("delete from PaddyVoucherEntry where VoucherDate=#" + day.ToString("MM/dd/yyyy") + "#");
             Db("update ReceiptOfPaddy set DateOfReceipt=#" + day.ToString("MM/dd/yyyy") + "#, ChequeIssued='OP1' where ReceiveNo='" + no + "'");
             PaddyVoucherForm f = Open<PaddyVoucherForm>();
             DateTimePicker date = Ctl<DateTimePicker>(f, "DateOfTransaction");
