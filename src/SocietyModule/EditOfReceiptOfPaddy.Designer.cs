@@ -142,8 +142,8 @@ namespace SocietyModule
             this.btnSaveEdit = new System.Windows.Forms.Button();
             this.btnDelete = new System.Windows.Forms.Button();
             this.btnClose = new System.Windows.Forms.Button();
-            this.groupBoxButtons = new System.Windows.Forms.GroupBox();
             this.lblAsteriskNote = new System.Windows.Forms.Label();
+            this.groupBoxButtons = new System.Windows.Forms.GroupBox();
             this.groupBoxDateOfRecptSelection.SuspendLayout();
             this.groupBoxRecptNoFarmer.SuspendLayout();
             this.groupBox3.SuspendLayout();
@@ -162,7 +162,7 @@ namespace SocietyModule
             // 
             this.rdBtnShowAllRecptNos.AutoSize = true;
             this.rdBtnShowAllRecptNos.ForeColor = System.Drawing.Color.Blue;
-            this.rdBtnShowAllRecptNos.Location = new System.Drawing.Point(10, 8);
+            this.rdBtnShowAllRecptNos.Location = new System.Drawing.Point(10, 4);
             this.rdBtnShowAllRecptNos.Name = "rdBtnShowAllRecptNos";
             this.rdBtnShowAllRecptNos.Size = new System.Drawing.Size(125, 21);
             this.rdBtnShowAllRecptNos.TabIndex = 0;
@@ -175,7 +175,7 @@ namespace SocietyModule
             // 
             this.rdBtnSelectDate.AutoSize = true;
             this.rdBtnSelectDate.ForeColor = System.Drawing.Color.Blue;
-            this.rdBtnSelectDate.Location = new System.Drawing.Point(141, 8);
+            this.rdBtnSelectDate.Location = new System.Drawing.Point(141, 4);
             this.rdBtnSelectDate.Name = "rdBtnSelectDate";
             this.rdBtnSelectDate.Size = new System.Drawing.Size(94, 21);
             this.rdBtnSelectDate.TabIndex = 1;
@@ -187,7 +187,7 @@ namespace SocietyModule
             // 
             this.lblSelectDateOfReceipt.AutoSize = true;
             this.lblSelectDateOfReceipt.ForeColor = System.Drawing.Color.Blue;
-            this.lblSelectDateOfReceipt.Location = new System.Drawing.Point(241, 11);
+            this.lblSelectDateOfReceipt.Location = new System.Drawing.Point(241, 7);
             this.lblSelectDateOfReceipt.Name = "lblSelectDateOfReceipt";
             this.lblSelectDateOfReceipt.Size = new System.Drawing.Size(116, 17);
             this.lblSelectDateOfReceipt.TabIndex = 2;
@@ -198,7 +198,7 @@ namespace SocietyModule
             // 
             this.DateOfReceipt.CustomFormat = "dd/MM/yyyy";
             this.DateOfReceipt.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.DateOfReceipt.Location = new System.Drawing.Point(363, 6);
+            this.DateOfReceipt.Location = new System.Drawing.Point(363, 2);
             this.DateOfReceipt.Name = "DateOfReceipt";
             this.DateOfReceipt.Size = new System.Drawing.Size(110, 23);
             this.DateOfReceipt.TabIndex = 3;
@@ -213,7 +213,7 @@ namespace SocietyModule
             this.groupBoxDateOfRecptSelection.Controls.Add(this.rdBtnShowAllRecptNos);
             this.groupBoxDateOfRecptSelection.Location = new System.Drawing.Point(8, 0);
             this.groupBoxDateOfRecptSelection.Name = "groupBoxDateOfRecptSelection";
-            this.groupBoxDateOfRecptSelection.Size = new System.Drawing.Size(483, 38);
+            this.groupBoxDateOfRecptSelection.Size = new System.Drawing.Size(483, 33);
             this.groupBoxDateOfRecptSelection.TabIndex = 0;
             this.groupBoxDateOfRecptSelection.TabStop = false;
             this.groupBoxDateOfRecptSelection.Text = "";
@@ -281,7 +281,7 @@ namespace SocietyModule
             // 
             this.lblFarmerName.AutoSize = true;
             this.lblFarmerName.ForeColor = System.Drawing.Color.Blue;
-            this.lblFarmerName.Location = new System.Drawing.Point(10, 51);
+            this.lblFarmerName.Location = new System.Drawing.Point(10, 50);
             this.lblFarmerName.Name = "lblFarmerName";
             this.lblFarmerName.Size = new System.Drawing.Size(92, 17);
             this.lblFarmerName.TabIndex = 5;
@@ -289,7 +289,7 @@ namespace SocietyModule
             // 
             // txtFarmerName
             // 
-            this.txtFarmerName.Location = new System.Drawing.Point(180, 48);
+            this.txtFarmerName.Location = new System.Drawing.Point(180, 47);
             this.txtFarmerName.Name = "txtFarmerName";
             this.txtFarmerName.ReadOnly = true;
             this.txtFarmerName.Size = new System.Drawing.Size(250, 23);
@@ -300,7 +300,7 @@ namespace SocietyModule
             // 
             this.lblFHName.AutoSize = true;
             this.lblFHName.ForeColor = System.Drawing.Color.Blue;
-            this.lblFHName.Location = new System.Drawing.Point(10, 77);
+            this.lblFHName.Location = new System.Drawing.Point(10, 75);
             this.lblFHName.Name = "lblFHName";
             this.lblFHName.Size = new System.Drawing.Size(110, 17);
             this.lblFHName.TabIndex = 7;
@@ -308,7 +308,7 @@ namespace SocietyModule
             // 
             // txtFatherName
             // 
-            this.txtFatherName.Location = new System.Drawing.Point(180, 74);
+            this.txtFatherName.Location = new System.Drawing.Point(180, 72);
             this.txtFatherName.Name = "txtFatherName";
             this.txtFatherName.ReadOnly = true;
             this.txtFatherName.Size = new System.Drawing.Size(250, 23);
@@ -319,7 +319,7 @@ namespace SocietyModule
             // 
             this.label22.AutoSize = true;
             this.label22.ForeColor = System.Drawing.Color.Blue;
-            this.label22.Location = new System.Drawing.Point(440, 77);
+            this.label22.Location = new System.Drawing.Point(440, 75);
             this.label22.Name = "label22";
             this.label22.Size = new System.Drawing.Size(79, 17);
             this.label22.TabIndex = 9;
@@ -328,7 +328,7 @@ namespace SocietyModule
             // lblTokenNo
             // 
             this.lblTokenNo.ForeColor = System.Drawing.Color.Black;
-            this.lblTokenNo.Location = new System.Drawing.Point(525, 74);
+            this.lblTokenNo.Location = new System.Drawing.Point(525, 72);
             this.lblTokenNo.Name = "lblTokenNo";
             this.lblTokenNo.Size = new System.Drawing.Size(90, 22);
             this.lblTokenNo.TabIndex = 10;
@@ -338,7 +338,7 @@ namespace SocietyModule
             // 
             this.lblFarmerCode.AutoSize = true;
             this.lblFarmerCode.ForeColor = System.Drawing.Color.Blue;
-            this.lblFarmerCode.Location = new System.Drawing.Point(10, 103);
+            this.lblFarmerCode.Location = new System.Drawing.Point(10, 100);
             this.lblFarmerCode.Name = "lblFarmerCode";
             this.lblFarmerCode.Size = new System.Drawing.Size(73, 17);
             this.lblFarmerCode.TabIndex = 11;
@@ -346,7 +346,7 @@ namespace SocietyModule
             // 
             // txtFarmerCode
             // 
-            this.txtFarmerCode.Location = new System.Drawing.Point(180, 100);
+            this.txtFarmerCode.Location = new System.Drawing.Point(180, 97);
             this.txtFarmerCode.Name = "txtFarmerCode";
             this.txtFarmerCode.ReadOnly = true;
             this.txtFarmerCode.Size = new System.Drawing.Size(170, 23);
@@ -357,7 +357,7 @@ namespace SocietyModule
             // 
             this.lblVillageName.AutoSize = true;
             this.lblVillageName.ForeColor = System.Drawing.Color.Blue;
-            this.lblVillageName.Location = new System.Drawing.Point(360, 103);
+            this.lblVillageName.Location = new System.Drawing.Point(360, 100);
             this.lblVillageName.Name = "lblVillageName";
             this.lblVillageName.Size = new System.Drawing.Size(80, 17);
             this.lblVillageName.TabIndex = 13;
@@ -365,7 +365,7 @@ namespace SocietyModule
             // 
             // txtVillageName
             // 
-            this.txtVillageName.Location = new System.Drawing.Point(446, 100);
+            this.txtVillageName.Location = new System.Drawing.Point(446, 97);
             this.txtVillageName.Name = "txtVillageName";
             this.txtVillageName.ReadOnly = true;
             this.txtVillageName.Size = new System.Drawing.Size(160, 23);
@@ -376,7 +376,7 @@ namespace SocietyModule
             // 
             this.lblTotalRakba.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblTotalRakba.ForeColor = System.Drawing.Color.Blue;
-            this.lblTotalRakba.Location = new System.Drawing.Point(10, 126);
+            this.lblTotalRakba.Location = new System.Drawing.Point(10, 122);
             this.lblTotalRakba.Name = "lblTotalRakba";
             this.lblTotalRakba.Size = new System.Drawing.Size(250, 22);
             this.lblTotalRakba.TabIndex = 15;
@@ -384,7 +384,7 @@ namespace SocietyModule
             // 
             // txtTotalRakba
             // 
-            this.txtTotalRakba.Location = new System.Drawing.Point(266, 123);
+            this.txtTotalRakba.Location = new System.Drawing.Point(266, 119);
             this.txtTotalRakba.Name = "txtTotalRakba";
             this.txtTotalRakba.ReadOnly = true;
             this.txtTotalRakba.Size = new System.Drawing.Size(70, 23);
@@ -397,7 +397,7 @@ namespace SocietyModule
             // 
             this.lblRakbaOfPaddy.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblRakbaOfPaddy.ForeColor = System.Drawing.Color.Blue;
-            this.lblRakbaOfPaddy.Location = new System.Drawing.Point(340, 126);
+            this.lblRakbaOfPaddy.Location = new System.Drawing.Point(340, 122);
             this.lblRakbaOfPaddy.Name = "lblRakbaOfPaddy";
             this.lblRakbaOfPaddy.Size = new System.Drawing.Size(250, 22);
             this.lblRakbaOfPaddy.TabIndex = 17;
@@ -405,7 +405,7 @@ namespace SocietyModule
             // 
             // txtRakbaOfPaddy
             // 
-            this.txtRakbaOfPaddy.Location = new System.Drawing.Point(596, 123);
+            this.txtRakbaOfPaddy.Location = new System.Drawing.Point(596, 119);
             this.txtRakbaOfPaddy.Name = "txtRakbaOfPaddy";
             this.txtRakbaOfPaddy.ReadOnly = true;
             this.txtRakbaOfPaddy.Size = new System.Drawing.Size(70, 23);
@@ -418,7 +418,7 @@ namespace SocietyModule
             // 
             this.lblAdhiyaRakba.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblAdhiyaRakba.ForeColor = System.Drawing.Color.Blue;
-            this.lblAdhiyaRakba.Location = new System.Drawing.Point(10, 152);
+            this.lblAdhiyaRakba.Location = new System.Drawing.Point(10, 147);
             this.lblAdhiyaRakba.Name = "lblAdhiyaRakba";
             this.lblAdhiyaRakba.Size = new System.Drawing.Size(250, 22);
             this.lblAdhiyaRakba.TabIndex = 19;
@@ -426,7 +426,7 @@ namespace SocietyModule
             // 
             // txtAdhiyaRakba
             // 
-            this.txtAdhiyaRakba.Location = new System.Drawing.Point(266, 149);
+            this.txtAdhiyaRakba.Location = new System.Drawing.Point(266, 144);
             this.txtAdhiyaRakba.Name = "txtAdhiyaRakba";
             this.txtAdhiyaRakba.ReadOnly = true;
             this.txtAdhiyaRakba.Size = new System.Drawing.Size(70, 23);
@@ -439,7 +439,7 @@ namespace SocietyModule
             // 
             this.label23.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label23.ForeColor = System.Drawing.Color.Blue;
-            this.label23.Location = new System.Drawing.Point(340, 152);
+            this.label23.Location = new System.Drawing.Point(340, 147);
             this.label23.Name = "label23";
             this.label23.Size = new System.Drawing.Size(250, 22);
             this.label23.TabIndex = 21;
@@ -447,7 +447,7 @@ namespace SocietyModule
             // 
             // txtTotalRakbaofPaddy
             // 
-            this.txtTotalRakbaofPaddy.Location = new System.Drawing.Point(596, 149);
+            this.txtTotalRakbaofPaddy.Location = new System.Drawing.Point(596, 144);
             this.txtTotalRakbaofPaddy.Name = "txtTotalRakbaofPaddy";
             this.txtTotalRakbaofPaddy.ReadOnly = true;
             this.txtTotalRakbaofPaddy.Size = new System.Drawing.Size(70, 23);
@@ -459,7 +459,7 @@ namespace SocietyModule
             // 
             this.lblTotalPaddySold.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblTotalPaddySold.ForeColor = System.Drawing.Color.Blue;
-            this.lblTotalPaddySold.Location = new System.Drawing.Point(10, 178);
+            this.lblTotalPaddySold.Location = new System.Drawing.Point(10, 172);
             this.lblTotalPaddySold.Name = "lblTotalPaddySold";
             this.lblTotalPaddySold.Size = new System.Drawing.Size(250, 22);
             this.lblTotalPaddySold.TabIndex = 23;
@@ -467,7 +467,7 @@ namespace SocietyModule
             // 
             // txtTotalPaddySold
             // 
-            this.txtTotalPaddySold.Location = new System.Drawing.Point(266, 175);
+            this.txtTotalPaddySold.Location = new System.Drawing.Point(266, 169);
             this.txtTotalPaddySold.Name = "txtTotalPaddySold";
             this.txtTotalPaddySold.ReadOnly = true;
             this.txtTotalPaddySold.Size = new System.Drawing.Size(70, 23);
@@ -479,7 +479,7 @@ namespace SocietyModule
             // lblSoldPaddy
             // 
             this.lblSoldPaddy.ForeColor = System.Drawing.Color.Green;
-            this.lblSoldPaddy.Location = new System.Drawing.Point(340, 178);
+            this.lblSoldPaddy.Location = new System.Drawing.Point(340, 172);
             this.lblSoldPaddy.Name = "lblSoldPaddy";
             this.lblSoldPaddy.Size = new System.Drawing.Size(60, 22);
             this.lblSoldPaddy.TabIndex = 25;
@@ -489,7 +489,7 @@ namespace SocietyModule
             // 
             this.label40.AutoSize = true;
             this.label40.ForeColor = System.Drawing.Color.Blue;
-            this.label40.Location = new System.Drawing.Point(10, 207);
+            this.label40.Location = new System.Drawing.Point(10, 200);
             this.label40.Name = "label40";
             this.label40.Size = new System.Drawing.Size(110, 17);
             this.label40.TabIndex = 26;
@@ -498,7 +498,7 @@ namespace SocietyModule
             // lblCreditBookNo
             // 
             this.lblCreditBookNo.ForeColor = System.Drawing.Color.Black;
-            this.lblCreditBookNo.Location = new System.Drawing.Point(180, 204);
+            this.lblCreditBookNo.Location = new System.Drawing.Point(180, 197);
             this.lblCreditBookNo.Name = "lblCreditBookNo";
             this.lblCreditBookNo.Size = new System.Drawing.Size(250, 22);
             this.lblCreditBookNo.TabIndex = 27;
@@ -508,7 +508,7 @@ namespace SocietyModule
             // 
             this.lblTaulPatrakNo.AutoSize = true;
             this.lblTaulPatrakNo.ForeColor = System.Drawing.Color.Blue;
-            this.lblTaulPatrakNo.Location = new System.Drawing.Point(450, 207);
+            this.lblTaulPatrakNo.Location = new System.Drawing.Point(450, 200);
             this.lblTaulPatrakNo.Name = "lblTaulPatrakNo";
             this.lblTaulPatrakNo.Size = new System.Drawing.Size(104, 17);
             this.lblTaulPatrakNo.TabIndex = 28;
@@ -516,7 +516,7 @@ namespace SocietyModule
             // 
             // txtTaulPatrakNo
             // 
-            this.txtTaulPatrakNo.Location = new System.Drawing.Point(566, 204);
+            this.txtTaulPatrakNo.Location = new System.Drawing.Point(566, 197);
             this.txtTaulPatrakNo.MaxLength = 10;
             this.txtTaulPatrakNo.Name = "txtTaulPatrakNo";
             this.txtTaulPatrakNo.Size = new System.Drawing.Size(100, 23);
@@ -554,9 +554,9 @@ namespace SocietyModule
             this.groupBoxRecptNoFarmer.Controls.Add(this.lblDateOfReceipt);
             this.groupBoxRecptNoFarmer.Controls.Add(this.cmbReceiptNo);
             this.groupBoxRecptNoFarmer.Controls.Add(this.lblRecptNo);
-            this.groupBoxRecptNoFarmer.Location = new System.Drawing.Point(8, 44);
+            this.groupBoxRecptNoFarmer.Location = new System.Drawing.Point(8, 39);
             this.groupBoxRecptNoFarmer.Name = "groupBoxRecptNoFarmer";
-            this.groupBoxRecptNoFarmer.Size = new System.Drawing.Size(730, 234);
+            this.groupBoxRecptNoFarmer.Size = new System.Drawing.Size(730, 226);
             this.groupBoxRecptNoFarmer.TabIndex = 2;
             this.groupBoxRecptNoFarmer.TabStop = false;
             this.groupBoxRecptNoFarmer.Text = "प्राप्ति एवं किसान का विवरण";
@@ -584,7 +584,7 @@ namespace SocietyModule
             // 
             this.label18.AutoSize = true;
             this.label18.ForeColor = System.Drawing.Color.Blue;
-            this.label18.Location = new System.Drawing.Point(10, 51);
+            this.label18.Location = new System.Drawing.Point(10, 50);
             this.label18.Name = "label18";
             this.label18.Size = new System.Drawing.Size(143, 17);
             this.label18.TabIndex = 2;
@@ -592,7 +592,7 @@ namespace SocietyModule
             // 
             // txtCreditBookRakba
             // 
-            this.txtCreditBookRakba.Location = new System.Drawing.Point(159, 48);
+            this.txtCreditBookRakba.Location = new System.Drawing.Point(159, 47);
             this.txtCreditBookRakba.Name = "txtCreditBookRakba";
             this.txtCreditBookRakba.ReadOnly = true;
             this.txtCreditBookRakba.Size = new System.Drawing.Size(70, 23);
@@ -604,7 +604,7 @@ namespace SocietyModule
             // 
             this.label14.AutoSize = true;
             this.label14.ForeColor = System.Drawing.Color.Blue;
-            this.label14.Location = new System.Drawing.Point(10, 77);
+            this.label14.Location = new System.Drawing.Point(10, 75);
             this.label14.Name = "label14";
             this.label14.Size = new System.Drawing.Size(143, 17);
             this.label14.TabIndex = 4;
@@ -612,7 +612,7 @@ namespace SocietyModule
             // 
             // txtCreditBookWisePaddySold
             // 
-            this.txtCreditBookWisePaddySold.Location = new System.Drawing.Point(159, 74);
+            this.txtCreditBookWisePaddySold.Location = new System.Drawing.Point(159, 72);
             this.txtCreditBookWisePaddySold.Name = "txtCreditBookWisePaddySold";
             this.txtCreditBookWisePaddySold.ReadOnly = true;
             this.txtCreditBookWisePaddySold.Size = new System.Drawing.Size(70, 23);
@@ -628,9 +628,9 @@ namespace SocietyModule
             this.groupBox3.Controls.Add(this.label18);
             this.groupBox3.Controls.Add(this.cmbFarmerVillage);
             this.groupBox3.Controls.Add(this.label19);
-            this.groupBox3.Location = new System.Drawing.Point(750, 44);
+            this.groupBox3.Location = new System.Drawing.Point(750, 39);
             this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(250, 104);
+            this.groupBox3.Size = new System.Drawing.Size(250, 101);
             this.groupBox3.TabIndex = 3;
             this.groupBox3.TabStop = false;
             this.groupBox3.Text = "ऋण पुस्तिका अनुसार";
@@ -667,7 +667,7 @@ namespace SocietyModule
             // 
             // txtTokenPaddyM
             // 
-            this.txtTokenPaddyM.Location = new System.Drawing.Point(10, 48);
+            this.txtTokenPaddyM.Location = new System.Drawing.Point(10, 47);
             this.txtTokenPaddyM.Name = "txtTokenPaddyM";
             this.txtTokenPaddyM.ReadOnly = true;
             this.txtTokenPaddyM.Size = new System.Drawing.Size(70, 23);
@@ -678,7 +678,7 @@ namespace SocietyModule
             // 
             // txtTokenPaddyP
             // 
-            this.txtTokenPaddyP.Location = new System.Drawing.Point(86, 48);
+            this.txtTokenPaddyP.Location = new System.Drawing.Point(86, 47);
             this.txtTokenPaddyP.Name = "txtTokenPaddyP";
             this.txtTokenPaddyP.ReadOnly = true;
             this.txtTokenPaddyP.Size = new System.Drawing.Size(70, 23);
@@ -689,7 +689,7 @@ namespace SocietyModule
             // 
             // txtTokenPaddyS
             // 
-            this.txtTokenPaddyS.Location = new System.Drawing.Point(162, 48);
+            this.txtTokenPaddyS.Location = new System.Drawing.Point(162, 47);
             this.txtTokenPaddyS.Name = "txtTokenPaddyS";
             this.txtTokenPaddyS.ReadOnly = true;
             this.txtTokenPaddyS.Size = new System.Drawing.Size(70, 23);
@@ -706,9 +706,9 @@ namespace SocietyModule
             this.groupBox4.Controls.Add(this.label16);
             this.groupBox4.Controls.Add(this.label21);
             this.groupBox4.Controls.Add(this.label20);
-            this.groupBox4.Location = new System.Drawing.Point(750, 154);
+            this.groupBox4.Location = new System.Drawing.Point(750, 146);
             this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Size = new System.Drawing.Size(242, 78);
+            this.groupBox4.Size = new System.Drawing.Size(242, 76);
             this.groupBox4.TabIndex = 4;
             this.groupBox4.TabStop = false;
             this.groupBox4.Text = "टोकन में धान की मात्रा (क्विं. में)";
@@ -787,7 +787,7 @@ namespace SocietyModule
             // 
             this.label4.AutoSize = true;
             this.label4.ForeColor = System.Drawing.Color.Blue;
-            this.label4.Location = new System.Drawing.Point(10, 51);
+            this.label4.Location = new System.Drawing.Point(10, 50);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(67, 17);
             this.label4.TabIndex = 7;
@@ -796,7 +796,7 @@ namespace SocietyModule
             // lblRateMota
             // 
             this.lblRateMota.ForeColor = System.Drawing.Color.Black;
-            this.lblRateMota.Location = new System.Drawing.Point(110, 48);
+            this.lblRateMota.Location = new System.Drawing.Point(110, 47);
             this.lblRateMota.Name = "lblRateMota";
             this.lblRateMota.Size = new System.Drawing.Size(130, 22);
             this.lblRateMota.TabIndex = 8;
@@ -804,7 +804,7 @@ namespace SocietyModule
             // 
             // txtPaddyMota
             // 
-            this.txtPaddyMota.Location = new System.Drawing.Point(245, 48);
+            this.txtPaddyMota.Location = new System.Drawing.Point(245, 47);
             this.txtPaddyMota.Name = "txtPaddyMota";
             this.txtPaddyMota.Size = new System.Drawing.Size(80, 23);
             this.txtPaddyMota.TabIndex = 9;
@@ -815,7 +815,7 @@ namespace SocietyModule
             // 
             // txtMoisture_Mota
             // 
-            this.txtMoisture_Mota.Location = new System.Drawing.Point(330, 48);
+            this.txtMoisture_Mota.Location = new System.Drawing.Point(330, 47);
             this.txtMoisture_Mota.Name = "txtMoisture_Mota";
             this.txtMoisture_Mota.Size = new System.Drawing.Size(65, 23);
             this.txtMoisture_Mota.TabIndex = 10;
@@ -826,7 +826,7 @@ namespace SocietyModule
             // 
             // txtBagsMota
             // 
-            this.txtBagsMota.Location = new System.Drawing.Point(400, 48);
+            this.txtBagsMota.Location = new System.Drawing.Point(400, 47);
             this.txtBagsMota.Name = "txtBagsMota";
             this.txtBagsMota.Size = new System.Drawing.Size(60, 23);
             this.txtBagsMota.TabIndex = 11;
@@ -836,7 +836,7 @@ namespace SocietyModule
             // 
             // txtAmountMota
             // 
-            this.txtAmountMota.Location = new System.Drawing.Point(465, 48);
+            this.txtAmountMota.Location = new System.Drawing.Point(465, 47);
             this.txtAmountMota.Name = "txtAmountMota";
             this.txtAmountMota.ReadOnly = true;
             this.txtAmountMota.Size = new System.Drawing.Size(100, 23);
@@ -849,7 +849,7 @@ namespace SocietyModule
             // 
             this.label5.AutoSize = true;
             this.label5.ForeColor = System.Drawing.Color.Blue;
-            this.label5.Location = new System.Drawing.Point(10, 77);
+            this.label5.Location = new System.Drawing.Point(10, 75);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(67, 17);
             this.label5.TabIndex = 13;
@@ -858,7 +858,7 @@ namespace SocietyModule
             // lblRatePatla
             // 
             this.lblRatePatla.ForeColor = System.Drawing.Color.Black;
-            this.lblRatePatla.Location = new System.Drawing.Point(110, 74);
+            this.lblRatePatla.Location = new System.Drawing.Point(110, 72);
             this.lblRatePatla.Name = "lblRatePatla";
             this.lblRatePatla.Size = new System.Drawing.Size(130, 22);
             this.lblRatePatla.TabIndex = 14;
@@ -866,7 +866,7 @@ namespace SocietyModule
             // 
             // txtPaddyPatla
             // 
-            this.txtPaddyPatla.Location = new System.Drawing.Point(245, 74);
+            this.txtPaddyPatla.Location = new System.Drawing.Point(245, 72);
             this.txtPaddyPatla.Name = "txtPaddyPatla";
             this.txtPaddyPatla.Size = new System.Drawing.Size(80, 23);
             this.txtPaddyPatla.TabIndex = 15;
@@ -877,7 +877,7 @@ namespace SocietyModule
             // 
             // txtMoisture_Patla
             // 
-            this.txtMoisture_Patla.Location = new System.Drawing.Point(330, 74);
+            this.txtMoisture_Patla.Location = new System.Drawing.Point(330, 72);
             this.txtMoisture_Patla.Name = "txtMoisture_Patla";
             this.txtMoisture_Patla.Size = new System.Drawing.Size(65, 23);
             this.txtMoisture_Patla.TabIndex = 16;
@@ -888,7 +888,7 @@ namespace SocietyModule
             // 
             // txtBagsPatla
             // 
-            this.txtBagsPatla.Location = new System.Drawing.Point(400, 74);
+            this.txtBagsPatla.Location = new System.Drawing.Point(400, 72);
             this.txtBagsPatla.Name = "txtBagsPatla";
             this.txtBagsPatla.Size = new System.Drawing.Size(60, 23);
             this.txtBagsPatla.TabIndex = 17;
@@ -898,7 +898,7 @@ namespace SocietyModule
             // 
             // txtAmountPatla
             // 
-            this.txtAmountPatla.Location = new System.Drawing.Point(465, 74);
+            this.txtAmountPatla.Location = new System.Drawing.Point(465, 72);
             this.txtAmountPatla.Name = "txtAmountPatla";
             this.txtAmountPatla.ReadOnly = true;
             this.txtAmountPatla.Size = new System.Drawing.Size(100, 23);
@@ -911,7 +911,7 @@ namespace SocietyModule
             // 
             this.label6.AutoSize = true;
             this.label6.ForeColor = System.Drawing.Color.Blue;
-            this.label6.Location = new System.Drawing.Point(10, 103);
+            this.label6.Location = new System.Drawing.Point(10, 100);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(67, 17);
             this.label6.TabIndex = 19;
@@ -920,7 +920,7 @@ namespace SocietyModule
             // lblRateSarna
             // 
             this.lblRateSarna.ForeColor = System.Drawing.Color.Black;
-            this.lblRateSarna.Location = new System.Drawing.Point(110, 100);
+            this.lblRateSarna.Location = new System.Drawing.Point(110, 97);
             this.lblRateSarna.Name = "lblRateSarna";
             this.lblRateSarna.Size = new System.Drawing.Size(130, 22);
             this.lblRateSarna.TabIndex = 20;
@@ -928,7 +928,7 @@ namespace SocietyModule
             // 
             // txtPaddySarna
             // 
-            this.txtPaddySarna.Location = new System.Drawing.Point(245, 100);
+            this.txtPaddySarna.Location = new System.Drawing.Point(245, 97);
             this.txtPaddySarna.Name = "txtPaddySarna";
             this.txtPaddySarna.Size = new System.Drawing.Size(80, 23);
             this.txtPaddySarna.TabIndex = 21;
@@ -939,7 +939,7 @@ namespace SocietyModule
             // 
             // txtMoisture_Sarna
             // 
-            this.txtMoisture_Sarna.Location = new System.Drawing.Point(330, 100);
+            this.txtMoisture_Sarna.Location = new System.Drawing.Point(330, 97);
             this.txtMoisture_Sarna.Name = "txtMoisture_Sarna";
             this.txtMoisture_Sarna.Size = new System.Drawing.Size(65, 23);
             this.txtMoisture_Sarna.TabIndex = 22;
@@ -950,7 +950,7 @@ namespace SocietyModule
             // 
             // txtBagsSarna
             // 
-            this.txtBagsSarna.Location = new System.Drawing.Point(400, 100);
+            this.txtBagsSarna.Location = new System.Drawing.Point(400, 97);
             this.txtBagsSarna.Name = "txtBagsSarna";
             this.txtBagsSarna.Size = new System.Drawing.Size(60, 23);
             this.txtBagsSarna.TabIndex = 23;
@@ -960,7 +960,7 @@ namespace SocietyModule
             // 
             // txtAmountSarna
             // 
-            this.txtAmountSarna.Location = new System.Drawing.Point(465, 100);
+            this.txtAmountSarna.Location = new System.Drawing.Point(465, 97);
             this.txtAmountSarna.Name = "txtAmountSarna";
             this.txtAmountSarna.ReadOnly = true;
             this.txtAmountSarna.Size = new System.Drawing.Size(100, 23);
@@ -973,7 +973,7 @@ namespace SocietyModule
             // 
             this.label29.AutoSize = true;
             this.label29.ForeColor = System.Drawing.Color.Gray;
-            this.label29.Location = new System.Drawing.Point(10, 129);
+            this.label29.Location = new System.Drawing.Point(10, 125);
             this.label29.Name = "label29";
             this.label29.Size = new System.Drawing.Size(118, 17);
             this.label29.TabIndex = 25;
@@ -983,7 +983,7 @@ namespace SocietyModule
             // 
             this.label7.AutoSize = true;
             this.label7.ForeColor = System.Drawing.Color.Blue;
-            this.label7.Location = new System.Drawing.Point(330, 129);
+            this.label7.Location = new System.Drawing.Point(330, 125);
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(61, 17);
             this.label7.TabIndex = 26;
@@ -991,7 +991,7 @@ namespace SocietyModule
             // 
             // txtTotalAmount
             // 
-            this.txtTotalAmount.Location = new System.Drawing.Point(465, 126);
+            this.txtTotalAmount.Location = new System.Drawing.Point(465, 122);
             this.txtTotalAmount.Name = "txtTotalAmount";
             this.txtTotalAmount.ReadOnly = true;
             this.txtTotalAmount.Size = new System.Drawing.Size(100, 23);
@@ -1030,9 +1030,9 @@ namespace SocietyModule
             this.groupBoxPaddyDetails.Controls.Add(this.label25);
             this.groupBoxPaddyDetails.Controls.Add(this.label24);
             this.groupBoxPaddyDetails.Controls.Add(this.label15);
-            this.groupBoxPaddyDetails.Location = new System.Drawing.Point(8, 284);
+            this.groupBoxPaddyDetails.Location = new System.Drawing.Point(8, 271);
             this.groupBoxPaddyDetails.Name = "groupBoxPaddyDetails";
-            this.groupBoxPaddyDetails.Size = new System.Drawing.Size(575, 156);
+            this.groupBoxPaddyDetails.Size = new System.Drawing.Size(575, 151);
             this.groupBoxPaddyDetails.TabIndex = 5;
             this.groupBoxPaddyDetails.TabStop = false;
             this.groupBoxPaddyDetails.Text = "धान का विवरण - दर (रु. प्रति क्विं.) : समर्थन मूल्य ";
@@ -1073,7 +1073,7 @@ namespace SocietyModule
             // 
             this.label8.AutoSize = true;
             this.label8.ForeColor = System.Drawing.Color.Blue;
-            this.label8.Location = new System.Drawing.Point(10, 51);
+            this.label8.Location = new System.Drawing.Point(10, 50);
             this.label8.Name = "label8";
             this.label8.Size = new System.Drawing.Size(141, 17);
             this.label8.TabIndex = 3;
@@ -1081,7 +1081,7 @@ namespace SocietyModule
             // 
             // txtAmountAgainstCredit
             // 
-            this.txtAmountAgainstCredit.Location = new System.Drawing.Point(240, 48);
+            this.txtAmountAgainstCredit.Location = new System.Drawing.Point(240, 47);
             this.txtAmountAgainstCredit.Name = "txtAmountAgainstCredit";
             this.txtAmountAgainstCredit.Size = new System.Drawing.Size(90, 23);
             this.txtAmountAgainstCredit.TabIndex = 4;
@@ -1094,7 +1094,7 @@ namespace SocietyModule
             // 
             this.lblAsterisk2.AutoSize = true;
             this.lblAsterisk2.ForeColor = System.Drawing.Color.Red;
-            this.lblAsterisk2.Location = new System.Drawing.Point(336, 51);
+            this.lblAsterisk2.Location = new System.Drawing.Point(336, 50);
             this.lblAsterisk2.Name = "lblAsterisk2";
             this.lblAsterisk2.Size = new System.Drawing.Size(12, 17);
             this.lblAsterisk2.TabIndex = 5;
@@ -1104,7 +1104,7 @@ namespace SocietyModule
             // 
             this.label2.AutoSize = true;
             this.label2.ForeColor = System.Drawing.Color.Blue;
-            this.label2.Location = new System.Drawing.Point(10, 77);
+            this.label2.Location = new System.Drawing.Point(10, 75);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(159, 17);
             this.label2.TabIndex = 6;
@@ -1112,7 +1112,7 @@ namespace SocietyModule
             // 
             // txtJilaSahakariBankLoan
             // 
-            this.txtJilaSahakariBankLoan.Location = new System.Drawing.Point(240, 74);
+            this.txtJilaSahakariBankLoan.Location = new System.Drawing.Point(240, 72);
             this.txtJilaSahakariBankLoan.Name = "txtJilaSahakariBankLoan";
             this.txtJilaSahakariBankLoan.ReadOnly = true;
             this.txtJilaSahakariBankLoan.Size = new System.Drawing.Size(90, 23);
@@ -1125,7 +1125,7 @@ namespace SocietyModule
             // 
             this.label13.AutoSize = true;
             this.label13.ForeColor = System.Drawing.Color.Blue;
-            this.label13.Location = new System.Drawing.Point(336, 77);
+            this.label13.Location = new System.Drawing.Point(336, 75);
             this.label13.Name = "label13";
             this.label13.Size = new System.Drawing.Size(18, 17);
             this.label13.TabIndex = 8;
@@ -1135,7 +1135,7 @@ namespace SocietyModule
             // 
             this.label1.AutoSize = true;
             this.label1.ForeColor = System.Drawing.Color.Blue;
-            this.label1.Location = new System.Drawing.Point(10, 103);
+            this.label1.Location = new System.Drawing.Point(10, 100);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(153, 17);
             this.label1.TabIndex = 9;
@@ -1143,7 +1143,7 @@ namespace SocietyModule
             // 
             // txtAmountAgainstJilaSahakariBankCredit
             // 
-            this.txtAmountAgainstJilaSahakariBankCredit.Location = new System.Drawing.Point(240, 100);
+            this.txtAmountAgainstJilaSahakariBankCredit.Location = new System.Drawing.Point(240, 97);
             this.txtAmountAgainstJilaSahakariBankCredit.Name = "txtAmountAgainstJilaSahakariBankCredit";
             this.txtAmountAgainstJilaSahakariBankCredit.Size = new System.Drawing.Size(90, 23);
             this.txtAmountAgainstJilaSahakariBankCredit.TabIndex = 10;
@@ -1156,7 +1156,7 @@ namespace SocietyModule
             // 
             this.label9.AutoSize = true;
             this.label9.ForeColor = System.Drawing.Color.Blue;
-            this.label9.Location = new System.Drawing.Point(10, 129);
+            this.label9.Location = new System.Drawing.Point(10, 125);
             this.label9.Name = "label9";
             this.label9.Size = new System.Drawing.Size(79, 17);
             this.label9.TabIndex = 11;
@@ -1165,7 +1165,7 @@ namespace SocietyModule
             // txtNetPayment
             // 
             this.txtNetPayment.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtNetPayment.Location = new System.Drawing.Point(240, 126);
+            this.txtNetPayment.Location = new System.Drawing.Point(240, 122);
             this.txtNetPayment.Name = "txtNetPayment";
             this.txtNetPayment.ReadOnly = true;
             this.txtNetPayment.Size = new System.Drawing.Size(90, 23);
@@ -1178,7 +1178,7 @@ namespace SocietyModule
             // 
             this.lblModeofPayment.AutoSize = true;
             this.lblModeofPayment.ForeColor = System.Drawing.Color.Blue;
-            this.lblModeofPayment.Location = new System.Drawing.Point(10, 155);
+            this.lblModeofPayment.Location = new System.Drawing.Point(10, 150);
             this.lblModeofPayment.Name = "lblModeofPayment";
             this.lblModeofPayment.Size = new System.Drawing.Size(104, 17);
             this.lblModeofPayment.TabIndex = 13;
@@ -1211,9 +1211,9 @@ namespace SocietyModule
             // 
             this.groupBox1.Controls.Add(this.rdBankScroll);
             this.groupBox1.Controls.Add(this.rdCheque);
-            this.groupBox1.Location = new System.Drawing.Point(120, 144);
+            this.groupBox1.Location = new System.Drawing.Point(120, 139);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(202, 40);
+            this.groupBox1.Size = new System.Drawing.Size(202, 39);
             this.groupBox1.TabIndex = 14;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "";
@@ -1235,9 +1235,9 @@ namespace SocietyModule
             this.groupBoxLoannNetPayment.Controls.Add(this.label3);
             this.groupBoxLoannNetPayment.Controls.Add(this.txtOutstandingLoan);
             this.groupBoxLoannNetPayment.Controls.Add(this.label12);
-            this.groupBoxLoannNetPayment.Location = new System.Drawing.Point(589, 284);
+            this.groupBoxLoannNetPayment.Location = new System.Drawing.Point(589, 271);
             this.groupBoxLoannNetPayment.Name = "groupBoxLoannNetPayment";
-            this.groupBoxLoannNetPayment.Size = new System.Drawing.Size(364, 202);
+            this.groupBoxLoannNetPayment.Size = new System.Drawing.Size(364, 196);
             this.groupBoxLoannNetPayment.TabIndex = 6;
             this.groupBoxLoannNetPayment.TabStop = false;
             this.groupBoxLoannNetPayment.Text = "ऋण वसूली एवं भुगतान (रु.पै. में)";
@@ -1306,7 +1306,7 @@ namespace SocietyModule
             // 
             this.label30.AutoSize = true;
             this.label30.ForeColor = System.Drawing.Color.Blue;
-            this.label30.Location = new System.Drawing.Point(10, 25);
+            this.label30.Location = new System.Drawing.Point(10, 21);
             this.label30.Name = "label30";
             this.label30.Size = new System.Drawing.Size(39, 17);
             this.label30.TabIndex = 0;
@@ -1314,7 +1314,7 @@ namespace SocietyModule
             // 
             // txtJute1213
             // 
-            this.txtJute1213.Location = new System.Drawing.Point(55, 22);
+            this.txtJute1213.Location = new System.Drawing.Point(55, 18);
             this.txtJute1213.Name = "txtJute1213";
             this.txtJute1213.Size = new System.Drawing.Size(45, 23);
             this.txtJute1213.TabIndex = 1;
@@ -1327,7 +1327,7 @@ namespace SocietyModule
             // 
             this.label34.AutoSize = true;
             this.label34.ForeColor = System.Drawing.Color.Blue;
-            this.label34.Location = new System.Drawing.Point(106, 25);
+            this.label34.Location = new System.Drawing.Point(106, 21);
             this.label34.Name = "label34";
             this.label34.Size = new System.Drawing.Size(39, 17);
             this.label34.TabIndex = 2;
@@ -1335,7 +1335,7 @@ namespace SocietyModule
             // 
             // txtJute1314
             // 
-            this.txtJute1314.Location = new System.Drawing.Point(151, 22);
+            this.txtJute1314.Location = new System.Drawing.Point(151, 18);
             this.txtJute1314.Name = "txtJute1314";
             this.txtJute1314.Size = new System.Drawing.Size(45, 23);
             this.txtJute1314.TabIndex = 3;
@@ -1348,7 +1348,7 @@ namespace SocietyModule
             // 
             this.label33.AutoSize = true;
             this.label33.ForeColor = System.Drawing.Color.Blue;
-            this.label33.Location = new System.Drawing.Point(202, 25);
+            this.label33.Location = new System.Drawing.Point(202, 21);
             this.label33.Name = "label33";
             this.label33.Size = new System.Drawing.Size(39, 17);
             this.label33.TabIndex = 4;
@@ -1356,7 +1356,7 @@ namespace SocietyModule
             // 
             // txtJute1415
             // 
-            this.txtJute1415.Location = new System.Drawing.Point(247, 22);
+            this.txtJute1415.Location = new System.Drawing.Point(247, 18);
             this.txtJute1415.Name = "txtJute1415";
             this.txtJute1415.Size = new System.Drawing.Size(45, 23);
             this.txtJute1415.TabIndex = 5;
@@ -1369,7 +1369,7 @@ namespace SocietyModule
             // 
             this.label32.AutoSize = true;
             this.label32.ForeColor = System.Drawing.Color.Blue;
-            this.label32.Location = new System.Drawing.Point(298, 25);
+            this.label32.Location = new System.Drawing.Point(298, 21);
             this.label32.Name = "label32";
             this.label32.Size = new System.Drawing.Size(39, 17);
             this.label32.TabIndex = 6;
@@ -1377,7 +1377,7 @@ namespace SocietyModule
             // 
             // txtJute1516
             // 
-            this.txtJute1516.Location = new System.Drawing.Point(343, 22);
+            this.txtJute1516.Location = new System.Drawing.Point(343, 18);
             this.txtJute1516.Name = "txtJute1516";
             this.txtJute1516.Size = new System.Drawing.Size(45, 23);
             this.txtJute1516.TabIndex = 7;
@@ -1390,7 +1390,7 @@ namespace SocietyModule
             // 
             this.label31.AutoSize = true;
             this.label31.ForeColor = System.Drawing.Color.Blue;
-            this.label31.Location = new System.Drawing.Point(394, 25);
+            this.label31.Location = new System.Drawing.Point(394, 21);
             this.label31.Name = "label31";
             this.label31.Size = new System.Drawing.Size(39, 17);
             this.label31.TabIndex = 8;
@@ -1398,7 +1398,7 @@ namespace SocietyModule
             // 
             // txtJute1617
             // 
-            this.txtJute1617.Location = new System.Drawing.Point(439, 22);
+            this.txtJute1617.Location = new System.Drawing.Point(439, 18);
             this.txtJute1617.Name = "txtJute1617";
             this.txtJute1617.Size = new System.Drawing.Size(45, 23);
             this.txtJute1617.TabIndex = 9;
@@ -1411,7 +1411,7 @@ namespace SocietyModule
             // 
             this.label35.AutoSize = true;
             this.label35.ForeColor = System.Drawing.Color.Blue;
-            this.label35.Location = new System.Drawing.Point(490, 25);
+            this.label35.Location = new System.Drawing.Point(490, 21);
             this.label35.Name = "label35";
             this.label35.Size = new System.Drawing.Size(105, 17);
             this.label35.TabIndex = 10;
@@ -1419,7 +1419,7 @@ namespace SocietyModule
             // 
             // txtJuteMillBags
             // 
-            this.txtJuteMillBags.Location = new System.Drawing.Point(601, 22);
+            this.txtJuteMillBags.Location = new System.Drawing.Point(601, 18);
             this.txtJuteMillBags.Name = "txtJuteMillBags";
             this.txtJuteMillBags.Size = new System.Drawing.Size(45, 23);
             this.txtJuteMillBags.TabIndex = 11;
@@ -1442,9 +1442,9 @@ namespace SocietyModule
             this.groupBox5.Controls.Add(this.label34);
             this.groupBox5.Controls.Add(this.txtJute1213);
             this.groupBox5.Controls.Add(this.label30);
-            this.groupBox5.Location = new System.Drawing.Point(10, 48);
+            this.groupBox5.Location = new System.Drawing.Point(10, 47);
             this.groupBox5.Name = "groupBox5";
-            this.groupBox5.Size = new System.Drawing.Size(656, 52);
+            this.groupBox5.Size = new System.Drawing.Size(656, 47);
             this.groupBox5.TabIndex = 6;
             this.groupBox5.TabStop = false;
             this.groupBox5.Text = "खरीफ वर्ष - जूट बारदाने";
@@ -1453,7 +1453,7 @@ namespace SocietyModule
             // 
             this.lblPDS.AutoSize = true;
             this.lblPDS.ForeColor = System.Drawing.Color.Blue;
-            this.lblPDS.Location = new System.Drawing.Point(10, 25);
+            this.lblPDS.Location = new System.Drawing.Point(10, 21);
             this.lblPDS.Name = "lblPDS";
             this.lblPDS.Size = new System.Drawing.Size(68, 17);
             this.lblPDS.TabIndex = 0;
@@ -1461,7 +1461,7 @@ namespace SocietyModule
             // 
             // txtPDSBags
             // 
-            this.txtPDSBags.Location = new System.Drawing.Point(84, 22);
+            this.txtPDSBags.Location = new System.Drawing.Point(84, 18);
             this.txtPDSBags.Name = "txtPDSBags";
             this.txtPDSBags.Size = new System.Drawing.Size(55, 23);
             this.txtPDSBags.TabIndex = 1;
@@ -1474,7 +1474,7 @@ namespace SocietyModule
             // 
             this.lblJUTE.AutoSize = true;
             this.lblJUTE.ForeColor = System.Drawing.Color.Blue;
-            this.lblJUTE.Location = new System.Drawing.Point(145, 25);
+            this.lblJUTE.Location = new System.Drawing.Point(145, 21);
             this.lblJUTE.Name = "lblJUTE";
             this.lblJUTE.Size = new System.Drawing.Size(49, 17);
             this.lblJUTE.TabIndex = 2;
@@ -1482,7 +1482,7 @@ namespace SocietyModule
             // 
             // txtJUTEBags
             // 
-            this.txtJUTEBags.Location = new System.Drawing.Point(200, 22);
+            this.txtJUTEBags.Location = new System.Drawing.Point(200, 18);
             this.txtJUTEBags.Name = "txtJUTEBags";
             this.txtJUTEBags.Size = new System.Drawing.Size(55, 23);
             this.txtJUTEBags.TabIndex = 3;
@@ -1495,7 +1495,7 @@ namespace SocietyModule
             // 
             this.lblJUTEOLD.AutoSize = true;
             this.lblJUTEOLD.ForeColor = System.Drawing.Color.Blue;
-            this.lblJUTEOLD.Location = new System.Drawing.Point(261, 25);
+            this.lblJUTEOLD.Location = new System.Drawing.Point(261, 21);
             this.lblJUTEOLD.Name = "lblJUTEOLD";
             this.lblJUTEOLD.Size = new System.Drawing.Size(80, 17);
             this.lblJUTEOLD.TabIndex = 4;
@@ -1503,7 +1503,7 @@ namespace SocietyModule
             // 
             // txtJUTEOLDBags
             // 
-            this.txtJUTEOLDBags.Location = new System.Drawing.Point(347, 22);
+            this.txtJUTEOLDBags.Location = new System.Drawing.Point(347, 18);
             this.txtJUTEOLDBags.Name = "txtJUTEOLDBags";
             this.txtJUTEOLDBags.Size = new System.Drawing.Size(55, 23);
             this.txtJUTEOLDBags.TabIndex = 5;
@@ -1516,7 +1516,7 @@ namespace SocietyModule
             // 
             this.lblHDPE.AutoSize = true;
             this.lblHDPE.ForeColor = System.Drawing.Color.Blue;
-            this.lblHDPE.Location = new System.Drawing.Point(408, 25);
+            this.lblHDPE.Location = new System.Drawing.Point(408, 21);
             this.lblHDPE.Name = "lblHDPE";
             this.lblHDPE.Size = new System.Drawing.Size(87, 17);
             this.lblHDPE.TabIndex = 6;
@@ -1524,7 +1524,7 @@ namespace SocietyModule
             // 
             // txtHDPEBags
             // 
-            this.txtHDPEBags.Location = new System.Drawing.Point(501, 22);
+            this.txtHDPEBags.Location = new System.Drawing.Point(501, 18);
             this.txtHDPEBags.Name = "txtHDPEBags";
             this.txtHDPEBags.Size = new System.Drawing.Size(55, 23);
             this.txtHDPEBags.TabIndex = 7;
@@ -1543,9 +1543,9 @@ namespace SocietyModule
             this.groupBox2.Controls.Add(this.lblJUTE);
             this.groupBox2.Controls.Add(this.txtPDSBags);
             this.groupBox2.Controls.Add(this.lblPDS);
-            this.groupBox2.Location = new System.Drawing.Point(10, 106);
+            this.groupBox2.Location = new System.Drawing.Point(10, 100);
             this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(566, 52);
+            this.groupBox2.Size = new System.Drawing.Size(566, 47);
             this.groupBox2.TabIndex = 7;
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "अन्य बारदाने";
@@ -1560,9 +1560,9 @@ namespace SocietyModule
             this.groupBoxBagsnMobileNo.Controls.Add(this.label10);
             this.groupBoxBagsnMobileNo.Controls.Add(this.txtNewBags);
             this.groupBoxBagsnMobileNo.Controls.Add(this.label11);
-            this.groupBoxBagsnMobileNo.Location = new System.Drawing.Point(8, 492);
+            this.groupBoxBagsnMobileNo.Location = new System.Drawing.Point(8, 473);
             this.groupBoxBagsnMobileNo.Name = "groupBoxBagsnMobileNo";
-            this.groupBoxBagsnMobileNo.Size = new System.Drawing.Size(711, 168);
+            this.groupBoxBagsnMobileNo.Size = new System.Drawing.Size(711, 157);
             this.groupBoxBagsnMobileNo.TabIndex = 7;
             this.groupBoxBagsnMobileNo.TabStop = false;
             this.groupBoxBagsnMobileNo.Text = "बारदाने एवं मोबाइल नम्बर";
@@ -1617,36 +1617,36 @@ namespace SocietyModule
             this.btnClose.UseVisualStyleBackColor = true;
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
+            // lblAsteriskNote
+            // 
+            this.lblAsteriskNote.AutoSize = true;
+            this.lblAsteriskNote.ForeColor = System.Drawing.Color.Red;
+            this.lblAsteriskNote.Location = new System.Drawing.Point(10, 133);
+            this.lblAsteriskNote.Name = "lblAsteriskNote";
+            this.lblAsteriskNote.Size = new System.Drawing.Size(245, 17);
+            this.lblAsteriskNote.TabIndex = 5;
+            this.lblAsteriskNote.Text = "* चिन्हित जानकारी में संशोधन किया जा सकता है";
+            // 
             // groupBoxButtons
             // 
+            this.groupBoxButtons.Controls.Add(this.lblAsteriskNote);
             this.groupBoxButtons.Controls.Add(this.btnClose);
             this.groupBoxButtons.Controls.Add(this.btnDelete);
             this.groupBoxButtons.Controls.Add(this.btnSaveEdit);
             this.groupBoxButtons.Controls.Add(this.btnSaveParchee);
             this.groupBoxButtons.Controls.Add(this.btnNew);
-            this.groupBoxButtons.Location = new System.Drawing.Point(725, 492);
+            this.groupBoxButtons.Location = new System.Drawing.Point(725, 473);
             this.groupBoxButtons.Name = "groupBoxButtons";
-            this.groupBoxButtons.Size = new System.Drawing.Size(266, 134);
+            this.groupBoxButtons.Size = new System.Drawing.Size(266, 159);
             this.groupBoxButtons.TabIndex = 8;
             this.groupBoxButtons.TabStop = false;
             this.groupBoxButtons.Text = "";
             // 
-            // lblAsteriskNote
-            // 
-            this.lblAsteriskNote.ForeColor = System.Drawing.Color.Red;
-            this.lblAsteriskNote.Location = new System.Drawing.Point(725, 632);
-            this.lblAsteriskNote.Name = "lblAsteriskNote";
-            this.lblAsteriskNote.Size = new System.Drawing.Size(290, 40);
-            this.lblAsteriskNote.TabIndex = 9;
-            this.lblAsteriskNote.Text = "* चिन्हित जानकारी में संशोधन किया जा सकता है";
-            // 
             // EditOfReceiptOfPaddy
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(1037, 676);
-            this.Controls.Add(this.lblAsteriskNote);
+            this.ClientSize = new System.Drawing.Size(1022, 648);
             this.Controls.Add(this.groupBoxButtons);
             this.Controls.Add(this.groupBoxBagsnMobileNo);
             this.Controls.Add(this.groupBoxLoannNetPayment);

@@ -185,7 +185,7 @@ namespace SocietyModule
             // 
             this.label12.AutoSize = true;
             this.label12.ForeColor = System.Drawing.Color.Blue;
-            this.label12.Location = new System.Drawing.Point(10, 29);
+            this.label12.Location = new System.Drawing.Point(10, 28);
             this.label12.Name = "label12";
             this.label12.Size = new System.Drawing.Size(79, 17);
             this.label12.TabIndex = 3;
@@ -194,7 +194,7 @@ namespace SocietyModule
             // cmbParcheeNo
             // 
             this.cmbParcheeNo.FormattingEnabled = true;
-            this.cmbParcheeNo.Location = new System.Drawing.Point(120, 26);
+            this.cmbParcheeNo.Location = new System.Drawing.Point(120, 25);
             this.cmbParcheeNo.Name = "cmbParcheeNo";
             this.cmbParcheeNo.Size = new System.Drawing.Size(170, 23);
             this.cmbParcheeNo.TabIndex = 4;
@@ -204,7 +204,7 @@ namespace SocietyModule
             // 
             this.lblRecptNoTitle.AutoSize = true;
             this.lblRecptNoTitle.ForeColor = System.Drawing.Color.Blue;
-            this.lblRecptNoTitle.Location = new System.Drawing.Point(420, 29);
+            this.lblRecptNoTitle.Location = new System.Drawing.Point(420, 28);
             this.lblRecptNoTitle.Name = "lblRecptNoTitle";
             this.lblRecptNoTitle.Size = new System.Drawing.Size(91, 17);
             this.lblRecptNoTitle.TabIndex = 5;
@@ -214,7 +214,7 @@ namespace SocietyModule
             // 
             this.lblRecptNo.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblRecptNo.ForeColor = System.Drawing.Color.Red;
-            this.lblRecptNo.Location = new System.Drawing.Point(517, 26);
+            this.lblRecptNo.Location = new System.Drawing.Point(517, 25);
             this.lblRecptNo.Name = "lblRecptNo";
             this.lblRecptNo.Size = new System.Drawing.Size(200, 22);
             this.lblRecptNo.TabIndex = 6;
@@ -253,7 +253,7 @@ namespace SocietyModule
             // 
             this.lblFarmerName.AutoSize = true;
             this.lblFarmerName.ForeColor = System.Drawing.Color.Blue;
-            this.lblFarmerName.Location = new System.Drawing.Point(10, 51);
+            this.lblFarmerName.Location = new System.Drawing.Point(10, 50);
             this.lblFarmerName.Name = "lblFarmerName";
             this.lblFarmerName.Size = new System.Drawing.Size(179, 17);
             this.lblFarmerName.TabIndex = 3;
@@ -262,7 +262,7 @@ namespace SocietyModule
             // cmbFarmerCode
             // 
             this.cmbFarmerCode.FormattingEnabled = true;
-            this.cmbFarmerCode.Location = new System.Drawing.Point(180, 48);
+            this.cmbFarmerCode.Location = new System.Drawing.Point(180, 47);
             this.cmbFarmerCode.Name = "cmbFarmerCode";
             this.cmbFarmerCode.Size = new System.Drawing.Size(430, 23);
             this.cmbFarmerCode.TabIndex = 4;
@@ -273,7 +273,7 @@ namespace SocietyModule
             // 
             this.lblFarmerCodeDigit.AutoSize = true;
             this.lblFarmerCodeDigit.ForeColor = System.Drawing.Color.Blue;
-            this.lblFarmerCodeDigit.Location = new System.Drawing.Point(10, 77);
+            this.lblFarmerCodeDigit.Location = new System.Drawing.Point(10, 75);
             this.lblFarmerCodeDigit.Name = "lblFarmerCodeDigit";
             this.lblFarmerCodeDigit.Size = new System.Drawing.Size(105, 17);
             this.lblFarmerCodeDigit.TabIndex = 5;
@@ -281,7 +281,7 @@ namespace SocietyModule
             // 
             // txtFarmerCodeDigit
             // 
-            this.txtFarmerCodeDigit.Location = new System.Drawing.Point(180, 74);
+            this.txtFarmerCodeDigit.Location = new System.Drawing.Point(180, 72);
             this.txtFarmerCodeDigit.MaxLength = 5;
             this.txtFarmerCodeDigit.Name = "txtFarmerCodeDigit";
             this.txtFarmerCodeDigit.Size = new System.Drawing.Size(70, 23);
@@ -295,7 +295,7 @@ namespace SocietyModule
             // 
             this.lblFarmerCode.AutoSize = true;
             this.lblFarmerCode.ForeColor = System.Drawing.Color.Blue;
-            this.lblFarmerCode.Location = new System.Drawing.Point(270, 77);
+            this.lblFarmerCode.Location = new System.Drawing.Point(270, 75);
             this.lblFarmerCode.Name = "lblFarmerCode";
             this.lblFarmerCode.Size = new System.Drawing.Size(73, 17);
             this.lblFarmerCode.TabIndex = 7;
@@ -303,7 +303,7 @@ namespace SocietyModule
             // 
             // txtFarmerCode
             // 
-            this.txtFarmerCode.Location = new System.Drawing.Point(349, 74);
+            this.txtFarmerCode.Location = new System.Drawing.Point(349, 72);
             this.txtFarmerCode.Name = "txtFarmerCode";
             this.txtFarmerCode.ReadOnly = true;
             this.txtFarmerCode.Size = new System.Drawing.Size(170, 23);
@@ -314,7 +314,7 @@ namespace SocietyModule
             // 
             this.lblFHName.AutoSize = true;
             this.lblFHName.ForeColor = System.Drawing.Color.Blue;
-            this.lblFHName.Location = new System.Drawing.Point(10, 103);
+            this.lblFHName.Location = new System.Drawing.Point(10, 100);
             this.lblFHName.Name = "lblFHName";
             this.lblFHName.Size = new System.Drawing.Size(110, 17);
             this.lblFHName.TabIndex = 9;
@@ -322,7 +322,7 @@ namespace SocietyModule
             // 
             // txtFatherHusbandName
             // 
-            this.txtFatherHusbandName.Location = new System.Drawing.Point(180, 100);
+            this.txtFatherHusbandName.Location = new System.Drawing.Point(180, 97);
             this.txtFatherHusbandName.Name = "txtFatherHusbandName";
             this.txtFatherHusbandName.ReadOnly = true;
             this.txtFatherHusbandName.Size = new System.Drawing.Size(250, 23);
@@ -332,7 +332,7 @@ namespace SocietyModule
             // lblAadharNo
             // 
             this.lblAadharNo.ForeColor = System.Drawing.Color.Black;
-            this.lblAadharNo.Location = new System.Drawing.Point(436, 100);
+            this.lblAadharNo.Location = new System.Drawing.Point(436, 97);
             this.lblAadharNo.Name = "lblAadharNo";
             this.lblAadharNo.Size = new System.Drawing.Size(170, 22);
             this.lblAadharNo.TabIndex = 11;
@@ -342,7 +342,7 @@ namespace SocietyModule
             // 
             this.lblTotalRakba.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblTotalRakba.ForeColor = System.Drawing.Color.Blue;
-            this.lblTotalRakba.Location = new System.Drawing.Point(10, 126);
+            this.lblTotalRakba.Location = new System.Drawing.Point(10, 122);
             this.lblTotalRakba.Name = "lblTotalRakba";
             this.lblTotalRakba.Size = new System.Drawing.Size(250, 22);
             this.lblTotalRakba.TabIndex = 12;
@@ -350,7 +350,7 @@ namespace SocietyModule
             // 
             // txtTotalRakba
             // 
-            this.txtTotalRakba.Location = new System.Drawing.Point(266, 123);
+            this.txtTotalRakba.Location = new System.Drawing.Point(266, 119);
             this.txtTotalRakba.Name = "txtTotalRakba";
             this.txtTotalRakba.ReadOnly = true;
             this.txtTotalRakba.Size = new System.Drawing.Size(70, 23);
@@ -362,7 +362,7 @@ namespace SocietyModule
             // 
             this.lblRakbaOfPaddy.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblRakbaOfPaddy.ForeColor = System.Drawing.Color.Blue;
-            this.lblRakbaOfPaddy.Location = new System.Drawing.Point(340, 126);
+            this.lblRakbaOfPaddy.Location = new System.Drawing.Point(340, 122);
             this.lblRakbaOfPaddy.Name = "lblRakbaOfPaddy";
             this.lblRakbaOfPaddy.Size = new System.Drawing.Size(250, 22);
             this.lblRakbaOfPaddy.TabIndex = 14;
@@ -370,7 +370,7 @@ namespace SocietyModule
             // 
             // txtRakbaOfPaddy
             // 
-            this.txtRakbaOfPaddy.Location = new System.Drawing.Point(596, 123);
+            this.txtRakbaOfPaddy.Location = new System.Drawing.Point(596, 119);
             this.txtRakbaOfPaddy.Name = "txtRakbaOfPaddy";
             this.txtRakbaOfPaddy.ReadOnly = true;
             this.txtRakbaOfPaddy.Size = new System.Drawing.Size(70, 23);
@@ -382,7 +382,7 @@ namespace SocietyModule
             // 
             this.label9.AutoSize = true;
             this.label9.ForeColor = System.Drawing.Color.Blue;
-            this.label9.Location = new System.Drawing.Point(672, 129);
+            this.label9.Location = new System.Drawing.Point(672, 125);
             this.label9.Name = "label9";
             this.label9.Size = new System.Drawing.Size(30, 17);
             this.label9.TabIndex = 16;
@@ -392,7 +392,7 @@ namespace SocietyModule
             // 
             this.lblAdhiyaRakba.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblAdhiyaRakba.ForeColor = System.Drawing.Color.Blue;
-            this.lblAdhiyaRakba.Location = new System.Drawing.Point(10, 152);
+            this.lblAdhiyaRakba.Location = new System.Drawing.Point(10, 147);
             this.lblAdhiyaRakba.Name = "lblAdhiyaRakba";
             this.lblAdhiyaRakba.Size = new System.Drawing.Size(250, 22);
             this.lblAdhiyaRakba.TabIndex = 17;
@@ -400,7 +400,7 @@ namespace SocietyModule
             // 
             // txtAdhiyaRakba
             // 
-            this.txtAdhiyaRakba.Location = new System.Drawing.Point(266, 149);
+            this.txtAdhiyaRakba.Location = new System.Drawing.Point(266, 144);
             this.txtAdhiyaRakba.Name = "txtAdhiyaRakba";
             this.txtAdhiyaRakba.ReadOnly = true;
             this.txtAdhiyaRakba.Size = new System.Drawing.Size(70, 23);
@@ -412,7 +412,7 @@ namespace SocietyModule
             // 
             this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label10.ForeColor = System.Drawing.Color.Blue;
-            this.label10.Location = new System.Drawing.Point(340, 152);
+            this.label10.Location = new System.Drawing.Point(340, 147);
             this.label10.Name = "label10";
             this.label10.Size = new System.Drawing.Size(250, 22);
             this.label10.TabIndex = 19;
@@ -420,7 +420,7 @@ namespace SocietyModule
             // 
             // txtTotalRakbaofPaddy
             // 
-            this.txtTotalRakbaofPaddy.Location = new System.Drawing.Point(596, 149);
+            this.txtTotalRakbaofPaddy.Location = new System.Drawing.Point(596, 144);
             this.txtTotalRakbaofPaddy.Name = "txtTotalRakbaofPaddy";
             this.txtTotalRakbaofPaddy.ReadOnly = true;
             this.txtTotalRakbaofPaddy.Size = new System.Drawing.Size(70, 23);
@@ -432,7 +432,7 @@ namespace SocietyModule
             // 
             this.lblTotalPaddySold.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblTotalPaddySold.ForeColor = System.Drawing.Color.Blue;
-            this.lblTotalPaddySold.Location = new System.Drawing.Point(10, 178);
+            this.lblTotalPaddySold.Location = new System.Drawing.Point(10, 172);
             this.lblTotalPaddySold.Name = "lblTotalPaddySold";
             this.lblTotalPaddySold.Size = new System.Drawing.Size(250, 22);
             this.lblTotalPaddySold.TabIndex = 21;
@@ -440,7 +440,7 @@ namespace SocietyModule
             // 
             // txtTotalPaddySold
             // 
-            this.txtTotalPaddySold.Location = new System.Drawing.Point(266, 175);
+            this.txtTotalPaddySold.Location = new System.Drawing.Point(266, 169);
             this.txtTotalPaddySold.Name = "txtTotalPaddySold";
             this.txtTotalPaddySold.ReadOnly = true;
             this.txtTotalPaddySold.Size = new System.Drawing.Size(70, 23);
@@ -452,7 +452,7 @@ namespace SocietyModule
             // lblSoldPaddy
             // 
             this.lblSoldPaddy.ForeColor = System.Drawing.Color.Green;
-            this.lblSoldPaddy.Location = new System.Drawing.Point(340, 178);
+            this.lblSoldPaddy.Location = new System.Drawing.Point(340, 172);
             this.lblSoldPaddy.Name = "lblSoldPaddy";
             this.lblSoldPaddy.Size = new System.Drawing.Size(60, 22);
             this.lblSoldPaddy.TabIndex = 23;
@@ -462,7 +462,7 @@ namespace SocietyModule
             // 
             this.lblCanSellPaddy.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblCanSellPaddy.ForeColor = System.Drawing.Color.Blue;
-            this.lblCanSellPaddy.Location = new System.Drawing.Point(406, 178);
+            this.lblCanSellPaddy.Location = new System.Drawing.Point(406, 172);
             this.lblCanSellPaddy.Name = "lblCanSellPaddy";
             this.lblCanSellPaddy.Size = new System.Drawing.Size(184, 22);
             this.lblCanSellPaddy.TabIndex = 24;
@@ -470,7 +470,7 @@ namespace SocietyModule
             // 
             // txtCanSellPaddy
             // 
-            this.txtCanSellPaddy.Location = new System.Drawing.Point(596, 175);
+            this.txtCanSellPaddy.Location = new System.Drawing.Point(596, 169);
             this.txtCanSellPaddy.Name = "txtCanSellPaddy";
             this.txtCanSellPaddy.ReadOnly = true;
             this.txtCanSellPaddy.Size = new System.Drawing.Size(70, 23);
@@ -482,7 +482,7 @@ namespace SocietyModule
             // 
             this.label11.AutoSize = true;
             this.label11.ForeColor = System.Drawing.Color.Blue;
-            this.label11.Location = new System.Drawing.Point(672, 181);
+            this.label11.Location = new System.Drawing.Point(672, 175);
             this.label11.Name = "label11";
             this.label11.Size = new System.Drawing.Size(30, 17);
             this.label11.TabIndex = 26;
@@ -492,7 +492,7 @@ namespace SocietyModule
             // 
             this.label40.AutoSize = true;
             this.label40.ForeColor = System.Drawing.Color.Blue;
-            this.label40.Location = new System.Drawing.Point(10, 207);
+            this.label40.Location = new System.Drawing.Point(10, 200);
             this.label40.Name = "label40";
             this.label40.Size = new System.Drawing.Size(110, 17);
             this.label40.TabIndex = 27;
@@ -501,7 +501,7 @@ namespace SocietyModule
             // lblCreditBookNo
             // 
             this.lblCreditBookNo.ForeColor = System.Drawing.Color.Black;
-            this.lblCreditBookNo.Location = new System.Drawing.Point(180, 204);
+            this.lblCreditBookNo.Location = new System.Drawing.Point(180, 197);
             this.lblCreditBookNo.Name = "lblCreditBookNo";
             this.lblCreditBookNo.Size = new System.Drawing.Size(250, 22);
             this.lblCreditBookNo.TabIndex = 28;
@@ -511,7 +511,7 @@ namespace SocietyModule
             // 
             this.lblTaulPatrakNo.AutoSize = true;
             this.lblTaulPatrakNo.ForeColor = System.Drawing.Color.Blue;
-            this.lblTaulPatrakNo.Location = new System.Drawing.Point(450, 207);
+            this.lblTaulPatrakNo.Location = new System.Drawing.Point(450, 200);
             this.lblTaulPatrakNo.Name = "lblTaulPatrakNo";
             this.lblTaulPatrakNo.Size = new System.Drawing.Size(104, 17);
             this.lblTaulPatrakNo.TabIndex = 29;
@@ -519,7 +519,7 @@ namespace SocietyModule
             // 
             // txtTaulPatrakNo
             // 
-            this.txtTaulPatrakNo.Location = new System.Drawing.Point(566, 204);
+            this.txtTaulPatrakNo.Location = new System.Drawing.Point(566, 197);
             this.txtTaulPatrakNo.MaxLength = 10;
             this.txtTaulPatrakNo.Name = "txtTaulPatrakNo";
             this.txtTaulPatrakNo.Size = new System.Drawing.Size(100, 23);
@@ -560,9 +560,9 @@ namespace SocietyModule
             this.groupBoxFarmerDetails.Controls.Add(this.pictureBox1);
             this.groupBoxFarmerDetails.Controls.Add(this.cmbVillage);
             this.groupBoxFarmerDetails.Controls.Add(this.lblVillageName);
-            this.groupBoxFarmerDetails.Location = new System.Drawing.Point(8, 52);
+            this.groupBoxFarmerDetails.Location = new System.Drawing.Point(8, 50);
             this.groupBoxFarmerDetails.Name = "groupBoxFarmerDetails";
-            this.groupBoxFarmerDetails.Size = new System.Drawing.Size(730, 234);
+            this.groupBoxFarmerDetails.Size = new System.Drawing.Size(730, 226);
             this.groupBoxFarmerDetails.TabIndex = 7;
             this.groupBoxFarmerDetails.TabStop = false;
             this.groupBoxFarmerDetails.Text = "किसान का विवरण";
@@ -590,7 +590,7 @@ namespace SocietyModule
             // 
             this.label8.AutoSize = true;
             this.label8.ForeColor = System.Drawing.Color.Blue;
-            this.label8.Location = new System.Drawing.Point(10, 51);
+            this.label8.Location = new System.Drawing.Point(10, 50);
             this.label8.Name = "label8";
             this.label8.Size = new System.Drawing.Size(143, 17);
             this.label8.TabIndex = 2;
@@ -598,7 +598,7 @@ namespace SocietyModule
             // 
             // txtCreditBookRakba
             // 
-            this.txtCreditBookRakba.Location = new System.Drawing.Point(159, 48);
+            this.txtCreditBookRakba.Location = new System.Drawing.Point(159, 47);
             this.txtCreditBookRakba.Name = "txtCreditBookRakba";
             this.txtCreditBookRakba.ReadOnly = true;
             this.txtCreditBookRakba.Size = new System.Drawing.Size(70, 23);
@@ -610,7 +610,7 @@ namespace SocietyModule
             // 
             this.label5.AutoSize = true;
             this.label5.ForeColor = System.Drawing.Color.Blue;
-            this.label5.Location = new System.Drawing.Point(10, 77);
+            this.label5.Location = new System.Drawing.Point(10, 75);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(143, 17);
             this.label5.TabIndex = 4;
@@ -618,7 +618,7 @@ namespace SocietyModule
             // 
             // txtCreditBookWisePaddySold
             // 
-            this.txtCreditBookWisePaddySold.Location = new System.Drawing.Point(159, 74);
+            this.txtCreditBookWisePaddySold.Location = new System.Drawing.Point(159, 72);
             this.txtCreditBookWisePaddySold.Name = "txtCreditBookWisePaddySold";
             this.txtCreditBookWisePaddySold.ReadOnly = true;
             this.txtCreditBookWisePaddySold.Size = new System.Drawing.Size(70, 23);
@@ -634,9 +634,9 @@ namespace SocietyModule
             this.groupBox3.Controls.Add(this.label8);
             this.groupBox3.Controls.Add(this.cmbFarmerVillage);
             this.groupBox3.Controls.Add(this.label7);
-            this.groupBox3.Location = new System.Drawing.Point(750, 52);
+            this.groupBox3.Location = new System.Drawing.Point(750, 50);
             this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(250, 104);
+            this.groupBox3.Size = new System.Drawing.Size(250, 101);
             this.groupBox3.TabIndex = 8;
             this.groupBox3.TabStop = false;
             this.groupBox3.Text = "ऋण पुस्तिका अनुसार";
@@ -653,7 +653,7 @@ namespace SocietyModule
             // 
             // txtTokenPaddyM
             // 
-            this.txtTokenPaddyM.Location = new System.Drawing.Point(10, 48);
+            this.txtTokenPaddyM.Location = new System.Drawing.Point(10, 47);
             this.txtTokenPaddyM.Name = "txtTokenPaddyM";
             this.txtTokenPaddyM.ReadOnly = true;
             this.txtTokenPaddyM.Size = new System.Drawing.Size(70, 23);
@@ -664,7 +664,7 @@ namespace SocietyModule
             // 
             // txtTokenPaddyP
             // 
-            this.txtTokenPaddyP.Location = new System.Drawing.Point(86, 48);
+            this.txtTokenPaddyP.Location = new System.Drawing.Point(86, 47);
             this.txtTokenPaddyP.Name = "txtTokenPaddyP";
             this.txtTokenPaddyP.ReadOnly = true;
             this.txtTokenPaddyP.Size = new System.Drawing.Size(70, 23);
@@ -675,7 +675,7 @@ namespace SocietyModule
             // 
             // txtTokenPaddyS
             // 
-            this.txtTokenPaddyS.Location = new System.Drawing.Point(162, 48);
+            this.txtTokenPaddyS.Location = new System.Drawing.Point(162, 47);
             this.txtTokenPaddyS.Name = "txtTokenPaddyS";
             this.txtTokenPaddyS.ReadOnly = true;
             this.txtTokenPaddyS.Size = new System.Drawing.Size(70, 23);
@@ -690,9 +690,9 @@ namespace SocietyModule
             this.groupBox4.Controls.Add(this.txtTokenPaddyP);
             this.groupBox4.Controls.Add(this.txtTokenPaddyM);
             this.groupBox4.Controls.Add(this.label6);
-            this.groupBox4.Location = new System.Drawing.Point(750, 162);
+            this.groupBox4.Location = new System.Drawing.Point(750, 157);
             this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Size = new System.Drawing.Size(242, 78);
+            this.groupBox4.Size = new System.Drawing.Size(242, 76);
             this.groupBox4.TabIndex = 9;
             this.groupBox4.TabStop = false;
             this.groupBox4.Text = "टोकन में धान की मात्रा (क्विं. में)";
@@ -761,7 +761,7 @@ namespace SocietyModule
             // 
             this.lblPaddyMota.AutoSize = true;
             this.lblPaddyMota.ForeColor = System.Drawing.Color.Blue;
-            this.lblPaddyMota.Location = new System.Drawing.Point(10, 51);
+            this.lblPaddyMota.Location = new System.Drawing.Point(10, 50);
             this.lblPaddyMota.Name = "lblPaddyMota";
             this.lblPaddyMota.Size = new System.Drawing.Size(67, 17);
             this.lblPaddyMota.TabIndex = 6;
@@ -770,7 +770,7 @@ namespace SocietyModule
             // lblRateMota
             // 
             this.lblRateMota.ForeColor = System.Drawing.Color.Black;
-            this.lblRateMota.Location = new System.Drawing.Point(110, 48);
+            this.lblRateMota.Location = new System.Drawing.Point(110, 47);
             this.lblRateMota.Name = "lblRateMota";
             this.lblRateMota.Size = new System.Drawing.Size(130, 22);
             this.lblRateMota.TabIndex = 7;
@@ -778,7 +778,7 @@ namespace SocietyModule
             // 
             // txtPaddyMota
             // 
-            this.txtPaddyMota.Location = new System.Drawing.Point(245, 48);
+            this.txtPaddyMota.Location = new System.Drawing.Point(245, 47);
             this.txtPaddyMota.Name = "txtPaddyMota";
             this.txtPaddyMota.Size = new System.Drawing.Size(80, 23);
             this.txtPaddyMota.TabIndex = 8;
@@ -789,7 +789,7 @@ namespace SocietyModule
             // 
             // txtMoisture_Mota
             // 
-            this.txtMoisture_Mota.Location = new System.Drawing.Point(330, 48);
+            this.txtMoisture_Mota.Location = new System.Drawing.Point(330, 47);
             this.txtMoisture_Mota.Name = "txtMoisture_Mota";
             this.txtMoisture_Mota.Size = new System.Drawing.Size(65, 23);
             this.txtMoisture_Mota.TabIndex = 9;
@@ -800,7 +800,7 @@ namespace SocietyModule
             // 
             // txtBagsMota
             // 
-            this.txtBagsMota.Location = new System.Drawing.Point(400, 48);
+            this.txtBagsMota.Location = new System.Drawing.Point(400, 47);
             this.txtBagsMota.Name = "txtBagsMota";
             this.txtBagsMota.Size = new System.Drawing.Size(60, 23);
             this.txtBagsMota.TabIndex = 10;
@@ -811,7 +811,7 @@ namespace SocietyModule
             // 
             // txtAmountMota
             // 
-            this.txtAmountMota.Location = new System.Drawing.Point(465, 48);
+            this.txtAmountMota.Location = new System.Drawing.Point(465, 47);
             this.txtAmountMota.Name = "txtAmountMota";
             this.txtAmountMota.ReadOnly = true;
             this.txtAmountMota.Size = new System.Drawing.Size(100, 23);
@@ -824,7 +824,7 @@ namespace SocietyModule
             // 
             this.lblPaddyPatla.AutoSize = true;
             this.lblPaddyPatla.ForeColor = System.Drawing.Color.Blue;
-            this.lblPaddyPatla.Location = new System.Drawing.Point(10, 77);
+            this.lblPaddyPatla.Location = new System.Drawing.Point(10, 75);
             this.lblPaddyPatla.Name = "lblPaddyPatla";
             this.lblPaddyPatla.Size = new System.Drawing.Size(67, 17);
             this.lblPaddyPatla.TabIndex = 12;
@@ -833,7 +833,7 @@ namespace SocietyModule
             // lblRatePatla
             // 
             this.lblRatePatla.ForeColor = System.Drawing.Color.Black;
-            this.lblRatePatla.Location = new System.Drawing.Point(110, 74);
+            this.lblRatePatla.Location = new System.Drawing.Point(110, 72);
             this.lblRatePatla.Name = "lblRatePatla";
             this.lblRatePatla.Size = new System.Drawing.Size(130, 22);
             this.lblRatePatla.TabIndex = 13;
@@ -841,7 +841,7 @@ namespace SocietyModule
             // 
             // txtPaddyPatla
             // 
-            this.txtPaddyPatla.Location = new System.Drawing.Point(245, 74);
+            this.txtPaddyPatla.Location = new System.Drawing.Point(245, 72);
             this.txtPaddyPatla.Name = "txtPaddyPatla";
             this.txtPaddyPatla.Size = new System.Drawing.Size(80, 23);
             this.txtPaddyPatla.TabIndex = 14;
@@ -852,7 +852,7 @@ namespace SocietyModule
             // 
             // txtMoisture_Patla
             // 
-            this.txtMoisture_Patla.Location = new System.Drawing.Point(330, 74);
+            this.txtMoisture_Patla.Location = new System.Drawing.Point(330, 72);
             this.txtMoisture_Patla.Name = "txtMoisture_Patla";
             this.txtMoisture_Patla.Size = new System.Drawing.Size(65, 23);
             this.txtMoisture_Patla.TabIndex = 15;
@@ -863,7 +863,7 @@ namespace SocietyModule
             // 
             // txtBagsPatla
             // 
-            this.txtBagsPatla.Location = new System.Drawing.Point(400, 74);
+            this.txtBagsPatla.Location = new System.Drawing.Point(400, 72);
             this.txtBagsPatla.Name = "txtBagsPatla";
             this.txtBagsPatla.Size = new System.Drawing.Size(60, 23);
             this.txtBagsPatla.TabIndex = 16;
@@ -874,7 +874,7 @@ namespace SocietyModule
             // 
             // txtAmountPatla
             // 
-            this.txtAmountPatla.Location = new System.Drawing.Point(465, 74);
+            this.txtAmountPatla.Location = new System.Drawing.Point(465, 72);
             this.txtAmountPatla.Name = "txtAmountPatla";
             this.txtAmountPatla.ReadOnly = true;
             this.txtAmountPatla.Size = new System.Drawing.Size(100, 23);
@@ -887,7 +887,7 @@ namespace SocietyModule
             // 
             this.lblPaddySarna.AutoSize = true;
             this.lblPaddySarna.ForeColor = System.Drawing.Color.Blue;
-            this.lblPaddySarna.Location = new System.Drawing.Point(10, 103);
+            this.lblPaddySarna.Location = new System.Drawing.Point(10, 100);
             this.lblPaddySarna.Name = "lblPaddySarna";
             this.lblPaddySarna.Size = new System.Drawing.Size(67, 17);
             this.lblPaddySarna.TabIndex = 18;
@@ -896,7 +896,7 @@ namespace SocietyModule
             // lblRateSarna
             // 
             this.lblRateSarna.ForeColor = System.Drawing.Color.Black;
-            this.lblRateSarna.Location = new System.Drawing.Point(110, 100);
+            this.lblRateSarna.Location = new System.Drawing.Point(110, 97);
             this.lblRateSarna.Name = "lblRateSarna";
             this.lblRateSarna.Size = new System.Drawing.Size(130, 22);
             this.lblRateSarna.TabIndex = 19;
@@ -904,7 +904,7 @@ namespace SocietyModule
             // 
             // txtPaddySarna
             // 
-            this.txtPaddySarna.Location = new System.Drawing.Point(245, 100);
+            this.txtPaddySarna.Location = new System.Drawing.Point(245, 97);
             this.txtPaddySarna.Name = "txtPaddySarna";
             this.txtPaddySarna.Size = new System.Drawing.Size(80, 23);
             this.txtPaddySarna.TabIndex = 20;
@@ -915,7 +915,7 @@ namespace SocietyModule
             // 
             // txtMoisture_Sarna
             // 
-            this.txtMoisture_Sarna.Location = new System.Drawing.Point(330, 100);
+            this.txtMoisture_Sarna.Location = new System.Drawing.Point(330, 97);
             this.txtMoisture_Sarna.Name = "txtMoisture_Sarna";
             this.txtMoisture_Sarna.Size = new System.Drawing.Size(65, 23);
             this.txtMoisture_Sarna.TabIndex = 21;
@@ -926,7 +926,7 @@ namespace SocietyModule
             // 
             // txtBagsSarna
             // 
-            this.txtBagsSarna.Location = new System.Drawing.Point(400, 100);
+            this.txtBagsSarna.Location = new System.Drawing.Point(400, 97);
             this.txtBagsSarna.Name = "txtBagsSarna";
             this.txtBagsSarna.Size = new System.Drawing.Size(60, 23);
             this.txtBagsSarna.TabIndex = 22;
@@ -937,7 +937,7 @@ namespace SocietyModule
             // 
             // txtAmountSarna
             // 
-            this.txtAmountSarna.Location = new System.Drawing.Point(465, 100);
+            this.txtAmountSarna.Location = new System.Drawing.Point(465, 97);
             this.txtAmountSarna.Name = "txtAmountSarna";
             this.txtAmountSarna.ReadOnly = true;
             this.txtAmountSarna.Size = new System.Drawing.Size(100, 23);
@@ -950,7 +950,7 @@ namespace SocietyModule
             // 
             this.lblTotalAmount.AutoSize = true;
             this.lblTotalAmount.ForeColor = System.Drawing.Color.Blue;
-            this.lblTotalAmount.Location = new System.Drawing.Point(330, 129);
+            this.lblTotalAmount.Location = new System.Drawing.Point(330, 125);
             this.lblTotalAmount.Name = "lblTotalAmount";
             this.lblTotalAmount.Size = new System.Drawing.Size(61, 17);
             this.lblTotalAmount.TabIndex = 24;
@@ -958,7 +958,7 @@ namespace SocietyModule
             // 
             // txtTotalAmount
             // 
-            this.txtTotalAmount.Location = new System.Drawing.Point(465, 126);
+            this.txtTotalAmount.Location = new System.Drawing.Point(465, 122);
             this.txtTotalAmount.Name = "txtTotalAmount";
             this.txtTotalAmount.ReadOnly = true;
             this.txtTotalAmount.Size = new System.Drawing.Size(100, 23);
@@ -995,9 +995,9 @@ namespace SocietyModule
             this.groupBoxPaddyDetails.Controls.Add(this.label19);
             this.groupBoxPaddyDetails.Controls.Add(this.label18);
             this.groupBoxPaddyDetails.Controls.Add(this.label17);
-            this.groupBoxPaddyDetails.Location = new System.Drawing.Point(8, 292);
+            this.groupBoxPaddyDetails.Location = new System.Drawing.Point(8, 282);
             this.groupBoxPaddyDetails.Name = "groupBoxPaddyDetails";
-            this.groupBoxPaddyDetails.Size = new System.Drawing.Size(575, 156);
+            this.groupBoxPaddyDetails.Size = new System.Drawing.Size(575, 151);
             this.groupBoxPaddyDetails.TabIndex = 10;
             this.groupBoxPaddyDetails.TabStop = false;
             this.groupBoxPaddyDetails.Text = "धान का विवरण - दर (रु. प्रति क्विं.) : समर्थन मूल्य ";
@@ -1037,7 +1037,7 @@ namespace SocietyModule
             // 
             this.lblAmountAgainstCredit.AutoSize = true;
             this.lblAmountAgainstCredit.ForeColor = System.Drawing.Color.Blue;
-            this.lblAmountAgainstCredit.Location = new System.Drawing.Point(10, 51);
+            this.lblAmountAgainstCredit.Location = new System.Drawing.Point(10, 50);
             this.lblAmountAgainstCredit.Name = "lblAmountAgainstCredit";
             this.lblAmountAgainstCredit.Size = new System.Drawing.Size(141, 17);
             this.lblAmountAgainstCredit.TabIndex = 3;
@@ -1045,7 +1045,7 @@ namespace SocietyModule
             // 
             // txtAmountAgainstCredit
             // 
-            this.txtAmountAgainstCredit.Location = new System.Drawing.Point(240, 48);
+            this.txtAmountAgainstCredit.Location = new System.Drawing.Point(240, 47);
             this.txtAmountAgainstCredit.Name = "txtAmountAgainstCredit";
             this.txtAmountAgainstCredit.Size = new System.Drawing.Size(90, 23);
             this.txtAmountAgainstCredit.TabIndex = 4;
@@ -1058,7 +1058,7 @@ namespace SocietyModule
             // 
             this.label1.AutoSize = true;
             this.label1.ForeColor = System.Drawing.Color.Blue;
-            this.label1.Location = new System.Drawing.Point(10, 77);
+            this.label1.Location = new System.Drawing.Point(10, 75);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(159, 17);
             this.label1.TabIndex = 5;
@@ -1066,7 +1066,7 @@ namespace SocietyModule
             // 
             // txtJilaSahakariBankLoan
             // 
-            this.txtJilaSahakariBankLoan.Location = new System.Drawing.Point(240, 74);
+            this.txtJilaSahakariBankLoan.Location = new System.Drawing.Point(240, 72);
             this.txtJilaSahakariBankLoan.Name = "txtJilaSahakariBankLoan";
             this.txtJilaSahakariBankLoan.ReadOnly = true;
             this.txtJilaSahakariBankLoan.Size = new System.Drawing.Size(90, 23);
@@ -1079,7 +1079,7 @@ namespace SocietyModule
             // 
             this.label3.AutoSize = true;
             this.label3.ForeColor = System.Drawing.Color.Blue;
-            this.label3.Location = new System.Drawing.Point(336, 77);
+            this.label3.Location = new System.Drawing.Point(336, 75);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(18, 17);
             this.label3.TabIndex = 7;
@@ -1089,7 +1089,7 @@ namespace SocietyModule
             // 
             this.label4.AutoSize = true;
             this.label4.ForeColor = System.Drawing.Color.Blue;
-            this.label4.Location = new System.Drawing.Point(10, 103);
+            this.label4.Location = new System.Drawing.Point(10, 100);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(153, 17);
             this.label4.TabIndex = 8;
@@ -1097,7 +1097,7 @@ namespace SocietyModule
             // 
             // txtAmountAgainstJilaSahakariBankCredit
             // 
-            this.txtAmountAgainstJilaSahakariBankCredit.Location = new System.Drawing.Point(240, 100);
+            this.txtAmountAgainstJilaSahakariBankCredit.Location = new System.Drawing.Point(240, 97);
             this.txtAmountAgainstJilaSahakariBankCredit.Name = "txtAmountAgainstJilaSahakariBankCredit";
             this.txtAmountAgainstJilaSahakariBankCredit.Size = new System.Drawing.Size(90, 23);
             this.txtAmountAgainstJilaSahakariBankCredit.TabIndex = 9;
@@ -1110,7 +1110,7 @@ namespace SocietyModule
             // 
             this.lblNetPayment.AutoSize = true;
             this.lblNetPayment.ForeColor = System.Drawing.Color.Blue;
-            this.lblNetPayment.Location = new System.Drawing.Point(10, 129);
+            this.lblNetPayment.Location = new System.Drawing.Point(10, 125);
             this.lblNetPayment.Name = "lblNetPayment";
             this.lblNetPayment.Size = new System.Drawing.Size(79, 17);
             this.lblNetPayment.TabIndex = 10;
@@ -1119,7 +1119,7 @@ namespace SocietyModule
             // txtNetPayment
             // 
             this.txtNetPayment.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtNetPayment.Location = new System.Drawing.Point(240, 126);
+            this.txtNetPayment.Location = new System.Drawing.Point(240, 122);
             this.txtNetPayment.Name = "txtNetPayment";
             this.txtNetPayment.ReadOnly = true;
             this.txtNetPayment.Size = new System.Drawing.Size(90, 23);
@@ -1132,7 +1132,7 @@ namespace SocietyModule
             // 
             this.lblModeofPayment.AutoSize = true;
             this.lblModeofPayment.ForeColor = System.Drawing.Color.Blue;
-            this.lblModeofPayment.Location = new System.Drawing.Point(10, 155);
+            this.lblModeofPayment.Location = new System.Drawing.Point(10, 150);
             this.lblModeofPayment.Name = "lblModeofPayment";
             this.lblModeofPayment.Size = new System.Drawing.Size(104, 17);
             this.lblModeofPayment.TabIndex = 12;
@@ -1165,9 +1165,9 @@ namespace SocietyModule
             // 
             this.groupBox1.Controls.Add(this.rdBankScroll);
             this.groupBox1.Controls.Add(this.rdCheque);
-            this.groupBox1.Location = new System.Drawing.Point(120, 146);
+            this.groupBox1.Location = new System.Drawing.Point(120, 141);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(202, 38);
+            this.groupBox1.Size = new System.Drawing.Size(202, 37);
             this.groupBox1.TabIndex = 13;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "";
@@ -1188,9 +1188,9 @@ namespace SocietyModule
             this.groupBoxLoannNetPayment.Controls.Add(this.label2);
             this.groupBoxLoannNetPayment.Controls.Add(this.txtOutstandingLoan);
             this.groupBoxLoannNetPayment.Controls.Add(this.lblOutstandingLoan);
-            this.groupBoxLoannNetPayment.Location = new System.Drawing.Point(589, 292);
+            this.groupBoxLoannNetPayment.Location = new System.Drawing.Point(589, 282);
             this.groupBoxLoannNetPayment.Name = "groupBoxLoannNetPayment";
-            this.groupBoxLoannNetPayment.Size = new System.Drawing.Size(364, 200);
+            this.groupBoxLoannNetPayment.Size = new System.Drawing.Size(364, 194);
             this.groupBoxLoannNetPayment.TabIndex = 11;
             this.groupBoxLoannNetPayment.TabStop = false;
             this.groupBoxLoannNetPayment.Text = "ऋण वसूली एवं भुगतान (रु.पै. में)";
@@ -1258,7 +1258,7 @@ namespace SocietyModule
             // 
             this.label23.AutoSize = true;
             this.label23.ForeColor = System.Drawing.Color.Blue;
-            this.label23.Location = new System.Drawing.Point(10, 25);
+            this.label23.Location = new System.Drawing.Point(10, 21);
             this.label23.Name = "label23";
             this.label23.Size = new System.Drawing.Size(39, 17);
             this.label23.TabIndex = 0;
@@ -1266,7 +1266,7 @@ namespace SocietyModule
             // 
             // txtJute1213
             // 
-            this.txtJute1213.Location = new System.Drawing.Point(55, 22);
+            this.txtJute1213.Location = new System.Drawing.Point(55, 18);
             this.txtJute1213.Name = "txtJute1213";
             this.txtJute1213.Size = new System.Drawing.Size(45, 23);
             this.txtJute1213.TabIndex = 1;
@@ -1279,7 +1279,7 @@ namespace SocietyModule
             // 
             this.label13.AutoSize = true;
             this.label13.ForeColor = System.Drawing.Color.Blue;
-            this.label13.Location = new System.Drawing.Point(106, 25);
+            this.label13.Location = new System.Drawing.Point(106, 21);
             this.label13.Name = "label13";
             this.label13.Size = new System.Drawing.Size(39, 17);
             this.label13.TabIndex = 2;
@@ -1287,7 +1287,7 @@ namespace SocietyModule
             // 
             // txtJute1314
             // 
-            this.txtJute1314.Location = new System.Drawing.Point(151, 22);
+            this.txtJute1314.Location = new System.Drawing.Point(151, 18);
             this.txtJute1314.Name = "txtJute1314";
             this.txtJute1314.Size = new System.Drawing.Size(45, 23);
             this.txtJute1314.TabIndex = 3;
@@ -1300,7 +1300,7 @@ namespace SocietyModule
             // 
             this.label14.AutoSize = true;
             this.label14.ForeColor = System.Drawing.Color.Blue;
-            this.label14.Location = new System.Drawing.Point(202, 25);
+            this.label14.Location = new System.Drawing.Point(202, 21);
             this.label14.Name = "label14";
             this.label14.Size = new System.Drawing.Size(39, 17);
             this.label14.TabIndex = 4;
@@ -1308,7 +1308,7 @@ namespace SocietyModule
             // 
             // txtJute1415
             // 
-            this.txtJute1415.Location = new System.Drawing.Point(247, 22);
+            this.txtJute1415.Location = new System.Drawing.Point(247, 18);
             this.txtJute1415.Name = "txtJute1415";
             this.txtJute1415.Size = new System.Drawing.Size(45, 23);
             this.txtJute1415.TabIndex = 5;
@@ -1321,7 +1321,7 @@ namespace SocietyModule
             // 
             this.label15.AutoSize = true;
             this.label15.ForeColor = System.Drawing.Color.Blue;
-            this.label15.Location = new System.Drawing.Point(298, 25);
+            this.label15.Location = new System.Drawing.Point(298, 21);
             this.label15.Name = "label15";
             this.label15.Size = new System.Drawing.Size(39, 17);
             this.label15.TabIndex = 6;
@@ -1329,7 +1329,7 @@ namespace SocietyModule
             // 
             // txtJute1516
             // 
-            this.txtJute1516.Location = new System.Drawing.Point(343, 22);
+            this.txtJute1516.Location = new System.Drawing.Point(343, 18);
             this.txtJute1516.Name = "txtJute1516";
             this.txtJute1516.Size = new System.Drawing.Size(45, 23);
             this.txtJute1516.TabIndex = 7;
@@ -1342,7 +1342,7 @@ namespace SocietyModule
             // 
             this.label16.AutoSize = true;
             this.label16.ForeColor = System.Drawing.Color.Blue;
-            this.label16.Location = new System.Drawing.Point(394, 25);
+            this.label16.Location = new System.Drawing.Point(394, 21);
             this.label16.Name = "label16";
             this.label16.Size = new System.Drawing.Size(39, 17);
             this.label16.TabIndex = 8;
@@ -1350,7 +1350,7 @@ namespace SocietyModule
             // 
             // txtJute1617
             // 
-            this.txtJute1617.Location = new System.Drawing.Point(439, 22);
+            this.txtJute1617.Location = new System.Drawing.Point(439, 18);
             this.txtJute1617.Name = "txtJute1617";
             this.txtJute1617.Size = new System.Drawing.Size(45, 23);
             this.txtJute1617.TabIndex = 9;
@@ -1363,7 +1363,7 @@ namespace SocietyModule
             // 
             this.label24.AutoSize = true;
             this.label24.ForeColor = System.Drawing.Color.Blue;
-            this.label24.Location = new System.Drawing.Point(490, 25);
+            this.label24.Location = new System.Drawing.Point(490, 21);
             this.label24.Name = "label24";
             this.label24.Size = new System.Drawing.Size(105, 17);
             this.label24.TabIndex = 10;
@@ -1371,7 +1371,7 @@ namespace SocietyModule
             // 
             // txtJuteMillBags
             // 
-            this.txtJuteMillBags.Location = new System.Drawing.Point(601, 22);
+            this.txtJuteMillBags.Location = new System.Drawing.Point(601, 18);
             this.txtJuteMillBags.Name = "txtJuteMillBags";
             this.txtJuteMillBags.Size = new System.Drawing.Size(45, 23);
             this.txtJuteMillBags.TabIndex = 11;
@@ -1394,9 +1394,9 @@ namespace SocietyModule
             this.groupBox5.Controls.Add(this.label13);
             this.groupBox5.Controls.Add(this.txtJute1213);
             this.groupBox5.Controls.Add(this.label23);
-            this.groupBox5.Location = new System.Drawing.Point(10, 48);
+            this.groupBox5.Location = new System.Drawing.Point(10, 47);
             this.groupBox5.Name = "groupBox5";
-            this.groupBox5.Size = new System.Drawing.Size(656, 52);
+            this.groupBox5.Size = new System.Drawing.Size(656, 47);
             this.groupBox5.TabIndex = 6;
             this.groupBox5.TabStop = false;
             this.groupBox5.Text = "खरीफ वर्ष - जूट बारदाने";
@@ -1405,7 +1405,7 @@ namespace SocietyModule
             // 
             this.lblPDS.AutoSize = true;
             this.lblPDS.ForeColor = System.Drawing.Color.Blue;
-            this.lblPDS.Location = new System.Drawing.Point(10, 25);
+            this.lblPDS.Location = new System.Drawing.Point(10, 21);
             this.lblPDS.Name = "lblPDS";
             this.lblPDS.Size = new System.Drawing.Size(68, 17);
             this.lblPDS.TabIndex = 0;
@@ -1413,7 +1413,7 @@ namespace SocietyModule
             // 
             // txtPDSBags
             // 
-            this.txtPDSBags.Location = new System.Drawing.Point(84, 22);
+            this.txtPDSBags.Location = new System.Drawing.Point(84, 18);
             this.txtPDSBags.Name = "txtPDSBags";
             this.txtPDSBags.Size = new System.Drawing.Size(55, 23);
             this.txtPDSBags.TabIndex = 1;
@@ -1426,7 +1426,7 @@ namespace SocietyModule
             // 
             this.lblJUTE.AutoSize = true;
             this.lblJUTE.ForeColor = System.Drawing.Color.Blue;
-            this.lblJUTE.Location = new System.Drawing.Point(145, 25);
+            this.lblJUTE.Location = new System.Drawing.Point(145, 21);
             this.lblJUTE.Name = "lblJUTE";
             this.lblJUTE.Size = new System.Drawing.Size(49, 17);
             this.lblJUTE.TabIndex = 2;
@@ -1434,7 +1434,7 @@ namespace SocietyModule
             // 
             // txtJUTEBags
             // 
-            this.txtJUTEBags.Location = new System.Drawing.Point(200, 22);
+            this.txtJUTEBags.Location = new System.Drawing.Point(200, 18);
             this.txtJUTEBags.Name = "txtJUTEBags";
             this.txtJUTEBags.Size = new System.Drawing.Size(55, 23);
             this.txtJUTEBags.TabIndex = 3;
@@ -1447,7 +1447,7 @@ namespace SocietyModule
             // 
             this.lblJUTEOLD.AutoSize = true;
             this.lblJUTEOLD.ForeColor = System.Drawing.Color.Blue;
-            this.lblJUTEOLD.Location = new System.Drawing.Point(261, 25);
+            this.lblJUTEOLD.Location = new System.Drawing.Point(261, 21);
             this.lblJUTEOLD.Name = "lblJUTEOLD";
             this.lblJUTEOLD.Size = new System.Drawing.Size(80, 17);
             this.lblJUTEOLD.TabIndex = 4;
@@ -1455,7 +1455,7 @@ namespace SocietyModule
             // 
             // txtJUTEOLDBags
             // 
-            this.txtJUTEOLDBags.Location = new System.Drawing.Point(347, 22);
+            this.txtJUTEOLDBags.Location = new System.Drawing.Point(347, 18);
             this.txtJUTEOLDBags.Name = "txtJUTEOLDBags";
             this.txtJUTEOLDBags.Size = new System.Drawing.Size(55, 23);
             this.txtJUTEOLDBags.TabIndex = 5;
@@ -1468,7 +1468,7 @@ namespace SocietyModule
             // 
             this.lblHDPE.AutoSize = true;
             this.lblHDPE.ForeColor = System.Drawing.Color.Blue;
-            this.lblHDPE.Location = new System.Drawing.Point(408, 25);
+            this.lblHDPE.Location = new System.Drawing.Point(408, 21);
             this.lblHDPE.Name = "lblHDPE";
             this.lblHDPE.Size = new System.Drawing.Size(87, 17);
             this.lblHDPE.TabIndex = 6;
@@ -1476,7 +1476,7 @@ namespace SocietyModule
             // 
             // txtHDPEBags
             // 
-            this.txtHDPEBags.Location = new System.Drawing.Point(501, 22);
+            this.txtHDPEBags.Location = new System.Drawing.Point(501, 18);
             this.txtHDPEBags.Name = "txtHDPEBags";
             this.txtHDPEBags.Size = new System.Drawing.Size(55, 23);
             this.txtHDPEBags.TabIndex = 7;
@@ -1495,9 +1495,9 @@ namespace SocietyModule
             this.groupBox2.Controls.Add(this.lblJUTE);
             this.groupBox2.Controls.Add(this.txtPDSBags);
             this.groupBox2.Controls.Add(this.lblPDS);
-            this.groupBox2.Location = new System.Drawing.Point(10, 106);
+            this.groupBox2.Location = new System.Drawing.Point(10, 100);
             this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(566, 52);
+            this.groupBox2.Size = new System.Drawing.Size(566, 47);
             this.groupBox2.TabIndex = 7;
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "अन्य बारदाने";
@@ -1512,9 +1512,9 @@ namespace SocietyModule
             this.groupBoxBagsnMobileNo.Controls.Add(this.lblOldBags);
             this.groupBoxBagsnMobileNo.Controls.Add(this.txtNewBags);
             this.groupBoxBagsnMobileNo.Controls.Add(this.lblNewBags);
-            this.groupBoxBagsnMobileNo.Location = new System.Drawing.Point(8, 498);
+            this.groupBoxBagsnMobileNo.Location = new System.Drawing.Point(8, 482);
             this.groupBoxBagsnMobileNo.Name = "groupBoxBagsnMobileNo";
-            this.groupBoxBagsnMobileNo.Size = new System.Drawing.Size(711, 168);
+            this.groupBoxBagsnMobileNo.Size = new System.Drawing.Size(711, 157);
             this.groupBoxBagsnMobileNo.TabIndex = 12;
             this.groupBoxBagsnMobileNo.TabStop = false;
             this.groupBoxBagsnMobileNo.Text = "बारदाने एवं मोबाइल नम्बर";
@@ -1554,7 +1554,7 @@ namespace SocietyModule
             this.groupBoxButtons.Controls.Add(this.btnClose);
             this.groupBoxButtons.Controls.Add(this.btnSave);
             this.groupBoxButtons.Controls.Add(this.btnNew);
-            this.groupBoxButtons.Location = new System.Drawing.Point(725, 498);
+            this.groupBoxButtons.Location = new System.Drawing.Point(725, 482);
             this.groupBoxButtons.Name = "groupBoxButtons";
             this.groupBoxButtons.Size = new System.Drawing.Size(160, 134);
             this.groupBoxButtons.TabIndex = 13;
@@ -1563,10 +1563,9 @@ namespace SocietyModule
             // 
             // NewReceiptOfPaddy
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(1022, 682);
+            this.ClientSize = new System.Drawing.Size(1022, 655);
             this.Controls.Add(this.groupBoxButtons);
             this.Controls.Add(this.groupBoxBagsnMobileNo);
             this.Controls.Add(this.groupBoxLoannNetPayment);
