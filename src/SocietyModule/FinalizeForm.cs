@@ -505,7 +505,7 @@ namespace SocietyModule
             System.Net.HttpWebResponse httpResponse = null;
             try
             {
-                httpRequest = (System.Net.HttpWebRequest)System.Net.WebRequest.Create("http://www.google.co.in");
+                httpRequest = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(System.Configuration.ConfigurationSettings.AppSettings["InternetCheckUrl"]);
 
                 // GetResponse throws WebException on non-success status codes, so reaching the
                 // status test means a response was received.
