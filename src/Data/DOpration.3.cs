@@ -862,7 +862,7 @@ namespace Data
             try
             {
                 string p = path + SocietyModule.CommonTasks.databaseName;
-                File.Copy(p, @"C:\backupdb.mdb", true);
+                File.Copy(p, path + "backupdb.mdb", true);
                 SaveFileDialog sv = new SaveFileDialog();
                 sv.FileName = pcId + DateTime.Now.ToString("MMdd")+".mdb";
                 if (sv.ShowDialog() == DialogResult.Cancel)
@@ -871,7 +871,7 @@ namespace Data
                 if(File.Exists(destinationPath))
                     File.Delete(destinationPath);
                 File.Copy(p, destinationPath, true);
-                File.Delete(@"C:\backupdb.mdb");
+                File.Delete(path + "backupdb.mdb");
                 MessageBox.Show("  बैकअप सफलतापूर्वक प्राप्त हो गया है ।।");
             }
             catch (System.Exception ex)

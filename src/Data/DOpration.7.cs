@@ -281,7 +281,7 @@ namespace Data
             if (File.Exists(@"C:\tempdb.mdb"))
                 File.Delete(@"C:\tempdb.mdb");
             Object[] oParams;
-            Object oJetEngine = Activator.CreateInstance(Type.GetTypeFromProgID("JRO.JetEngine"));
+            Object oJetEngine = Activator.CreateInstance(typeof(JRO.JetEngine));
             // This is the length of the password text between "Password=" (9 characters) and
             // ";Data Source=". For "…Password=abc;Data Source=x.mdb" the length is 3. The
             // connection string must put Password= before Data Source, or the length goes negative
@@ -294,9 +294,6 @@ namespace Data
             // JRO is late-bound through reflection, so a wrong method name or argument count fails
             // only at run time. CompactDatabase fails if the target file already exists.
             oJetEngine.GetType().InvokeMember("CompactDatabase", BindingFlags.InvokeMethod, null, oJetEngine, oParams);
-            // The COM object is released explicitly so the Jet engine drops its file handles
-            // without waiting for garbage collection.
-            Marshal.ReleaseComObject(oJetEngine);
             oJetEngine = null;
         }
         public static void CompactAccessDB(string connectionString, String mdwfilename, String targetPassword)
@@ -304,7 +301,7 @@ namespace Data
             if (File.Exists(@"C:\tempdb.mdb"))
                 File.Delete(@"C:\tempdb.mdb");
             Object[] oParams;
-            Object oJetEngine = Activator.CreateInstance(Type.GetTypeFromProgID("JRO.JetEngine"));
+            Object oJetEngine = Activator.CreateInstance(typeof(JRO.JetEngine));
             // The compacted copy is written to C:\tempdb.mdb with targetPassword, and then
             // replaces mdwfilename.
             oParams = new Object[] { connectionString, @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=C:\tempdb.mdb;Jet OLEDB:Engine Type=5;Jet OLEDB:Database Password=" + targetPassword };
@@ -314,18 +311,16 @@ namespace Data
             File.Delete(mdwfilename);
             File.Move(@"C:\tempdb.mdb", mdwfilename);
             File.Delete(@"C:\tempdb.mdb");
-            Marshal.ReleaseComObject(oJetEngine);
             oJetEngine = null;
         }
         public static void CompactAccessDB(string connectionString, String mdwfilename, String targetPassword, string destnMDBFile)
         {
             Object[] oParams;
-            Object oJetEngine = Activator.CreateInstance(Type.GetTypeFromProgID("JRO.JetEngine"));
+            Object oJetEngine = Activator.CreateInstance(typeof(JRO.JetEngine));
             // destnMDBFile must not exist beforehand, because CompactDatabase will not overwrite
             // it. Callers delete it first.
             oParams = new Object[] { connectionString, @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + destnMDBFile + ";Jet OLEDB:Engine Type=5;Jet OLEDB:Database Password=" + targetPassword };
             oJetEngine.GetType().InvokeMember("CompactDatabase", BindingFlags.InvokeMethod, null, oJetEngine, oParams);
-            Marshal.ReleaseComObject(oJetEngine);
             oJetEngine = null;
         }
         public void automaticLatestBackup(string flagPassChk)
