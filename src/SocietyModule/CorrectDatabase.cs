@@ -75,7 +75,7 @@ namespace SocietyModule
         /// </summary>
         public void correctRecordsInChequeDelivery()
         {
-            string sql = "select farmercode,recieptno from chequedelivery where farmercode"+
+            string sql = "select farmercode,ReceiptNo from chequedelivery where farmercode"+
                         " not in (select farmercode from farmerreg)";
             System.Data.DataSet ds = chkdelObj.selectAny(sql);
             OleDbCommand cmd = (OleDbCommand)comnObj.Connection.CreateCommand();
@@ -85,11 +85,11 @@ namespace SocietyModule
             {
                 System.Data.DataRow dr = ds.Tables[0].Rows[j];
                 string farcode = dr["farmercode"].ToString();
-                string ropNo = dr["recieptno"].ToString();
+                string ropNo = dr["ReceiptNo"].ToString();
                 recptObj.ReceiveNo = ropNo;
                 recptObj.select();
                 string cmdText = "update chequedelivery set farmercode=?"+
-                                " where RecieptNo=? ";
+                                " where ReceiptNo=? ";
                 cmd.CommandText = cmdText;
                 cmd.Parameters.Clear();
                 cmd.Parameters.AddWithValue("@farmercode", recptObj.FarmerCode ?? "");
