@@ -1,6 +1,3 @@
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using Microsoft.Reporting.WinForms;
 using System;
 using System.Data;
 using System.Drawing;
@@ -268,6 +265,7 @@ namespace SocietyModule
             chequeObj.ChequeNo = chequeIssued;
             // SelectedValue is the ReceiveNo of the chosen row, because ValueMember is ReceiveNo.
             chequeObj.ReceiptNo = cmbReceiptNo.SelectedValue.ToString();
+            chequeObj.FarmerCode = farmerCode;
             chequeObj.AccountNo = iniSocObj.acc_no;           
             chequeObj.FrmAccountNo = txtAccountNo.Text;
             chequeObj.FrmBankName = txtBankName.Text;
@@ -337,7 +335,7 @@ namespace SocietyModule
             // Blanking InternetUpload marks the receipt for upload again.
             sqlUpdate = "update ReceiptOfPaddy set datetimestamp=?,InternetUpload='' where ReceiveNo=? ";
             
-             System.Data.OleDb.OleDbCommand receiptCmd = new System.Data.OleDb.OleDbCommand(sqlUpdate, comnObj.Connection);
+             System.Data.OleDb.OleDbCommand receiptCmd = new System.Data.OleDb.OleDbCommand(sqlUpdate, (System.Data.OleDb.OleDbConnection)comnObj.Connection);
              // OleDb binds ? markers by position, not by name, so these two parameters must stay
              // in the same order as the markers.
              receiptCmd.Parameters.AddWithValue("@datetimestamp", DateTime.Now.ToString());

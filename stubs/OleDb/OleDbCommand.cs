@@ -54,13 +54,20 @@ namespace System.Data.OleDb
             if (v is DateTime) return JetSql.Canon((DateTime)v);
             if (v is bool) return (bool)v ? -1L : 0L;
             if (v is decimal) return (double)(decimal)v;
-            if (v is string && (date || p.OleDbType == OleDbType.Date)) return JetSql.Canon(JetSql.ParseDate((string)v, false));
+            if (v is string && (date || p.OleDbType == OleDbType.Date))
+                return ((string)v).Trim().Length == 0 ? (object)DBNull.Value : JetSql.Canon(JetSql.ParseDate((string)v, false));
             return v;
         }
 
         public override int ExecuteNonQuery()
         {
-            using (SqliteCommand c = Build()) return c.ExecuteNonQuery();
+            using (SqliteCommand c = Build())
+            {
+                int n = c.ExecuteNonQuery();
+                // The program copies .mdb files (export, backup, restore): the file alone must hold every change.
+                if (transaction == null) connection.Exec("PRAGMA wal_checkpoint(TRUNCATE)");
+                return n;
+            }
         }
 
         public override object ExecuteScalar()
