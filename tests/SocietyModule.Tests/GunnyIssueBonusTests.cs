@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using SocietyModule;
@@ -12,35 +13,30 @@ namespace SocietyModule.Tests
     // handlers on the test thread. Message boxes are answered by a timer that runs in their loop.
     public class GunnyIssueBonusTests : IDisposable
     {
-        static readonly List<string> seen = new List<string>();
-        static readonly Queue<DialogResult> answers = new Queue<DialogResult>();
-        static Timer answerer;
+        readonly List<string> seen = new List<string>();
+        readonly Queue<DialogResult> answers = new Queue<DialogResult>();
+        readonly Timer answerer = new Timer { Interval = 30 };
 
         public GunnyIssueBonusTests()
         {
-            seen.Clear();
-            answers.Clear();
-            if (answerer == null)
+            answerer.Tick += delegate
             {
-                answerer = new Timer { Interval = 30 };
-                answerer.Tick += delegate
-                {
-                    foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
-                        if (f.GetType().Name == "MessageBoxForm" && f.Visible)
-                        {
-                            seen.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                            f.DialogResult = answers.Count > 0 ? answers.Dequeue() : DialogResult.Yes;
-                        }
-                };
-                answerer.Start();
-                if (Scalar("SELECT count(*) FROM Initial") == "0")
-                    Seed("insert into Initial (District_ID, District_Name, SocietyCode, SocietyName, PC_Id, PC_NAME, SocietyFullName, VersionNo, LinkingAccount) values ('42','Durg','420023','Bholapur','42002302','Bholapur','Bholapur Sewa Sahakari Samiti','1617.3','1001')");
-            }
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.GetType().Name == "MessageBoxForm" && f.Visible)
+                    {
+                        seen.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                        f.DialogResult = answers.Count > 0 ? answers.Dequeue() : DialogResult.Yes;
+                    }
+            };
+            answerer.Start();
+            if (Scalar("SELECT count(*) FROM Initial") == "0")
+                Seed("insert into Initial (District_ID, District_Name, SocietyCode, SocietyName, PC_Id, PC_NAME, SocietyFullName, VersionNo, LinkingAccount) values ('42','Durg','420023','Bholapur','42002302','Bholapur','Bholapur Sewa Sahakari Samiti','1617.3','1001')");
         }
 
         public void Dispose()
         {
-            foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+            answerer.Dispose();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 if (f.GetType().Assembly == typeof(CommonTasks).Assembly) f.Dispose();
         }
 
@@ -94,7 +90,7 @@ namespace SocietyModule.Tests
 
         static Form Opened(string type)
         {
-            foreach (Form f in Application.OpenForms.Cast())
+            foreach (Form f in Application.OpenForms.Cast<Form>())
                 if (f.GetType().Name == type) return f;
             return null;
         }
@@ -186,8 +182,8 @@ namespace SocietyModule.Tests
         {
             Call(NewReceipt("DM-S1", "100"), "btnSave_Click");
             Seed("UPDATE GunnyBagsReceipt SET opration = 'Deleted' WHERE BagsType = 'SEEPAGEBAGS'");
-            Seed("DELETE FROM ReceiptOfPaddy WHERE ReceiveNo = 'SEEPTEST'");
-            Seed("INSERT INTO ReceiptOfPaddy (ReceiveNo, PaddyMotaW, PaddyPatlaW, PaddySarnaW, NewBags, OldBags, JuteBags, Year_1617, opration) VALUES ('SEEPTEST', 20, 0, 0, 0, 0, 0, 0, 'Save')");
+            Seed("DELETE FROM ReceiptOfPaddy WHERE ReceiveNo = 'RP42002302161700000'");
+            Seed("INSERT INTO ReceiptOfPaddy (ReceiveNo, PaddyMotaW, PaddyPatlaW, PaddySarnaW, NewBags, OldBags, JuteBags, Year_1617, opration) VALUES ('RP42002302161700000', 20, 0, 0, 0, 0, 0, 0, 'Save')");
             SeepageGunnyBagsRecvForm f = Open<SeepageGunnyBagsRecvForm>();
             Call(f, "btnNew_Click");
             string no = Ctl<TextBox>(f, "txtIssueNo").Text;
@@ -228,14 +224,6 @@ namespace SocietyModule.Tests
             Call(f, "btnPrintIMMemo_Click");
             Assert.Contains("बारदाना प्राप्ति क्रमांक चुनिये । ", seen);
             Assert.Contains("ReceiptNo = " + no, Report(Opened("GunnyBagsFromFarmerPawatiViewer")));
-        }
-    }
-
-    static class FormsExtensions
-    {
-        public static IEnumerable<Form> Cast(this FormCollection forms)
-        {
-            foreach (Form f in forms) yield return f;
         }
     }
 }
