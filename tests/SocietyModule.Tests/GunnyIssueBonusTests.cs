@@ -147,14 +147,17 @@ namespace SocietyModule.Tests
             Ctl<TextBox>(f, "txtOpeningStock").Text = "300";
             Call(f, "btnEnterOpeningStock_Click");
             Assert.Equal("300", Scalar("SELECT BagNew FROM GunnyBagsReceipt WHERE DMNumber = 'Opening Stock'"));
-            f = Open<Gunny_BagsReceipt>();
-            f.flagOpeningStockOrReceipt = "E";
-            f.switchFormView("E");
-            Assert.Equal("300", Ctl<TextBox>(f, "txtOpeningStock").Text);
-            Ctl<TextBox>(f, "txtOpeningStock").Text = "350";
-            Call(f, "btnEnterOpeningStock_Click");
-            Assert.Equal("350", Scalar("SELECT BagNew FROM GunnyBagsReceipt WHERE DMNumber = 'Opening Stock'"));
-            Assert.Equal(before + 350, Stock("04"));
+            foreach (string bags in new[] { "1", "5000" })
+            {
+                f = Open<Gunny_BagsReceipt>();
+                f.flagOpeningStockOrReceipt = "E";
+                f.switchFormView("E");
+                Ctl<TextBox>(f, "txtOpeningStock").Text = bags;
+                Call(f, "btnEnterOpeningStock_Click");
+            }
+            Assert.Equal("5000", Scalar("SELECT BagNew FROM GunnyBagsReceipt WHERE DMNumber = 'Opening Stock'"));
+            Assert.Equal(before + 5000, Stock("04"));
+            Assert.Contains("बारदाने का प्रयोग हो जाने के बाद बारदाने की संख्या को कम नहीं किया जा सकता । सही संख्या टाईप करें | ", seen);
             Assert.Contains(" प्रारंभिक स्कंध की प्रविष्टि संशोधित हो गई है । ", seen);
         }
 
@@ -183,7 +186,7 @@ namespace SocietyModule.Tests
             Call(NewReceipt("DM-S1", "100"), "btnSave_Click");
             Seed("UPDATE GunnyBagsReceipt SET opration = 'Deleted' WHERE BagsType = 'SEEPAGEBAGS'");
             Seed("DELETE FROM ReceiptOfPaddy WHERE ReceiveNo = 'RP42002302161700000'");
-            Seed("INSERT INTO ReceiptOfPaddy (ReceiveNo, PaddyMotaW, PaddyPatlaW, PaddySarnaW, NewBags, OldBags, JuteBags, Year_1617, opration) VALUES ('RP42002302161700000', 20, 0, 0, 0, 0, 0, 0, 'Save')");
+            Seed("INSERT INTO ReceiptOfPaddy (ReceiveNo, PaddyMotaW, PaddyPatlaW, PaddySarnaW, NewBags, OldBags, JuteBags, Year_1617, opration) VALUES ('RP42002302161700000', 500, 0, 0, 0, 0, 0, 0, 'Save')");
             SeepageGunnyBagsRecvForm f = Open<SeepageGunnyBagsRecvForm>();
             Call(f, "btnNew_Click");
             string no = Ctl<TextBox>(f, "txtIssueNo").Text;
@@ -224,6 +227,64 @@ namespace SocietyModule.Tests
             Call(f, "btnPrintIMMemo_Click");
             Assert.Contains("बारदाना प्राप्ति क्रमांक चुनिये । ", seen);
             Assert.Contains("ReceiptNo = " + no, Report(Opened("GunnyBagsFromFarmerPawatiViewer")));
+        }
+
+        static void SeedIssueToMill(string issueNo, string doNo)
+        {
+            Seed("DELETE FROM DeliveryOrder WHERE DONumber = '" + doNo + "'");
+            Seed("DELETE FROM IssueToMiller WHERE IssueNo = '" + issueNo + "'");
+            Seed("INSERT INTO DeliveryOrder (DONumber, MillerCode, DateOfIssue, PaddyMota, PaddyPatla, PaddySarna, HasGvnPadyMotaW, HasGvnPadyPatlaW, HasGvnPadySarnaW, Operation, Locked, Completed) " +
+                 "VALUES ('" + doNo + "', 'M4201', date('now'), 100, 0, 50, 40, 0, 0, 'Save', '0', '0')");
+            Seed("INSERT INTO IssueToMiller (IssueNo, DateOfIssue, DONumber, P_MotaBags, P_MotaWeight, U_MotaWeight, P_PatlaBags, P_PatlaWeight, U_PatlaWeight, P_SarnaBags, P_SarnaWeight, U_SarnaWeight, datetimestamp, opration, locked) " +
+                 "VALUES ('" + issueNo + "', date('now'), '" + doNo + "', 100, 40, 40, 0, 0, 0, 0, 0, 0, datetime('now', 'localtime'), 'Save', '0')");
+        }
+
+        [Fact]
+        public void WeightAfterWeighment_UpdatesIssueDOAndStock()
+        {
+            SeedIssueToMill("IMTEST1", "DOTEST1");
+            double mota = Stock("01");
+            EditIssueToMillerAfterWt f = Open<EditIssueToMillerAfterWt>();
+            Call(f, "btnSave_Click");
+            Ctl<ComboBox>(f, "cmbIssueNo").SelectedValue = "IMTEST1";
+            Call(f, "cmbIssueNo_SelectionChangeCommitted");
+            Assert.Equal("40.00", Ctl<TextBox>(f, "txtIssuedPaddyMota").Text);
+            Ctl<TextBox>(f, "txtUpPaddySarna").Text = "5";
+            Call(f, "btnSave_Click");
+            Ctl<TextBox>(f, "txtUpPaddyMota").Text = "38.5";
+            Call(f, "txtUpPaddyMota_Leave");
+            Call(f, "btnSave_Click");
+            Assert.Equal(" मिल को धान जारी करने का क्रमांक चुनिये ।", seen[0]);
+            Assert.StartsWith(" चयनित जारी क्रमांक में सरना धान जारी नहीं किया गया है ।", seen[1]);
+            Assert.Equal("38.5|UPDATEAFTERWT", Scalar("SELECT U_MotaWeight || '|' || opration FROM IssueToMiller WHERE IssueNo = 'IMTEST1'"));
+            Assert.Equal("38.5", Scalar("SELECT HasGvnPadyMotaW FROM DeliveryOrder WHERE DONumber = 'DOTEST1'"));
+            Assert.Equal(mota + 1.5, Stock("01"), 3);
+        }
+
+        [Fact]
+        public void MillMemo_PrintedForAnIssueOfTheDay()
+        {
+            SeedIssueToMill("IMTEST2", "DOTEST2");
+            PrintIssueToMillerMemo f = Open<PrintIssueToMillerMemo>();
+            Call(f, "btnPrintIMMemo_Click");
+            Ctl<ComboBox>(f, "cmbIMNo").SelectedItem = "IMTEST2";
+            Call(f, "btnPrintIMMemo_Click");
+            Assert.Equal(new[] { "जारी क्रमांक चुनिये  !         " }, seen);
+            Assert.Contains("IssueToMillNo = IMTEST2", Report(Opened("IssueToMillerViewer")));
+        }
+
+        [Fact]
+        public void CollectionCentreMemoAndCancelledDOReceipt_Shown()
+        {
+            SeedIssueToMill("IMTEST3", "DOTEST3");
+            frmRcptIssuToSangrahan memo = new frmRcptIssuToSangrahan();
+            memo.issueno = "ISTEST3";
+            memo.Show();
+            DOCancReptViewer receipt = new DOCancReptViewer();
+            receipt.DO_Number = "DOTEST3";
+            receipt.Show();
+            Assert.Contains("IssueNumber = ISTEST3", Report(memo));
+            Assert.Contains("DO_Number = DOTEST3\r\nmBal = 60.00\r\nsBal = 50.00", Report(receipt));
         }
     }
 }
