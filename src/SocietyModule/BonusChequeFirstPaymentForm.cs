@@ -711,7 +711,7 @@ namespace SocietyModule
                         // the total instead of throwing.
                         if (cell2.Value.ToString() != "") 
                             sumTotalQty = sumTotalQty + Convert.ToDouble(cell2.Value.ToString());
-                        DataGridViewCell cell3 = (DataGridViewCell)row.Cells["बोनस_राशि"];
+                        DataGridViewCell cell3 = (DataGridViewCell)row.Cells["प्रथम_किश्त_की_बोनस_राशि"];
                         if (cell3.Value.ToString() != "") 
                             sumTotalAmount=sumTotalAmount+Convert.ToDouble(cell3.Value.ToString());
     

@@ -22,13 +22,16 @@ namespace SocietyModule.Tests
             answerer.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (f.GetType().Name == "MessageBoxForm" && f.Visible)
+                    if (f.GetType().Name == "DialogForm" && f.Visible)
+                        f.DialogResult = DialogResult.Cancel;
+                    else if (f.GetType().Name == "MessageBoxForm" && f.Visible)
                     {
                         seen.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
                         f.DialogResult = answers.Count > 0 ? answers.Dequeue() : DialogResult.Yes;
                     }
             };
             answerer.Start();
+            new CommonTasks().initializeDate();
             if (Scalar("SELECT count(*) FROM Initial") == "0")
                 Seed("insert into Initial (District_ID, District_Name, SocietyCode, SocietyName, PC_Id, PC_NAME, SocietyFullName, VersionNo, LinkingAccount) values ('42','Durg','420023','Bholapur','42002302','Bholapur','Bholapur Sewa Sahakari Samiti','1617.3','1001')");
         }
@@ -285,6 +288,41 @@ namespace SocietyModule.Tests
             receipt.Show();
             Assert.Contains("IssueNumber = ISTEST3", Report(memo));
             Assert.Contains("DO_Number = DOTEST3\r\nmBal = 60.00\r\nsBal = 50.00", Report(receipt));
+        }
+
+        // A farmer of the society's seeded village with one receipt of 12.5 quintals.
+        static string BonusFarmer(string digits)
+        {
+            string code = "FC42002302" + digits;
+            Seed("DELETE FROM FarmerReg WHERE FarmerCode = '" + code + "'");
+            Seed("DELETE FROM ReceiptOfPaddy WHERE FarmerCode = '" + code + "'");
+            Seed("DELETE FROM BonusCheques");
+            Seed("INSERT INTO FarmerReg (FarmerCode, FarmerName, Father_HusbandName, VLocationCode, Sex, TotalRakba, RakbaOfPaddy, AdhiyaRakba) VALUES ('" + code + "', 'Ramesh', 'Shyam', '4201000101', 'M', 2, 2, 0)");
+            Seed("INSERT INTO ReceiptOfPaddy (ReceiveNo, FarmerCode, DateOfReceipt, PaddyMotaW, PaddyPatlaW, PaddySarnaW, opration) VALUES ('RP420023021617" + digits + "', '" + code + "', date('now'), 10, 2.5, 0, 'Save')");
+            return code;
+        }
+
+        static void PickVillageAndFarmer(Form f, string farmer)
+        {
+            Ctl<ComboBox>(f, "cmbVillageName").SelectedValue = "4201000101";
+            Call(f, "cmbVillageName_SelectionChangeCommitted");
+            Ctl<ComboBox>(f, "cmbFarmerFHName").SelectedValue = farmer;
+            Call(f, "cmbFarmerFHName_SelectionChangeCommitted");
+        }
+
+        [Fact]
+        public void FirstInstalmentBonusCheque_MadeOncePerFarmer()
+        {
+            string farmer = BonusFarmer("90001");
+            BonusChequeFirstPaymentForm f = Open<BonusChequeFirstPaymentForm>();
+            Call(f, "btnPrintBonusCheque_Click");
+            PickVillageAndFarmer(f, farmer);
+            Call(f, "btnPrintBonusCheque_Click");
+            PickVillageAndFarmer(f, farmer);
+            Call(f, "btnPrintBonusCheque_Click");
+            Assert.Equal("BC4200230200001|1875.0|12.5", Scalar("SELECT ChequeId || '|' || ChequeAmount || '|' || TotalQty FROM BonusCheques WHERE FarmerCode = '" + farmer + "'"));
+            Assert.Equal(" गाँव का नाम चुनिये । ", seen[0]);
+            Assert.Contains(" चयनित किसान के लिये चेक पहले ही बनाया जा चुका है ।", seen);
         }
     }
 }
