@@ -324,5 +324,83 @@ namespace SocietyModule.Tests
             Assert.Equal(" गाँव का नाम चुनिये । ", seen[0]);
             Assert.Contains(" चयनित किसान के लिये चेक पहले ही बनाया जा चुका है ।", seen);
         }
+
+        [Fact]
+        public void TenRupeeBonusCheque_MadeThenPrinted()
+        {
+            string farmer = BonusFarmer("90002");
+            Seed("INSERT INTO BonusCheques (ChequeId, FarmerCode, TotalQty, ChequeFavourOf, Locked, Transferred) VALUES ('42002300001', '" + farmer + "', 45.5, 'Ramesh / Shyam', 'FIRST PAYMENT', '')");
+            MakeBonusCheque10 f = Open<MakeBonusCheque10>();
+            PickVillageAndFarmer(f, farmer);
+            Assert.Equal("455.00", Ctl<TextBox>(f, "txtChequeAmt").Text);
+            Call(f, "btnMakeBonusCheque_Click");
+            Assert.Equal("455.0|FIRST", Scalar("SELECT ChequeAmount || '|' || Locked FROM BonusCheques WHERE ChequeId = '42002300002' AND Transferred = '10'"));
+            Assert.Equal("FIRST|110", Scalar("SELECT Locked || '|' || Transferred FROM BonusCheques WHERE ChequeId = '42002300001'"));
+            Assert.Contains("ChequeID = 42002300002", Report(Opened("frmPrintBonusChequeViewer")));
+            Opened("frmPrintBonusChequeViewer").Dispose();
+            BonusChequePrintForm10 p = Open<BonusChequePrintForm10>();
+            Call(p, "btnPrintBonusCheque_Click");
+            PickVillageAndFarmer(p, farmer);
+            Call(p, "btnPrintBonusCheque_Click");
+            Assert.Contains(" गाँव का नाम चुनिये । ", seen);
+            Assert.Contains("FarmerCode = " + farmer + "\r\nChequeID = 42002300002", Report(Opened("frmPrintBonusChequeViewer")));
+        }
+
+        [Fact]
+        public void CancelBonusCheque_MarksChequeCancelledAndMovesTheRoll()
+        {
+            string farmer = BonusFarmer("90003");
+            Seed("INSERT INTO BonusCheques (ChequeId, FarmerCode, TotalQty, Locked, Transferred) VALUES ('BC4200230200007', '" + farmer + "', 12.5, '1', '123456')");
+            Seed("DELETE FROM ChequeDelivery; DELETE FROM ChequeRolls; DELETE FROM CancelledCheques");
+            Seed("INSERT INTO ChequeDelivery (ChequeNo, ReceiptNo, FarmerCode, DateOfPurchase, ChequeAmount, ChequeFavourOf, Datetimestamp) VALUES ('123456', 'BC4200230200007', '" + farmer + "', date('now'), 1875, 'Ramesh / Shyam', date('now'))");
+            Seed("INSERT INTO ChequeRolls (ChequeRollID, StartChequeNo, EndChequeNo, CurrentChequeNo, RollActive) VALUES ('1', '123400', '123500', '123456', 'A')");
+            CancelChequeForBonus f = Open<CancelChequeForBonus>();
+            Ctl<TextBox>(f, "txtChequeID").Text = "999999";
+            Call(f, "btnCancelCheque_Click");
+            Ctl<TextBox>(f, "txtChequeID").Text = "123456";
+            Call(f, "txtChequeID_Leave");
+            Assert.Equal("12.5", Ctl<TextBox>(f, "txtTotalPaddyWt").Text);
+            Ctl<ComboBox>(f, "cmbReason").SelectedIndex = 2;
+            Call(f, "btnCancelCheque_Click");
+            Assert.StartsWith(" प्रविष्ट चेक क्रमांक किसान को प्रदाय बोनस का नहीं हैं ।", seen[0]);
+            Assert.Equal(" प्रविष्ट चेक क्रमांक सफलतापूर्वक निरस्त हो गया है । ", seen.Last());
+            Assert.Equal("Y|चेक ग़लत प्रिंट होना", Scalar("SELECT Issued || '|' || Reason FROM CancelledCheques WHERE ChequeNo = '123456'"));
+            Assert.Equal("", Scalar("SELECT Transferred FROM BonusCheques WHERE ChequeId = 'BC4200230200007'"));
+            Assert.Equal("Y", Scalar("SELECT Cancelled FROM ChequeDelivery WHERE ChequeNo = '123456'"));
+            Assert.Equal("123457", Scalar("SELECT CurrentChequeNo FROM ChequeRolls"));
+        }
+
+        [Fact]
+        public void BonusPaymentCertificate_PrintedAndIssueDateWritten()
+        {
+            string farmer = BonusFarmer("90004");
+            Seed("INSERT INTO BonusCheques (ChequeId, FarmerCode, VLocationCode, Locked, Transferred) VALUES ('BC4200230200009', '" + farmer + "', '4201000101', '1', '654321')");
+            BonusOnlinePaymentPawati f = Open<BonusOnlinePaymentPawati>();
+            Call(f, "btnShowReport_Click");
+            Ctl<ComboBox>(f, "cmbVillageName").SelectedValue = "4201000101";
+            Call(f, "cmbVillageName_SelectionChangeCommitted");
+            Ctl<ComboBox>(f, "cmbFarmerCode").SelectedValue = farmer;
+            Call(f, "btnShowReport_Click");
+            Assert.Equal(new[] { " गॉव का नाम चयन करें ।" }, seen);
+            Assert.Equal(DateTime.Today, DateTime.Parse(Scalar("SELECT BonusCertificateIssued FROM BonusCheques WHERE ChequeId = 'BC4200230200009'")));
+            Assert.Equal("BonusOnilnePramanPatraReport\r\nfccode = " + farmer + "\r\n", Report(Opened("BonusOnlinePaymetPramanPatraViewer")));
+        }
+
+        [Fact]
+        public void BonusCertificateAndFundPositions_Shown()
+        {
+            frmPrintBonusCertiViewer certificate = new frmPrintBonusCertiViewer();
+            certificate.RecptNo = "RP42002302161790001";
+            certificate.Show();
+            Assert.Contains("rcptNo = RP42002302161790001", Report(certificate));
+            foreach (Form f in new Form[] { Open<frmAccINCIDENTALDate>(), Open<frmAccSecurityDate>() })
+            {
+                Ctl<DateTimePicker>(f, "Fromdate").Value = new DateTime(2016, 11, 15);
+                Call(f, "btnreport_Click");
+            }
+            string from = new DateTime(2016, 11, 15).ToString();
+            Assert.Contains("FromDate = " + from, Report(Opened("IncidentalViewer")));
+            Assert.Contains("FromDate = " + from, Report(Opened("SecurityViewer")));
+        }
     }
 }
