@@ -402,5 +402,41 @@ namespace SocietyModule.Tests
             Assert.Contains("FromDate = " + from, Report(Opened("IncidentalViewer")));
             Assert.Contains("FromDate = " + from, Report(Opened("SecurityViewer")));
         }
+
+        [Fact]
+        public void Finalise_RefusedWithoutInternetFiguresThenDoneAndCertified()
+        {
+            Call(Open<FinalizeForm>(), "btnFinalize_Click");
+            Assert.StartsWith(" फाइनलाइज़ेशन के बाद डाटा प्राप्त नहीं हो पाएगा ।", seen.Last());
+            // A season at its end: one paid receipt with its voucher, the same figures on the internet, accounts
+            // confirmed, the remaining bags entered.
+            foreach (string table in new[] { "ReceiptOfPaddy", "IssueToMiller", "DeliveryOrder", "GunnyBagsReceipt", "GunnyBagsIssueTable" })
+                Seed("DELETE FROM " + table);
+            Seed("INSERT INTO ReceiptOfPaddy (ReceiveNo, FarmerCode, DateOfReceipt, PaddyMotaW, PaddyPatlaW, PaddySarnaW, ChequeIssued, opration) VALUES ('RP42002302161700001', 'FC4200230290009', date('now'), 10, 0, 0, 'Y', 'Save')");
+            Seed("INSERT INTO PaddyVoucherEntry (ReceiptNo, VoucherNo, VoucherDate) VALUES ('RP42002302161700001', 'V1', date('now'))");
+            Seed("INSERT INTO NetStock (Commodity_ID, PaddyMotaW, PaddyPatlaW, PaddySarnaW) VALUES ('01', 10, 0, 0), ('02', 0, 0, 0), ('03', 0, 0, 0)");
+            Seed("INSERT INTO AmtVerifyStatus (Verify) VALUES ('YES')");
+            new CommonTasks().updateStock();
+            Call(Open<frmGunnyBagsRemaining>(), "cmdSave_Click");
+            FinalizationCertiViewer before = Open<FinalizationCertiViewer>();
+            Assert.StartsWith("FinalizationCertiReportB4F", Report(before));
+            seen.Clear();
+            foreach (DialogResult answer in new[] { DialogResult.No, DialogResult.Yes, DialogResult.Yes, DialogResult.Yes, DialogResult.Yes, DialogResult.No })
+                answers.Enqueue(answer);   // paddy still in stock: no; book it as shortage; finalise: yes, yes; by internet: no
+            Call(Open<FinalizeForm>(), "btnFinalize_Click");
+            Assert.True(seen.Contains("इस सोसायटी का उपार्जन फाइनलाईज हो गया है । "), string.Join("\n", seen));
+            Assert.Equal("18.3F", Scalar("SELECT VersionNo FROM Initial"));
+            Assert.Equal("0", Scalar("SELECT count(*) FROM STOCK WHERE Transferred IS NULL OR Transferred <> 'T'"));
+            Assert.Equal("10.0|0.0", Scalar("SELECT (SELECT SQty FROM Stg WHERE Commodity_ID = '01') || '|' || CurrentStock FROM STOCK WHERE Commodity_ID = '01'"));
+            Assert.StartsWith("FinalizationCertiReport\r\n", Report(Open<FinalizationCertiViewer>()));
+        }
+
+        [Fact]
+        public void ReopenAccountConfirmation_ClearsIt()
+        {
+            Seed("INSERT INTO AmtVerifyStatus (Verify) VALUES ('YES')");
+            Call(Open<FinalizeForm>(), "btnAcc_Click");
+            Assert.Equal("0", Scalar("SELECT count(*) FROM AmtVerifyStatus"));
+        }
     }
 }
