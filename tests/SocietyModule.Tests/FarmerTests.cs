@@ -1,0 +1,420 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SocietyModule.Tests
+{
+    // Farmer registration and the farmer forms, through the forms' own controls and handlers.
+    // Message boxes are answered Yes / OK (or a queued answer); file dialogs get a queued path.
+    public class FarmerTests : IDisposable
+    {
+        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+        const string Aadhaar = "234567890124", WrongAadhaar = "234567890125";  // right / wrong Verhoeff check digit
+        readonly List<string> shown = new List<string>();
+        readonly Queue<string> answers = new Queue<string>();
+        readonly Queue<string> files = new Queue<string>();
+        readonly Timer boxes = new Timer { Interval = 40 };
+        readonly string pc, soc, dist;
+
+        public FarmerTests()
+        {
+            boxes.Tick += (s, e) => AnswerDialogs();
+            boxes.Start();
+            if (Table("select * from Initial").Rows.Count == 0)
+                Db("insert into Initial (District_ID, District_Name, SocietyCode, SocietyName, PC_Id, PC_NAME, SocietyFullName, VersionNo, LinkingAccount) values ('41','जिला 41','410067','तोलगे','41006702','तोलगे','सेवा सहकारी समिति तोलगे','1617.3','1001')");
+            DataRow ini = Table("select * from Initial").Rows[0];
+            pc = ini["PC_Id"].ToString(); soc = ini["SocietyCode"].ToString(); dist = ini["District_ID"].ToString();
+            new CommonTasks().initializeDate();
+        }
+
+        public void Dispose()
+        {
+            boxes.Dispose();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+        }
+
+        void AnswerDialogs()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+            {
+                if (f.GetType().Name == "MessageBoxForm")
+                {
+                    shown.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
+                    List<Button> buttons = f.Controls.OfType<Button>().ToList();
+                    string want = answers.Count > 0 ? answers.Dequeue() : "Yes";
+                    (buttons.FirstOrDefault(b => b.Text == want) ?? buttons[0]).PerformClick();
+                }
+                else if (f.GetType().Name == "DialogForm" && f.GetType().GetField("owner", Any).GetValue(f) is FileDialog)
+                {
+                    FileDialog d = (FileDialog)f.GetType().GetField("owner", Any).GetValue(f);
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(d)).Text = files.Dequeue();
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(d)).PerformClick();
+                }
+            }
+        }
+
+        static void Db(string sql)
+        {
+            DataAccess.Common c = new DataAccess.Common(DataAccess.DbType.Oledb);
+            IDbCommand cmd = c.Connection.CreateCommand();
+            cmd.CommandText = sql;
+            cmd.ExecuteNonQuery();
+            c.CloseConnection();
+        }
+
+        static DataTable Table(string sql)
+        {
+            return new Data.FarmerReg(new DataAccess.Common(DataAccess.DbType.Oledb)).selectAny(sql).Tables[0];
+        }
+
+        static string Field(string sql)
+        {
+            return Table(sql).Rows[0][0].ToString();
+        }
+
+        static T Ctl<T>(Form f, string name) where T : Control
+        {
+            return (T)f.GetType().GetField(name, Any).GetValue(f);
+        }
+
+        static void Raise(Control c, string ev)
+        {
+            c.GetType().GetMethod("On" + ev, Any, null, new[] { typeof(EventArgs) }, null).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        // Runs a handler of the form by its name, as its button or control would.
+        static void Call(Form f, string handler)
+        {
+            f.GetType().GetMethod(handler, Any).Invoke(f, new object[] { f, EventArgs.Empty });
+        }
+
+        static void Type(Form f, string box, string text)
+        {
+            TextBox t = Ctl<TextBox>(f, box);
+            t.Text = text;
+            Raise(t, "Leave");
+        }
+
+        static void Pick(Form f, string combo, object value, string ev = "SelectionChangeCommitted")
+        {
+            ComboBox c = Ctl<ComboBox>(f, combo);
+            c.SelectedValue = value;
+            Raise(c, ev);
+        }
+
+        static T Open<T>() where T : Form, new()
+        {
+            T f = new T();
+            f.Show();
+            return f;
+        }
+
+        // A village of this society with 100 ha of paddy land.
+        string Village(string code)
+        {
+            Db("delete from Society_Details where vulocation='" + code + "'");
+            Db("insert into Society_Details (Society_Id, District_Id, Block_Id, Panchayat_Id, vlocation, vlocationname, vulocation, TotalRakba, RakbaofPaddy, PC_ID) values ('"
+                + soc + "','" + dist + "','','','" + code + "','ग्राम " + code + "','" + code + "',120,100,'" + pc + "')");
+            return code;
+        }
+
+        // A farmer brought from last year: 3 ha in last year's books, 2 ha of paddy on one credit book.
+        string Farmer(string digits, string village, string name = "रामलाल")
+        {
+            string code = "FC" + pc + digits;
+            foreach (string t in new[] { "FarmerReg", "FarmerCreditBookNo", "Farmer_MoNo", "FarmerUploadData" })
+                Db("delete from " + t + " where FarmerCode='" + code + "'");
+            Db("insert into FarmerReg (District, Society, FarmerCode, FarmerName, Sex, Father_HusbandName, Relation, Caste, SubCaste, Address, Pincode, TotalRakba, RakbaOfPaddy, AdhiyaRakba, AdhiyaRakbaLand, ApproxPurchaseQty, ApproxSellingQty, PaddySellingMonth, AccountNo, BankName, BranchName, LoanSociety, LoanJilaSahakariBank, RationCardNo, FarmerDistrict, Tehsil, UserID, DateTimeStamp, Opration, Locked, Transferred, VLocationCode, VerifyBankDetails, IFSCCode, PrevYearTotalRakba, PrevYearRakbaofPaddy, PrevYearAdhiyaRakba, SocietyMemberShipNo, MobileNo, MobileNoStatus, OLDVLocationCode, Verification, AadharNo, AadharName, OtherRakba, ParatRakba, EPICNo)"
+                + " values ('" + dist + "','" + soc + "','" + code + "','" + name + "','पुरुष','श्यामलाल','पिता','01','0101','" + village + "','491001',3,2,0,'NO',0,0,'NOVEMBER','','','',0,0,'','" + dist + "','01','FARMERREG',#01/10/2016#,'Save','NO','1','" + village + "','NO','',3,2,0,'M" + digits + "','','NO','','','','',0,0,'')");
+            Db("insert into FarmerCreditBookNo (FarmerCode, CreditBookNo, VLocationCode, RakbaOfPaddy, Operation, Transferred) values ('" + code + "','CB" + digits + "','" + village + "',2,'Insert','')");
+            return code;
+        }
+
+        // Fills what every registration needs, for the farmer on the form.
+        void FillRegistration(NewFarmerRegistration f, string member, string mobile, string aadhaar)
+        {
+            Ctl<ComboBox>(f, "cmbGender").SelectedIndex = 1;
+            Ctl<ComboBox>(f, "cmbCaste").SelectedValue = "01";
+            Raise(Ctl<ComboBox>(f, "cmbCaste"), "SelectionChangeCommitted");
+            Type(f, "txtAddress", "मुख्य मार्ग");
+            Pick(f, "ddDistrict", dist, "SelectedIndexChanged");
+            Ctl<ComboBox>(f, "ddTahsil").SelectedValue = "01";
+            Type(f, "txtSocietyMembershipNo", member);
+            Type(f, "txtMobileNo", mobile);
+            Type(f, "txtAdharNo", aadhaar);
+            Type(f, "txtAadharName", "RAMESH KUMAR");
+            Type(f, "txtEPICNo", "EPC" + member);
+            Ctl<ComboBox>(f, "cmbBankName").SelectedIndex = 2;
+            Ctl<ComboBox>(f, "cmbBranchName").SelectedIndex = 1;
+            Type(f, "txtAccountNo", "3011" + member.Substring(1));
+            Type(f, "txtIFSCCode", "SBIN0001234");
+        }
+
+        [Fact]
+        public void RegisterANewFarmerWhoTakesLandOnAdhiya()
+        {
+            string v = Village("FRMV1");
+            string owner = Farmer("10001", v);
+            NewFarmerRegistration f = Open<NewFarmerRegistration>();
+            Pick(f, "cmbVillage", v);
+            Call(f, "cmdNew_Click");
+            string code = Ctl<Label>(f, "lblFarmerCode").Text;
+            Assert.StartsWith("FC" + pc + "8", code);
+            Type(f, "txtFarmerName", "मोहन");
+            Type(f, "txtFatherHusbandName", "सोहन");
+            Type(f, "txtTotalRakaba", "0");
+            Ctl<RadioButton>(f, "rdoAdhiyaYes").Checked = true;
+            Type(f, "txtAdhiyaOwnerCode", owner);
+            Type(f, "txtAdhiyaOwnerName", "रामलाल");
+            Type(f, "txtAdhiyaRakba", "1.5");
+            FillRegistration(f, "M80001", "9876500001", Aadhaar);
+            Call(f, "cmdSave_Click");
+
+            Assert.Contains(" किसान की प्रविष्टि सुरक्षित हो गई है । ", shown);
+            DataRow r = Table("select * from FarmerReg where FarmerCode='" + code + "'").Rows[0];
+            Assert.Equal("मोहन", r["FarmerName"].ToString());
+            Assert.Equal("YES", r["AdhiyaRakbaLand"].ToString());
+            Assert.Equal(owner, r["AdhiyaRakbaOwnerCode"].ToString());
+            Assert.Equal(1.5, Convert.ToDouble(r["AdhiyaRakba"]));
+            Assert.Equal("0101", r["SubCaste"].ToString());
+            Assert.Equal(Aadhaar, r["AadharNo"].ToString());
+            Assert.Equal("EPCM80001", r["EPICNo"].ToString());
+            Assert.Equal("9876500001", r["MobileNo"].ToString());
+            Assert.Equal("SBIN0001234", r["IFSCCode"].ToString());
+            Assert.Equal("Save", r["Opration"].ToString());
+        }
+
+        [Fact]
+        public void UpdateAFarmersLandAndCreditBooks()
+        {
+            string v = Village("FRMV2");
+            string code = Farmer("10002", v);
+            NewFarmerRegistration f = Open<NewFarmerRegistration>();
+            Pick(f, "cmbVillage", v);
+            Call(f, "cmdUpdate_Click");
+            Ctl<ListBox>(f, "lstFarmerNames").SelectedValue = code;
+            Call(f, "lstFarmerNames_DoubleClick");
+            Assert.Equal("3.000", Ctl<TextBox>(f, "txtTotalRakaba").Text);
+            Type(f, "txtTotalRakaba", "2.5");
+            DataGridView grid = Ctl<DataGridView>(f, "dataGridCreditBookNo");
+            grid.Rows[0].Cells[3].Value = "1.2";
+            Call(f, "btnNewCreditBookNo_Click");
+            grid.Rows[1].Cells[1].Value = "CB20002";
+            grid.Rows[1].Cells[2].Value = v;
+            grid.Rows[1].Cells[3].Value = "0.8";
+            FillRegistration(f, "M10002", "9876500002", "345678901238");
+            Call(f, "cmdSave_Click");
+
+            DataRow r = Table("select * from FarmerReg where FarmerCode='" + code + "'").Rows[0];
+            Assert.Equal(2.5, Convert.ToDouble(r["TotalRakba"]));
+            Assert.Equal(2.0, Convert.ToDouble(r["RakbaOfPaddy"]));
+            Assert.Equal("Update", r["Opration"].ToString());
+            Assert.Equal(2, Table("select * from FarmerCreditBookNo where FarmerCode='" + code + "'").Rows.Count);
+            Assert.Equal("0.8", Field("select RakbaOfPaddy from FarmerCreditBookNo where CreditBookNo='CB20002'"));
+        }
+
+        [Fact]
+        public void AWrongAadhaarOrAnEmptyNameIsRefused()
+        {
+            string v = Village("FRMV3");
+            string code = Farmer("10003", v);
+            NewFarmerRegistration f = Open<NewFarmerRegistration>();
+            Pick(f, "cmbVillage", v);
+            Call(f, "cmdUpdate_Click");
+            Ctl<ListBox>(f, "lstFarmerNames").SelectedValue = code;
+            Call(f, "lstFarmerNames_DoubleClick");
+            FillRegistration(f, "M10003", "9876500003", WrongAadhaar);
+            Call(f, "cmdSave_Click");
+            Assert.Contains("प्रविष्टि  किया गया आधार कार्ड नंबर सही नहीं है |", shown);
+            Type(f, "txtFarmerName", "");
+            Call(f, "cmdSave_Click");
+            Assert.Contains("किसान का नाम टाईप करें ।", shown);
+            Assert.Equal("Save", Field("select Opration from FarmerReg where FarmerCode='" + code + "'"));
+        }
+
+        [Fact]
+        public void DeleteAFarmerAndOpenTheRegistrationList()
+        {
+            string v = Village("FRMV4");
+            string code = Farmer("10004", v);
+            NewFarmerRegistration f = Open<NewFarmerRegistration>();
+            Pick(f, "cmbVillage", v);
+            Call(f, "cmdUpdate_Click");
+            Ctl<ListBox>(f, "lstFarmerNames").SelectedValue = code;
+            Call(f, "lstFarmerNames_DoubleClick");
+            Call(f, "cmdDelete_Click");
+            Assert.Equal("Deleted", Field("select Opration from FarmerReg where FarmerCode='" + code + "'"));
+            Assert.Equal(0, Table("select * from FarmerCreditBookNo where FarmerCode='" + code + "'").Rows.Count);
+            Call(f, "cmdReport_Click");
+            Assert.Contains(Application.OpenForms.Cast<Form>(), x => x is FarmerReportForm);
+        }
+
+        [Fact]
+        public void BankAccountAndAadhaarEntry()
+        {
+            string v = Village("FRMV5");
+            string code = Farmer("10005", v);
+            FarmerAadharEntry f = Open<FarmerAadharEntry>();
+            Pick(f, "cmbVillage", v);
+            Ctl<ComboBox>(f, "cmbFarmerCode").SelectedValue = code;
+            Raise(Ctl<ComboBox>(f, "cmbFarmerCode"), "Leave");
+            Type(f, "txtAdharNo", WrongAadhaar);
+            Type(f, "txtAadharName", "RAMLAL");
+            Ctl<ComboBox>(f, "cmbBankName").SelectedIndex = 2;
+            Ctl<ComboBox>(f, "cmbBranchName").SelectedIndex = 1;
+            Type(f, "txtAccountNo", "5550001");
+            Type(f, "txtIFSCCode", "SBIN0001234");
+            Ctl<CheckBox>(f, "chkAadhar").Checked = true;
+            Ctl<CheckBox>(f, "chkBankDetailsVerified").Checked = true;
+            Call(f, "btnSave_Click");
+            Assert.Contains("प्रविष्टि  किया गया आधार कार्ड नंबर सही नहीं है |", shown);
+            Type(f, "txtAdharNo", "456789012341");
+            Call(f, "btnSave_Click");
+
+            DataRow r = Table("select * from FarmerReg where FarmerCode='" + code + "'").Rows[0];
+            Assert.Equal("456789012341", r["AadharNo"].ToString());
+            Assert.Equal("RAMLAL", r["AadharName"].ToString());
+            Assert.Equal("5550001", r["AccountNo"].ToString());
+            Assert.Equal("YES", r["VerifyBankDetails"].ToString());
+        }
+
+        [Fact]
+        public void LoanToRecoverCannotFallBelowWhatWasRecovered()
+        {
+            string v = Village("FRMV6");
+            string code = Farmer("10006", v);
+            Db("delete from SourceFarmerLoan where FarmerCode='" + code + "'");
+            Db("insert into SourceFarmerLoan (FarmerCode, LoanSociety, LoanJilaSahakariBank, Operation) values ('" + code + "',3000,0,'Insert')");
+            FarmerLaonEntry f = Open<FarmerLaonEntry>();
+            Pick(f, "cmbVillage", v);
+            Ctl<ComboBox>(f, "cmbFarmerCode").SelectedValue = code;
+            Raise(Ctl<ComboBox>(f, "cmbFarmerCode"), "Leave");
+            Ctl<TextBox>(f, "txtOutStandingLoan").Text = "2000";
+            Call(f, "btnSave_Click");
+            Assert.Contains(shown, m => m.StartsWith(" संशोधित सोसायटी ऋण की राशि"));
+            Ctl<TextBox>(f, "txtOutStandingLoan").Text = "8000";
+            Ctl<TextBox>(f, "txtJilasahakariBankLoan").Text = "1500";
+            Call(f, "btnSave_Click");
+            DataRow r = Table("select * from FarmerReg where FarmerCode='" + code + "'").Rows[0];
+            Assert.Equal(8000, Convert.ToDouble(r["LoanSociety"]));
+            Assert.Equal(1500, Convert.ToDouble(r["LoanJilaSahakariBank"]));
+        }
+
+        [Fact]
+        public void DamagedAreaEntry()
+        {
+            string v = Village("FRMV7");
+            string code = Farmer("10007", v);
+            FarmerDamageRakbaEntry f = Open<FarmerDamageRakbaEntry>();
+            Pick(f, "cmbVillage", v);
+            Ctl<ComboBox>(f, "cmbFarmerCode").SelectedValue = code;
+            Raise(Ctl<ComboBox>(f, "cmbFarmerCode"), "Leave");
+            Ctl<TextBox>(f, "txtDamageRakba").Text = "3.5";
+            Call(f, "btnSave_Click");
+            Assert.Contains(shown, m => m.StartsWith("प्रविष्\u200dट किये जा रहे क्षतिग्रस्त रकबे"));
+            Ctl<TextBox>(f, "txtDamageRakba").Text = "1.25";
+            Call(f, "btnSave_Click");
+            Assert.Equal("1.25", Field("select MobileNo from Farmer_MoNo where FarmerCode='" + code + "'"));
+        }
+
+        [Fact]
+        public void CancelAFarmerWhoSoldNoPaddy()
+        {
+            string v = Village("FRMV8");
+            string code = Farmer("10008", v);
+            string sold = Farmer("10018", v, "बेचने वाला");
+            Db("delete from ReceiptOfPaddy where FarmerCode='" + sold + "'");
+            Db("insert into ReceiptOfPaddy (ReceiveNo, FarmerCode, opration) values ('FRMT1','" + sold + "','Save')");
+            FarmerDeletionEntry f = Open<FarmerDeletionEntry>();
+            Pick(f, "cmbVillage", v);
+            DataTable listed = (DataTable)Ctl<ComboBox>(f, "cmbFarmerCode").DataSource;
+            Assert.DoesNotContain(listed.Rows.Cast<DataRow>(), r => r["FarmerCode"].ToString() == sold);
+            Ctl<ComboBox>(f, "cmbFarmerCode").SelectedValue = code;
+            Raise(Ctl<ComboBox>(f, "cmbFarmerCode"), "Leave");
+            Call(f, "btnSave_Click");
+            Assert.Equal("Deleted", Field("select Opration from FarmerReg where FarmerCode='" + code + "'"));
+        }
+
+        [Fact]
+        public void UploadPhotoCreditBookAndApplication()
+        {
+            string v = Village("FRMV9");
+            string code = Farmer("10009", v);
+            string jpg = Path.Combine(Path.GetTempPath(), "farmer.jpg"), pdf = Path.Combine(Path.GetTempPath(), "farmer.pdf");
+            using (var b = new System.Drawing.Bitmap(20, 20)) b.Save(jpg, System.Drawing.Imaging.ImageFormat.Jpeg);
+            File.WriteAllText(pdf, "%PDF-1.4 test");
+            FarmerUploadEntry f = Open<FarmerUploadEntry>();
+            Pick(f, "cmbVillage", v);
+            Ctl<ComboBox>(f, "cmbFarmerCode").SelectedValue = code;
+            Raise(Ctl<ComboBox>(f, "cmbFarmerCode"), "Leave");
+            Call(f, "btnSave_Click");
+            Assert.Contains("कृषक फोटो का चयन करें", shown);
+            files.Enqueue(jpg); files.Enqueue(pdf); files.Enqueue(jpg);
+            Call(f, "btnPhotoBrowse_Click");
+            Call(f, "btnCreditBookBrowse_Click");
+            Call(f, "btnDeclarationBrowse_Click");
+            Call(f, "btnSave_Click");
+            DataRow r = Table("select * from FarmerUploadData where FarmerCode='" + code + "'").Rows[0];
+            Assert.Equal("PDF", r["CreditBookFileType"].ToString());
+            Assert.Equal("JPEG", r["DeclarationFileType"].ToString());
+            Assert.True(((byte[])r["Photo"]).Length > 0);
+        }
+
+        [Fact]
+        public void MoveFarmersToAnotherVillage()
+        {
+            string v = Village("FRMVA"), to = Village("FRMVB");
+            string code = Farmer("10010", v);
+            Db("update FarmerReg set SubCaste='0101' where FarmerCode='" + code + "'");
+            ChangeVillageOfFarmer f = Open<ChangeVillageOfFarmer>();
+            Pick(f, "cmbVillage", v);
+            Pick(f, "cmbChangeVill", to);
+            DataGridView grid = Ctl<DataGridView>(f, "dataGridFarmers");
+            grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[1].Value.ToString() == code).Cells[0].Value = "T";
+            Call(f, "btnChangeVillageOfFarmer_Click");
+            Assert.Equal(to, Field("select VLocationCode from FarmerReg where FarmerCode='" + code + "'"));
+        }
+
+        [Fact]
+        public void HeirReplacesADeceasedFarmersName()
+        {
+            string v = Village("FRMVC");
+            string code = Farmer("10011", v);
+            frmUpdateFarmerName f = Open<frmUpdateFarmerName>();
+            Pick(f, "cmbVillage", v);
+            Ctl<ComboBox>(f, "cmbFarmerCode").SelectedValue = code;
+            Raise(Ctl<ComboBox>(f, "cmbFarmerCode"), "Leave");
+            Type(f, "txtFarmerName", "किशन");
+            foreach (CheckBox c in new[] { "chkFarmerDeathCertificate", "chkFarmerCreditBookTransfer" }.Select(n => Ctl<CheckBox>(f, n))) c.Checked = true;
+            Call(f, "btnSave_Click");
+            DataRow r = Table("select * from FarmerReg where FarmerCode='" + code + "'").Rows[0];
+            Assert.Equal("किशन", r["FarmerName"].ToString());
+            Assert.Equal("रामलाल", r["OLDFarmerName"].ToString());
+        }
+
+        [Fact]
+        public void BringLastYearsFarmersOfARelatedCentreOnce()
+        {
+            string lastYear = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Society16.mdb");
+            string oldPc = new Data.Initial(new DataAccess.Common(DataAccess.DbType.Oledb, CommonTasks.lastYearDB)).selectAll().Tables[0].Rows[0]["PC_Id"].ToString();
+            Db("delete from PurchaseCenter where PurchaseCEnter_Id='" + oldPc + "'");
+            Db("insert into PurchaseCenter (PurchaseCEnter_Id, PurchaseCenter_Name, Society_Code) values ('" + oldPc + "','पुराना केन्द्र','" + soc + "')");
+            Db("delete from PCDownloadedStatus where PC_ID='" + oldPc + "'");
+            PurchaseCenterFarmerDataInserted f = Open<PurchaseCenterFarmerDataInserted>();
+            Ctl<ComboBox>(f, "cmbPC").SelectedValue = oldPc;
+            files.Enqueue(lastYear);
+            Call(f, "button2_Click");
+            DataTable old = new Data.FarmerReg(new DataAccess.Common(DataAccess.DbType.Oledb, CommonTasks.lastYearDB)).selectAny("select FarmerCode from FarmerReg").Tables[0];
+            foreach (DataRow o in old.Rows)
+                Assert.Equal(1, Table("select * from FarmerReg where FarmerCode='" + o[0] + "'").Rows.Count);
+            Assert.Equal("1", Field("select Locked from PCDownloadedStatus where PC_ID='" + oldPc + "'"));
+            Call(f, "button2_Click");
+            Assert.Contains(" चयनित उपार्जन केन्द्र का डाटा पूर्व ही प्राप्त किया जा चुका हैं ", shown);
+        }
+    }
+}
