@@ -29,14 +29,16 @@ namespace System.Data.OleDb
 
         internal static string FileName(string cs)
         {
+            string file = "";
+            // a key given twice: the last one counts, as in OLE DB connection strings
             foreach (string part in (cs ?? "").Split(';'))
             {
                 int eq = part.IndexOf('=');
                 if (eq > 0 && part.Substring(0, eq).Trim().Equals("Data Source", StringComparison.OrdinalIgnoreCase))
-                    return part.Substring(eq + 1).Trim().Trim('"').Replace("|DataDirectory|",
+                    file = part.Substring(eq + 1).Trim().Trim('"').Replace("|DataDirectory|",
                         (AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? AppDomain.CurrentDomain.BaseDirectory) + "/").Replace('\\', '/');
             }
-            return "";
+            return file;
         }
 
         // Jet on Windows finds "Exp.mdb" when "exp.mdb" is there: the file's name is matched without case

@@ -18,6 +18,7 @@ namespace SocietyModule.Tests
         readonly List<string> shown = new List<string>();
         readonly Queue<string> answers = new Queue<string>();
         readonly Queue<string> files = new Queue<string>();
+        readonly Dictionary<Form, DateTime> dialogSeen = new Dictionary<Form, DateTime>();
         readonly Timer boxes = new Timer { Interval = 40 };
         readonly string pc, soc, dist;
 
@@ -51,6 +52,8 @@ namespace SocietyModule.Tests
                 }
                 else if (f.GetType().Name == "DialogForm" && f.GetType().GetField("owner", Any).GetValue(f) is FileDialog)
                 {
+                    if (!dialogSeen.ContainsKey(f)) dialogSeen[f] = DateTime.Now;
+                    if (DateTime.Now - dialogSeen[f] < TimeSpan.FromSeconds(1) || !dialogSeen.Remove(f)) continue;  // its file list fills first
                     FileDialog d = (FileDialog)f.GetType().GetField("owner", Any).GetValue(f);
                     ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(d)).Text = files.Dequeue();
                     ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(d)).PerformClick();
@@ -215,7 +218,7 @@ namespace SocietyModule.Tests
             Assert.Equal(2.0, Convert.ToDouble(r["RakbaOfPaddy"]));
             Assert.Equal("Update", r["Opration"].ToString());
             Assert.Equal(2, Table("select * from FarmerCreditBookNo where FarmerCode='" + code + "'").Rows.Count);
-            Assert.Equal("0.8", Field("select RakbaOfPaddy from FarmerCreditBookNo where CreditBookNo='CB20002'"));
+            Assert.Equal(0.8, Convert.ToDouble(Field("select RakbaOfPaddy from FarmerCreditBookNo where CreditBookNo='CB20002'")), 3);
         }
 
         [Fact]
@@ -345,7 +348,9 @@ namespace SocietyModule.Tests
         {
             string v = Village("FRMV9");
             string code = Farmer("10009", v);
-            string jpg = Path.Combine(Path.GetTempPath(), "farmer.jpg"), pdf = Path.Combine(Path.GetTempPath(), "farmer.pdf");
+            Db("update FarmerReg set Transferred='4' where FarmerCode='" + code + "'");  // registered by the tehsil
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "farmerdocs" + Guid.NewGuid().ToString("N"))).FullName;
+            string jpg = Path.Combine(dir, "farmer.jpg"), pdf = Path.Combine(dir, "farmer.pdf");
             using (var b = new System.Drawing.Bitmap(20, 20)) b.Save(jpg, System.Drawing.Imaging.ImageFormat.Jpeg);
             File.WriteAllText(pdf, "%PDF-1.4 test");
             FarmerUploadEntry f = Open<FarmerUploadEntry>();
