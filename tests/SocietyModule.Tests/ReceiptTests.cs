@@ -9,14 +9,14 @@ using Xunit;
 namespace SocietyModule.Tests
 {
     // Paddy received from farmers and paid for, through the forms' own controls and handlers.
-    // Message boxes are answered by a timer (Yes / OK unless a test queues another answer).
+    // Message boxes are answered Yes (or OK) by a timer; their texts are kept in 'shown'.
     public class ReceiptTests : IDisposable
     {
         const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
         readonly List<string> shown = new List<string>();
-        readonly Queue<string> answers = new Queue<string>();
         readonly Timer boxes = new Timer { Interval = 40 };
         readonly string pc;
+        readonly double mota;  // rate of mota paddy: MSP + bonus
 
         public ReceiptTests()
         {
@@ -26,10 +26,9 @@ namespace SocietyModule.Tests
                 Db("insert into Initial (District_ID, District_Name, SocietyCode, SocietyName, PC_Id, PC_NAME, SocietyFullName, VersionNo, LinkingAccount) values ('42','Durg','420023','Bholapur','42002302','Bholapur','Bholapur Sewa Sahakari Samiti','1617.3','1001')");
             Db("update Initial set AveragePaddy=21");
             pc = Table("select PC_Id from Initial").Rows[0][0].ToString();
-            Db("delete from MSP_Bonus");
-            Db("insert into MSP_Bonus (SNO, PaddyType, M_S_P, Bonus) values ('01','Mota',1410,0)");
-            Db("insert into MSP_Bonus (SNO, PaddyType, M_S_P, Bonus) values ('02','Patla',1450,0)");
-            Db("insert into MSP_Bonus (SNO, PaddyType, M_S_P, Bonus) values ('03','Sarna',1410,0)");
+            if (Table("select * from MSP_Bonus where SNO='01'").Rows.Count == 0)
+                Db("insert into MSP_Bonus (SNO, PaddyType, M_S_P, Bonus) values ('01','Mota',1470,300)");
+            mota = Num("select M_S_P + Bonus from MSP_Bonus where SNO='01'");
             Db("delete from GunnyBagsReceipt where GReceiptNo='RCPTTEST'");
             Db("insert into GunnyBagsReceipt (GReceiptNo, DateOfRecv, BagNew, BagOld, NoOfBags, BagsType, Years, opration) values ('RCPTTEST', #01/01/2017#, 5000, 0, 5000, 'JUTEBAGS', '2016', 'Save')");
             new CommonTasks().initializeDate();
@@ -48,8 +47,7 @@ namespace SocietyModule.Tests
             {
                 shown.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
                 List<Button> buttons = f.Controls.OfType<Button>().ToList();
-                string want = answers.Count > 0 ? answers.Dequeue() : "Yes";
-                (buttons.FirstOrDefault(b => b.Text == want) ?? buttons[0]).PerformClick();
+                (buttons.FirstOrDefault(b => b.Text == "Yes") ?? buttons[0]).PerformClick();
             }
         }
 
@@ -160,14 +158,13 @@ namespace SocietyModule.Tests
         {
             string farmer = Farmer("90001", "RCPV1");
             double stock = Num("select CurrentStock from STOCK where Commodity_ID='01'");
-            answers.Enqueue("Yes"); answers.Enqueue("Yes"); answers.Enqueue("Yes"); // farmer right, save, print pawati
             string no = Receive(farmer, "RCPV1", "10", "1000");
 
             DataRow r = Table("select * from ReceiptOfPaddy where ReceiveNo='" + no + "'").Rows[0];
             Assert.Equal(farmer, r["FarmerCode"].ToString());
             Assert.Equal(10, Convert.ToDouble(r["PaddyMotaW"]));
-            Assert.Equal(14100, Convert.ToDouble(r["TotalAmount"]));
-            Assert.Equal(13100, Convert.ToDouble(r["NetPayment"]));
+            Assert.Equal(10 * mota, Convert.ToDouble(r["TotalAmount"]));
+            Assert.Equal(10 * mota - 1000, Convert.ToDouble(r["NetPayment"]));
             Assert.Equal(25, Convert.ToInt32(r["BagsMota"]));
             Assert.Equal("25", r["Year_1617"].ToString());
             Assert.Equal("ONLINEPAYMENT", r["ModeOfPayment"].ToString());
@@ -213,7 +210,7 @@ namespace SocietyModule.Tests
 
             DataRow r = Table("select * from ReceiptOfPaddy where ReceiveNo='" + no + "'").Rows[0];
             Assert.Equal(12, Convert.ToDouble(r["PaddyMotaW"]));
-            Assert.Equal(16920, Convert.ToDouble(r["TotalAmount"]));
+            Assert.Equal(12 * mota, Convert.ToDouble(r["TotalAmount"]));
             Assert.Equal(30, Convert.ToInt32(r["NewBags"]));
             Assert.Equal(stock + 2, Num("select CurrentStock from STOCK where Commodity_ID='01'"));
         }
@@ -251,7 +248,7 @@ namespace SocietyModule.Tests
             string op = "OP" + pc + no.Substring(14);
             Assert.Equal(op, Table("select ChequeIssued from ReceiptOfPaddy where ReceiveNo='" + no + "'").Rows[0][0].ToString());
             Assert.Equal(op, Delivered(no, "ChequeNo"));
-            Assert.Equal(13100, Convert.ToDouble(Delivered(no, "ChequeAmount")));
+            Assert.Equal(10 * mota - 1000, Convert.ToDouble(Delivered(no, "ChequeAmount")));
             Assert.Equal("55501", Delivered(no, "FrmAccountNo"));
 
             Db("update FarmerReg set AccountNo='66602' where FarmerCode='" + farmer + "'");
@@ -282,7 +279,7 @@ namespace SocietyModule.Tests
             Pick(pay, "cmbReceiptNo", no);
             Click(pay, "btnShowReport");
             Assert.Equal("300001", Delivered(no, "ChequeNo"));
-            Assert.Equal(7050, Convert.ToDouble(Delivered(no, "ChequeAmount")));
+            Assert.Equal(5 * mota, Convert.ToDouble(Delivered(no, "ChequeAmount")));
             Assert.Equal("300002", Table("select CurrentChequeNo from ChequeRolls where ChequeRollID='RCPT1'").Rows[0][0].ToString());
             Assert.Equal("300001", Application.OpenForms.OfType<PrintChequeViewer>().Single().chequeNo);
         }
