@@ -62,7 +62,7 @@ namespace SocietyModule.Tests
             return Convert.ToString(o);
         }
 
-        static T Ctl<T>(Form f, string name) where T : Control
+        static T Ctl<T>(Form f, string name)
         {
             return (T)f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(f);
         }
@@ -437,6 +437,32 @@ namespace SocietyModule.Tests
             Seed("INSERT INTO AmtVerifyStatus (Verify) VALUES ('YES')");
             Call(Open<FinalizeForm>(), "btnAcc_Click");
             Assert.Equal("0", Scalar("SELECT count(*) FROM AmtVerifyStatus"));
+        }
+
+        [Fact]
+        public void MainWindowMenus_OpenTheseJobs()
+        {
+            SocietyModuleMDI mdi = new SocietyModuleMDI();
+            mdi.Show();
+            string[] items = {
+                "नयToolStripMenuItem3 Gunny_BagsReceipt", "newToolStripMenuItem1 GunnyBagsIssueForm", "नयToolStripMenuItem9 SeepageGunnyBagsRecvForm",
+                "बचहएबरदनकववरणToolStripMenuItem frmGunnyBagsRemaining", "पवतपरटकरToolStripMenuItem1 PrintPawatiOfGunnyBags4rmFarmer",
+                "पवतपरटकरToolStripMenuItem2 ReportSelectForm", "पवतपरटकरToolStripMenuItem3 ReportSelectForm", "पवतपरटकरToolStripMenuItem7 ReportSelectForm",
+                "EditIssueToMillerAfterWtMenuItem EditIssueToMillerAfterWt", "pawatiPrintToolStripMenuItem PrintIssueToMillerMemo",
+                "ममपरटकरToolStripMenuItem ReportSelectForm", "पवतपरटकरToolStripMenuItem ReportSelectForm", "बनसपरमणपतरToolStripMenuItem ReportSelectForm",
+                "बनसचकबनएToolStripMenuItem BonusChequeFirstPaymentForm", "बनसचकनरसतकरToolStripMenuItem CancelChequeForBonus",
+                "रपयपरतकवटलकToolStripMenuItem MakeBonusCheque10", "रपयपरतकवटलकदरसबनबनसचकपरटकरToolStripMenuItem BonusChequePrintForm10",
+                "ऑनलइनभगतनकपरमणपतरपरटकरToolStripMenuItem BonusOnlinePaymentPawati",
+                "धनउपरजनहतपरपतपरसगकवययरशएवशषरशकसथतToolStripMenuItem frmAccINCIDENTALDate",
+                "धनउपरजनहतपरपतसरकषएवभडरणरशएवशषरशकसथतToolStripMenuItem frmAccSecurityDate",
+                "सफ़टवयरकफइनलईजकरToolStripMenuItem FinalizeForm", "फइनलईजशनसरटफकटToolStripMenuItem FinalizationCertiViewer" };
+            foreach (string item in items)
+            {
+                ToolStripMenuItem menu = Ctl<ToolStripMenuItem>(mdi, item.Split(' ')[0]);
+                typeof(ToolStripItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, new object[] { EventArgs.Empty });
+                Assert.Equal(item.Split(' ')[1], mdi.MdiChildren.Last().GetType().Name);
+                mdi.MdiChildren.Last().Dispose();
+            }
         }
     }
 }
