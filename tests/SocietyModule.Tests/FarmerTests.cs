@@ -10,13 +10,12 @@ using Xunit;
 namespace SocietyModule.Tests
 {
     // Farmer registration and the farmer forms, through the forms' own controls and handlers.
-    // Message boxes are answered Yes / OK (or a queued answer); file dialogs get a queued path.
+    // Message boxes are answered Yes / OK; file dialogs get a queued path.
     public class FarmerTests : IDisposable
     {
         const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
         const string Aadhaar = "234567890124", WrongAadhaar = "234567890125";  // right / wrong Verhoeff check digit
         readonly List<string> shown = new List<string>();
-        readonly Queue<string> answers = new Queue<string>();
         readonly Queue<string> files = new Queue<string>();
         readonly Dictionary<Form, DateTime> dialogSeen = new Dictionary<Form, DateTime>();
         readonly Timer boxes = new Timer { Interval = 40 };
@@ -47,8 +46,7 @@ namespace SocietyModule.Tests
                 {
                     shown.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
                     List<Button> buttons = f.Controls.OfType<Button>().ToList();
-                    string want = answers.Count > 0 ? answers.Dequeue() : "Yes";
-                    (buttons.FirstOrDefault(b => b.Text == want) ?? buttons[0]).PerformClick();
+                    (buttons.FirstOrDefault(b => b.Text == "Yes") ?? buttons[0]).PerformClick();
                 }
                 else if (f.GetType().Name == "DialogForm" && f.GetType().GetField("owner", Any).GetValue(f) is FileDialog)
                 {
@@ -368,6 +366,7 @@ namespace SocietyModule.Tests
             Assert.Equal("PDF", r["CreditBookFileType"].ToString());
             Assert.Equal("JPEG", r["DeclarationFileType"].ToString());
             Assert.True(((byte[])r["Photo"]).Length > 0);
+            Directory.Delete(dir, true);
         }
 
         [Fact]
