@@ -25,6 +25,9 @@ namespace SocietyModule.Tests
         {
             boxes.Tick += (s, e) => AnswerDialogs();
             boxes.Start();
+            // Mono's file dialogs open in the folder last used (kept in ~/.mono): start them here
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                .Invoke(null, new object[] { "FileDialog", "LastFolder", AppDomain.CurrentDomain.BaseDirectory });
             if (Table("select * from Initial").Rows.Count == 0)
                 Db("insert into Initial (District_ID, District_Name, SocietyCode, SocietyName, PC_Id, PC_NAME, SocietyFullName, VersionNo, LinkingAccount) values ('41','जिला 41','410067','तोलगे','41006702','तोलगे','सेवा सहकारी समिति तोलगे','1617.3','1001')");
             DataRow ini = Table("select * from Initial").Rows[0];
