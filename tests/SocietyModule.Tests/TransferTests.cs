@@ -1,0 +1,219 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SocietyModule.Tests
+{
+    // Data work with the district (.EnU, .EnD, .EnD_FARMER, by internet) and the database utilities,
+    // through Data.DOpration as the main window's menu calls it; file dialogs are answered and message
+    // boxes read as the user would.
+    public class TransferTests : IDisposable, IClassFixture<TransferTests.Service>
+    {
+        // The stand-in of the state's service (stubs/SocietyService), started as the README says; it keeps what it
+        // receives in App_Data.
+        public class Service : IDisposable
+        {
+            public readonly string Data = Path.GetFullPath(Path.Combine(Dir, "../../../stubs/SocietyService/App_Data"));
+            readonly Process p;
+
+            public Service()
+            {
+                if (Directory.Exists(Data)) Directory.Delete(Data, true);
+                p = Process.Start(new ProcessStartInfo(Path.GetFullPath(Path.Combine(Data, "../start"))) { UseShellExecute = false });
+                for (int i = 0; i < 150; i++)
+                    try { using (WebRequest.Create("http://127.0.0.1:8089/SocietyService.asmx").GetResponse()) break; }
+                    catch (WebException) { System.Threading.Thread.Sleep(200); }
+            }
+
+            public void Dispose()
+            {
+                p.Kill();
+                p.WaitForExit();
+            }
+        }
+
+        readonly string data;
+        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+        const string Pc = "41006702";
+        static readonly string Dir = Path.GetDirectoryName(Application.ExecutablePath);
+        static readonly string Out = Path.Combine(Path.GetTempPath(), "transfer-" + Guid.NewGuid().ToString("N"));
+        readonly List<string> shown = new List<string>();
+        readonly Queue<string> answers = new Queue<string>();
+        readonly Timer dialogs = new Timer { Interval = 40 };
+
+        public TransferTests(Service service)
+        {
+            data = service.Data;
+            Directory.CreateDirectory(Out);
+            dialogs.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
+                if (f == null) return;
+                if (f.GetType().Name == "MessageBoxForm")
+                {
+                    shown.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
+                    f.Controls.OfType<Button>().First().PerformClick();
+                    return;
+                }
+                ComboBox name = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.Focused);
+                if (name == null || answers.Count == 0) return;
+                name.Text = answers.Dequeue();
+                f.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+            };
+            dialogs.Start();
+            if (Db("select * from Initial").Rows.Count == 0)
+                Db("insert into Initial (District_ID, District_Name, SocietyCode, SocietyName, Password1, PC_Id, PC_NAME, VersionNo, " +
+                   "MarketPurchase, AadharPurchase, DateofStaphna, AveragePaddy, ApproxPurchaseQty) values ('41', 'D', '410067', 'S', 'p', '" + Pc +
+                   "', 'तोलगे', '1617.3', 'NO', 'NO', '" + DateTime.Today + "', 0, 0)");
+        }
+
+        public void Dispose()
+        {
+            dialogs.Dispose();
+        }
+
+        static DataTable Db(string sql, string file = null)
+        {
+            DataAccess.Common c = file == null ? new DataAccess.Common(DataAccess.DbType.Oledb) : new DataAccess.Common(DataAccess.DbType.Oledb, file);
+            IDbCommand cmd = c.Connection.CreateCommand();
+            cmd.CommandText = sql;
+            DataTable t = new DataTable();
+            if (sql.StartsWith("select")) using (IDataReader r = cmd.ExecuteReader()) t.Load(r);
+            else cmd.ExecuteNonQuery();
+            c.CloseConnection();
+            return t;
+        }
+
+        static bool Mill(string id)
+        {
+            Data.Mill m = new Data.Mill(new DataAccess.Common(DataAccess.DbType.Oledb));
+            m.Mill_ID = id;
+            m.select();
+            return m.found;
+        }
+
+        // A district file made from a database: a copy of this centre's database with a Version row and one more row.
+        static string DistrictFile(string type, string row, string name, string key)
+        {
+            string db = "end" + Guid.NewGuid().ToString("N") + ".mdb";
+            File.Copy(Path.Combine(Dir, CommonTasks.databaseName), Path.Combine(Dir, db));
+            Db("create table Version (PurchaseCenter_ID TEXT, ExeVersion TEXT, DownloadDate DATETIME, Type TEXT)", db);
+            Db("insert into Version values ('" + Pc + "', '1617.3', '" + DateTime.Now + "', '" + type + "')", db);
+            Db(row, db);
+            string file = Path.Combine(Out, name);
+            ralritia.CryptoHelp.EncryptFile(Path.Combine(Dir, db), file, key, null);
+            File.Delete(Path.Combine(Dir, db));
+            return file;
+        }
+
+        [Fact]
+        public void TheEnUMadeHereDecryptsToTheCentresData()
+        {
+            answers.Enqueue(Path.Combine(Out, Pc + ".EnU"));
+            new Data.DOpration().dbExport("11/15/2016", DateTime.Now.AddDays(1).ToString("MM/dd/yyyy"));
+            Assert.Contains(shown, m => m.Contains(Pc + ".EnU"));
+            ralritia.CryptoHelp.DecryptFile(Path.Combine(Out, Pc + ".EnU"), Path.Combine(Dir, "enu.mdb"), "ENCRYPTION_KEY_PLACEHOLDER", null);
+            Assert.Equal(Pc, Db("select PC_Id from Initial", "enu.mdb").Rows[0][0]);
+            Assert.Equal("Success", Db("select Description from RunnersLog where Process = 'EnU'").Rows[0][0]);
+        }
+
+        [Fact]
+        public void AnEnDMadeFromADatabaseIsImportedAndItsRowsAppear()
+        {
+            answers.Enqueue(DistrictFile("SOCIETYEND", "insert into Mill (Mill_ID, Mill_Name, District_ID, Application_No) values ('M9001', 'मिल', '41', 1)",
+                Pc + ".EnD", "<DECRYPT_PASSWORD_2015>"));
+            new Data.DOpration().dbImport();
+            Assert.Contains("जानकारी प्राप्त हो गई है", shown.Last());
+            Assert.True(Mill("M9001"));
+        }
+
+        [Fact]
+        public void AnEnDNotNamedForThisCentreIsRefused()
+        {
+            answers.Enqueue(DistrictFile("SOCIETYEND", "insert into Mill (Mill_ID, Mill_Name, District_ID, Application_No) values ('M9003', 'मिल', '41', 1)",
+                "43011602.EnD", "<DECRYPT_PASSWORD_2015>"));
+            new Data.DOpration().dbImport();
+            Assert.Equal("आपके द्वारा चुनी गई फाईल इस सोसायटी की नहीं है । कृपया सही फाईल चयन करें । ", shown.Single());
+            Assert.False(Mill("M9003"));
+        }
+
+        [Fact]
+        public void AFarmerEnDMadeWithTheOlderKeyAddsItsFarmers()
+        {
+            answers.Enqueue(DistrictFile("FARMEREND", "insert into FarmerReg (FarmerCode, FarmerName, District, Society, DateTimeStamp, Opration) " +
+                "values ('FC410067020777', 'श्याम', '41', '410067', '" + DateTime.Now + "', 'Insert')", Pc + ".EnD_FARMER", "<DECRYPT_PASSWORD>"));
+            new Data.DOpration().dbImportFarmer();
+            Assert.Contains("किसान जानकारी प्राप्त हो गई है", shown.Last());
+            Assert.Equal("श्याम", Db("select FarmerName from FarmerReg where FarmerCode = 'FC410067020777'").Rows[0][0]);
+        }
+
+        [Fact]
+        public void SentByInternetTheServiceHoldsTheCentresTables()
+        {
+            new Data.DOpration().webdbExport("11/15/2016", DateTime.Now.AddDays(1).ToString("MM/dd/yyyy"));
+            DataTable initial = new DataTable();
+            initial.ReadXml(Path.Combine(data, "setInitial_" + Pc + ".xml"));
+            Assert.Equal("1617.3", initial.Rows[0]["VersionNo"]);
+            Assert.True(File.Exists(Path.Combine(data, "setInternetUpload_" + Pc + ".xml")));
+            Assert.Contains("इंटरनेट द्वारा जानकारी सफलतापूर्वक भेज दी गई हैं", shown.Single());
+        }
+
+        [Fact]
+        public void ReceivedByInternetTheDistrictsMillAppears()
+        {
+            DataTable mill = new DataTable("getMill");
+            foreach (string c in new[] { "Mill_ID", "District_ID", "Mill_Name", "Millphone_no", "Village_name", "Application_No" }) mill.Columns.Add(c);
+            mill.Rows.Add("M9002", "41", "मिल", "9", "गांव", "2");
+            Directory.CreateDirectory(data);
+            mill.WriteXml(Path.Combine(data, "getMill_" + Pc + ".xml"), XmlWriteMode.WriteSchema);
+            new Data.DOpration().webdbImport("11/15/2016", DateTime.Now.AddDays(1).ToString("MM/dd/yyyy"));
+            Assert.Contains("इंटरनेट द्वारा जानकारी प्राप्त हो गई है", shown.Single());
+            Assert.True(Mill("M9002"));
+        }
+
+        [Fact]
+        public void ABackupRestoredBringsTheOldRowsBack()
+        {
+            Db("insert into Mill (Mill_ID, Mill_Name, District_ID, Application_No) values ('M7001', 'मिल', '41', 1)");
+            answers.Enqueue(Path.Combine(Out, "backup.mdb"));
+            new Data.DOpration().backup();
+            Db("delete from Mill where Mill_ID = 'M7001'");
+            Db("insert into Mill (Mill_ID, Mill_Name, District_ID, Application_No) values ('M7002', 'मिल', '41', 1)");
+            answers.Enqueue(Path.Combine(Out, "backup.mdb"));
+            Assert.True(new Data.DOpration().restore());
+            Assert.True(Mill("M7001"));
+            Assert.False(Mill("M7002"));
+            Assert.Equal(new[] { "  बैकअप सफलतापूर्वक प्राप्त हो गया है ।।", "  डाटाबेस सफलतापूर्वक रिस्टोर हो गया है ।। " }, shown);
+        }
+
+        [Fact]
+        public void CompactionKeepsTheRows()
+        {
+            Db("insert into Mill (Mill_ID, Mill_Name, District_ID, Application_No) values ('M7101', 'मिल', '41', 1)");
+            Assert.True(new Data.DOpration().compactDatabase());
+            Assert.True(Mill("M7101"));
+            Assert.False(File.Exists(Path.Combine(Dir, "tempcompact.mdb")));
+        }
+
+        [Fact]
+        public void CorrectDatabaseGivesShortFarmerCodesFifteenCharacters()
+        {
+            Db("insert into ReceiptOfPaddy (ReceiveNo, FarmerCode, datetimestamp, opration) values ('RP1', 'FC410067020001', '" + DateTime.Now + "', 'Insert')");
+            Db("insert into FarmerReg1 (District, Society, FarmerCode, FarmerName, DateTimeStamp) values ('41', '410067', 'FC410067020001', 'राम', '" + DateTime.Now + "')");
+            Db("insert into ChequeDelivery (ChequeNo, ReceiptNo, FarmerCode) values ('C1', 'RP1', 'FC410067020001')");
+            using (CorrectDatabase f = new CorrectDatabase())
+                f.GetType().GetMethod("button1_Click", Any).Invoke(f, new object[] { null, EventArgs.Empty });
+            Assert.Equal("Done", shown.Single());
+            Assert.Equal("FC4100670200010", Db("select FarmerCode from FarmerReg where FarmerName = 'राम'").Rows[0][0]);
+            Assert.Equal("FC4100670200010", Db("select FarmerCode from ReceiptOfPaddy where ReceiveNo = 'RP1'").Rows[0][0]);
+            Assert.Equal("FC4100670200010", Db("select FarmerCode from ChequeDelivery where ChequeNo = 'C1'").Rows[0][0]);
+        }
+    }
+}
