@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using SocietyModule;
@@ -12,35 +13,33 @@ namespace SocietyModule.Tests
     // handlers on the test thread. Message boxes are answered by a timer that runs in their loop.
     public class GunnyIssueBonusTests : IDisposable
     {
-        static readonly List<string> seen = new List<string>();
-        static readonly Queue<DialogResult> answers = new Queue<DialogResult>();
-        static Timer answerer;
+        readonly List<string> seen = new List<string>();
+        readonly Queue<DialogResult> answers = new Queue<DialogResult>();
+        readonly Timer answerer = new Timer { Interval = 30 };
 
         public GunnyIssueBonusTests()
         {
-            seen.Clear();
-            answers.Clear();
-            if (answerer == null)
+            answerer.Tick += delegate
             {
-                answerer = new Timer { Interval = 30 };
-                answerer.Tick += delegate
-                {
-                    foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
-                        if (f.GetType().Name == "MessageBoxForm" && f.Visible)
-                        {
-                            seen.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                            f.DialogResult = answers.Count > 0 ? answers.Dequeue() : DialogResult.Yes;
-                        }
-                };
-                answerer.Start();
-                if (Scalar("SELECT count(*) FROM Initial") == "0")
-                    Seed("insert into Initial (District_ID, District_Name, SocietyCode, SocietyName, PC_Id, PC_NAME, SocietyFullName, VersionNo, LinkingAccount) values ('42','Durg','420023','Bholapur','42002302','Bholapur','Bholapur Sewa Sahakari Samiti','1617.3','1001')");
-            }
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.GetType().Name == "DialogForm" && f.Visible)
+                        f.DialogResult = DialogResult.Cancel;
+                    else if (f.GetType().Name == "MessageBoxForm" && f.Visible)
+                    {
+                        seen.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                        f.DialogResult = answers.Count > 0 ? answers.Dequeue() : DialogResult.Yes;
+                    }
+            };
+            answerer.Start();
+            new CommonTasks().initializeDate();
+            if (Scalar("SELECT count(*) FROM Initial") == "0")
+                Seed("insert into Initial (District_ID, District_Name, SocietyCode, SocietyName, PC_Id, PC_NAME, SocietyFullName, VersionNo, LinkingAccount) values ('42','Durg','420023','Bholapur','42002302','Bholapur','Bholapur Sewa Sahakari Samiti','1617.3','1001')");
         }
 
         public void Dispose()
         {
-            foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+            answerer.Dispose();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 if (f.GetType().Assembly == typeof(CommonTasks).Assembly) f.Dispose();
         }
 
@@ -63,7 +62,7 @@ namespace SocietyModule.Tests
             return Convert.ToString(o);
         }
 
-        static T Ctl<T>(Form f, string name) where T : Control
+        static T Ctl<T>(Form f, string name)
         {
             return (T)f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(f);
         }
@@ -94,7 +93,7 @@ namespace SocietyModule.Tests
 
         static Form Opened(string type)
         {
-            foreach (Form f in Application.OpenForms.Cast())
+            foreach (Form f in Application.OpenForms.Cast<Form>())
                 if (f.GetType().Name == type) return f;
             return null;
         }
@@ -151,14 +150,17 @@ namespace SocietyModule.Tests
             Ctl<TextBox>(f, "txtOpeningStock").Text = "300";
             Call(f, "btnEnterOpeningStock_Click");
             Assert.Equal("300", Scalar("SELECT BagNew FROM GunnyBagsReceipt WHERE DMNumber = 'Opening Stock'"));
-            f = Open<Gunny_BagsReceipt>();
-            f.flagOpeningStockOrReceipt = "E";
-            f.switchFormView("E");
-            Assert.Equal("300", Ctl<TextBox>(f, "txtOpeningStock").Text);
-            Ctl<TextBox>(f, "txtOpeningStock").Text = "350";
-            Call(f, "btnEnterOpeningStock_Click");
-            Assert.Equal("350", Scalar("SELECT BagNew FROM GunnyBagsReceipt WHERE DMNumber = 'Opening Stock'"));
-            Assert.Equal(before + 350, Stock("04"));
+            foreach (string bags in new[] { "1", "5000" })
+            {
+                f = Open<Gunny_BagsReceipt>();
+                f.flagOpeningStockOrReceipt = "E";
+                f.switchFormView("E");
+                Ctl<TextBox>(f, "txtOpeningStock").Text = bags;
+                Call(f, "btnEnterOpeningStock_Click");
+            }
+            Assert.Equal("5000", Scalar("SELECT BagNew FROM GunnyBagsReceipt WHERE DMNumber = 'Opening Stock'"));
+            Assert.Equal(before + 5000, Stock("04"));
+            Assert.Contains("बारदाने का प्रयोग हो जाने के बाद बारदाने की संख्या को कम नहीं किया जा सकता । सही संख्या टाईप करें | ", seen);
             Assert.Contains(" प्रारंभिक स्कंध की प्रविष्टि संशोधित हो गई है । ", seen);
         }
 
@@ -186,8 +188,8 @@ namespace SocietyModule.Tests
         {
             Call(NewReceipt("DM-S1", "100"), "btnSave_Click");
             Seed("UPDATE GunnyBagsReceipt SET opration = 'Deleted' WHERE BagsType = 'SEEPAGEBAGS'");
-            Seed("DELETE FROM ReceiptOfPaddy WHERE ReceiveNo = 'SEEPTEST'");
-            Seed("INSERT INTO ReceiptOfPaddy (ReceiveNo, PaddyMotaW, PaddyPatlaW, PaddySarnaW, NewBags, OldBags, JuteBags, Year_1617, opration) VALUES ('SEEPTEST', 20, 0, 0, 0, 0, 0, 0, 'Save')");
+            Seed("DELETE FROM ReceiptOfPaddy WHERE ReceiveNo = 'RP42002302161700000'");
+            Seed("INSERT INTO ReceiptOfPaddy (ReceiveNo, PaddyMotaW, PaddyPatlaW, PaddySarnaW, NewBags, OldBags, JuteBags, Year_1617, opration) VALUES ('RP42002302161700000', 500, 0, 0, 0, 0, 0, 0, 'Save')");
             SeepageGunnyBagsRecvForm f = Open<SeepageGunnyBagsRecvForm>();
             Call(f, "btnNew_Click");
             string no = Ctl<TextBox>(f, "txtIssueNo").Text;
@@ -229,13 +231,238 @@ namespace SocietyModule.Tests
             Assert.Contains("बारदाना प्राप्ति क्रमांक चुनिये । ", seen);
             Assert.Contains("ReceiptNo = " + no, Report(Opened("GunnyBagsFromFarmerPawatiViewer")));
         }
-    }
 
-    static class FormsExtensions
-    {
-        public static IEnumerable<Form> Cast(this FormCollection forms)
+        static void SeedIssueToMill(string issueNo, string doNo)
         {
-            foreach (Form f in forms) yield return f;
+            Seed("DELETE FROM DeliveryOrder WHERE DONumber = '" + doNo + "'");
+            Seed("DELETE FROM IssueToMiller WHERE IssueNo = '" + issueNo + "'");
+            Seed("INSERT INTO DeliveryOrder (DONumber, MillerCode, DateOfIssue, PaddyMota, PaddyPatla, PaddySarna, HasGvnPadyMotaW, HasGvnPadyPatlaW, HasGvnPadySarnaW, Operation, Locked, Completed) " +
+                 "VALUES ('" + doNo + "', 'M4201', date('now'), 100, 0, 50, 40, 0, 0, 'Save', '0', '0')");
+            Seed("INSERT INTO IssueToMiller (IssueNo, DateOfIssue, DONumber, P_MotaBags, P_MotaWeight, U_MotaWeight, P_PatlaBags, P_PatlaWeight, U_PatlaWeight, P_SarnaBags, P_SarnaWeight, U_SarnaWeight, datetimestamp, opration, locked) " +
+                 "VALUES ('" + issueNo + "', date('now'), '" + doNo + "', 100, 40, 40, 0, 0, 0, 0, 0, 0, datetime('now', 'localtime'), 'Save', '0')");
+        }
+
+        [Fact]
+        public void WeightAfterWeighment_UpdatesIssueDOAndStock()
+        {
+            SeedIssueToMill("IMTEST1", "DOTEST1");
+            double mota = Stock("01");
+            EditIssueToMillerAfterWt f = Open<EditIssueToMillerAfterWt>();
+            Call(f, "btnSave_Click");
+            Ctl<ComboBox>(f, "cmbIssueNo").SelectedValue = "IMTEST1";
+            Call(f, "cmbIssueNo_SelectionChangeCommitted");
+            Assert.Equal("40.00", Ctl<TextBox>(f, "txtIssuedPaddyMota").Text);
+            Ctl<TextBox>(f, "txtUpPaddySarna").Text = "5";
+            Call(f, "btnSave_Click");
+            Ctl<TextBox>(f, "txtUpPaddyMota").Text = "38.5";
+            Call(f, "txtUpPaddyMota_Leave");
+            Call(f, "btnSave_Click");
+            Assert.Equal(" मिल को धान जारी करने का क्रमांक चुनिये ।", seen[0]);
+            Assert.StartsWith(" चयनित जारी क्रमांक में सरना धान जारी नहीं किया गया है ।", seen[1]);
+            Assert.Equal("38.5|UPDATEAFTERWT", Scalar("SELECT U_MotaWeight || '|' || opration FROM IssueToMiller WHERE IssueNo = 'IMTEST1'"));
+            Assert.Equal("38.5", Scalar("SELECT HasGvnPadyMotaW FROM DeliveryOrder WHERE DONumber = 'DOTEST1'"));
+            Assert.Equal(mota + 1.5, Stock("01"), 3);
+        }
+
+        [Fact]
+        public void MillMemo_PrintedForAnIssueOfTheDay()
+        {
+            SeedIssueToMill("IMTEST2", "DOTEST2");
+            PrintIssueToMillerMemo f = Open<PrintIssueToMillerMemo>();
+            Call(f, "btnPrintIMMemo_Click");
+            Ctl<ComboBox>(f, "cmbIMNo").SelectedItem = "IMTEST2";
+            Call(f, "btnPrintIMMemo_Click");
+            Assert.Equal(new[] { "जारी क्रमांक चुनिये  !         " }, seen);
+            Assert.Contains("IssueToMillNo = IMTEST2", Report(Opened("IssueToMillerViewer")));
+        }
+
+        [Fact]
+        public void CollectionCentreMemoAndCancelledDOReceipt_Shown()
+        {
+            SeedIssueToMill("IMTEST3", "DOTEST3");
+            frmRcptIssuToSangrahan memo = new frmRcptIssuToSangrahan();
+            memo.issueno = "ISTEST3";
+            memo.Show();
+            DOCancReptViewer receipt = new DOCancReptViewer();
+            receipt.DO_Number = "DOTEST3";
+            receipt.Show();
+            Assert.Contains("IssueNumber = ISTEST3", Report(memo));
+            Assert.Contains("DO_Number = DOTEST3\r\nmBal = 60.00\r\nsBal = 50.00", Report(receipt));
+        }
+
+        // A farmer of the society's seeded village with one receipt of 12.5 quintals.
+        static string BonusFarmer(string digits)
+        {
+            string code = "FC42002302" + digits;
+            Seed("DELETE FROM FarmerReg WHERE FarmerCode = '" + code + "'");
+            Seed("DELETE FROM ReceiptOfPaddy WHERE FarmerCode = '" + code + "'");
+            Seed("DELETE FROM BonusCheques");
+            Seed("INSERT INTO FarmerReg (FarmerCode, FarmerName, Father_HusbandName, VLocationCode, Sex, TotalRakba, RakbaOfPaddy, AdhiyaRakba) VALUES ('" + code + "', 'Ramesh', 'Shyam', '4201000101', 'M', 2, 2, 0)");
+            Seed("INSERT INTO ReceiptOfPaddy (ReceiveNo, FarmerCode, DateOfReceipt, PaddyMotaW, PaddyPatlaW, PaddySarnaW, opration) VALUES ('RP420023021617" + digits + "', '" + code + "', date('now'), 10, 2.5, 0, 'Save')");
+            return code;
+        }
+
+        static void PickVillageAndFarmer(Form f, string farmer)
+        {
+            Ctl<ComboBox>(f, "cmbVillageName").SelectedValue = "4201000101";
+            Call(f, "cmbVillageName_SelectionChangeCommitted");
+            Ctl<ComboBox>(f, "cmbFarmerFHName").SelectedValue = farmer;
+            Call(f, "cmbFarmerFHName_SelectionChangeCommitted");
+        }
+
+        [Fact]
+        public void FirstInstalmentBonusCheque_MadeOncePerFarmer()
+        {
+            string farmer = BonusFarmer("90001");
+            BonusChequeFirstPaymentForm f = Open<BonusChequeFirstPaymentForm>();
+            Call(f, "btnPrintBonusCheque_Click");
+            PickVillageAndFarmer(f, farmer);
+            Call(f, "btnPrintBonusCheque_Click");
+            PickVillageAndFarmer(f, farmer);
+            Call(f, "btnPrintBonusCheque_Click");
+            Assert.Equal("BC4200230200001|1875.0|12.5", Scalar("SELECT ChequeId || '|' || ChequeAmount || '|' || TotalQty FROM BonusCheques WHERE FarmerCode = '" + farmer + "'"));
+            Assert.Equal(" गाँव का नाम चुनिये । ", seen[0]);
+            Assert.Contains(" चयनित किसान के लिये चेक पहले ही बनाया जा चुका है ।", seen);
+        }
+
+        [Fact]
+        public void TenRupeeBonusCheque_MadeThenPrinted()
+        {
+            string farmer = BonusFarmer("90002");
+            Seed("INSERT INTO BonusCheques (ChequeId, FarmerCode, TotalQty, ChequeFavourOf, Locked, Transferred) VALUES ('42002300001', '" + farmer + "', 45.5, 'Ramesh / Shyam', 'FIRST PAYMENT', '')");
+            MakeBonusCheque10 f = Open<MakeBonusCheque10>();
+            PickVillageAndFarmer(f, farmer);
+            Assert.Equal("455.00", Ctl<TextBox>(f, "txtChequeAmt").Text);
+            Call(f, "btnMakeBonusCheque_Click");
+            Assert.Equal("455.0|FIRST", Scalar("SELECT ChequeAmount || '|' || Locked FROM BonusCheques WHERE ChequeId = '42002300002' AND Transferred = '10'"));
+            Assert.Equal("FIRST|110", Scalar("SELECT Locked || '|' || Transferred FROM BonusCheques WHERE ChequeId = '42002300001'"));
+            Assert.Contains("ChequeID = 42002300002", Report(Opened("frmPrintBonusChequeViewer")));
+            Opened("frmPrintBonusChequeViewer").Dispose();
+            BonusChequePrintForm10 p = Open<BonusChequePrintForm10>();
+            Call(p, "btnPrintBonusCheque_Click");
+            PickVillageAndFarmer(p, farmer);
+            Call(p, "btnPrintBonusCheque_Click");
+            Assert.Contains(" गाँव का नाम चुनिये । ", seen);
+            Assert.Contains("FarmerCode = " + farmer + "\r\nChequeID = 42002300002", Report(Opened("frmPrintBonusChequeViewer")));
+        }
+
+        [Fact]
+        public void CancelBonusCheque_MarksChequeCancelledAndMovesTheRoll()
+        {
+            string farmer = BonusFarmer("90003");
+            Seed("INSERT INTO BonusCheques (ChequeId, FarmerCode, TotalQty, Locked, Transferred) VALUES ('BC4200230200007', '" + farmer + "', 12.5, '1', '123456')");
+            Seed("DELETE FROM ChequeDelivery; DELETE FROM ChequeRolls; DELETE FROM CancelledCheques");
+            Seed("INSERT INTO ChequeDelivery (ChequeNo, ReceiptNo, FarmerCode, DateOfPurchase, ChequeAmount, ChequeFavourOf, Datetimestamp) VALUES ('123456', 'BC4200230200007', '" + farmer + "', date('now'), 1875, 'Ramesh / Shyam', date('now'))");
+            Seed("INSERT INTO ChequeRolls (ChequeRollID, StartChequeNo, EndChequeNo, CurrentChequeNo, RollActive) VALUES ('1', '123400', '123500', '123456', 'A')");
+            CancelChequeForBonus f = Open<CancelChequeForBonus>();
+            Ctl<TextBox>(f, "txtChequeID").Text = "999999";
+            Call(f, "btnCancelCheque_Click");
+            Ctl<TextBox>(f, "txtChequeID").Text = "123456";
+            Call(f, "txtChequeID_Leave");
+            Assert.Equal("12.5", Ctl<TextBox>(f, "txtTotalPaddyWt").Text);
+            Ctl<ComboBox>(f, "cmbReason").SelectedIndex = 2;
+            Call(f, "btnCancelCheque_Click");
+            Assert.StartsWith(" प्रविष्ट चेक क्रमांक किसान को प्रदाय बोनस का नहीं हैं ।", seen[0]);
+            Assert.Equal(" प्रविष्ट चेक क्रमांक सफलतापूर्वक निरस्त हो गया है । ", seen.Last());
+            Assert.Equal("Y|चेक ग़लत प्रिंट होना", Scalar("SELECT Issued || '|' || Reason FROM CancelledCheques WHERE ChequeNo = '123456'"));
+            Assert.Equal("", Scalar("SELECT Transferred FROM BonusCheques WHERE ChequeId = 'BC4200230200007'"));
+            Assert.Equal("Y", Scalar("SELECT Cancelled FROM ChequeDelivery WHERE ChequeNo = '123456'"));
+            Assert.Equal("123457", Scalar("SELECT CurrentChequeNo FROM ChequeRolls"));
+        }
+
+        [Fact]
+        public void BonusPaymentCertificate_PrintedAndIssueDateWritten()
+        {
+            string farmer = BonusFarmer("90004");
+            Seed("INSERT INTO BonusCheques (ChequeId, FarmerCode, VLocationCode, Locked, Transferred) VALUES ('BC4200230200009', '" + farmer + "', '4201000101', '1', '654321')");
+            BonusOnlinePaymentPawati f = Open<BonusOnlinePaymentPawati>();
+            Call(f, "btnShowReport_Click");
+            Ctl<ComboBox>(f, "cmbVillageName").SelectedValue = "4201000101";
+            Call(f, "cmbVillageName_SelectionChangeCommitted");
+            Ctl<ComboBox>(f, "cmbFarmerCode").SelectedValue = farmer;
+            Call(f, "btnShowReport_Click");
+            Assert.Equal(new[] { " गॉव का नाम चयन करें ।" }, seen);
+            Assert.Equal(DateTime.Today, DateTime.Parse(Scalar("SELECT BonusCertificateIssued FROM BonusCheques WHERE ChequeId = 'BC4200230200009'")));
+            Assert.Equal("BonusOnilnePramanPatraReport\r\nfccode = " + farmer + "\r\n", Report(Opened("BonusOnlinePaymetPramanPatraViewer")));
+        }
+
+        [Fact]
+        public void BonusCertificateAndFundPositions_Shown()
+        {
+            frmPrintBonusCertiViewer certificate = new frmPrintBonusCertiViewer();
+            certificate.RecptNo = "RP42002302161790001";
+            certificate.Show();
+            Assert.Contains("rcptNo = RP42002302161790001", Report(certificate));
+            foreach (Form f in new Form[] { Open<frmAccINCIDENTALDate>(), Open<frmAccSecurityDate>() })
+            {
+                Ctl<DateTimePicker>(f, "Fromdate").Value = new DateTime(2016, 11, 15);
+                Call(f, "btnreport_Click");
+            }
+            string from = new DateTime(2016, 11, 15).ToString();
+            Assert.Contains("FromDate = " + from, Report(Opened("IncidentalViewer")));
+            Assert.Contains("FromDate = " + from, Report(Opened("SecurityViewer")));
+        }
+
+        [Fact]
+        public void Finalise_RefusedWithoutInternetFiguresThenDoneAndCertified()
+        {
+            Call(Open<FinalizeForm>(), "btnFinalize_Click");
+            Assert.StartsWith(" फाइनलाइज़ेशन के बाद डाटा प्राप्त नहीं हो पाएगा ।", seen.Last());
+            // A season at its end: one paid receipt with its voucher, the same figures on the internet, accounts
+            // confirmed, the remaining bags entered.
+            foreach (string table in new[] { "ReceiptOfPaddy", "IssueToMiller", "DeliveryOrder", "GunnyBagsReceipt", "GunnyBagsIssueTable" })
+                Seed("DELETE FROM " + table);
+            Seed("INSERT INTO ReceiptOfPaddy (ReceiveNo, FarmerCode, DateOfReceipt, PaddyMotaW, PaddyPatlaW, PaddySarnaW, ChequeIssued, opration) VALUES ('RP42002302161700001', 'FC4200230290009', date('now'), 10, 0, 0, 'Y', 'Save')");
+            Seed("INSERT INTO PaddyVoucherEntry (ReceiptNo, VoucherNo, VoucherDate) VALUES ('RP42002302161700001', 'V1', date('now'))");
+            Seed("INSERT INTO NetStock (Commodity_ID, PaddyMotaW, PaddyPatlaW, PaddySarnaW) VALUES ('01', 10, 0, 0), ('02', 0, 0, 0), ('03', 0, 0, 0)");
+            Seed("INSERT INTO AmtVerifyStatus (Verify) VALUES ('YES')");
+            new CommonTasks().updateStock();
+            Call(Open<frmGunnyBagsRemaining>(), "cmdSave_Click");
+            FinalizationCertiViewer before = Open<FinalizationCertiViewer>();
+            Assert.StartsWith("FinalizationCertiReportB4F", Report(before));
+            seen.Clear();
+            foreach (DialogResult answer in new[] { DialogResult.No, DialogResult.Yes, DialogResult.Yes, DialogResult.Yes, DialogResult.Yes, DialogResult.No })
+                answers.Enqueue(answer);   // paddy still in stock: no; book it as shortage; finalise: yes, yes; by internet: no
+            Call(Open<FinalizeForm>(), "btnFinalize_Click");
+            Assert.True(seen.Contains("इस सोसायटी का उपार्जन फाइनलाईज हो गया है । "), string.Join("\n", seen));
+            Assert.Equal("18.3F", Scalar("SELECT VersionNo FROM Initial"));
+            Assert.Equal("0", Scalar("SELECT count(*) FROM STOCK WHERE Transferred IS NULL OR Transferred <> 'T'"));
+            Assert.Equal("10.0|0.0", Scalar("SELECT (SELECT SQty FROM Stg WHERE Commodity_ID = '01') || '|' || CurrentStock FROM STOCK WHERE Commodity_ID = '01'"));
+            Assert.StartsWith("FinalizationCertiReport\r\n", Report(Open<FinalizationCertiViewer>()));
+        }
+
+        [Fact]
+        public void ReopenAccountConfirmation_ClearsIt()
+        {
+            Seed("INSERT INTO AmtVerifyStatus (Verify) VALUES ('YES')");
+            Call(Open<FinalizeForm>(), "btnAcc_Click");
+            Assert.Equal("0", Scalar("SELECT count(*) FROM AmtVerifyStatus"));
+        }
+
+        [Fact]
+        public void MainWindowMenus_OpenTheseJobs()
+        {
+            SocietyModuleMDI mdi = new SocietyModuleMDI();
+            mdi.Show();
+            string[] items = {
+                "नयToolStripMenuItem3 Gunny_BagsReceipt", "newToolStripMenuItem1 GunnyBagsIssueForm", "नयToolStripMenuItem9 SeepageGunnyBagsRecvForm",
+                "बचहएबरदनकववरणToolStripMenuItem frmGunnyBagsRemaining", "पवतपरटकरToolStripMenuItem1 PrintPawatiOfGunnyBags4rmFarmer",
+                "पवतपरटकरToolStripMenuItem2 ReportSelectForm", "पवतपरटकरToolStripMenuItem3 ReportSelectForm", "पवतपरटकरToolStripMenuItem7 ReportSelectForm",
+                "EditIssueToMillerAfterWtMenuItem EditIssueToMillerAfterWt", "pawatiPrintToolStripMenuItem PrintIssueToMillerMemo",
+                "ममपरटकरToolStripMenuItem ReportSelectForm", "पवतपरटकरToolStripMenuItem ReportSelectForm", "बनसपरमणपतरToolStripMenuItem ReportSelectForm",
+                "बनसचकबनएToolStripMenuItem BonusChequeFirstPaymentForm", "बनसचकनरसतकरToolStripMenuItem CancelChequeForBonus",
+                "रपयपरतकवटलकToolStripMenuItem MakeBonusCheque10", "रपयपरतकवटलकदरसबनबनसचकपरटकरToolStripMenuItem BonusChequePrintForm10",
+                "ऑनलइनभगतनकपरमणपतरपरटकरToolStripMenuItem BonusOnlinePaymentPawati",
+                "धनउपरजनहतपरपतपरसगकवययरशएवशषरशकसथतToolStripMenuItem frmAccINCIDENTALDate",
+                "धनउपरजनहतपरपतसरकषएवभडरणरशएवशषरशकसथतToolStripMenuItem frmAccSecurityDate",
+                "सफ़टवयरकफइनलईजकरToolStripMenuItem FinalizeForm", "फइनलईजशनसरटफकटToolStripMenuItem FinalizationCertiViewer" };
+            foreach (string item in items)
+            {
+                ToolStripMenuItem menu = Ctl<ToolStripMenuItem>(mdi, item.Split(' ')[0]);
+                typeof(ToolStripItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, new object[] { EventArgs.Empty });
+                Assert.Equal(item.Split(' ')[1], mdi.MdiChildren.Last().GetType().Name);
+                mdi.MdiChildren.Last().Dispose();
+            }
         }
     }
 }
