@@ -26,9 +26,16 @@ namespace SocietyModule.Tests
             public Service()
             {
                 if (Directory.Exists(Data)) Directory.Delete(Data, true);
-                p = Process.Start(new ProcessStartInfo(Path.GetFullPath(Path.Combine(Data, "../start"))) { UseShellExecute = false });
+                // A free port, so that test runs side by side on one machine don't meet; the program's setting follows it.
+                System.Net.Sockets.TcpListener free = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+                free.Start();
+                int port = ((IPEndPoint)free.LocalEndpoint).Port;
+                free.Stop();
+                string url = "http://127.0.0.1:" + port + "/SocietyService.asmx";
+                Properties.Settings.Default["SOCIETYKMS1617_PROC_SocietyWebReference_SocietyService"] = url;
+                p = Process.Start(new ProcessStartInfo(Path.GetFullPath(Path.Combine(Data, "../start")), port.ToString()) { UseShellExecute = false });
                 for (int i = 0; i < 150; i++)
-                    try { using (WebRequest.Create("http://127.0.0.1:8089/SocietyService.asmx").GetResponse()) break; }
+                    try { using (WebRequest.Create(url).GetResponse()) break; }
                     catch (WebException) { System.Threading.Thread.Sleep(200); }
             }
 
@@ -47,6 +54,7 @@ namespace SocietyModule.Tests
         readonly List<string> shown = new List<string>();
         readonly Queue<string> answers = new Queue<string>();
         readonly Timer dialogs = new Timer { Interval = 40 };
+        int ticks;
 
         public TransferTests(Service service)
         {
@@ -63,7 +71,9 @@ namespace SocietyModule.Tests
                     return;
                 }
                 ComboBox name = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.Focused);
-                if (name == null || answers.Count == 0) return;
+                // Mono's file dialog can hang when closed while it still makes thumbnails: answer after 0.4 s.
+                if (name == null || answers.Count == 0 || ++ticks < 10) return;
+                ticks = 0;
                 name.Text = answers.Dequeue();
                 f.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
             };
