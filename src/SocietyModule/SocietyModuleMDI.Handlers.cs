@@ -188,6 +188,10 @@ namespace SocietyModule
 
         private void EditGunnyBagsReceiptMenuItem_Click(object sender, EventArgs e)
         {
+            Gunny_BagsReceipt frm = new Gunny_BagsReceipt();
+            showChild(frm);
+            frm.flagOpeningStockOrReceipt = "E";
+            frm.switchFormView("E");
         }
 
         private void पवतपरटकरToolStripMenuItem2_Click(object sender, EventArgs e)

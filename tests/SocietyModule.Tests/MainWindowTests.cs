@@ -72,5 +72,16 @@ namespace SocietyModule.Tests
             Assert.Equal(1, viewer.status);
             Assert.Equal(DateTime.Today.ToString(), viewer.startdate);
         }
+
+        [Fact]
+        public void GunnyReceiptEditMenuOpensTheReceiptFormOnTheOpeningStock()
+        {
+            Db("insert into GunnyBagsReceipt (GReceiptNo, DMNumber, BagNew, NoOfBags, opration) values ('1', 'Opening Stock', 500, 500, 'Save')");
+            mdi.Show();
+            Ctl<ToolStripMenuItem>(mdi, "EditGunnyBagsReceiptMenuItem").PerformClick();
+            Gunny_BagsReceipt frm = mdi.MdiChildren.OfType<Gunny_BagsReceipt>().Single();
+            Assert.Equal("E", frm.flagOpeningStockOrReceipt);
+            Assert.Equal("500", Ctl<TextBox>(frm, "txtOpeningStock").Text);
+        }
     }
 }
