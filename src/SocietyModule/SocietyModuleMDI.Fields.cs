@@ -636,11 +636,23 @@ namespace SocietyModule
             InitializeComponentPart2();
             InitializeComponentPart3();
             InitializeComponentPart4();
+            // 
+            // Screens of this program that no surviving menu item reaches: month-wise report, removal of
+            // dummy receipts, repair of farmer codes.
+            // 
+            this.MonthlyReportMenuItem = new System.Windows.Forms.ToolStripMenuItem("माहवार धान खरीदी एवं प्रदाय का विवरण", null, new System.EventHandler(this.MonthlyReportMenuItem_Click), "MonthlyReportMenuItem");
+            this.ReportsMenu.DropDownItems.Add(this.MonthlyReportMenuItem);
+            this.DeleteDummyReceiptsMenuItem = new System.Windows.Forms.ToolStripMenuItem("धान प्राप्ति में डमी जानकारी हटाएँ", null, new System.EventHandler(this.DeleteDummyReceiptsMenuItem_Click), "DeleteDummyReceiptsMenuItem");
+            this.CorrectDatabaseMenuItem = new System.Windows.Forms.ToolStripMenuItem("किसान कोड सुधारें (CorrectDatabase)", null, new System.EventHandler(this.CorrectDatabaseMenuItem_Click), "CorrectDatabaseMenuItem");
+            this.toolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.DeleteDummyReceiptsMenuItem, this.CorrectDatabaseMenuItem });
         }
 
         #endregion
 
         private System.Windows.Forms.MenuStrip menuStrip;
+        private System.Windows.Forms.ToolStripMenuItem MonthlyReportMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem DeleteDummyReceiptsMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem CorrectDatabaseMenuItem;
         private System.Windows.Forms.ToolStripMenuItem fileMenu;
         private System.Windows.Forms.ToolStripMenuItem नयToolStripMenuItem7;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;

@@ -76,6 +76,21 @@ namespace SocietyModule
             Application.Exit();
         }
 
+        private void MonthlyReportMenuItem_Click(object sender, EventArgs e)
+        {
+            showChild(new MonthlyReportViewer());
+        }
+
+        private void DeleteDummyReceiptsMenuItem_Click(object sender, EventArgs e)
+        {
+            showChild(new DeleteRecOfPaddyRecords());
+        }
+
+        private void CorrectDatabaseMenuItem_Click(object sender, EventArgs e)
+        {
+            showChild(new CorrectDatabase());
+        }
+
         private void नयToolStripMenuItem7_Click(object sender, EventArgs e)
         {
             showChild(new NewFarmerRegistration());

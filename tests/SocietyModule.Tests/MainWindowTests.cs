@@ -83,5 +83,18 @@ namespace SocietyModule.Tests
             Assert.Equal("E", frm.flagOpeningStockOrReceipt);
             Assert.Equal("500", Ctl<TextBox>(frm, "txtOpeningStock").Text);
         }
+
+        [Fact]
+        public void MonthlyReportMenuOpensTheMonthWiseSums()
+        {
+            Db("insert into ReceiptOfPaddy (ReceiveNo, FarmerCode, datetimestamp, PaddyMotaW, opration) values ('MTEST1', 'F1', #11/15/2007#, 12.5, 'Save')");
+            mdi.Show();
+            Ctl<ToolStripMenuItem>(mdi, "MonthlyReportMenuItem").PerformClick();
+            MonthlyReportViewer viewer = mdi.MdiChildren.OfType<MonthlyReportViewer>().Single();
+            Application.DoEvents();
+            CrystalDecisions.CrystalReports.Engine.ReportDocument report = (CrystalDecisions.CrystalReports.Engine.ReportDocument)Ctl<CrystalDecisions.Windows.Forms.CrystalReportViewer>(viewer, "crystalReportViewer1").ReportSource;
+            object value = report.DataDefinition.ParameterFields["paddyNovPurchaseMota"].CurrentValues.Cast<CrystalDecisions.Shared.ParameterDiscreteValue>().Single().Value;
+            Assert.Equal(12.5, Convert.ToDouble(value));
+        }
     }
 }
