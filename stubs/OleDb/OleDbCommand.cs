@@ -80,8 +80,18 @@ namespace System.Data.OleDb
         public new OleDbDataReader ExecuteReader(CommandBehavior behavior)
         {
             using (SqliteCommand c = Build())
-            using (SqliteDataReader r = c.ExecuteReader())
-                return new OleDbDataReader(r);
+            {
+                OleDbDataReader result;
+                int changed;
+                using (SqliteDataReader r = c.ExecuteReader())
+                {
+                    result = new OleDbDataReader(r);
+                    changed = r.RecordsAffected;
+                }
+                // A write sent through a reader (an adapter's Fill of an UPDATE) reaches the file too.
+                if (changed > 0 && transaction == null) connection.Exec("PRAGMA wal_checkpoint(TRUNCATE)");
+                return result;
+            }
         }
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { return ExecuteReader(behavior); }
 
