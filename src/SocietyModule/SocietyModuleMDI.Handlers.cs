@@ -76,6 +76,21 @@ namespace SocietyModule
             Application.Exit();
         }
 
+        private void MonthlyReportMenuItem_Click(object sender, EventArgs e)
+        {
+            showChild(new MonthlyReportViewer());
+        }
+
+        private void DeleteDummyReceiptsMenuItem_Click(object sender, EventArgs e)
+        {
+            showChild(new DeleteRecOfPaddyRecords());
+        }
+
+        private void CorrectDatabaseMenuItem_Click(object sender, EventArgs e)
+        {
+            showChild(new CorrectDatabase());
+        }
+
         private void नयToolStripMenuItem7_Click(object sender, EventArgs e)
         {
             showChild(new NewFarmerRegistration());
@@ -188,6 +203,10 @@ namespace SocietyModule
 
         private void EditGunnyBagsReceiptMenuItem_Click(object sender, EventArgs e)
         {
+            Gunny_BagsReceipt frm = new Gunny_BagsReceipt();
+            showChild(frm);
+            frm.flagOpeningStockOrReceipt = "E";
+            frm.switchFormView("E");
         }
 
         private void पवतपरटकरToolStripMenuItem2_Click(object sender, EventArgs e)
