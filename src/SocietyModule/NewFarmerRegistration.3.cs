@@ -168,8 +168,9 @@ namespace SocietyModule
                     }
                 }
             }
-            // The total area may be lowered but never raised above the previously recorded total.
-            if (rtotal > oldTotalRakba)
+            // An existing farmer's total area may be lowered but never raised above the previously recorded
+            // total (as in txtTotalRakaba_Leave; a new farmer has none).
+            if (!addNewFarmer && rtotal > oldTotalRakba)
             {
                 MessageBox.Show("प्रविष्\u200Dट किये जा रहे कुल रकबे की मात्रा पूर्व में प्रविष्\u200Dट किये गये कुल रकबे की माञा से अधिक नहीं की जा सकती ।", " सोसायटी साफ्टवेयर");
                 txtTotalRakaba.Focus();

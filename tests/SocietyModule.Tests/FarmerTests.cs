@@ -194,6 +194,31 @@ namespace SocietyModule.Tests
         }
 
         [Fact]
+        public void RegisterANewFarmerWithLand()
+        {
+            string v = Village("FRMV4");
+            NewFarmerRegistration f = Open<NewFarmerRegistration>();
+            Pick(f, "cmbVillage", v);
+            Call(f, "cmdNew_Click");
+            string code = Ctl<Label>(f, "lblFarmerCode").Text;
+            Type(f, "txtFarmerName", "गोपाल");
+            Type(f, "txtFatherHusbandName", "सोहन");
+            Type(f, "txtTotalRakaba", "2");
+            DataGridView grid = Ctl<DataGridView>(f, "dataGridCreditBookNo");
+            if (grid.Rows.Count == 0) Call(f, "btnNewCreditBookNo_Click");
+            grid.Rows[0].Cells[1].Value = "CB80004";
+            grid.Rows[0].Cells[2].Value = v;
+            grid.Rows[0].Cells[3].Value = "2";
+            FillRegistration(f, "M80004", "9876500004", "800048000409");
+            Call(f, "cmdSave_Click");
+
+            Assert.Contains(" किसान की प्रविष्टि सुरक्षित हो गई है । ", shown);
+            DataRow r = Table("select * from FarmerReg where FarmerCode='" + code + "'").Rows[0];
+            Assert.Equal(2.0, Convert.ToDouble(r["TotalRakba"]));
+            Assert.Equal(2.0, Convert.ToDouble(r["RakbaOfPaddy"]));
+        }
+
+        [Fact]
         public void UpdateAFarmersLandAndCreditBooks()
         {
             string v = Village("FRMV2");

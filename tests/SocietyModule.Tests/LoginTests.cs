@@ -1,50 +1,21 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
 namespace SocietyModule.Tests
 {
     // The start: first-run setup, login, a wrong password, change of password, and the registry's guard.
-    public class LoginTests : IDisposable
+    public class LoginTests : Driver
     {
-        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-        readonly List<string> shown = new List<string>();
-        readonly Timer boxes = new Timer { Interval = 40 };
         readonly Login login;
 
         public LoginTests()
         {
-            boxes.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
-                {
-                    shown.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
-                    f.Controls.OfType<Button>().First().PerformClick();
-                }
-            };
-            boxes.Start();
             Db("delete from Initial");
             login = new Login();
             login.Show();
-        }
-
-        public void Dispose()
-        {
-            boxes.Dispose();
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
-        }
-
-        static void Db(string sql)
-        {
-            DataAccess.Common c = new DataAccess.Common(DataAccess.DbType.Oledb);
-            IDbCommand cmd = c.Connection.CreateCommand();
-            cmd.CommandText = sql;
-            cmd.ExecuteNonQuery();
-            c.CloseConnection();
         }
 
         static DataTable Initial()
@@ -52,9 +23,9 @@ namespace SocietyModule.Tests
             return new Data.Initial(new DataAccess.Common(DataAccess.DbType.Oledb)).selectAll().Tables[0];
         }
 
-        T Ctl<T>(string name) { return (T)typeof(Login).GetField(name, Any).GetValue(login); }
+        T Ctl<T>(string name) { return Ctl<T>(login, name); }
 
-        void Call(string handler) { typeof(Login).GetMethod(handler, Any).Invoke(login, new object[] { login, EventArgs.Empty }); }
+        void Call(string handler) { Call(login, handler); }
 
         void Choose(string combo, string value, string handler)
         {

@@ -1,36 +1,14 @@
 using System;
-using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
 namespace SocietyModule.Tests
 {
     // The main window: its stock panel from STOCK, and menu items opening their forms as children.
-    public class MainWindowTests : IDisposable
+    public class MainWindowTests : Driver
     {
-        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
         readonly SocietyModuleMDI mdi = new SocietyModuleMDI();
-
-        public void Dispose()
-        {
-            mdi.Dispose();
-        }
-
-        static void Db(string sql)
-        {
-            DataAccess.Common c = new DataAccess.Common(DataAccess.DbType.Oledb);
-            IDbCommand cmd = c.Connection.CreateCommand();
-            cmd.CommandText = sql;
-            cmd.ExecuteNonQuery();
-            c.CloseConnection();
-        }
-
-        static T Ctl<T>(object f, string name)
-        {
-            return (T)f.GetType().GetField(name, Any).GetValue(f);
-        }
 
         string Text(string box)
         {
@@ -91,10 +69,7 @@ namespace SocietyModule.Tests
             mdi.Show();
             Ctl<ToolStripMenuItem>(mdi, "MonthlyReportMenuItem").PerformClick();
             MonthlyReportViewer viewer = mdi.MdiChildren.OfType<MonthlyReportViewer>().Single();
-            Application.DoEvents();
-            CrystalDecisions.CrystalReports.Engine.ReportDocument report = (CrystalDecisions.CrystalReports.Engine.ReportDocument)Ctl<CrystalDecisions.Windows.Forms.CrystalReportViewer>(viewer, "crystalReportViewer1").ReportSource;
-            object value = report.DataDefinition.ParameterFields["paddyNovPurchaseMota"].CurrentValues.Cast<CrystalDecisions.Shared.ParameterDiscreteValue>().Single().Value;
-            Assert.Equal(12.5, Convert.ToDouble(value));
+            Assert.Equal(12.5, Convert.ToDouble(Value(Report(viewer), "paddyNovPurchaseMota")));
         }
     }
 }

@@ -1,8 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,18 +8,13 @@ namespace SocietyModule.Tests
 {
     // Paddy received from farmers and paid for, through the forms' own controls and handlers.
     // Message boxes are answered Yes (or OK) by a timer; their texts are kept in 'shown'.
-    public class ReceiptTests : IDisposable
+    public class ReceiptTests : Driver
     {
-        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-        readonly List<string> shown = new List<string>();
-        readonly Timer boxes = new Timer { Interval = 40 };
         readonly string pc;
         readonly double mota;  // rate of mota paddy: MSP + bonus
 
         public ReceiptTests()
         {
-            boxes.Tick += (s, e) => AnswerBoxes();
-            boxes.Start();
             if (Table("select * from Initial").Rows.Count == 0)
                 Db("insert into Initial (District_ID, District_Name, SocietyCode, SocietyName, PC_Id, PC_NAME, SocietyFullName, VersionNo, LinkingAccount) values ('42','Durg','420023','Bholapur','42002302','Bholapur','Bholapur Sewa Sahakari Samiti','1617.3','1001')");
             Db("update Initial set AveragePaddy=21");
@@ -35,49 +28,9 @@ namespace SocietyModule.Tests
             new CommonTasks().updateStock();
         }
 
-        public void Dispose()
-        {
-            boxes.Dispose();
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
-        }
-
-        void AnswerBoxes()
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
-            {
-                shown.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
-                List<Button> buttons = f.Controls.OfType<Button>().ToList();
-                (buttons.FirstOrDefault(b => b.Text == "Yes") ?? buttons[0]).PerformClick();
-            }
-        }
-
-        static void Db(string sql)
-        {
-            DataAccess.Common c = new DataAccess.Common(DataAccess.DbType.Oledb);
-            IDbCommand cmd = c.Connection.CreateCommand();
-            cmd.CommandText = sql;
-            cmd.ExecuteNonQuery();
-            c.CloseConnection();
-        }
-
-        static DataTable Table(string sql)
-        {
-            return new Data.ReceiptOfPaddy(new DataAccess.Common(DataAccess.DbType.Oledb)).selectAny(sql).Tables[0];
-        }
-
         static double Num(string sql)
         {
             return Convert.ToDouble(Table(sql).Rows[0][0]);
-        }
-
-        static T Ctl<T>(Form f, string name) where T : Control
-        {
-            return (T)f.GetType().GetField(name, Any).GetValue(f);
-        }
-
-        static void Raise(Control c, string ev)
-        {
-            c.GetType().GetMethod("On" + ev, Any, null, new[] { typeof(EventArgs) }, null).Invoke(c, new object[] { EventArgs.Empty });
         }
 
         static void Type(Form f, string box, string text)

@@ -1,46 +1,13 @@
 using System;
-using System.Data;
 using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using Xunit;
 
 namespace SocietyModule.Tests
 {
     // Report viewers: each computes its parameters from the database and hands them to its report.
-    public class ReportsTests : IDisposable
+    public class ReportsTests : Driver
     {
-        public void Dispose()
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
-        }
-
-        static void Db(string sql)
-        {
-            DataAccess.Common c = new DataAccess.Common(DataAccess.DbType.Oledb);
-            IDbCommand cmd = c.Connection.CreateCommand();
-            cmd.CommandText = sql;
-            cmd.ExecuteNonQuery();
-            c.CloseConnection();
-        }
-
-        // Shows the viewer and returns the report its viewer control was given.
-        static ReportDocument Show(Form viewer)
-        {
-            viewer.Show();
-            Application.DoEvents();
-            FieldInfo field = viewer.GetType().GetField("crystalReportViewer1", BindingFlags.NonPublic | BindingFlags.Instance);
-            return (ReportDocument)((CrystalDecisions.Windows.Forms.CrystalReportViewer)field.GetValue(viewer)).ReportSource;
-        }
-
-        static object Value(ReportDocument report, string parameter)
-        {
-            ParameterValues values = report.DataDefinition.ParameterFields[parameter].CurrentValues;
-            return ((ParameterDiscreteValue)values.Cast<ParameterValue>().Single()).Value;
-        }
-
         [Fact]
         public void DailySummaryTotalsTheDaysReceiptsLeavingOutDeletedOnes()
         {
@@ -49,7 +16,7 @@ namespace SocietyModule.Tests
                "('RPTTEST1','F1',#03/14/2001#,10.5,2,0,17700,1000,16700,30,'Save','C1'), ('RPTTEST2','F2',#03/14/2001#,4,0,1,7200,0,7200,12,'Save','')," +
                "('RPTTEST3','F3',#03/14/2001#,99,0,0,1,0,1,1,'DELETED',''), ('RPTTEST4','F1',#03/15/2001#,7,0,0,1,0,1,1,'Save','')");
 
-            ReportDocument report = Show(new SummaryReportViewer { date = new DateTime(2001, 3, 14) });
+            ReportDocument report = Report(new SummaryReportViewer { date = new DateTime(2001, 3, 14) });
 
             Assert.Equal("SocietySummaryReport", report.GetType().Name);
             Assert.Equal(17.5, Value(report, "paramTotalPaddy"));
@@ -65,8 +32,8 @@ namespace SocietyModule.Tests
             Db("delete from DeliveryOrder where Millercode = 'RPTMILL'");
             Db("insert into DeliveryOrder (DONumber, MillerCode) values ('RPTDO1','RPTMILL'), ('RPTDO2','RPTMILL')");
 
-            ReportDocument summary = Show(new MillReportViewer { status = 1, Mill_ID = "RPTMILL" });
-            ReportDocument detailed = Show(new MillReportViewer { status = 0, Mill_ID = "RPTMILL" });
+            ReportDocument summary = Report(new MillReportViewer { status = 1, Mill_ID = "RPTMILL" });
+            ReportDocument detailed = Report(new MillReportViewer { status = 0, Mill_ID = "RPTMILL" });
 
             Assert.IsType<MillReportSummary>(summary);
             Assert.Equal(2, Value(summary, "CountDeliveryOrder"));
