@@ -11,12 +11,15 @@ namespace SocietyModule.Tests
 {
     // What the form tests share: SQL on the program's database, a form's controls and handlers, the report a
     // viewer was given, and the message boxes, which a timer records and answers ("Yes", else the first button,
-    // unless a test queues another answer). Forms left open are disposed after each test.
+    // unless a test queues another answer), and file dialogs, which get the queued paths. Forms left open are
+    // disposed after each test.
     public class Driver : IDisposable
     {
         protected const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
         protected readonly List<string> shown = new List<string>();
         protected readonly Queue<string> answers = new Queue<string>();
+        protected readonly Queue<string> files = new Queue<string>();
+        readonly Dictionary<Form, DateTime> dialogSeen = new Dictionary<Form, DateTime>();
         readonly Timer boxes = new Timer { Interval = 40 };
 
         public Driver()
@@ -33,12 +36,23 @@ namespace SocietyModule.Tests
 
         void AnswerBoxes()
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
             {
-                shown.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
-                List<Button> buttons = f.Controls.OfType<Button>().ToList();
-                string want = answers.Count > 0 ? answers.Dequeue() : "Yes";
-                (buttons.FirstOrDefault(b => b.Text == want) ?? buttons[0]).PerformClick();
+                if (f.GetType().Name == "MessageBoxForm")
+                {
+                    shown.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
+                    List<Button> buttons = f.Controls.OfType<Button>().ToList();
+                    string want = answers.Count > 0 ? answers.Dequeue() : "Yes";
+                    (buttons.FirstOrDefault(b => b.Text == want) ?? buttons[0]).PerformClick();
+                }
+                else if (f.GetType().Name == "DialogForm" && f.GetType().GetField("owner", Any).GetValue(f) is FileDialog)
+                {
+                    if (!dialogSeen.ContainsKey(f)) dialogSeen[f] = DateTime.Now;
+                    if (DateTime.Now - dialogSeen[f] < TimeSpan.FromSeconds(1) || !dialogSeen.Remove(f)) continue;  // its file list fills first
+                    FileDialog d = (FileDialog)f.GetType().GetField("owner", Any).GetValue(f);
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(d)).Text = files.Dequeue();
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(d)).PerformClick();
+                }
             }
         }
 

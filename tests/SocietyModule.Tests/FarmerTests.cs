@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -11,20 +10,13 @@ namespace SocietyModule.Tests
 {
     // Farmer registration and the farmer forms, through the forms' own controls and handlers.
     // Message boxes are answered Yes / OK; file dialogs get a queued path.
-    public class FarmerTests : IDisposable
+    public class FarmerTests : Driver
     {
-        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
         const string Aadhaar = "234567890124", WrongAadhaar = "234567890125";  // right / wrong Verhoeff check digit
-        readonly List<string> shown = new List<string>();
-        readonly Queue<string> files = new Queue<string>();
-        readonly Dictionary<Form, DateTime> dialogSeen = new Dictionary<Form, DateTime>();
-        readonly Timer boxes = new Timer { Interval = 40 };
         readonly string pc, soc, dist;
 
         public FarmerTests()
         {
-            boxes.Tick += (s, e) => AnswerDialogs();
-            boxes.Start();
             // Mono's file dialogs open in the folder last used (kept in ~/.mono): start them here
             typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
                 .Invoke(null, new object[] { "FileDialog", "LastFolder", AppDomain.CurrentDomain.BaseDirectory });
@@ -35,66 +27,9 @@ namespace SocietyModule.Tests
             new CommonTasks().initializeDate();
         }
 
-        public void Dispose()
-        {
-            boxes.Dispose();
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
-        }
-
-        void AnswerDialogs()
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
-            {
-                if (f.GetType().Name == "MessageBoxForm")
-                {
-                    shown.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
-                    List<Button> buttons = f.Controls.OfType<Button>().ToList();
-                    (buttons.FirstOrDefault(b => b.Text == "Yes") ?? buttons[0]).PerformClick();
-                }
-                else if (f.GetType().Name == "DialogForm" && f.GetType().GetField("owner", Any).GetValue(f) is FileDialog)
-                {
-                    if (!dialogSeen.ContainsKey(f)) dialogSeen[f] = DateTime.Now;
-                    if (DateTime.Now - dialogSeen[f] < TimeSpan.FromSeconds(1) || !dialogSeen.Remove(f)) continue;  // its file list fills first
-                    FileDialog d = (FileDialog)f.GetType().GetField("owner", Any).GetValue(f);
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(d)).Text = files.Dequeue();
-                    ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(d)).PerformClick();
-                }
-            }
-        }
-
-        static void Db(string sql)
-        {
-            DataAccess.Common c = new DataAccess.Common(DataAccess.DbType.Oledb);
-            IDbCommand cmd = c.Connection.CreateCommand();
-            cmd.CommandText = sql;
-            cmd.ExecuteNonQuery();
-            c.CloseConnection();
-        }
-
-        static DataTable Table(string sql)
-        {
-            return new Data.FarmerReg(new DataAccess.Common(DataAccess.DbType.Oledb)).selectAny(sql).Tables[0];
-        }
-
         static string Field(string sql)
         {
             return Table(sql).Rows[0][0].ToString();
-        }
-
-        static T Ctl<T>(Form f, string name) where T : Control
-        {
-            return (T)f.GetType().GetField(name, Any).GetValue(f);
-        }
-
-        static void Raise(Control c, string ev)
-        {
-            c.GetType().GetMethod("On" + ev, Any, null, new[] { typeof(EventArgs) }, null).Invoke(c, new object[] { EventArgs.Empty });
-        }
-
-        // Runs a handler of the form by its name, as its button or control would.
-        static void Call(Form f, string handler)
-        {
-            f.GetType().GetMethod(handler, Any).Invoke(f, new object[] { f, EventArgs.Empty });
         }
 
         static void Type(Form f, string box, string text)
