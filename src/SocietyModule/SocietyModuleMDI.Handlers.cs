@@ -203,10 +203,12 @@ namespace SocietyModule
 
         private void EditGunnyBagsReceiptMenuItem_Click(object sender, EventArgs e)
         {
+            // The opening stock is entered ("O") until there is one, then edited ("E").
+            string mode = new Data.GunnyBagsReceipt(new DataAccess.Common(DataAccess.DbType.Oledb)).selectAll(" where DMNumber = 'Opening Stock' ").Tables[0].Rows.Count == 0 ? "O" : "E";
             Gunny_BagsReceipt frm = new Gunny_BagsReceipt();
             showChild(frm);
-            frm.flagOpeningStockOrReceipt = "E";
-            frm.switchFormView("E");
+            frm.flagOpeningStockOrReceipt = mode;
+            frm.switchFormView(mode);
         }
 
         private void पवतपरटकरToolStripMenuItem2_Click(object sender, EventArgs e)

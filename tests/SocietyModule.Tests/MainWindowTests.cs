@@ -52,6 +52,14 @@ namespace SocietyModule.Tests
         }
 
         [Fact]
+        public void GunnyReceiptEditMenuFirstAsksForTheOpeningStock()
+        {
+            mdi.Show();
+            Ctl<ToolStripMenuItem>(mdi, "EditGunnyBagsReceiptMenuItem").PerformClick();
+            Assert.Equal("O", mdi.MdiChildren.OfType<Gunny_BagsReceipt>().Single().flagOpeningStockOrReceipt);
+        }
+
+        [Fact]
         public void GunnyReceiptEditMenuOpensTheReceiptFormOnTheOpeningStock()
         {
             Db("insert into GunnyBagsReceipt (GReceiptNo, DMNumber, BagNew, NoOfBags, opration) values ('1', 'Opening Stock', 500, 500, 'Save')");
