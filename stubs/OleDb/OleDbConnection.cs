@@ -13,7 +13,23 @@ namespace System.Data.OleDb
     public sealed class OleDbConnection : DbConnection, ICloneable
     {
         string connectionString = "";
-        internal SqliteConnection Sqlite;
+        SqliteConnection sqlite;
+        string file;
+        // Like Jet, which reads the file page by page when asked, SQLite opens the file at the first command:
+        // a file the program copies over an open database (the export template over exp.mdb) is the one used.
+        internal SqliteConnection Sqlite
+        {
+            get
+            {
+                if (sqlite == null && file != null)
+                {
+                    sqlite = new SqliteConnection("Data Source=" + file + ";Version=3;Pooling=False;Default Timeout=30;Journal Mode=WAL");
+                    sqlite.Open();
+                    Exec("PRAGMA busy_timeout=30000");
+                }
+                return sqlite;
+            }
+        }
         string path;
         internal JetSchema Schema { get { return JetSchema.For(this, path); } }
         string attached;
@@ -25,7 +41,7 @@ namespace System.Data.OleDb
         public override string Database { get { return ""; } }
         public override string DataSource { get { return FileName(connectionString); } }
         public override string ServerVersion { get { return "04.00.0000"; } }
-        public override ConnectionState State { get { return Sqlite != null ? ConnectionState.Open : ConnectionState.Closed; } }
+        public override ConnectionState State { get { return file != null ? ConnectionState.Open : ConnectionState.Closed; } }
 
         internal static string FileName(string cs)
         {
@@ -57,14 +73,11 @@ namespace System.Data.OleDb
 
         public override void Open()
         {
-            if (Sqlite != null) throw new InvalidOperationException("The connection is already open.");
-            string file = Existing(FileName(connectionString));
+            if (file != null) throw new InvalidOperationException("The connection is already open.");
+            string name = Existing(FileName(connectionString));
             JetFunctions.Register();
-            SqliteConnection c = new SqliteConnection("Data Source=" + file + ";Version=3;Pooling=False;Default Timeout=30;Journal Mode=WAL");
-            c.Open();
-            Sqlite = c;
-            Exec("PRAGMA busy_timeout=30000");
-            path = Path.GetFullPath(file);
+            file = name;
+            path = Path.GetFullPath(name);
         }
 
         internal void Exec(string sql)
@@ -88,11 +101,12 @@ namespace System.Data.OleDb
 
         public override void Close()
         {
-            if (Sqlite == null) return;
-            Sqlite.Close();
-            Sqlite.Dispose();
-            Sqlite = null;
+            file = null;
             attached = null;
+            if (sqlite == null) return;
+            sqlite.Close();
+            sqlite.Dispose();
+            sqlite = null;
         }
 
         protected override void Dispose(bool disposing)
