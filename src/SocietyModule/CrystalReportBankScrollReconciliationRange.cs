@@ -3,7 +3,6 @@
 namespace SocietyModule
 {
     using CrystalDecisions.CrystalReports.Engine;
-    using CrystalDecisions.Shared;
 
     public class CrystalReportBankScrollReconciliationRange : ReportClass
     {
@@ -42,16 +41,6 @@ namespace SocietyModule
             set
             {
             }
-        }
-
-        public IParameterField Parameter_fromDate
-        {
-            get { return base.DataDefinition.ParameterFields["fromDate"]; }
-        }
-
-        public IParameterField Parameter_toDate
-        {
-            get { return base.DataDefinition.ParameterFields["toDate"]; }
         }
     }
 }

@@ -3,7 +3,6 @@
 namespace SocietyModule
 {
     using CrystalDecisions.CrystalReports.Engine;
-    using CrystalDecisions.Shared;
 
     public class CrystalReportforMSP : ReportClass
     {
@@ -42,26 +41,6 @@ namespace SocietyModule
             set
             {
             }
-        }
-
-        public IParameterField Parameter_FromDate
-        {
-            get { return base.DataDefinition.ParameterFields["FromDate"]; }
-        }
-
-        public IParameterField Parameter_ToDate
-        {
-            get { return base.DataDefinition.ParameterFields["ToDate"]; }
-        }
-
-        public IParameterField Parameter_OpeningAmount
-        {
-            get { return base.DataDefinition.ParameterFields["OpeningAmount"]; }
-        }
-
-        public IParameterField Parameter_OpeningDate
-        {
-            get { return base.DataDefinition.ParameterFields["OpeningDate"]; }
         }
     }
 }

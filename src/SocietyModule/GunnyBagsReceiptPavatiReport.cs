@@ -3,7 +3,6 @@
 namespace SocietyModule
 {
     using CrystalDecisions.CrystalReports.Engine;
-    using CrystalDecisions.Shared;
 
     public class GunnyBagsReceiptPavatiReport : ReportClass
     {
@@ -42,26 +41,6 @@ namespace SocietyModule
             set
             {
             }
-        }
-
-        public IParameterField Parameter_ReceiptNo
-        {
-            get { return base.DataDefinition.ParameterFields["ReceiptNo"]; }
-        }
-
-        public IParameterField Parameter_BagsReceived
-        {
-            get { return base.DataDefinition.ParameterFields["BagsReceived"]; }
-        }
-
-        public IParameterField Parameter_BagsType
-        {
-            get { return base.DataDefinition.ParameterFields["BagsType"]; }
-        }
-
-        public IParameterField Parameter_DamageBags
-        {
-            get { return base.DataDefinition.ParameterFields["DamageBags"]; }
         }
     }
 }

@@ -3,7 +3,6 @@
 namespace SocietyModule
 {
     using CrystalDecisions.CrystalReports.Engine;
-    using CrystalDecisions.Shared;
 
     public class KisanReceiptBeejNigam : ReportClass
     {
@@ -42,41 +41,6 @@ namespace SocietyModule
             set
             {
             }
-        }
-
-        public IParameterField Parameter_ReceiptNo
-        {
-            get { return base.DataDefinition.ParameterFields["ReceiptNo"]; }
-        }
-
-        public IParameterField Parameter_mspMota
-        {
-            get { return base.DataDefinition.ParameterFields["mspMota"]; }
-        }
-
-        public IParameterField Parameter_mspPatla
-        {
-            get { return base.DataDefinition.ParameterFields["mspPatla"]; }
-        }
-
-        public IParameterField Parameter_mspSarna
-        {
-            get { return base.DataDefinition.ParameterFields["mspSarna"]; }
-        }
-
-        public IParameterField Parameter_bonusMota
-        {
-            get { return base.DataDefinition.ParameterFields["bonusMota"]; }
-        }
-
-        public IParameterField Parameter_bonusPatla
-        {
-            get { return base.DataDefinition.ParameterFields["bonusPatla"]; }
-        }
-
-        public IParameterField Parameter_bonusSarna
-        {
-            get { return base.DataDefinition.ParameterFields["bonusSarna"]; }
         }
     }
 }

@@ -3,7 +3,6 @@
 namespace SocietyModule
 {
     using CrystalDecisions.CrystalReports.Engine;
-    using CrystalDecisions.Shared;
 
     public class MillReportDetailed : ReportClass
     {
@@ -42,16 +41,6 @@ namespace SocietyModule
             set
             {
             }
-        }
-
-        public IParameterField Parameter_Mill_ID
-        {
-            get { return base.DataDefinition.ParameterFields["Mill_ID"]; }
-        }
-
-        public IParameterField Parameter_CountDeliveryOrder
-        {
-            get { return base.DataDefinition.ParameterFields["CountDeliveryOrder"]; }
         }
     }
 }

@@ -3,7 +3,6 @@
 namespace SocietyModule
 {
     using CrystalDecisions.CrystalReports.Engine;
-    using CrystalDecisions.Shared;
 
     public class SecurityReport : ReportClass
     {
@@ -42,16 +41,6 @@ namespace SocietyModule
             set
             {
             }
-        }
-
-        public IParameterField Parameter_FromDate
-        {
-            get { return base.DataDefinition.ParameterFields["FromDate"]; }
-        }
-
-        public IParameterField Parameter_ToDate
-        {
-            get { return base.DataDefinition.ParameterFields["ToDate"]; }
         }
     }
 }

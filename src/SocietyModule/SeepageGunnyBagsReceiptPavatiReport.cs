@@ -3,7 +3,6 @@
 namespace SocietyModule
 {
     using CrystalDecisions.CrystalReports.Engine;
-    using CrystalDecisions.Shared;
 
     public class SeepageGunnyBagsReceiptPavatiReport : ReportClass
     {
@@ -42,11 +41,6 @@ namespace SocietyModule
             set
             {
             }
-        }
-
-        public IParameterField Parameter_ReceiptNo
-        {
-            get { return base.DataDefinition.ParameterFields["ReceiptNo"]; }
         }
     }
 }

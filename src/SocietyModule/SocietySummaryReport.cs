@@ -3,7 +3,6 @@
 namespace SocietyModule
 {
     using CrystalDecisions.CrystalReports.Engine;
-    using CrystalDecisions.Shared;
 
     public class SocietySummaryReport : ReportClass
     {
@@ -42,86 +41,6 @@ namespace SocietyModule
             set
             {
             }
-        }
-
-        public IParameterField Parameter_paramTotalPaddy
-        {
-            get { return base.DataDefinition.ParameterFields["paramTotalPaddy"]; }
-        }
-
-        public IParameterField Parameter_paramTotalAmount
-        {
-            get { return base.DataDefinition.ParameterFields["paramTotalAmount"]; }
-        }
-
-        public IParameterField Parameter_paramAmountAgainstCredit
-        {
-            get { return base.DataDefinition.ParameterFields["paramAmountAgainstCredit"]; }
-        }
-
-        public IParameterField Parameter_paramNetPayment
-        {
-            get { return base.DataDefinition.ParameterFields["paramNetPayment"]; }
-        }
-
-        public IParameterField Parameter_paramTomiller
-        {
-            get { return base.DataDefinition.ParameterFields["paramTomiller"]; }
-        }
-
-        public IParameterField Parameter_paramToSK
-        {
-            get { return base.DataDefinition.ParameterFields["paramToSK"]; }
-        }
-
-        public IParameterField Parameter_paramToFCI
-        {
-            get { return base.DataDefinition.ParameterFields["paramToFCI"]; }
-        }
-
-        public IParameterField Parameter_paramGunnyBagReceived
-        {
-            get { return base.DataDefinition.ParameterFields["paramGunnyBagReceived"]; }
-        }
-
-        public IParameterField Parameter_paramGunnyBagUsed
-        {
-            get { return base.DataDefinition.ParameterFields["paramGunnyBagUsed"]; }
-        }
-
-        public IParameterField Parameter_paramDate
-        {
-            get { return base.DataDefinition.ParameterFields["paramDate"]; }
-        }
-
-        public IParameterField Parameter_TotalFarmer
-        {
-            get { return base.DataDefinition.ParameterFields["TotalFarmer"]; }
-        }
-
-        public IParameterField Parameter_AmountChequePaid
-        {
-            get { return base.DataDefinition.ParameterFields["AmountChequePaid"]; }
-        }
-
-        public IParameterField Parameter_bagsFromFarmer
-        {
-            get { return base.DataDefinition.ParameterFields["bagsFromFarmer"]; }
-        }
-
-        public IParameterField Parameter_paramTotalMota
-        {
-            get { return base.DataDefinition.ParameterFields["paramTotalMota"]; }
-        }
-
-        public IParameterField Parameter_paramTotalPatla
-        {
-            get { return base.DataDefinition.ParameterFields["paramTotalPatla"]; }
-        }
-
-        public IParameterField Parameter_paramTotalSarna
-        {
-            get { return base.DataDefinition.ParameterFields["paramTotalSarna"]; }
         }
     }
 }
