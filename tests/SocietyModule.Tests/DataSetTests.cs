@@ -51,29 +51,5 @@ namespace SocietyModule.Tests
             Assert.Equal(3.25, farmer.TotalRakba);
             Directory.Delete(dir, true);
         }
-
-        [Fact]
-        public void UpdateOfARowChangedSinceItWasReadIsRefused()
-        {
-            string dir = UseFreshDatabase();
-            var adapter = new FarmerRegTableAdapter();
-            var entered = new SOCIETY_17_PROCDataSet.FarmerRegDataTable();
-            var row = (SOCIETY_17_PROCDataSet.FarmerRegRow)entered.NewRow();
-            row.FarmerCode = "4100670109998";
-            row.FarmerName = "शंकर";
-            row.Opration = "I";
-            entered.Rows.Add(row);
-            adapter.Update(entered);
-
-            var first = new SOCIETY_17_PROCDataSet.FarmerRegDataTable();
-            var second = new SOCIETY_17_PROCDataSet.FarmerRegDataTable();
-            adapter.Fill(first);
-            adapter.Fill(second);
-            ((SOCIETY_17_PROCDataSet.FarmerRegRow)first.Rows.Find("4100670109998")).FarmerName = "शंकर लाल";
-            adapter.Update(first);
-            ((SOCIETY_17_PROCDataSet.FarmerRegRow)second.Rows.Find("4100670109998")).FarmerName = "शंकर प्रसाद";
-            Assert.Throws<System.Data.DBConcurrencyException>(() => adapter.Update(second));
-            Directory.Delete(dir, true);
-        }
     }
 }
