@@ -1,6 +1,8 @@
 using System; 
 using System.Windows.Forms; 
 using System.Data; 
+using CrystalDecisions.CrystalReports.Engine; 
+using CrystalDecisions.Shared; 
  			
 namespace SocietyModule
 {

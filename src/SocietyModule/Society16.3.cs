@@ -10,12 +10,6 @@ namespace SocietyModule {
         ///</summary>
         public partial class IssueToMillerRow : global::System.Data.DataRow {
             /// <summary>
-            /// Column lookups in this row go through this table reference rather than by column
-            /// name. The reference must point at the IssueToMillerDataTable that owns the row, or
-            /// every Is…Null and Set…Null call below reads the wrong columns.
-            /// </summary>
-            
-            /// <summary>
             /// Storing DBNull is the only way to clear a typed column. Once cleared, the strongly
             /// typed getter for that column throws until a real value is written again.
             /// </summary>

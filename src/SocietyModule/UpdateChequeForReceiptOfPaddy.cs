@@ -1,3 +1,5 @@
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Shared;
 using System;
 using System.Data;
 using System.Drawing;
