@@ -182,6 +182,8 @@ namespace SocietyModule
             this.toolStripSeparator150 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripMenuItem29 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator158 = new System.Windows.Forms.ToolStripSeparator();
+            this.DeleteDummyReceiptsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.CorrectDatabaseMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.इटरनटसToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator81 = new System.Windows.Forms.ToolStripSeparator();
             this.डउनलडकयToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -252,6 +254,7 @@ namespace SocietyModule
             this.toolStripMenuItem23 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator138 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripMenuItem24 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MonthlyReportMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.मलरकपरदयधनकववरणToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator49 = new System.Windows.Forms.ToolStripSeparator();
             this.डओकवरदधपरदयधनकसथतToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -640,11 +643,32 @@ namespace SocietyModule
             // Screens of this program that no surviving menu item reaches: month-wise report, removal of
             // dummy receipts, repair of farmer codes.
             // 
-            this.MonthlyReportMenuItem = new System.Windows.Forms.ToolStripMenuItem("माहवार धान खरीदी एवं प्रदाय का विवरण", null, new System.EventHandler(this.MonthlyReportMenuItem_Click), "MonthlyReportMenuItem");
-            this.ReportsMenu.DropDownItems.Add(this.MonthlyReportMenuItem);
-            this.DeleteDummyReceiptsMenuItem = new System.Windows.Forms.ToolStripMenuItem("धान प्राप्ति में डमी जानकारी हटाएँ", null, new System.EventHandler(this.DeleteDummyReceiptsMenuItem_Click), "DeleteDummyReceiptsMenuItem");
-            this.CorrectDatabaseMenuItem = new System.Windows.Forms.ToolStripMenuItem("किसान कोड सुधारें (CorrectDatabase)", null, new System.EventHandler(this.CorrectDatabaseMenuItem_Click), "CorrectDatabaseMenuItem");
-            this.toolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.DeleteDummyReceiptsMenuItem, this.CorrectDatabaseMenuItem });
+            this.ReportsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MonthlyReportMenuItem});
+            this.toolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.DeleteDummyReceiptsMenuItem,
+            this.CorrectDatabaseMenuItem});
+            // 
+            // MonthlyReportMenuItem
+            // 
+            this.MonthlyReportMenuItem.Name = "MonthlyReportMenuItem";
+            this.MonthlyReportMenuItem.Size = new System.Drawing.Size(466, 24);
+            this.MonthlyReportMenuItem.Text = "माहवार धान खरीदी एवं प्रदाय का विवरण";
+            this.MonthlyReportMenuItem.Click += new System.EventHandler(this.MonthlyReportMenuItem_Click);
+            // 
+            // DeleteDummyReceiptsMenuItem
+            // 
+            this.DeleteDummyReceiptsMenuItem.Name = "DeleteDummyReceiptsMenuItem";
+            this.DeleteDummyReceiptsMenuItem.Size = new System.Drawing.Size(374, 24);
+            this.DeleteDummyReceiptsMenuItem.Text = "धान प्राप्ति में डमी जानकारी हटाएँ";
+            this.DeleteDummyReceiptsMenuItem.Click += new System.EventHandler(this.DeleteDummyReceiptsMenuItem_Click);
+            // 
+            // CorrectDatabaseMenuItem
+            // 
+            this.CorrectDatabaseMenuItem.Name = "CorrectDatabaseMenuItem";
+            this.CorrectDatabaseMenuItem.Size = new System.Drawing.Size(374, 24);
+            this.CorrectDatabaseMenuItem.Text = "किसान कोड सुधारें";
+            this.CorrectDatabaseMenuItem.Click += new System.EventHandler(this.CorrectDatabaseMenuItem_Click);
         }
 
         #endregion
