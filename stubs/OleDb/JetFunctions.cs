@@ -91,15 +91,9 @@ namespace System.Data.OleDb
                 switch (Str(a[0]).ToLowerInvariant())
                 {
                     case "yyyy": return (long)d.Year;
-                    case "q": return (long)((d.Month - 1) / 3 + 1);
                     case "m": return (long)d.Month;
-                    case "y": return (long)d.DayOfYear;
                     case "d": return (long)d.Day;
-                    case "w": return (long)d.DayOfWeek + 1;
                     case "ww": return (long)((d.DayOfYear - 1 + (int)new DateTime(d.Year, 1, 1).DayOfWeek) / 7 + 1);
-                    case "h": return (long)d.Hour;
-                    case "n": return (long)d.Minute;
-                    case "s": return (long)d.Second;
                 }
                 throw new Exception("Invalid procedure call");
             }

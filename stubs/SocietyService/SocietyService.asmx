@@ -1,7 +1,7 @@
 <%@ WebService Language="C#" Class="SocietyService" %>
 // Stand-in for the state's SOAP service (SocietyService.asmx of the district procurement server).
 // Only the web methods the program calls (Data/DOpration.3.cs, webdbExport and webdbImport).
-// Served on 127.0.0.1 by Mono's xsp4:  xsp4 --root stubs/SocietyService --address 127.0.0.1 --port 8089 --nonstop
+// Served on 127.0.0.1 by serve.cs (Mono's System.Web over an HttpListener):  stubs/SocietyService/start [port]
 // Each table it receives is kept as App_Data/<method>_<PC_ID>.xml (DataTable XML with schema).
 // getInitial and getDateControl answer from what setInitial and setDateControlPCWise received; the
 // other get methods answer from App_Data/<method>_<PC_ID>.xml or <method>_.xml, the district's data,
