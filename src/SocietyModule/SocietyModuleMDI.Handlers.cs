@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using CrystalDecisions.CrystalReports.Engine;
 
 namespace SocietyModule
 {
@@ -172,6 +173,15 @@ namespace SocietyModule
 
         private void धनआवकपरचपरटकरToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            showChild(new ReportSelectForm(धनआवकपरचपरटकरToolStripMenuItem.Text, "पर्ची क्रमांक :", "SELECT ParcheeNo FROM Parchee WHERE opration <> 'Deleted' ORDER BY ParcheeNo", delegate(string selected)
+            {
+                DataAccess.Common cCommon = new DataAccess.Common(DataAccess.DbType.Oledb);
+                Data.Parchee parchee = new Data.Parchee(cCommon);
+                parchee.ParcheeNo = selected;
+                parchee.select();
+                cCommon.CloseConnection();
+                showChild(new ReportViewerForm(धनआवकपरचपरटकरToolStripMenuItem.Text, new PaddyParcheeReport(), "Farmer_Code", parchee.FarmerCode, "PaawateeNo", selected));
+            }));
         }
 
         private void आवकपरचसधनपरपतकरToolStripMenuItem_Click(object sender, EventArgs e)
@@ -278,6 +288,7 @@ namespace SocietyModule
 
         private void धनआवकपरचपरटकरToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            धनआवकपरचपरटकरToolStripMenuItem_Click(sender, e);
         }
 
         private void आवकपरचसधनपरपतकरToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -354,6 +365,10 @@ namespace SocietyModule
 
         private void taulToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            showChild(new ReportSelectForm(taulToolStripMenuItem.Text, "जारी क्रमांक :", "SELECT IssueNo FROM IssueToMiller WHERE opration = 'UPDATEAFTERWT' ORDER BY IssueNo", delegate(string selected)
+            {
+                showChild(new ReportViewerForm(taulToolStripMenuItem.Text, new CrystalReportIssueToMillerAfterWeight(), "IssueToMillNo", selected));
+            }));
         }
 
         private void नयToolStripMenuItem5_Click(object sender, EventArgs e)
@@ -592,6 +607,11 @@ namespace SocietyModule
 
         private void toolStripMenuItem27_Click(object sender, EventArgs e)
         {
+            showChild(new ReportDateForm(toolStripMenuItem27.Text, true, delegate(bool daily, DateTime fromDate, DateTime toDate)
+            {
+                ReportDocument rpt = daily ? (ReportDocument)new SangrahankendraReport1() : new SangrahankendraRport2();
+                showChild(new ReportViewerForm(toolStripMenuItem27.Text, rpt, "FromDate", fromDate.ToString(), "ToDate", toDate.ToString()));
+            }));
         }
 
         private void toolStripMenuItem28_Click(object sender, EventArgs e)
@@ -727,6 +747,7 @@ namespace SocietyModule
 
         private void नरसतहएचककववरणToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            showChild(new ReportViewerForm(नरसतहएचककववरणToolStripMenuItem.Text, new RptChequeDelivery(), "Cancelled", "Y"));
         }
 
         private void toolStripMenuItem7_Click(object sender, EventArgs e)
@@ -759,6 +780,10 @@ namespace SocietyModule
 
         private void बकमलनहतज़रबनसचकऑनलइनभगतनकववरणToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            showChild(new ReportDateForm(बकमलनहतज़रबनसचकऑनलइनभगतनकववरणToolStripMenuItem.Text, true, delegate(bool daily, DateTime fromDate, DateTime toDate)
+            {
+                showChild(new ReportViewerForm(बकमलनहतज़रबनसचकऑनलइनभगतनकववरणToolStripMenuItem.Text, new RptBonusChequeDeliveryRange(), "StartDate", fromDate.ToString(), "EndDate", toDate.ToString()));
+            }));
         }
 
         private void कसनकऑनलइनभगतनपरदयकजनकरकसनकऑनलइनभगतनपरदयकजनकरToolStripMenuItem_Click(object sender, EventArgs e)
@@ -815,6 +840,7 @@ namespace SocietyModule
 
         private void toolStripMenuItem3_Click(object sender, EventArgs e)
         {
+            showChild(new ReportViewerForm(toolStripMenuItem3.Text, new ParchiDetailReport(), "Opration", "Save"));
         }
 
         private void toolStripMenuItem26_Click(object sender, EventArgs e)
@@ -823,6 +849,10 @@ namespace SocietyModule
 
         private void toolStripMenuItem4_Click(object sender, EventArgs e)
         {
+            showChild(new ReportDateForm(toolStripMenuItem4.Text, false, delegate(bool daily, DateTime fromDate, DateTime toDate)
+            {
+                showChild(new ReportViewerForm(toolStripMenuItem4.Text, new frmDailyLinkingReport(), "FromDate", fromDate.ToString()));
+            }));
         }
 
         private void toolStripMenuItem11_Click(object sender, EventArgs e)
@@ -865,6 +895,7 @@ namespace SocietyModule
 
         private void दनकवरपरपतधनकवउचरजनकरपरवषटकरToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            showChild(new ReportViewerForm(दनकवरपरपतधनकवउचरजनकरपरवषटकरToolStripMenuItem.Text, new CrystalReportPaddyVoucher()));
         }
 
         private void कसनकपरदयबनसकववरणToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -886,6 +917,7 @@ namespace SocietyModule
 
         private void बकमलनहतज़रबनसचकऑनलइनभगतनकववरणToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            बकमलनहतज़रबनसचकऑनलइनभगतनकववरणToolStripMenuItem_Click(sender, e);
         }
 
         private void धनपरपतकडमजबरदनमपलटकववरणToolStripMenuItem_Click(object sender, EventArgs e)
@@ -927,6 +959,7 @@ namespace SocietyModule
 
         private void ससयटमरकफडसगरहणकनदरमलनरपरटToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            showChild(new ReportViewerForm(ससयटमरकफडसगरहणकनदरमलनरपरटToolStripMenuItem.Text, new RptWithMatchedSK()));
         }
 
         private void toolStripMenuItem18_Click(object sender, EventArgs e)

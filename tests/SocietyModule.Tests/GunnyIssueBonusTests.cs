@@ -455,7 +455,11 @@ namespace SocietyModule.Tests
                 "ऑनलइनभगतनकपरमणपतरपरटकरToolStripMenuItem BonusOnlinePaymentPawati",
                 "धनउपरजनहतपरपतपरसगकवययरशएवशषरशकसथतToolStripMenuItem frmAccINCIDENTALDate",
                 "धनउपरजनहतपरपतसरकषएवभडरणरशएवशषरशकसथतToolStripMenuItem frmAccSecurityDate",
-                "सफ़टवयरकफइनलईजकरToolStripMenuItem FinalizeForm", "फइनलईजशनसरटफकटToolStripMenuItem FinalizationCertiViewer" };
+                "सफ़टवयरकफइनलईजकरToolStripMenuItem FinalizeForm", "फइनलईजशनसरटफकटToolStripMenuItem FinalizationCertiViewer",
+                "धनआवकपरचपरटकरToolStripMenuItem ReportSelectForm", "धनआवकपरचपरटकरToolStripMenuItem1 ReportSelectForm", "toolStripMenuItem27 ReportDateForm",
+                "toolStripMenuItem3 ReportViewerForm", "toolStripMenuItem4 ReportDateForm", "ससयटमरकफडसगरहणकनदरमलनरपरटToolStripMenuItem ReportViewerForm",
+                "नरसतहएचककववरणToolStripMenuItem ReportViewerForm", "बकमलनहतज़रबनसचकऑनलइनभगतनकववरणToolStripMenuItem ReportDateForm",
+                "बकमलनहतज़रबनसचकऑनलइनभगतनकववरणToolStripMenuItem1 ReportDateForm", "दनकवरपरपतधनकवउचरजनकरपरवषटकरToolStripMenuItem ReportViewerForm" };
             foreach (string item in items)
             {
                 ToolStripMenuItem menu = Ctl<ToolStripMenuItem>(mdi, item.Split(' ')[0]);

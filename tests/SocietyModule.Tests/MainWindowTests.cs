@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using CrystalDecisions.CrystalReports.Engine;
 using Xunit;
 
 namespace SocietyModule.Tests
@@ -49,6 +50,21 @@ namespace SocietyModule.Tests
             DailyReciptViewer viewer = mdi.MdiChildren.OfType<DailyReciptViewer>().Single();
             Assert.Equal(1, viewer.status);
             Assert.Equal(DateTime.Today.ToString(), viewer.startdate);
+        }
+
+        [Fact]
+        public void MemoAfterWeighmentMenuListsTheWeighedIssuesAndShowsTheChosenOne()
+        {
+            Db("insert into IssueToMiller (IssueNo, opration) values ('IM1', 'Save'), ('IM2', 'UPDATEAFTERWT')");
+            mdi.Show();
+            Ctl<ToolStripMenuItem>(mdi, "taulToolStripMenuItem").PerformClick();
+            ReportSelectForm picker = mdi.MdiChildren.OfType<ReportSelectForm>().Single();
+            Assert.Equal(new[] { "IM2" }, Ctl<ComboBox>(picker, "cmbNo").Items.Cast<System.Data.DataRowView>().Select(r => r[0].ToString()));
+
+            Ctl<Button>(picker, "btnreport").PerformClick();
+            ReportDocument report = Report(mdi.MdiChildren.OfType<ReportViewerForm>().Single());
+            Assert.IsType<CrystalReportIssueToMillerAfterWeight>(report);
+            Assert.Equal("IM2", Value(report, "IssueToMillNo"));
         }
 
         [Fact]
