@@ -28,7 +28,14 @@ namespace System.Data.OleDb
             {
                 object[] v = new object[n];
                 for (int i = 0; i < n; i++)
+                {
                     v[i] = s.IsDBNull(i) ? DBNull.Value : JetSchema.IsDateType(decl[i]) ? s.GetString(i) : s.GetValue(i);
+                    // Mono.Data.Sqlite gives a REAL column as float: the double that was written is read instead
+                    // (a text held in the column reads as 0, or is refused by GetDouble: it stays as read)
+                    if (v[i] is float && (float)v[i] != 0)
+                        try { v[i] = s.GetDouble(i); }
+                        catch (InvalidCastException) { }
+                }
                 rows.Add(v);
             }
             affected = s.RecordsAffected;

@@ -151,12 +151,13 @@ namespace SocietyModule.Tests
         public void EditAReceipt()
         {
             string farmer = Farmer("90003", "RCPV3");
-            string no = Receive(farmer, "RCPV3", "10");
+            string no = Receive(farmer, "RCPV3", "12.4");
             double stock = Num("select CurrentStock from STOCK where Commodity_ID='01'");
             EditOfReceiptOfPaddy f = new EditOfReceiptOfPaddy { paramEditOrParchee = 2 };
             f.Show();
             Pick(f, "cmbReceiptNo", no);
             Assert.Equal(farmer, Ctl<TextBox>(f, "txtFarmerCode").Text);
+            Assert.Equal("12.4", Ctl<TextBox>(f, "txtPaddyMota").Text);  // the quantity as it was written
             Type(f, "txtPaddyMota", "12");
             Type(f, "txtJute1617", "30");
             Click(f, "btnSaveEdit");
@@ -165,7 +166,7 @@ namespace SocietyModule.Tests
             Assert.Equal(12, Convert.ToDouble(r["PaddyMotaW"]));
             Assert.Equal(12 * mota, Convert.ToDouble(r["TotalAmount"]));
             Assert.Equal(30, Convert.ToInt32(r["NewBags"]));
-            Assert.Equal(stock + 2, Num("select CurrentStock from STOCK where Commodity_ID='01'"));
+            Assert.Equal(stock - 0.4, Num("select CurrentStock from STOCK where Commodity_ID='01'"), 2);
         }
 
         [Fact]
