@@ -210,9 +210,9 @@ namespace System.Data.OleDb
                 }
                 else if (k.Kind == K.Op && k.Text == "&") k.Text = "||";
                 else if (k.Kind == K.Op && k.Text == "+" && ((pv >= 0 && t[pv].Kind == K.Str) || (nx >= 0 && t[nx].Kind == K.Str))) k.Text = "||";
-                else if (k.Kind == K.Op && k.Text == "=" && nx >= 0 && t[nx].Text == "-" && Next(nx) >= 0 && t[Next(nx)].Text == "1" && pv >= 0 && t[pv].Kind == K.Ident)
+                else if (k.Kind == K.Op && k.Text == "=" && nx >= 0 && t[nx].Text == "-" && Next(nx) >= 0 && t[Next(nx)].Text == "1" && pv >= 0 && t[pv].Kind == K.Ident && !Assigned(pv))
                 {
-                    // Jet's True is -1, SQLite's 1: "x=-1" takes both
+                    // Jet's True is -1, SQLite's 1: the condition "x=-1" takes both
                     int one = Next(nx);
                     k.Text = " IN (-1,1)"; t.RemoveRange(i + 1, one - i);
                 }
@@ -229,6 +229,21 @@ namespace System.Data.OleDb
             StringBuilder sb = new StringBuilder();
             foreach (Tok k in t) sb.Append(k.Text);
             Sql = sb.ToString();
+        }
+
+        // the column at col is set by UPDATE ... SET (not compared): SET or a comma of the SET list stands before it
+        bool Assigned(int col)
+        {
+            int p = Prev(col);
+            if (p >= 0 && t[p].Text == ".") p = Prev(Prev(p));
+            if (p < 0 || !(Is(p, "SET") || t[p].Text == ",")) return false;
+            for (int d = 0; p >= 0; p = Prev(p))
+            {
+                if (t[p].Text == ")") d++;
+                else if (t[p].Text == "(" && --d < 0) return false;
+                else if (d == 0 && Is(p, "SET")) return true;
+            }
+            return false;
         }
 
         // SELECT [DISTINCT] TOP n ... -> SELECT ... LIMIT n

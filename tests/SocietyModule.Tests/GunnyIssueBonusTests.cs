@@ -125,6 +125,16 @@ namespace SocietyModule.Tests
         }
 
         [Fact]
+        public void ReceiveBags_AfterMoreDamagedPdsBagsReplacedThanReceived_PdsStockGoesToMinusOne()
+        {
+            new CommonTasks().updateStock();
+            Seed("insert into ReceiptOfPaddy (ReceiveNo, FarmerCode, datetimestamp, opration) values ('RP-DMG1', 'F1', '" + DateTime.Now + "', 'Save')");
+            Seed("insert into ROPBagsReplacingHistory (ReceiveNo, D_HDPEBags, D_JuteBags, D_JuteBagsOld, D_PDSBags) values ('RP-DMG1', 0, 0, 0, " + (Stock("09") + 1) + ")");
+            Call(NewReceipt("DM-D1", "100"), "btnSave_Click");
+            Assert.Equal(-1, Stock("09"));
+        }
+
+        [Fact]
         public void ReceiveBags_WithoutYearCountOrCentre_ShowsMessageAndSavesNothing()
         {
             Gunny_BagsReceipt f = NewReceipt("DM-X1", "0");
