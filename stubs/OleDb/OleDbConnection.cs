@@ -75,6 +75,11 @@ namespace System.Data.OleDb
         {
             if (file != null) throw new InvalidOperationException("The connection is already open.");
             string name = Existing(FileName(connectionString));
+            // Jet refuses a file that is not a database: here, one without SQLite's header
+            byte[] head = new byte[16];
+            using (FileStream fs = new FileStream(name, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete))
+                if (fs.Read(head, 0, 16) < 16 || System.Text.Encoding.ASCII.GetString(head) != "SQLite format 3\0")
+                    throw new Exception("Unrecognized database format '" + name + "'.");
             JetFunctions.Register();
             file = name;
             path = Path.GetFullPath(name);

@@ -204,6 +204,16 @@ namespace SocietyModule.Tests
         }
 
         [Fact]
+        public void AFileThatIsNotADatabaseIsNotRestored()
+        {
+            File.WriteAllText(Path.Combine(Out, "notes.mdb"), "not a database");
+            answers.Enqueue(Path.Combine(Out, "notes.mdb"));
+            Assert.False(new Data.DOpration().restore());
+            Assert.Equal(" सही डाटाबेस फाईल चुनें ।। ", shown.Single());
+            Assert.Equal(Pc, Db("select PC_Id from Initial").Rows[0][0]);
+        }
+
+        [Fact]
         public void CompactionKeepsTheRows()
         {
             Db("insert into Mill (Mill_ID, Mill_Name, District_ID, Application_No) values ('M7101', 'मिल', '41', 1)");
