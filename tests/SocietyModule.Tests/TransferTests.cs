@@ -126,11 +126,19 @@ namespace SocietyModule.Tests
         [Fact]
         public void TheEnUMadeHereDecryptsToTheCentresData()
         {
+            Db("insert into ReceiptOfPaddy (ReceiveNo, FarmerCode, PaddyMotaW, datetimestamp, opration, InternetUpload) values ('RPENU1', 'FC410067020001', 12.4, '" + DateTime.Now + "', 'Save', '')");
             answers.Enqueue(Path.Combine(Out, Pc + ".EnU"));
             new Data.DOpration().dbExport("11/15/2016", DateTime.Now.AddDays(1).ToString("MM/dd/yyyy"));
             Assert.Contains(shown, m => m.Contains(Pc + ".EnU"));
             ralritia.CryptoHelp.DecryptFile(Path.Combine(Out, Pc + ".EnU"), Path.Combine(Dir, "enu.mdb"), "ENCRYPTION_KEY_PLACEHOLDER", null);
             Assert.Equal(Pc, Db("select PC_Id from Initial", "enu.mdb").Rows[0][0]);
+            Assert.Equal(12.4, Db("select PaddyMotaW from ReceiptOfPaddy where ReceiveNo = 'RPENU1'", "enu.mdb").Rows[0][0]);
+            // the version row names this machine: its disk's serial and its network card
+            DataRow version = Db("select * from Version_Details", "enu.mdb").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new Data.DOpration().GetHDSerial(), version["CPU_No"]);
+            Assert.NotEqual("", version["CPU_No"]);
+            string mac = new Data.DOpration().GetMACAddress();
+            Assert.Equal(mac == "" ? "0" : mac, version["MACAddress"]);
             Assert.Equal("Success", Db("select Description from RunnersLog where Process = 'EnU'").Rows[0][0]);
         }
 
