@@ -1439,7 +1439,7 @@ INSERT INTO MSP_Bonus (SNO, PaddyType, M_S_P, Bonus, opration) VALUES ('01', 'Mo
 INSERT INTO Caste (CasteCode, CasteName, SubCasteCode, SubCaste) VALUES
   ('01', 'सामान्य', '0101', 'सामान्य'), ('02', 'अनुसूचित जाति', '0201', 'अनुसूचित जाति'),
   ('03', 'अनुसूचित जनजाति', '0301', 'गोंड'), ('03', 'अनुसूचित जनजाति', '0302', 'कंवर'), ('04', 'अन्य पिछड़ा वर्ग', '0401', 'अन्य पिछड़ा वर्ग');
-INSERT INTO BankMaster (SNO, BankName, Operation) VALUES (1, 'जिला सहकारी केन्द्रीय बैंक', 'Insert'), (2, 'भारतीय स्टेट बैंक', 'Insert'), (3, 'ग्रामीण बैंक', 'Insert');
+INSERT INTO BankMaster (SNO, BankName, Operation) VALUES (1, 'JILA SAHKARI BANK', 'Insert'), (2, 'भारतीय स्टेट बैंक', 'Insert'), (3, 'ग्रामीण बैंक', 'Insert');
 INSERT INTO Mill (Mill_ID, Mill_Name, District_ID, Tahsil_ID, Village_name, Mill_Status, Operation) VALUES
   ('M4101', 'राइस मिल 41-1', '41', '01', 'तोलगे', 'A', 'Insert'), ('M4102', 'राइस मिल 41-2', '41', '01', 'कोडेपाल', 'A', 'Insert'),
   ('M4201', 'राइस मिल 42-1', '42', '01', 'भोलापुर', 'A', 'Insert'), ('M4301', 'राइस मिल 43-1', '43', '01', 'प्रतापपुर', 'A', 'Insert');
@@ -1453,5 +1453,7 @@ INSERT INTO SangrahanKendra (SangraKndraCode, SangraKndrName, District_ID, Block
 INSERT INTO SangraPurchaseCenter (SangraKndraCode, District_ID, Operation) VALUES ('4101', '41', 'Insert'), ('4201', '42', 'Insert'), ('4301', '43', 'Insert');
 INSERT INTO FCI_Centers (District_ID, Block_ID, FCI_Code, FCI_Name) VALUES ('41', '01', 'F4101', 'एफ.सी.आई. 41'), ('42', '01', 'F4201', 'एफ.सी.आई. 42'), ('43', '01', 'F4301', 'एफ.सी.आई. 43');
 INSERT INTO DMOGodowns (DistrictID, GodownID, GodownName, Operation) VALUES ('41', 'G4101', 'गोदाम 41', 'Insert'), ('42', 'G4201', 'गोदाम 42', 'Insert'), ('43', 'G4301', 'गोदाम 43', 'Insert');
-INSERT INTO ExpensesMaster (Expenses_ID, Expenses_Name) VALUES (1, 'हमाली'), (2, 'परिवहन'), (3, 'स्टेशनरी');
+-- The heads the trading account reads (AccountingViewer: 101-111).
+INSERT INTO ExpensesMaster (Expenses_ID, Expenses_Name) VALUES (101, 'हमाली'), (102, 'सुतली'), (103, 'रंग'), (104, 'फड़'), (105, 'बिजली'),
+  (106, 'मरम्मत'), (107, 'कांटा बाट'), (108, 'कर्मचारी'), (109, 'तिरपाल'), (110, 'डनेज'), (111, 'अन्य');
 INSERT INTO ZeroPaddyPurchasingMaster (SNO, Reason, Operation) VALUES (1, 'किसान नहीं आए', 'Insert'), (2, 'बारिश', 'Insert'), (3, 'अवकाश', 'Insert');

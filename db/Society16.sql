@@ -183,8 +183,8 @@ INSERT INTO Society_Details (Society_Id, District_Id, Block_Id, Panchayat_Id, vl
   ('410067', '41', '01', '41010001', '4101000102', 'G', '2', 'कोडेपाल', '4101000102', 100, 80, '41006701');
 INSERT INTO FarmerReg (District, Society, FarmerCode, FarmerName, Sex, Father_HusbandName, Relation, Caste, SubCaste, Address, TotalRakba, RakbaOfPaddy,
   AccountNo, BankName, BranchName, LoanSociety, LoanJilaSahakariBank, UserID, DateTimeStamp, Opration, Locked, Transferred, VLocationCode, DateofPanjiyan) VALUES
-  ('41', '410067', 'FC4100670100001', 'रामलाल', 'M', 'शिवलाल', 'पिता', '03', '0301', 'तोलगे', 3.5, 3, '1001', 'जिला सहकारी केन्द्रीय बैंक', 'शाखा 41', 0, 0, 'admin', '2015-10-05 10:00:00', 'Insert', '', '0', '4101000101', '2015-10-05 00:00:00'),
-  ('41', '410067', 'FC4100670100002', 'सुखमती', 'F', 'मंगलू', 'पति', '03', '0302', 'तोलगे', 2, 2, '1002', 'जिला सहकारी केन्द्रीय बैंक', 'शाखा 41', 0, 0, 'admin', '2015-10-05 10:05:00', 'Insert', '', '0', '4101000101', '2015-10-05 00:00:00'),
+  ('41', '410067', 'FC4100670100001', 'रामलाल', 'M', 'शिवलाल', 'पिता', '03', '0301', 'तोलगे', 3.5, 3, '1001', 'JILA SAHKARI BANK', 'जिला सहकारी बैंक शाखा 41', 0, 0, 'admin', '2015-10-05 10:00:00', 'Insert', '', '0', '4101000101', '2015-10-05 00:00:00'),
+  ('41', '410067', 'FC4100670100002', 'सुखमती', 'F', 'मंगलू', 'पति', '03', '0302', 'तोलगे', 2, 2, '1002', 'JILA SAHKARI BANK', 'जिला सहकारी बैंक शाखा 41', 0, 0, 'admin', '2015-10-05 10:05:00', 'Insert', '', '0', '4101000101', '2015-10-05 00:00:00'),
   ('41', '410067', 'FC4100670100003', 'बुधराम', 'M', 'सोनसाय', 'पिता', '04', '0401', 'कोडेपाल', 5, 4.5, '1003', 'भारतीय स्टेट बैंक', 'शाखा 41', 0, 0, 'admin', '2015-10-06 11:00:00', 'Insert', '', '0', '4101000102', '2015-10-06 00:00:00');
 INSERT INTO FarmerCreditBookNo (FarmerCode, CreditBookNo, VLocationCode, UserID, Operation, Datetimestamp, Locked, Transferred, RakbaOfPaddy) VALUES
   ('FC4100670100001', 'RB101', '4101000101', 'admin', 'Insert', '2015-10-05 10:00:00', '', '0', 3),

@@ -220,6 +220,31 @@ namespace SocietyModule.Tests
         }
 
         [Fact]
+        public void PayADistrictBankFarmerOnlineTwiceTheBranchKept()
+        {
+            string farmer = Farmer("90010", "RCPV10");
+            string district = Table("select District_ID from Initial").Rows[0][0].ToString();
+            string branch = Table("select BranchName from Society where District_Id='" + district + "' and BranchName<>''").Rows[0][0].ToString();
+            Db("update FarmerReg set BankName='JILA SAHKARI BANK', BranchName='" + branch + "' where FarmerCode='" + farmer + "'");
+            for (int payment = 1; payment <= 2; payment++)
+            {
+                string no = Receive(farmer, "RCPV10", "10");
+                PrintChequeForReceiptOfPaddy pay = Open<PrintChequeForReceiptOfPaddy>();
+                Ctl<RadioButton>(pay, "rdoBankScroll").Checked = true;
+                Pick(pay, "cmbReceiptNo", no);
+                if (payment == 1)
+                {
+                    Raise(Ctl<CheckBox>(pay, "chkBankDetailsVerified"), "Click");
+                    Click(pay, "btnSaveBankDetails");
+                    Assert.Equal(branch, Table("select BranchName from FarmerReg where FarmerCode='" + farmer + "'").Rows[0][0].ToString());
+                }
+                Click(pay, "btnBankScroll");
+                Assert.Equal("JILA SAHKARI BANK", Delivered(no, "FrmBankName"));
+                Assert.Equal(branch, Delivered(no, "FrmBankBranchName"));
+            }
+        }
+
+        [Fact]
         public void PayByCheque()
         {
             Db("delete from ChequeRolls where ChequeRollID='RCPT1'");

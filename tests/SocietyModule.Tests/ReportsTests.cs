@@ -27,6 +27,20 @@ namespace SocietyModule.Tests
         }
 
         [Fact]
+        public void TradingAccountSumsTheExpensesEnteredUnderEachHead()
+        {
+            Db("delete from ExpensesDebitAmount where VoucherNo like 'RPTV%'");
+            Db("insert into ExpensesDebitAmount (VoucherNo, Expenses_ID, Amount, Operation) values ('RPTV1', 101, 2500.5, 'Insert'), ('RPTV2', 101, 499.5, 'Insert'), " +
+               "('RPTV3', 105, 730, 'Insert'), ('RPTV4', 105, 99, 'Deleted')");
+
+            ReportDocument report = Report(new AccountingViewer());
+
+            Assert.Equal(3000.0, Value(report, "HamaliExpenses"));
+            Assert.Equal(730.0, Value(report, "ElectricityExp"));
+            Assert.Equal(0.0, Value(report, "ExtraExp"));
+        }
+
+        [Fact]
         public void MillSummaryCountsTheMillsDeliveryOrdersAndTheDetailedReportDoesNot()
         {
             Db("delete from DeliveryOrder where Millercode = 'RPTMILL'");
