@@ -179,7 +179,8 @@ CREATE TABLE Farmer_MoNo (
   Operation TEXT COLLATE NOCASE,
   Datetimestamp DATETIME,
   Locked TEXT COLLATE NOCASE,
-  Transferred TEXT COLLATE NOCASE
+  Transferred TEXT COLLATE NOCASE,
+  PRIMARY KEY (FarmerCode)
 );
 
 CREATE TABLE FarmerCreditBookNo (
@@ -694,7 +695,8 @@ CREATE TABLE Society_Details (
   vulocation TEXT COLLATE NOCASE,
   TotalRakba REAL,
   RakbaofPaddy REAL,
-  PC_ID TEXT COLLATE NOCASE
+  PC_ID TEXT COLLATE NOCASE,
+  PRIMARY KEY (vulocation)
 );
 
 CREATE TABLE SourceFarmerLoan (

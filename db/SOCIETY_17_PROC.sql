@@ -342,7 +342,8 @@ CREATE TABLE Farmer_MoNo (
   Operation TEXT COLLATE NOCASE,
   Datetimestamp DATETIME,
   Locked TEXT COLLATE NOCASE,
-  Transferred TEXT COLLATE NOCASE
+  Transferred TEXT COLLATE NOCASE,
+  PRIMARY KEY (FarmerCode)
 );
 
 CREATE TABLE FarmerCreditBookNo (
@@ -422,7 +423,8 @@ CREATE TABLE FarmerReg (
   OtherRakba REAL,
   ParatRakba REAL,
   CreditBookNo TEXT COLLATE NOCASE,
-  Loan TEXT COLLATE NOCASE
+  Loan TEXT COLLATE NOCASE,
+  PRIMARY KEY (FarmerCode)
 );
 
 CREATE TABLE FarmerReg1 (
@@ -1194,7 +1196,8 @@ CREATE TABLE Society_Details (
   vulocation TEXT COLLATE NOCASE,
   TotalRakba REAL,
   RakbaofPaddy REAL,
-  PC_ID TEXT COLLATE NOCASE
+  PC_ID TEXT COLLATE NOCASE,
+  PRIMARY KEY (vulocation)
 );
 
 CREATE TABLE SocietyNew1 (

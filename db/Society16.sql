@@ -79,7 +79,8 @@ CREATE TABLE FarmerReg (
   OtherRakba REAL,
   ParatRakba REAL,
   CreditBookNo TEXT COLLATE NOCASE,
-  Loan TEXT COLLATE NOCASE
+  Loan TEXT COLLATE NOCASE,
+  PRIMARY KEY (FarmerCode)
 );
 
 CREATE TABLE Initial (
@@ -170,7 +171,8 @@ CREATE TABLE Society_Details (
   vulocation TEXT COLLATE NOCASE,
   TotalRakba REAL,
   RakbaofPaddy REAL,
-  PC_ID TEXT COLLATE NOCASE
+  PC_ID TEXT COLLATE NOCASE,
+  PRIMARY KEY (vulocation)
 );
 
 -- Seed: last year's centre 41006701 (setup of 41006702 takes PC-1), its villages and a few farmers.

@@ -380,6 +380,8 @@ namespace SocietyModule.Tests
             foreach (DataRow o in old.Rows)
                 Assert.Equal(1, Table("select * from FarmerReg where FarmerCode='" + o[0] + "'").Rows.Count);
             Assert.Equal("1", Field("select Locked from PCDownloadedStatus where PC_ID='" + oldPc + "'"));
+            // last year's villages are this year's too: each stays once
+            Assert.Equal(0, Table("select vulocation from Society_Details group by vulocation having count(*) > 1").Rows.Count);
             Call(f, "button2_Click");
             Assert.Contains(" चयनित उपार्जन केन्द्र का डाटा पूर्व ही प्राप्त किया जा चुका हैं ", shown);
         }
