@@ -151,12 +151,13 @@ namespace SocietyModule.Tests
         public void EditAReceipt()
         {
             string farmer = Farmer("90003", "RCPV3");
-            string no = Receive(farmer, "RCPV3", "10");
+            string no = Receive(farmer, "RCPV3", "12.4");
             double stock = Num("select CurrentStock from STOCK where Commodity_ID='01'");
             EditOfReceiptOfPaddy f = new EditOfReceiptOfPaddy { paramEditOrParchee = 2 };
             f.Show();
             Pick(f, "cmbReceiptNo", no);
             Assert.Equal(farmer, Ctl<TextBox>(f, "txtFarmerCode").Text);
+            Assert.Equal("12.4", Ctl<TextBox>(f, "txtPaddyMota").Text);  // the quantity as it was written
             Type(f, "txtPaddyMota", "12");
             Type(f, "txtJute1617", "30");
             Click(f, "btnSaveEdit");
@@ -165,7 +166,7 @@ namespace SocietyModule.Tests
             Assert.Equal(12, Convert.ToDouble(r["PaddyMotaW"]));
             Assert.Equal(12 * mota, Convert.ToDouble(r["TotalAmount"]));
             Assert.Equal(30, Convert.ToInt32(r["NewBags"]));
-            Assert.Equal(stock + 2, Num("select CurrentStock from STOCK where Commodity_ID='01'"));
+            Assert.Equal(stock - 0.4, Num("select CurrentStock from STOCK where Commodity_ID='01'"), 2);
         }
 
         [Fact]
@@ -216,6 +217,31 @@ namespace SocietyModule.Tests
             Click(cert, "btnBankScroll");  // the bank's payment date, then the certificate
             Assert.Equal(DateTime.Today, Convert.ToDateTime(Table("select DateofBank from ReceiptOfPaddy where ReceiveNo='" + no + "'").Rows[0][0]).Date);
             Assert.Equal(no, Application.OpenForms.OfType<OnlinePaymetPramanPatraViewer>().Single().receiptno);
+        }
+
+        [Fact]
+        public void PayADistrictBankFarmerOnlineTwiceTheBranchKept()
+        {
+            string farmer = Farmer("90010", "RCPV10");
+            string district = Table("select District_ID from Initial").Rows[0][0].ToString();
+            string branch = Table("select BranchName from Society where District_Id='" + district + "' and BranchName<>''").Rows[0][0].ToString();
+            Db("update FarmerReg set BankName='JILA SAHKARI BANK', BranchName='" + branch + "' where FarmerCode='" + farmer + "'");
+            for (int payment = 1; payment <= 2; payment++)
+            {
+                string no = Receive(farmer, "RCPV10", "10");
+                PrintChequeForReceiptOfPaddy pay = Open<PrintChequeForReceiptOfPaddy>();
+                Ctl<RadioButton>(pay, "rdoBankScroll").Checked = true;
+                Pick(pay, "cmbReceiptNo", no);
+                if (payment == 1)
+                {
+                    Raise(Ctl<CheckBox>(pay, "chkBankDetailsVerified"), "Click");
+                    Click(pay, "btnSaveBankDetails");
+                    Assert.Equal(branch, Table("select BranchName from FarmerReg where FarmerCode='" + farmer + "'").Rows[0][0].ToString());
+                }
+                Click(pay, "btnBankScroll");
+                Assert.Equal("JILA SAHKARI BANK", Delivered(no, "FrmBankName"));
+                Assert.Equal(branch, Delivered(no, "FrmBankBranchName"));
+            }
         }
 
         [Fact]

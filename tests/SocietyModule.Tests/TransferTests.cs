@@ -126,11 +126,19 @@ namespace SocietyModule.Tests
         [Fact]
         public void TheEnUMadeHereDecryptsToTheCentresData()
         {
+            Db("insert into ReceiptOfPaddy (ReceiveNo, FarmerCode, PaddyMotaW, datetimestamp, opration, InternetUpload) values ('RPENU1', 'FC410067020001', 12.4, '" + DateTime.Now + "', 'Save', '')");
             answers.Enqueue(Path.Combine(Out, Pc + ".EnU"));
             new Data.DOpration().dbExport("11/15/2016", DateTime.Now.AddDays(1).ToString("MM/dd/yyyy"));
             Assert.Contains(shown, m => m.Contains(Pc + ".EnU"));
             ralritia.CryptoHelp.DecryptFile(Path.Combine(Out, Pc + ".EnU"), Path.Combine(Dir, "enu.mdb"), "ENCRYPTION_KEY_PLACEHOLDER", null);
             Assert.Equal(Pc, Db("select PC_Id from Initial", "enu.mdb").Rows[0][0]);
+            Assert.Equal(12.4, Db("select PaddyMotaW from ReceiptOfPaddy where ReceiveNo = 'RPENU1'", "enu.mdb").Rows[0][0]);
+            // the version row names this machine: its disk's serial and its network card
+            DataRow version = Db("select * from Version_Details", "enu.mdb").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new Data.DOpration().GetHDSerial(), version["CPU_No"]);
+            Assert.NotEqual("", version["CPU_No"]);
+            string mac = new Data.DOpration().GetMACAddress();
+            Assert.Equal(mac == "" ? "0" : mac, version["MACAddress"]);
             Assert.Equal("Success", Db("select Description from RunnersLog where Process = 'EnU'").Rows[0][0]);
         }
 
@@ -201,6 +209,16 @@ namespace SocietyModule.Tests
             Assert.True(Mill("M7001"));
             Assert.False(Mill("M7002"));
             Assert.Equal(new[] { "  बैकअप सफलतापूर्वक प्राप्त हो गया है ।।", "  डाटाबेस सफलतापूर्वक रिस्टोर हो गया है ।। " }, shown);
+        }
+
+        [Fact]
+        public void AFileThatIsNotADatabaseIsNotRestored()
+        {
+            File.WriteAllText(Path.Combine(Out, "notes.mdb"), "not a database");
+            answers.Enqueue(Path.Combine(Out, "notes.mdb"));
+            Assert.False(new Data.DOpration().restore());
+            Assert.Equal(" सही डाटाबेस फाईल चुनें ।। ", shown.Single());
+            Assert.Equal(Pc, Db("select PC_Id from Initial").Rows[0][0]);
         }
 
         [Fact]
