@@ -468,6 +468,8 @@ namespace SocietyModule
 
             if (record > 0)
             {
+                if (pictureBox1.Image != null && txtCreditBookScanCopy.Text != "" && txtDeclaration.Text != "")
+                    insertOrUpdateFarmerUpload();
                 MessageBox.Show(" किसान की प्रविष्टि सुरक्षित हो गई है । ");
                 try
                 {

@@ -506,9 +506,11 @@ namespace SocietyModule
             txtPrevRakbaofPaddy.Text = "";
             txtPrevTotalRakba.Text = "";
             txtPrevYearAdhiya.Text = "";
+            // The controls are enabled before the load, as the typed-number path does, so the
+            // locks the load sets for a farmer who has sold paddy stay.
+            enableControls();
             getFarmerDetails(lstFarmerNames.SelectedValue.ToString());
 
-            enableControls();
             // recvdPaddyFromFarmer is reset above and read after getFarmerDetails, so the focus
             // choice depends on what that call sets.
             if (recvdPaddyFromFarmer) cmbCaste.Focus(); else txtFarmerName.Focus();

@@ -229,7 +229,10 @@ namespace SocietyModule
                     txtPrevTotalRakba.Text = farmerObj.PrevYearTotalRakba.ToString().Trim();
                     txtPrevRakbaofPaddy.Text = farmerObj.PrevYearRakbaofPaddy.ToString().Trim();
                     txtPrevYearAdhiya.Text = farmerObj.PrevYearAdhiyaRakba.ToString().Trim();
-                    dtPaddyDate.Text = farmerObj.PaddySellingDate.ToString();
+                    // The stored date carries a time ("13/12/2026 12:00:00 AM"); it is read in the
+                    // current culture and handed to the picker in the picker's own format, which
+                    // Mono's picker parses exactly. An empty date resets the picker to today.
+                    dtPaddyDate.Text = farmerObj.PaddySellingDate == "" ? "" : Convert.ToDateTime(farmerObj.PaddySellingDate).ToString(dtPaddyDate.CustomFormat);
                     statusOpration = farmerObj.Opration.ToString().Trim();
                     txtSocietyMembershipNo.Text = farmerObj.SocietyMemberShipNo.ToString().Trim();
                     this.txtEPICNo.Text = farmerObj.EPICNo.ToString().Trim();
@@ -696,6 +699,9 @@ namespace SocietyModule
                 farmerObj.Transferred = "4";
                 farmerObj.InternetUpload = "";
                 t = farmerObj.insert();
+                // insert leaves the loan columns out: the loans typed are written as FarmerLaonEntry
+                // writes them.
+                if (t > 0) farmerObj.updateFarmerLoan();
                 cmdNew.Focus();
 
             }

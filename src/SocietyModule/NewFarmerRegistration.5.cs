@@ -366,6 +366,29 @@ namespace SocietyModule
 				cmd.Parameters.AddWithValue("@DeclarationFileType","PDF");
 			}
 		}
+
+		/// <summary>
+		/// Stores the photo, credit-book copy and application chosen on the form for the farmer, as
+		/// FarmerUploadEntry stores an upload: a farmer's existing FarmerUploadData row is
+		/// overwritten and marked 'Update', else one is inserted. OleDb binds by position and
+		/// conv_photo adds the documents first, so FarmerCode comes last in both statements, and
+		/// all three documents must have been chosen.
+		/// </summary>
+		private void insertOrUpdateFarmerUpload()
+		{
+			frmupload.FarmerCode = lblFarmerCode.Text.Trim();
+			frmupload.select();
+			cmd = new OleDbCommand(frmupload.found
+				? "Update FarmerUploadData set Photo=@photo,CreditBookScanCopy=@photoCredit,CreditBookFileType=@CreditFileType,DeclarationCopy=@photoDeclaration,DeclarationFileType=@DeclarationFileType,District=@District,Datetimestamp=@Datetimestamp,Opration='Update',Locked='',Transferred='' where FarmerCode=@FarmerCode"
+				: "insert into FarmerUploadData (Photo,CreditBookScanCopy,CreditBookFileType,DeclarationCopy,DeclarationFileType,District,Datetimestamp,FarmerCode,Opration,Locked,Transferred) values(@photo,@photoCredit,@CreditFileType,@photoDeclaration,@DeclarationFileType,@District,@Datetimestamp,@FarmerCode,'Insert','','')",
+				(OleDbConnection)cCommon.Connection);
+			conv_photo();
+			cmd.Parameters.AddWithValue("@District", iniSoc.distid ?? "");
+			cmd.Parameters.AddWithValue("@Datetimestamp", DateTime.Now.ToString());
+			cmd.Parameters.AddWithValue("@FarmerCode", lblFarmerCode.Text.Trim());
+			try { cmd.ExecuteNonQuery(); }
+			catch (Exception) { MessageBox.Show("किसान का डाटा  सुरक्षित नही हो पाया "); }
+		}
 		
 		private void conv_photo_CreditBook()
 		{

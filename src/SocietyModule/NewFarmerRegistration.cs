@@ -449,6 +449,9 @@ namespace SocietyModule
             farmerObj.AccountNo = txtAccountNo.Text.ToString();
             farmerObj.BankName = cmbBankName.Text.ToString().Trim(); 
             farmerObj.BranchName = cmbBranchName.Text.ToString(); 
+            // An empty loan box is saved as zero, as FarmerLaonEntry saves it.
+            farmerObj.LoanSociety = CommonTasks.replaceIfEmptyStringWithZero(txtOutStandingLoan.Text.ToString());
+            farmerObj.LoanJilaSahakariBank = CommonTasks.replaceIfEmptyStringWithZero(txtJilasahakariBankLoan.Text.ToString());
             farmerObj.RationCardNo = txtRationCardNo.Text.Trim();
             farmerObj.FarmerDistrict = ddDistrict.SelectedValue.ToString().Trim();
             farmerObj.Tehsil = ddTahsil.SelectedValue.ToString();

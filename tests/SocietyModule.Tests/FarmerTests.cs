@@ -62,14 +62,15 @@ namespace SocietyModule.Tests
             return code;
         }
 
-        // A farmer brought from last year: 3 ha in last year's books, 2 ha of paddy on one credit book.
+        // A farmer brought from last year: 3 ha in last year's books, 2 ha of paddy on one credit book, selling on
+        // 13/12/2016.
         string Farmer(string digits, string village, string name = "रामलाल")
         {
             string code = "FC" + pc + digits;
             foreach (string t in new[] { "FarmerReg", "FarmerCreditBookNo", "Farmer_MoNo", "FarmerUploadData" })
                 Db("delete from " + t + " where FarmerCode='" + code + "'");
-            Db("insert into FarmerReg (District, Society, FarmerCode, FarmerName, Sex, Father_HusbandName, Relation, Caste, SubCaste, Address, Pincode, TotalRakba, RakbaOfPaddy, AdhiyaRakba, AdhiyaRakbaLand, ApproxPurchaseQty, ApproxSellingQty, PaddySellingMonth, AccountNo, BankName, BranchName, LoanSociety, LoanJilaSahakariBank, RationCardNo, FarmerDistrict, Tehsil, UserID, DateTimeStamp, Opration, Locked, Transferred, VLocationCode, VerifyBankDetails, IFSCCode, PrevYearTotalRakba, PrevYearRakbaofPaddy, PrevYearAdhiyaRakba, SocietyMemberShipNo, MobileNo, MobileNoStatus, OLDVLocationCode, Verification, AadharNo, AadharName, OtherRakba, ParatRakba, EPICNo)"
-                + " values ('" + dist + "','" + soc + "','" + code + "','" + name + "','पुरुष','श्यामलाल','पिता','01','0101','" + village + "','491001',3,2,0,'NO',0,0,'NOVEMBER','','','',0,0,'','" + dist + "','01','FARMERREG',#01/10/2016#,'Save','NO','1','" + village + "','NO','',3,2,0,'M" + digits + "','','NO','','','','',0,0,'')");
+            Db("insert into FarmerReg (District, Society, FarmerCode, FarmerName, Sex, Father_HusbandName, Relation, Caste, SubCaste, Address, Pincode, TotalRakba, RakbaOfPaddy, AdhiyaRakba, AdhiyaRakbaLand, ApproxPurchaseQty, ApproxSellingQty, PaddySellingMonth, AccountNo, BankName, BranchName, LoanSociety, LoanJilaSahakariBank, RationCardNo, FarmerDistrict, Tehsil, UserID, DateTimeStamp, Opration, Locked, Transferred, VLocationCode, VerifyBankDetails, IFSCCode, PrevYearTotalRakba, PrevYearRakbaofPaddy, PrevYearAdhiyaRakba, SocietyMemberShipNo, MobileNo, MobileNoStatus, OLDVLocationCode, Verification, AadharNo, AadharName, OtherRakba, ParatRakba, EPICNo, PaddySellingDate)"
+                + " values ('" + dist + "','" + soc + "','" + code + "','" + name + "','पुरुष','श्यामलाल','पिता','01','0101','" + village + "','491001',3,2,0,'NO',0,0,'NOVEMBER','','','',0,0,'','" + dist + "','01','FARMERREG',#01/10/2016#,'Save','NO','1','" + village + "','NO','',3,2,0,'M" + digits + "','','NO','','','','',0,0,'',#12/13/2016#)");
             Db("insert into FarmerCreditBookNo (FarmerCode, CreditBookNo, VLocationCode, RakbaOfPaddy, Operation, Transferred) values ('" + code + "','CB" + digits + "','" + village + "',2,'Insert','')");
             return code;
         }
@@ -128,29 +129,90 @@ namespace SocietyModule.Tests
             Assert.Equal("Save", r["Opration"].ToString());
         }
 
-        [Fact]
-        public void RegisterANewFarmerWithLand()
+        // The registration form with a new farmer of the village on it, holding 2 ha of paddy on one credit book.
+        NewFarmerRegistration NewFarmerWithLand(string v, string digits, string aadhaar)
         {
-            string v = Village("FRMV4");
             NewFarmerRegistration f = Open<NewFarmerRegistration>();
             Pick(f, "cmbVillage", v);
             Call(f, "cmdNew_Click");
-            string code = Ctl<Label>(f, "lblFarmerCode").Text;
             Type(f, "txtFarmerName", "गोपाल");
             Type(f, "txtFatherHusbandName", "सोहन");
             Type(f, "txtTotalRakaba", "2");
             DataGridView grid = Ctl<DataGridView>(f, "dataGridCreditBookNo");
             if (grid.Rows.Count == 0) Call(f, "btnNewCreditBookNo_Click");
-            grid.Rows[0].Cells[1].Value = "CB80004";
+            grid.Rows[0].Cells[1].Value = "CB" + digits;
             grid.Rows[0].Cells[2].Value = v;
             grid.Rows[0].Cells[3].Value = "2";
-            FillRegistration(f, "M80004", "9876500004", "800048000409");
+            FillRegistration(f, "M" + digits, "98765" + digits, aadhaar);
+            return f;
+        }
+
+        [Fact]
+        public void RegisterANewFarmerWithLandAndLoansThenReceiveHisPaddy()
+        {
+            string v = Village("FRMV4");
+            NewFarmerRegistration f = NewFarmerWithLand(v, "80004", "800048000409");
+            string code = Ctl<Label>(f, "lblFarmerCode").Text;
+            Type(f, "txtOutStandingLoan", "5000");
+            Type(f, "txtJilasahakariBankLoan", "2000");
             Call(f, "cmdSave_Click");
 
             Assert.Contains(" किसान की प्रविष्टि सुरक्षित हो गई है । ", shown);
             DataRow r = Table("select * from FarmerReg where FarmerCode='" + code + "'").Rows[0];
             Assert.Equal(2.0, Convert.ToDouble(r["TotalRakba"]));
             Assert.Equal(2.0, Convert.ToDouble(r["RakbaOfPaddy"]));
+            Assert.Equal(5000, Convert.ToDouble(r["LoanSociety"]));
+            Assert.Equal(2000, Convert.ToDouble(r["LoanJilaSahakariBank"]));
+
+            // his paddy received, 1000 of the society loan recovered from it
+            Db("update Initial set AveragePaddy=21");
+            Db("delete from VillageProductionStatus where vlocation='" + v + "'");
+            Db("insert into VillageProductionStatus (vlocation, village_name, PC_ID) values ('" + v + "','ग्राम " + v + "','" + pc + "')");
+            Db("insert into GunnyBagsReceipt (GReceiptNo, DateOfRecv, BagNew, BagOld, NoOfBags, BagsType, Years, opration) values ('FRMG" + DateTime.Now.Ticks + "', #01/01/2017#, 100, 0, 100, 'JUTEBAGS', '2016', 'Save')");
+            new CommonTasks().updateStock();
+            NewReceiptOfPaddy p = Open<NewReceiptOfPaddy>();
+            Ctl<Button>(p, "btnNew").PerformClick();
+            string no = Ctl<Label>(p, "lblRecptNo").Text;
+            Pick(p, "cmbVillage", v);
+            Ctl<ComboBox>(p, "cmbFarmerCode").SelectedValue = code;
+            Raise(Ctl<ComboBox>(p, "cmbFarmerCode"), "Leave");
+            Assert.Equal("5000.00", Ctl<TextBox>(p, "txtOutstandingLoan").Text);
+            Type(p, "txtTaulPatrakNo", "80004");
+            Type(p, "txtPaddyMota", "10");
+            Type(p, "txtMoisture_Mota", "16");
+            Type(p, "txtJute1617", Ctl<TextBox>(p, "txtNewBags").Text);
+            Type(p, "txtAmountAgainstCredit", "1000");
+            Ctl<RadioButton>(p, "rdBankScroll").Checked = true;
+            Ctl<Button>(p, "btnSave").PerformClick();
+            Assert.Equal(1000, Convert.ToDouble(Field("select AmountAgainCredit from ReceiptOfPaddy where ReceiveNo='" + no + "'")));
+            Assert.Equal(1000, Convert.ToDouble(Field("select LoanSociety from SourceFarmerLoan where ReceiveNo='" + no + "'")));
+        }
+
+        [Fact]
+        public void RegisterANewFarmerWithPhotoCreditBookAndApplication()
+        {
+            string v = Village("FRMVE");
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "farmerdocs" + Guid.NewGuid().ToString("N"))).FullName;
+            string jpg = Path.Combine(dir, "farmer.jpg"), pdf = Path.Combine(dir, "book.pdf"), application = Path.Combine(dir, "application.pdf");
+            using (var b = new System.Drawing.Bitmap(20, 20)) b.Save(jpg, System.Drawing.Imaging.ImageFormat.Jpeg);
+            File.WriteAllText(pdf, "%PDF-1.4 credit book");
+            File.WriteAllText(application, "%PDF-1.4 application");
+            NewFarmerRegistration f = NewFarmerWithLand(v, "80005", "800058000401");
+            string code = Ctl<Label>(f, "lblFarmerCode").Text;
+            files.Enqueue(jpg); files.Enqueue(pdf); files.Enqueue(application);
+            Call(f, "btnPhotoBrowse_Click");
+            Call(f, "btnCreditBookBrowse_Click");
+            Call(f, "btnDeclarationBrowse_Click");
+            Call(f, "cmdSave_Click");
+
+            DataRow r = Table("select * from FarmerUploadData where FarmerCode='" + code + "'").Rows[0];
+            var photo = new MemoryStream();
+            System.Drawing.Image.FromFile(jpg).Save(photo, System.Drawing.Imaging.ImageFormat.Jpeg);  // stored as the form shows it
+            Assert.Equal(photo.ToArray(), (byte[])r["Photo"]);
+            Assert.Equal(File.ReadAllBytes(pdf), (byte[])r["CreditBookScanCopy"]);
+            Assert.Equal(File.ReadAllBytes(application), (byte[])r["DeclarationCopy"]);
+            Assert.Equal("PDF|PDF|Insert", r["CreditBookFileType"] + "|" + r["DeclarationFileType"] + "|" + r["Opration"]);
+            Directory.Delete(dir, true);
         }
 
         [Fact]
@@ -164,6 +226,7 @@ namespace SocietyModule.Tests
             Ctl<ListBox>(f, "lstFarmerNames").SelectedValue = code;
             Call(f, "lstFarmerNames_DoubleClick");
             Assert.Equal("3.000", Ctl<TextBox>(f, "txtTotalRakaba").Text);
+            Assert.Equal(new DateTime(2016, 12, 13), Ctl<DateTimePicker>(f, "dtPaddyDate").Value.Date);
             Type(f, "txtTotalRakaba", "2.5");
             DataGridView grid = Ctl<DataGridView>(f, "dataGridCreditBookNo");
             grid.Rows[0].Cells[3].Value = "1.2";
@@ -180,6 +243,26 @@ namespace SocietyModule.Tests
             Assert.Equal("Update", r["Opration"].ToString());
             Assert.Equal(2, Table("select * from FarmerCreditBookNo where FarmerCode='" + code + "'").Rows.Count);
             Assert.Equal(0.8, Convert.ToDouble(Field("select RakbaOfPaddy from FarmerCreditBookNo where CreditBookNo='CB20002'")), 3);
+        }
+
+        [Fact]
+        public void AFarmerWhoSoldPaddyOpensWithHisAreasLocked()
+        {
+            string v = Village("FRMVD");
+            string code = Farmer("10012", v);
+            Db("delete from ReceiptOfPaddy where FarmerCode='" + code + "'");
+            Db("insert into ReceiptOfPaddy (ReceiveNo, FarmerCode, opration) values ('RP" + pc + "161790012','" + code + "','Save')");
+            Db("update Initial set AveragePaddy=21");  // the society's yield, known from its .EnD data
+            NewFarmerRegistration f = Open<NewFarmerRegistration>();
+            Pick(f, "cmbVillage", v);
+            Call(f, "cmdUpdate_Click");
+            Ctl<ListBox>(f, "lstFarmerNames").SelectedValue = code;
+            Call(f, "lstFarmerNames_DoubleClick");
+            Assert.Contains(shown, m => m.StartsWith("इस किसान से धान प्राप्ति हो चुकी है ।"));
+            Assert.False(Ctl<TextBox>(f, "txtTotalRakaba").Enabled);
+            Assert.False(Ctl<TextBox>(f, "txtRakabaOfPaddy").Enabled);
+            Assert.False(Ctl<GroupBox>(f, "groupBox3").Enabled);
+            Assert.True(Ctl<Button>(f, "cmdSave").Enabled);
         }
 
         [Fact]
@@ -293,7 +376,7 @@ namespace SocietyModule.Tests
             string code = Farmer("10008", v);
             string sold = Farmer("10018", v, "बेचने वाला");
             Db("delete from ReceiptOfPaddy where FarmerCode='" + sold + "'");
-            Db("insert into ReceiptOfPaddy (ReceiveNo, FarmerCode, opration) values ('FRMT1','" + sold + "','Save')");
+            Db("insert into ReceiptOfPaddy (ReceiveNo, FarmerCode, opration) values ('RP" + pc + "161790008','" + sold + "','Save')");
             FarmerDeletionEntry f = Open<FarmerDeletionEntry>();
             Pick(f, "cmbVillage", v);
             DataTable listed = (DataTable)Ctl<ComboBox>(f, "cmbFarmerCode").DataSource;
