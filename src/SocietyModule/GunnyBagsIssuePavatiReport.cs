@@ -35,8 +35,33 @@ namespace SocietyModule
 
             ParameterFieldDefinitions parameterFields = rpt.DataDefinition.ParameterFields;
             setParameter(parameterFields, "BabsIssueNo", issueNo);
+            setParameter(parameterFields, "CenterName", centerName());
             setParameter(parameterFields, "Operation", "Save");
             crystalReportViewer1.ReportSource = rpt;
+        }
+
+        /// <summary>
+        /// Where the bags went, from the issue's ToWhereType and ToWhereToIssue, named as
+        /// GunnyBagsPavatiReport names the source of a receipt: "1" a DMO godown, "2" a collection
+        /// centre, "3" a society / purchase centre. A lookup that finds no row gives the label
+        /// alone; an unknown issue or type gives no name.
+        /// </summary>
+        private string centerName()
+        {
+            DataAccess.Common cCommon = new DataAccess.Common(DataAccess.DbType.Oledb);
+            Data.GunnyBagsIssueTable issue = new Data.GunnyBagsIssueTable(cCommon);
+            issue.IssueNo = issueNo;
+            issue.select();
+            string label, sql;
+            if (issue.ToWhereType == "1") { label = " डी.एम.ओ गोदाम "; sql = "SELECT GodownName FROM DMOGodowns where GodownID = @Id"; }
+            else if (issue.ToWhereType == "2") { label = " संग्रहण केन्द्र "; sql = "SELECT SangraKndrName FROM SangrahanKendra where SangraKndraCode = @Id"; }
+            else if (issue.ToWhereType == "3") { label = " सोसायटी/उपार्जन केन्द्र "; sql = "SELECT Society.Society_Name + '/' + PurchaseCenter.PurchaseCenter_Name FROM Society INNER JOIN PurchaseCenter ON Society.Society_Id = PurchaseCenter.Society_Code where PurchaseCenter.PurchaseCEnter_Id = @Id"; }
+            else return null;
+            DataAccess.DbClass db = new DataAccess.DbClass(cCommon);
+            db.DbParameters.Add("@Id", issue.ToWhereToIssue);
+            db.Query = sql;
+            System.Data.DataSet ds = db.SelectinDataSet();
+            return ds != null && ds.Tables[0].Rows.Count > 0 ? label + ": " + ds.Tables[0].Rows[0][0] : label;
         }
 
         private void setParameter(ParameterFieldDefinitions parameterFields, string name, object value)

@@ -168,19 +168,30 @@ namespace SocietyModule.Tests
         public void IssueBags_SavesIssueLowersStockAndPrintsPawati()
         {
             Call(NewReceipt("DM-I1", "400"), "btnSave_Click");
+            Seed("DELETE FROM PurchaseCenter WHERE PurchaseCEnter_Id = '42002399'");
+            Seed("INSERT INTO PurchaseCenter (PurchaseCEnter_Id, PurchaseCenter_Name, Society_Code) VALUES ('42002399', 'भोलापुर 2', '420023')");
             double jute = Stock("07"), jute1617 = Stock("19");
-            GunnyBagsIssueForm f = Open<GunnyBagsIssueForm>();
-            Call(f, "btnNew_Click");
-            string no = Ctl<TextBox>(f, "txtIssueNo").Text;
-            Ctl<TextBox>(f, "txtBagNew").Text = "150";
-            Ctl<TextBox>(f, "txtTruckNo").Text = "CG04 99";
-            Ctl<ComboBox>(f, "cmbCentreName").SelectedIndex = 1;
-            Ctl<RadioButton>(f, "rdBtnYear1617").Checked = true;
-            Call(f, "cmdSave_Click");
-            Assert.Equal("150", Scalar("SELECT BagNew FROM GunnyBagsIssueTable WHERE IssueNo = '" + no + "' AND ToWhereType = '1' AND Years = '2016'"));
-            Assert.Equal(jute - 150, Stock("07"));
-            Assert.Equal(jute1617 - 150, Stock("19"));
-            Assert.Contains("BabsIssueNo = " + no, Report(Opened("GunnyBagsIssuePavatiReport")));
+            // to a collection centre, then to another purchase centre of a society
+            string[] to = { "rdBtnSangraKendra", "2", " संग्रहण केन्द्र : संग्रहण केन्द्र 42", "rdBtnPC", "3", " सोसायटी/उपार्जन केन्द्र : भोलापुर/भोलापुर 2" };
+            for (int i = 0; i < to.Length; i += 3)
+            {
+                GunnyBagsIssueForm f = Open<GunnyBagsIssueForm>();
+                Call(f, "btnNew_Click");
+                string no = Ctl<TextBox>(f, "txtIssueNo").Text;
+                Ctl<RadioButton>(f, to[i]).Checked = true;
+                Ctl<TextBox>(f, "txtBagNew").Text = "150";
+                Ctl<TextBox>(f, "txtTruckNo").Text = "CG04 99";
+                Ctl<ComboBox>(f, "cmbCentreName").SelectedIndex = 1;
+                Ctl<RadioButton>(f, "rdBtnYear1617").Checked = true;
+                Call(f, "cmdSave_Click");
+                Assert.Equal("150", Scalar("SELECT BagNew FROM GunnyBagsIssueTable WHERE IssueNo = '" + no + "' AND ToWhereType = '" + to[i + 1] + "' AND Years = '2016'"));
+                Form pawati = Opened("GunnyBagsIssuePavatiReport");
+                Assert.Contains("BabsIssueNo = " + no + "\r\nCenterName = " + to[i + 2] + "\r\n", Report(pawati));
+                pawati.Dispose();
+                f.Dispose();
+            }
+            Assert.Equal(jute - 300, Stock("07"));
+            Assert.Equal(jute1617 - 300, Stock("19"));
         }
 
         [Fact]
