@@ -152,7 +152,9 @@ namespace SocietyModule
             if (cmbVillageName.Text != "--चुनिये--" && cmbVillageName.Text != "")
             {
                 if (cmbFarmerCode.Text != "--चुनिये--" && cmbFarmerCode.Text != "") {
-                    // The issued date is written before the viewer opens.
+                    // The issued date is written on the chosen farmer's cheque before the viewer
+                    // opens.
+                    BonusChequeID = ((System.Data.DataRowView)cmbFarmerCode.SelectedItem)["ChequeId"].ToString();
                     insertBonusCertificateIssuedDate();
                     BonusOnlinePaymetPramanPatraViewer boppView = new BonusOnlinePaymetPramanPatraViewer();
                     boppView.fccode = cmbFarmerCode.SelectedValue.ToString();

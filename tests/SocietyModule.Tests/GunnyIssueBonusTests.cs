@@ -382,18 +382,21 @@ namespace SocietyModule.Tests
         }
 
         [Fact]
-        public void BonusPaymentCertificate_PrintedAndIssueDateWritten()
+        public void BonusPaymentCertificate_PrintedAndIssueDateWrittenOnTheChosenFarmersCheque()
         {
-            string farmer = BonusFarmer("90004");
-            Seed("INSERT INTO BonusCheques (ChequeId, FarmerCode, VLocationCode, Locked, Transferred) VALUES ('BC4200230200009', '" + farmer + "', '4201000101', '1', '654321')");
+            string first = BonusFarmer("90014"), farmer = BonusFarmer("90004");
+            Seed("UPDATE FarmerReg SET FarmerName = 'Suresh' WHERE FarmerCode = '" + farmer + "'");  // listed second, after Ramesh
+            Seed("INSERT INTO BonusCheques (ChequeId, FarmerCode, VLocationCode, Locked, Transferred) VALUES ('BC4200230200008', '" + first + "', '4201000101', '1', '654320'), ('BC4200230200009', '" + farmer + "', '4201000101', '1', '654321')");
             BonusOnlinePaymentPawati f = Open<BonusOnlinePaymentPawati>();
             Call(f, "btnShowReport_Click");
             Ctl<ComboBox>(f, "cmbVillageName").SelectedValue = "4201000101";
             Call(f, "cmbVillageName_SelectionChangeCommitted");
             Ctl<ComboBox>(f, "cmbFarmerCode").SelectedValue = farmer;
+            Assert.Equal(2, Ctl<ComboBox>(f, "cmbFarmerCode").SelectedIndex);
             Call(f, "btnShowReport_Click");
             Assert.Equal(new[] { " गॉव का नाम चयन करें ।" }, seen);
             Assert.Equal(DateTime.Today, DateTime.Parse(Scalar("SELECT BonusCertificateIssued FROM BonusCheques WHERE ChequeId = 'BC4200230200009'")));
+            Assert.Equal("", Scalar("SELECT BonusCertificateIssued FROM BonusCheques WHERE ChequeId = 'BC4200230200008'"));
             Assert.Equal("BonusOnilnePramanPatraReport\r\nfccode = " + farmer + "\r\n", Report(Opened("BonusOnlinePaymetPramanPatraViewer")));
         }
 
