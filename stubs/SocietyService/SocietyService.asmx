@@ -4,10 +4,12 @@
 // Served on 127.0.0.1 by Mono's xsp4:  xsp4 --root stubs/SocietyService --address 127.0.0.1 --port 8089 --nonstop
 // Each table it receives is kept as App_Data/<method>_<PC_ID>.xml (DataTable XML with schema).
 // getInitial and getDateControl answer from what setInitial and setDateControlPCWise received; the
-// other get methods answer from App_Data/<method>_<PC_ID>.xml or <method>_.xml, the district's data,
-// put there by hand, and give an empty table when there is none.
+// other get methods answer from App_Data/<method>_<PC_ID>.xml or <method>_.xml, the district's data (it ships
+// the methods webdbImport reads for the seeded centres), with the rows their arguments select, and give an
+// empty table when there is none.
 using System;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Web;
 using System.Web.Services;
@@ -35,6 +37,27 @@ public class SocietyService : WebService
         DataTable dt = new DataTable(name);
         if (File.Exists(f)) dt.ReadXml(f);
         return dt;
+    }
+
+    // The rows of a table that a call's arguments select.
+    static DataTable Where(DataTable dt, Predicate<DataRow> keep)
+    {
+        foreach (DataRow r in dt.Select())
+            if (!keep(r)) r.Delete();
+        dt.AcceptChanges();
+        return dt;
+    }
+
+    static bool Is(DataRow r, string column, string value) { return r[column].ToString().Trim() == (value ?? "").Trim(); }
+
+    // A centre's society and district are the first 6 and 2 digits of its id (41006702: 410067, 41).
+    static string Part(string pc, int n) { pc = pc ?? ""; return pc.Length < n ? pc : pc.Substring(0, n); }
+
+    // The program sends its dates as MM/dd/yyyy.
+    static bool Within(DataRow r, string column, string fdt, string tdt)
+    {
+        DateTime d = Convert.ToDateTime(r[column]);
+        return d >= DateTime.ParseExact(fdt, "MM/dd/yyyy", CultureInfo.InvariantCulture) && d <= DateTime.ParseExact(tdt, "MM/dd/yyyy", CultureInfo.InvariantCulture);
     }
 
     static string PcOf(DataTable dt)
@@ -81,16 +104,40 @@ public class SocietyService : WebService
     [WebMethod] public DataTable getInitial(string PC_ID) { return Load("setInitial", PC_ID); }
     [WebMethod] public DataTable getDateControl(string PC_ID) { return Load("setDateControlPCWise", PC_ID); }
     [WebMethod] public DataTable getParcheeExtensionDate(string PC_ID) { return Load("getParcheeExtensionDate", PC_ID); }
-    [WebMethod] public DataTable getAvgPaddy(string PC_ID) { return Load("getAvgPaddy", PC_ID); }
-    [WebMethod] public DataTable getAvgPurchaseQty(string PC_ID) { return Load("getAvgPurchaseQty", PC_ID); }
+    [WebMethod] public DataTable getAvgPaddy(string PC_ID) { return Where(Load("getAvgPaddy", PC_ID), r => Is(r, "PurchaseCenter_Id", PC_ID)); }
+    [WebMethod] public DataTable getAvgPurchaseQty(string PC_ID) { return Where(Load("getAvgPurchaseQty", PC_ID), r => Is(r, "PurchaseCenter_Id", PC_ID)); }
     [WebMethod] public DataTable getInitialSocietyAccountUpdated(string PC_ID) { return Load("getInitialSocietyAccountUpdated", PC_ID); }
     [WebMethod] public DataTable getFarmerDeleted(string PC_ID) { return Load("getFarmerDeleted", PC_ID); }
     [WebMethod] public DataTable getFarmerRegRakbaUpdated(string PC_ID) { return Load("getFarmerRegRakbaUpdated", PC_ID); }
     [WebMethod] public DataTable getFarmerCreditRakbaUpdated(string PC_ID) { return Load("getFarmerCreditRakbaUpdated", PC_ID); }
-    [WebMethod] public DataTable getDeliveryOrder(string PC_ID, string fdt, string tdt, string dist_ID) { return Load("getDeliveryOrder", PC_ID); }
-    [WebMethod] public DataTable getMill(string PC_ID, string fdt, string tdt) { return Load("getMill", PC_ID); }
-    [WebMethod] public DataTable getMillerRepresentative(string PC_ID, string fdt, string tdt) { return Load("getMillerRepresentative", PC_ID); }
-    [WebMethod] public DataTable getTransporterDeliveryOrder(string PC_ID, string fdt, string tdt, string dist_ID) { return Load("getTransporterDeliveryOrder", PC_ID); }
+    [WebMethod]
+    public DataTable getDeliveryOrder(string PC_ID, string fdt, string tdt, string dist_ID)
+    {
+        return Where(Load("getDeliveryOrder", PC_ID), r => Is(r, "User_ID", dist_ID) && Is(r, "SocietySangrahanCode", Part(PC_ID, 6)) && Within(r, "DODate", fdt, tdt));
+    }
+
+    // The mills of the centre's district; the import reads no date of a mill.
+    [WebMethod] public DataTable getMill(string PC_ID, string fdt, string tdt) { return Where(Load("getMill", PC_ID), r => Is(r, "District_ID", Part(PC_ID, 2))); }
+
+    // The representatives of those mills.
+    [WebMethod]
+    public DataTable getMillerRepresentative(string PC_ID, string fdt, string tdt)
+    {
+        DataTable mills = getMill(PC_ID, fdt, tdt);
+        return Where(Load("getMillerRepresentative", PC_ID), r =>
+        {
+            foreach (DataRow m in mills.Rows)
+                if (Is(m, "Mill_ID", r["Mill_ID"].ToString())) return true;
+            return false;
+        });
+    }
+
+    [WebMethod]
+    public DataTable getTransporterDeliveryOrder(string PC_ID, string fdt, string tdt, string dist_ID)
+    {
+        return Where(Load("getTransporterDeliveryOrder", PC_ID), r => Is(r, "User_ID", dist_ID) && Is(r, "PurchaseCenter_ID", PC_ID) && Within(r, "TODate", fdt, tdt));
+    }
+
     [WebMethod] public DataTable getTransporterDetail() { return Load("getTransporterDetail", ""); }
     [WebMethod] public DataTable getNewSK(string PC_ID) { return Load("getNewSK", PC_ID); }
     [WebMethod] public DataTable getNewExpensesMaster() { return Load("getNewExpensesMaster", ""); }
