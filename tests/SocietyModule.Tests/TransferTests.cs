@@ -17,7 +17,7 @@ namespace SocietyModule.Tests
     public class TransferTests : IDisposable, IClassFixture<TransferTests.Service>
     {
         // The stand-in of the state's service (stubs/SocietyService), started as the README says; it keeps what it
-        // receives in App_Data.
+        // receives in App_Data, beside the district's data it ships (get*_.xml).
         public class Service : IDisposable
         {
             public readonly string Data = Path.GetFullPath(Path.Combine(Dir, "../../../stubs/SocietyService/App_Data"));
@@ -25,7 +25,8 @@ namespace SocietyModule.Tests
 
             public Service()
             {
-                if (Directory.Exists(Data)) Directory.Delete(Data, true);
+                foreach (string f in Directory.GetFiles(Data))
+                    if (!Path.GetFileName(f).StartsWith("get") || !f.EndsWith("_.xml")) File.Delete(f);
                 // A free port, so that test runs side by side on one machine don't meet; the program's setting follows it.
                 System.Net.Sockets.TcpListener free = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
                 free.Start();
@@ -176,16 +177,16 @@ namespace SocietyModule.Tests
         }
 
         [Fact]
-        public void ReceivedByInternetTheDistrictsMillAppears()
+        public void ReceivedByInternetTheDistrictsDataArrives()
         {
-            DataTable mill = new DataTable("getMill");
-            foreach (string c in new[] { "Mill_ID", "District_ID", "Mill_Name", "Millphone_no", "Village_name", "Application_No" }) mill.Columns.Add(c);
-            mill.Rows.Add("M9002", "41", "मिल", "9", "गांव", "2");
-            Directory.CreateDirectory(data);
-            mill.WriteXml(Path.Combine(data, "getMill_" + Pc + ".xml"), XmlWriteMode.WriteSchema);
             new Data.DOpration().webdbImport("11/15/2016", DateTime.Now.AddDays(1).ToString("MM/dd/yyyy"));
             Assert.Contains("इंटरनेट द्वारा जानकारी प्राप्त हो गई है", shown.Single());
-            Assert.True(Mill("M9002"));
+            Assert.Equal(21, Convert.ToDouble(Db("select AveragePaddy from Initial").Rows[0][0]));
+            DataRow order = Db("select * from DeliveryOrder where DONumber = 'DO410067001'").Rows[0];
+            Assert.Equal("M4101", order["MillerCode"]);
+            Assert.Equal(500, Convert.ToDouble(order["PaddyMota"]));
+            Assert.Equal(15, Convert.ToInt32(order["Validity"]));
+            Assert.Equal("T4101", Db("select Transporter_ID from DeliveryOrderTransporter where DONumber = 'TO41006702001'").Rows[0][0]);
         }
 
         [Fact]
