@@ -33,6 +33,15 @@ namespace SocietyModule
 
             if (e.RowIndex == -1)
                 return;
+            // Mono's combo cell commits the name it shows, where .NET's commits the village code behind
+            // it: put the code back, and this handler runs again with it.
+            if (sender == dataGridCreditBookNo && e.ColumnIndex == 2 && ddVill.DataSource is DataTable)
+                foreach (DataRow village in ((DataTable)ddVill.DataSource).Rows)
+                    if (village[ddVill.DisplayMember].Equals(dataGridCreditBookNo.Rows[e.RowIndex].Cells[2].Value))
+                    {
+                        dataGridCreditBookNo.Rows[e.RowIndex].Cells[2].Value = village[ddVill.ValueMember];
+                        return;
+                    }
             if ((sender is System.Windows.Forms.DataGridView) && (e.ColumnIndex == 2))
             {
                 DataGridView dGridView = (DataGridView)sender;

@@ -142,7 +142,7 @@ namespace SocietyModule.Tests
             DataGridView grid = Ctl<DataGridView>(f, "dataGridCreditBookNo");
             if (grid.Rows.Count == 0) Call(f, "btnNewCreditBookNo_Click");
             grid.Rows[0].Cells[1].Value = "CB80004";
-            grid.Rows[0].Cells[2].Value = v;
+            grid.Rows[0].Cells[2].Value = "ग्राम " + v;  // the village as Mono's combo cell commits it: its name
             grid.Rows[0].Cells[3].Value = "2";
             FillRegistration(f, "M80004", "9876500004", "800048000409");
             Call(f, "cmdSave_Click");
@@ -151,6 +151,7 @@ namespace SocietyModule.Tests
             DataRow r = Table("select * from FarmerReg where FarmerCode='" + code + "'").Rows[0];
             Assert.Equal(2.0, Convert.ToDouble(r["TotalRakba"]));
             Assert.Equal(2.0, Convert.ToDouble(r["RakbaOfPaddy"]));
+            Assert.Equal(v, Field("select VLocationCode from FarmerCreditBookNo where CreditBookNo='CB80004'"));
         }
 
         [Fact]
