@@ -141,7 +141,7 @@ namespace SocietyModule.Tests
             DataGridView grid = Ctl<DataGridView>(f, "dataGridCreditBookNo");
             if (grid.Rows.Count == 0) Call(f, "btnNewCreditBookNo_Click");
             grid.Rows[0].Cells[1].Value = "CB" + digits;
-            grid.Rows[0].Cells[2].Value = v;
+            grid.Rows[0].Cells[2].Value = "ग्राम " + v;  // the village as Mono's combo cell commits it: its name
             grid.Rows[0].Cells[3].Value = "2";
             FillRegistration(f, "M" + digits, "98765" + digits, aadhaar);
             return f;
@@ -163,6 +163,7 @@ namespace SocietyModule.Tests
             Assert.Equal(2.0, Convert.ToDouble(r["RakbaOfPaddy"]));
             Assert.Equal(5000, Convert.ToDouble(r["LoanSociety"]));
             Assert.Equal(2000, Convert.ToDouble(r["LoanJilaSahakariBank"]));
+            Assert.Equal(v, Field("select VLocationCode from FarmerCreditBookNo where CreditBookNo='CB80004'"));
 
             // his paddy received, 1000 of the society loan recovered from it
             Db("update Initial set AveragePaddy=21");
