@@ -52,8 +52,10 @@ namespace SocietyModule
                     try
                     {
                         // A new village starts this row at zero area, so the sum below counts only
-                        // the other rows already entered for that village.
-                        dGridView.Rows[e.RowIndex].Cells[3].Value = 0;
+                        // the other rows already entered for that village. The zero is text, as a
+                        // typed area is: Mono parses what is typed into the cell by the type of the
+                        // value it holds, and an int refuses 1.5.
+                        dGridView.Rows[e.RowIndex].Cells[3].Value = "0";
                         loadVillageRakba(dGridView.Rows[e.RowIndex].Cells[2].Value.ToString());
 
 
@@ -98,7 +100,7 @@ namespace SocietyModule
                         }
                         else
                         {
-                            dGridView.Rows[e.RowIndex].Cells[3].Value = 0;
+                            dGridView.Rows[e.RowIndex].Cells[3].Value = "0";
                         }
                     }
                     catch (Exception ex)
@@ -147,7 +149,7 @@ namespace SocietyModule
                         {
                             // On excess the cell goes back to zero and stays selected in edit
                             // mode, so the user must retype it. The return skips the checks below.
-                            dGridView.Rows[e.RowIndex].Cells[3].Value = 0;
+                            dGridView.Rows[e.RowIndex].Cells[3].Value = "0";
                             MessageBox.Show("प्रविष्\u200Dट किये जा रहे धान का रकबा की मात्रा ग्राम में शेष पंजीयन हेतु धान के रकबा की माञा से अधिक नहीं की जा सकती ।", " सोसायटी साफ्टवेयर");
                             dGridView.ClearSelection();
                             dGridView.Rows[e.RowIndex].Cells[3].Selected = true;

@@ -129,7 +129,8 @@ namespace SocietyModule.Tests
             Assert.Equal("Save", r["Opration"].ToString());
         }
 
-        // The registration form with a new farmer of the village on it, holding 2 ha of paddy on one credit book.
+        // The registration form with a new farmer of the village on it, holding 1.5 ha of paddy on one credit book,
+        // typed into the grid's area cell as a user does.
         NewFarmerRegistration NewFarmerWithLand(string v, string digits, string aadhaar)
         {
             NewFarmerRegistration f = Open<NewFarmerRegistration>();
@@ -142,7 +143,11 @@ namespace SocietyModule.Tests
             if (grid.Rows.Count == 0) Call(f, "btnNewCreditBookNo_Click");
             grid.Rows[0].Cells[1].Value = "CB" + digits;
             grid.Rows[0].Cells[2].Value = "ग्राम " + v;  // the village as Mono's combo cell commits it: its name
-            grid.Rows[0].Cells[3].Value = "2";
+            grid.CurrentCell = grid.Rows[0].Cells[3];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "1.5";
+            grid.EndEdit();
+            Ctl<TextBox>(f, "txtAddress").Focus();  // the user moves on, and the grid is validated
             FillRegistration(f, "M" + digits, "98765" + digits, aadhaar);
             return f;
         }
@@ -160,7 +165,7 @@ namespace SocietyModule.Tests
             Assert.Contains(" किसान की प्रविष्टि सुरक्षित हो गई है । ", shown);
             DataRow r = Table("select * from FarmerReg where FarmerCode='" + code + "'").Rows[0];
             Assert.Equal(2.0, Convert.ToDouble(r["TotalRakba"]));
-            Assert.Equal(2.0, Convert.ToDouble(r["RakbaOfPaddy"]));
+            Assert.Equal(1.5, Convert.ToDouble(r["RakbaOfPaddy"]));
             Assert.Equal(5000, Convert.ToDouble(r["LoanSociety"]));
             Assert.Equal(2000, Convert.ToDouble(r["LoanJilaSahakariBank"]));
             Assert.Equal(v, Field("select VLocationCode from FarmerCreditBookNo where CreditBookNo='CB80004'"));
