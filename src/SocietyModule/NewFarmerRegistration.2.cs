@@ -847,6 +847,16 @@ namespace SocietyModule
             cCommon.CloseConnection();
         }
 
+        /// <summary>
+        /// Mono's form calls this when it is closed, and so runs every control's Validated (the credit-book
+        /// grid's reads the total area, empty on a new form, and the program ended); .NET validates only the
+        /// active control there, through Validate(true), as this does now.
+        /// </summary>
+        public override bool ValidateChildren()
+        {
+            return Validate(true);
+        }
+
         #region opertio
 
         public bool receivedPaddyFromFarmer(string farmercode)
