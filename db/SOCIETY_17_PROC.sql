@@ -1429,8 +1429,8 @@ VALUES ('2016-11-15 00:00:00', datetime('now', 'localtime', 'start of day', '+90
   datetime('now', 'localtime', 'start of day', '+90 days'));
 INSERT INTO STOCK (Commodity_ID, Commodity_Name, CurrentStock, Opration) VALUES
   ('01', 'Mota', 0, 'Insert'), ('02', 'Patla', 0, 'Insert'), ('03', 'Sarna', 0, 'Insert'), ('04', 'New', 0, 'Insert'), ('05', 'Old', 0, 'Insert'),
-  ('06', 'HDPE', 0, 'Insert'), ('07', 'Jute', 0, 'Insert'), ('08', 'JuteOld', 0, 'Insert'), ('09', 'PDS', 0, 'Insert'), ('10', 'NewWithPaddy', 0, 'Insert'),
-  ('11', 'OldWithPaddy', 0, 'Insert'), ('12', 'HDPEWithPaddy', 0, 'Insert'), ('13', 'JuteWithPaddy', 0, 'Insert'), ('14', 'PDSWithPaddy', 0, 'Insert'),
+  ('06', 'HDPE', 0, 'Insert'), ('07', 'Jute', 0, 'Insert'), ('08', 'JuteOld', 0, 'Insert'), ('09', 'PDS', 0, 'Insert'), ('10', 'HDPEWithPaddy', 0, 'Insert'),
+  ('11', 'JuteWithPaddy', 0, 'Insert'), ('12', 'JuteOldWithPaddy', 0, 'Insert'), ('13', 'PDSWithPaddy', 0, 'Insert'), ('14', 'NewWithPaddy', 0, 'Insert'),
   ('15', 'Jute2012', 0, 'Insert'), ('16', 'Jute2013', 0, 'Insert'), ('17', 'Jute2014', 0, 'Insert'), ('18', 'Jute2015', 0, 'Insert'), ('19', 'Jute2016', 0, 'Insert'),
   ('20', 'MillerOldJute', 0, 'Insert'), ('21', 'Year_1213', 0, 'Insert'), ('22', 'Year_1314', 0, 'Insert'), ('23', 'Year_1415', 0, 'Insert'),
   ('24', 'Year_1516', 0, 'Insert'), ('25', 'Year_1617', 0, 'Insert'), ('26', 'MillOwn', 0, 'Insert');
