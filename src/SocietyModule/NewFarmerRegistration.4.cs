@@ -355,6 +355,7 @@ namespace SocietyModule
                             txtTotalRakaba.Enabled = false;
                             txtRakabaOfPaddy.Enabled = false;
                             groupBox3.Enabled = false;
+                            groupBox4.Enabled = false;
                             txtAdhiyaRakba.Enabled = false;
                             txtAdhiyaOwnerName.Enabled = false;
                             txtAdhiyaVillage.Enabled = false;

@@ -255,7 +255,7 @@ namespace SocietyModule.Tests
         public void AFarmerWhoSoldPaddyOpensWithHisAreasLocked()
         {
             string v = Village("FRMVD");
-            string code = Farmer("10012", v);
+            string code = Farmer("10012", v), other = Farmer("10013", v, "मोहन");
             Db("delete from ReceiptOfPaddy where FarmerCode='" + code + "'");
             Db("insert into ReceiptOfPaddy (ReceiveNo, FarmerCode, opration) values ('RP" + pc + "161790012','" + code + "','Save')");
             Db("update Initial set AveragePaddy=21");  // the society's yield, known from its .EnD data
@@ -268,7 +268,16 @@ namespace SocietyModule.Tests
             Assert.False(Ctl<TextBox>(f, "txtTotalRakaba").Enabled);
             Assert.False(Ctl<TextBox>(f, "txtRakabaOfPaddy").Enabled);
             Assert.False(Ctl<GroupBox>(f, "groupBox3").Enabled);
+            Assert.False(Ctl<GroupBox>(f, "groupBox4").Enabled);
             Assert.True(Ctl<Button>(f, "cmdSave").Enabled);
+            // loaded again from the list, straight after himself or another farmer, his credit books stay locked;
+            // those of a farmer who sold nothing open
+            foreach (string c in new[] { code, other, code })
+            {
+                Ctl<ListBox>(f, "lstFarmerNames").SelectedValue = c;
+                Call(f, "lstFarmerNames_DoubleClick");
+                Assert.Equal(c == other, Ctl<GroupBox>(f, "groupBox4").Enabled);
+            }
         }
 
         [Fact]
