@@ -260,7 +260,8 @@ CREATE TABLE FarmerReg (
   OtherRakba REAL,
   ParatRakba REAL,
   CreditBookNo TEXT COLLATE NOCASE,
-  Loan TEXT COLLATE NOCASE
+  Loan TEXT COLLATE NOCASE,
+  PRIMARY KEY (FarmerCode)
 );
 
 CREATE TABLE FarmerToken (
