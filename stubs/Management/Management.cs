@@ -1,13 +1,11 @@
 // Stand-in for System.Management (WMI), which Mono does not implement: the WMI classes the program reads,
 // answered from this machine. Win32_LogicalDisk "C:" (the system drive) is the file system the program runs
 // from, its VolumeSerialNumber that file system's id (statvfs); Win32_NetworkAdapterConfiguration the network
-// adapters (MACAddress, IPEnabled when an address is bound); Win32_Processor's ProcessorId the processor's
-// identification (MIDR on ARM, CPUID's EDX and EAX from /proc/cpuinfo on x86); Win32_BaseBoard's SerialNumber
-// from /sys/class/dmi. Only the members the program calls; property names match without case, as in WMI.
+// adapters (MACAddress, IPEnabled when an address is bound). Other classes have no instances. Only the members
+// the program calls; property names match without case, as in WMI.
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net.NetworkInformation;
 using Mono.Unix.Native;
@@ -101,46 +99,12 @@ namespace System.Management
                         if (ni.NetworkInterfaceType == NetworkInterfaceType.Loopback) continue;
                         byte[] mac = ni.GetPhysicalAddress().GetAddressBytes();
                         r.Add(new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) {
-                            { "Description", ni.Name },
                             { "MACAddress", mac.Length == 0 ? null : string.Join(":", mac.Select(b => b.ToString("X2"))) },
                             { "IPEnabled", ni.GetIPProperties().UnicastAddresses.Count > 0 } });
                     }
                     break;
-                case "win32_processor":
-                    r.Add(new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) { { "ProcessorId", ProcessorId() } });
-                    break;
-                case "win32_baseboard":
-                    string serial = "/sys/class/dmi/id/board_serial";
-                    if (File.Exists(serial))
-                        r.Add(new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) { { "SerialNumber", Read(serial) } });
-                    break;
             }
             return r;
-        }
-
-        // null where the system does not let this user read it
-        static string Read(string file)
-        {
-            try { return File.ReadAllText(file).Trim(); }
-            catch (UnauthorizedAccessException) { return null; }
-            catch (IOException) { return null; }
-        }
-
-        static string ProcessorId()
-        {
-            string midr = Read("/sys/devices/system/cpu/cpu0/regs/identification/midr_el1");
-            if (midr != null) return Convert.ToUInt64(midr, 16).ToString("X16");
-            // x86: CPUID leaf 1, EDX (the feature flags, named as /proc/cpuinfo names them) then EAX (the signature)
-            Dictionary<string, string> cpu = new Dictionary<string, string>();
-            foreach (string line in File.ReadAllLines("/proc/cpuinfo").TakeWhile(l => l.Trim() != ""))
-                if (line.Contains(':')) cpu[line.Substring(0, line.IndexOf(':')).Trim()] = line.Substring(line.IndexOf(':') + 1).Trim();
-            string[] edx = "fpu vme de pse tsc msr pae mce cx8 apic - sep mtrr pge mca cmov pat pse36 pn clflush - dts acpi mmx fxsr sse sse2 ss ht tm ia64 pbe".Split(' ');
-            string[] flags = cpu["flags"].Split(' ');
-            uint d = 0;
-            for (int i = 0; i < 32; i++) if (flags.Contains(edx[i])) d |= 1u << i;
-            int family = int.Parse(cpu["cpu family"]), model = int.Parse(cpu["model"]), stepping = int.Parse(cpu["stepping"]);
-            uint a = (uint)((stepping & 15) | (model & 15) << 4 | Math.Min(family, 15) << 8 | (model >> 4) << 16 | Math.Max(family - 15, 0) << 20);
-            return d.ToString("X8") + a.ToString("X8");
         }
     }
 }
