@@ -196,6 +196,7 @@ CREATE TABLE FarmerCreditBookNo (
   PRIMARY KEY (FarmerCode, CreditBookNo, VLocationCode)
 );
 
+-- No key: the export writes a farmer's loan, bank-details and deletion rows each as a row of its own.
 CREATE TABLE FarmerReg (
   District TEXT COLLATE NOCASE,
   Society TEXT COLLATE NOCASE,
@@ -260,8 +261,7 @@ CREATE TABLE FarmerReg (
   OtherRakba REAL,
   ParatRakba REAL,
   CreditBookNo TEXT COLLATE NOCASE,
-  Loan TEXT COLLATE NOCASE,
-  PRIMARY KEY (FarmerCode)
+  Loan TEXT COLLATE NOCASE
 );
 
 CREATE TABLE FarmerToken (

@@ -128,12 +128,18 @@ namespace SocietyModule.Tests
         public void TheEnUMadeHereDecryptsToTheCentresData()
         {
             Db("insert into ReceiptOfPaddy (ReceiveNo, FarmerCode, PaddyMotaW, datetimestamp, opration, InternetUpload) values ('RPENU1', 'FC410067020001', 12.4, '" + DateTime.Now + "', 'Save', '')");
+            // a farmer with a society loan and bank details verified in the range: a row of each in the .EnU's FarmerReg
+            Db("insert into FarmerReg (District, Society, FarmerCode, LoanSociety, LoanJilaSahakariBank, AccountNo, VerifyBankDetails, UserID, DateTimeStamp, Opration) " +
+               "values ('41', '410067', 'FC410067020901', 500, 0, '998877', 'YES', 'FARMERREG', '" + DateTime.Now + "', 'Insert')");
             answers.Enqueue(Path.Combine(Out, Pc + ".EnU"));
             new Data.DOpration().dbExport("11/15/2016", DateTime.Now.AddDays(1).ToString("MM/dd/yyyy"));
             Assert.Contains(shown, m => m.Contains(Pc + ".EnU"));
             ralritia.CryptoHelp.DecryptFile(Path.Combine(Out, Pc + ".EnU"), Path.Combine(Dir, "enu.mdb"), "ENCRYPTION_KEY_PLACEHOLDER", null);
             Assert.Equal(Pc, Db("select PC_Id from Initial", "enu.mdb").Rows[0][0]);
             Assert.Equal(12.4, Db("select PaddyMotaW from ReceiptOfPaddy where ReceiveNo = 'RPENU1'", "enu.mdb").Rows[0][0]);
+            DataRow[] farmer = Db("select * from FarmerReg where FarmerCode = 'FC410067020901'", "enu.mdb").Rows.Cast<DataRow>().ToArray();
+            Assert.Contains(farmer, r => r["LoanSociety"].Equals(500.0));
+            Assert.Contains(farmer, r => r["AccountNo"].Equals("998877"));
             // the version row names this machine: its disk's serial and its network card
             DataRow version = Db("select * from Version_Details", "enu.mdb").Rows.Cast<DataRow>().Single();
             Assert.Equal(new Data.DOpration().GetHDSerial(), version["CPU_No"]);
