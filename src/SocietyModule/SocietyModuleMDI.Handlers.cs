@@ -5,11 +5,12 @@ using CrystalDecisions.CrystalReports.Engine;
 
 namespace SocietyModule
 {
-    public partial class SocietyModuleMDI
+    public partial class SocietyModuleMDI : IMessageFilter
     {
         public SocietyModuleMDI()
         {
             InitializeComponent();
+            Application.AddMessageFilter(this);
         }
 
         /// <summary>
@@ -19,6 +20,39 @@ namespace SocietyModule
         {
             frm.MdiParent = this;
             frm.Show();
+        }
+
+        /// <summary>
+        /// A window manager activates the main window when a message box over it closes. Mono then sets the
+        /// window's ActiveControl to the active child anew, which raises Leave on the child's box that still
+        /// holds the focus, and a Leave handler's message comes back at every activation; .NET raises none.
+        /// Under Mono the focus only goes back into the active child, as it was (a disabled window, a message box
+        /// still over it, is left to Mono).
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            const int WM_ACTIVATE = 0x0006;
+            if (m.Msg == WM_ACTIVATE && m.WParam != IntPtr.Zero && Enabled && ActiveMdiChild != null && ActiveControl == ActiveMdiChild
+                && Type.GetType("Mono.Runtime") != null)
+            {
+                ActiveMdiChild.Focus();
+                return;
+            }
+            base.WndProc(ref m);
+        }
+
+        /// <summary>
+        /// Mono's text box takes the focus twice on one click (TextBox.WndProc, then Control.WmLButtonDown): when
+        /// a child form's Leave handler shows a message and puts the focus back into its box, the second raises
+        /// Leave once more and the message comes again. A click on a child's text box takes the focus once here,
+        /// and goes no further when a Leave handler kept the focus elsewhere, as .NET's text box does.
+        /// </summary>
+        public bool PreFilterMessage(ref Message m)
+        {
+            const int WM_LBUTTONDOWN = 0x0201;
+            Control box = m.Msg == WM_LBUTTONDOWN ? Control.FromHandle(m.HWnd) : null;
+            return box != null && box.GetType() == typeof(TextBox) && !box.Focused && box.FindForm() != null
+                && box.FindForm().MdiParent == this && !box.Focus();
         }
 
         /// <summary>

@@ -222,6 +222,29 @@ namespace SocietyModule.Tests
         }
 
         [Fact]
+        public void ATakenMembershipNumbersMessageComesOnceAndLeavesTheFocusInItsBox()
+        {
+            string v = Village("FRMVF");
+            Farmer("10014", v);
+            SocietyModuleMDI mdi = new SocietyModuleMDI();
+            mdi.Show();
+            Ctl<ToolStripMenuItem>(mdi, "नयToolStripMenuItem7").PerformClick();
+            NewFarmerRegistration f = mdi.MdiChildren.OfType<NewFarmerRegistration>().Single();
+            Pick(f, "cmbVillage", v);
+            Call(f, "cmdNew_Click");
+            TextBox member = Ctl<TextBox>(f, "txtSocietyMembershipNo"), name = Ctl<TextBox>(f, "txtFarmerName");
+            member.Focus();
+            member.Text = "M10014";
+            // a click into the name box, as the message loop hands it on
+            Message click = Message.Create(name.Handle, 0x0201, (IntPtr)1, IntPtr.Zero);
+            if (!mdi.PreFilterMessage(ref click)) typeof(TextBox).GetMethod("WndProc", Any).Invoke(name, new object[] { click });
+            // the main window activated again, as a window manager does when the message box over it closes
+            typeof(Form).GetMethod("WndProc", Any).Invoke(mdi, new object[] { Message.Create(mdi.Handle, 0x0006, (IntPtr)1, IntPtr.Zero) });
+            Assert.Single(shown, m => m.StartsWith("प्रविष्ट सोसईटी सदस्यता नं पहले ही"));
+            Assert.Same(member, f.ActiveControl);
+        }
+
+        [Fact]
         public void UpdateAFarmersLandAndCreditBooks()
         {
             string v = Village("FRMV2");
