@@ -54,9 +54,7 @@ namespace Data
                     Verify = dr["Verify"].ToString();
 				}
 			}
-			// This runs outside the null check, so a null DataSet from SelectinDataSet throws here
-			// instead of returning with found false.
-			dataobj.Dispose();
+			if (dataobj != null) dataobj.Dispose();
 		
 		}
 		/// <summary>
@@ -186,35 +184,26 @@ namespace Data
 
 			// Names that match no column are dropped without notice, and the match is
 			// case-sensitive.
+			db.DbParameters.Clear();
+			query = "";
 			for(int j=0;j<s1.Length;j++)
 			{
-				// query is a field and is never reset, so a second call on the same object adds to
-				// the SET list from the call before.
-				if(s1[j].Equals("PC_ID")) query = query +  s1[j] + " = @PC_ID,";
-				if(s1[j].Equals("DateofEntry")) query = query +  s1[j] + " = @DateofEntry,";
-				if(s1[j].Equals("CreditAmount")) query = query +  s1[j] + " = @CreditAmount,";
-				if(s1[j].Equals("DebitAmount")) query = query +  s1[j] + " = @DebitAmount,";
-				if(s1[j].Equals("DateTimeStamp")) query = query +  s1[j] + " = @DateTimeStamp,";
-				if(s1[j].Equals("Operation")) query = query +  s1[j] + " = @Operation,";
-				if(s1[j].Equals("Locked")) query = query +  s1[j] + " = @Locked,";
-				if(s1[j].Equals("Verify")) query = query +  s1[j] + " = @Verify,";
+				// query is a field and is cleared above, so each call builds its own SET list.
+				if(s1[j].Equals("PC_ID")) { query = query +  s1[j] + " = @PC_ID,"; db.DbParameters.Add("@PC_ID", PC_ID); }
+				if(s1[j].Equals("DateofEntry")) { query = query +  s1[j] + " = @DateofEntry,"; db.DbParameters.Add("@DateofEntry", DateofEntry); }
+				if(s1[j].Equals("CreditAmount")) { query = query +  s1[j] + " = @CreditAmount,"; db.DbParameters.Add("@CreditAmount", CreditAmount); }
+				if(s1[j].Equals("DebitAmount")) { query = query +  s1[j] + " = @DebitAmount,"; db.DbParameters.Add("@DebitAmount", DebitAmount); }
+				if(s1[j].Equals("DateTimeStamp")) { query = query +  s1[j] + " = @DateTimeStamp,"; db.DbParameters.Add("@DateTimeStamp", DateTimeStamp); }
+				if(s1[j].Equals("Operation")) { query = query +  s1[j] + " = @Operation,"; db.DbParameters.Add("@Operation", Operation); }
+				if(s1[j].Equals("Locked")) { query = query +  s1[j] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
+				if(s1[j].Equals("Verify")) { query = query +  s1[j] + " = @Verify,"; db.DbParameters.Add("@Verify", Verify); }
 			}
 
-			// Removes the last comma. If no name matched and query was empty, Substring(0, -1)
-			// throws.
+			// Removes the last comma. If no name matched, nothing is updated and 0 is returned.
+			if (query.Length == 0) return 0;
 			query = query.Substring(0,query.Length-1);			
 			 string strsql = "update AmtVerifyStatus set " + query + " where PC_ID =@PC_ID";
-            // Every parameter is added even when its column is not in the SET list, so the query
-            // keeps all the placeholders it might use.
-            db.DbParameters.Clear();
-            db.DbParameters.Add("@PC_ID",PC_ID);
-            db.DbParameters.Add("@DateofEntry",DateofEntry);
-            db.DbParameters.Add("@CreditAmount",CreditAmount);
-            db.DbParameters.Add("@DebitAmount",DebitAmount);
-            db.DbParameters.Add("@DateTimeStamp",DateTimeStamp);
-            db.DbParameters.Add("@Operation",Operation);
-            db.DbParameters.Add("@Locked",Locked);
-            db.DbParameters.Add("@Verify",Verify);
+            db.DbParameters.Add("@PC_ID", PC_ID);
              db.Query = strsql;
 			int i2 = db.ExecuteNonQuery();
 			return i2;
