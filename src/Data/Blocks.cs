@@ -54,7 +54,7 @@ namespace Data
                      Tahsil_ID = Dr["Tahsil_ID"].ToString();
                  }
              }
-             Ds.Dispose();
+             if (Ds != null) Ds.Dispose();
           }//select()
           public DataSet selectAny(string selectstatement)
           {
@@ -117,7 +117,7 @@ namespace Data
 
           public int update()
           {
-           string updatestatement="update Blocks set ID= ?,District_ID= ?,SubDivision_ID= ?,Block_ID= ?,Block_Name= ?,Block_Name_En= ?,Tahsil_ID= ? where District_ID = ?" ;
+           string updatestatement="update Blocks set ID= ?,District_ID= ?,SubDivision_ID= ?,Block_ID= ?,Block_Name= ?,Block_Name_En= ?,Tahsil_ID= ? where ID = ?" ;
 
            db.DbParameters.Clear();
           db.DbParameters.Add("@ID", ID);
@@ -127,7 +127,7 @@ namespace Data
           db.DbParameters.Add("@Block_Name", Block_Name);
           db.DbParameters.Add("@Block_Name_En", Block_Name_En);
           db.DbParameters.Add("@Tahsil_ID", Tahsil_ID);
-          db.DbParameters.Add("@District_ID", District_ID);
+          db.DbParameters.Add("@ID", ID);
 
            db.Query = updatestatement ;
 
@@ -137,29 +137,24 @@ namespace Data
           {
 
            string[] s=str.Split(',');
+           query = "";
+           db.DbParameters.Clear();
 
             for(int i = 0;i<s.Length;i++)
            {
-            if(s[i].Equals("ID"))query = query + s[i] + " = ?,";
-if(s[i].Equals("District_ID"))query = query + s[i] + " = ?,";
-if(s[i].Equals("SubDivision_ID"))query = query + s[i] + " = ?,";
-if(s[i].Equals("Block_ID"))query = query + s[i] + " = ?,";
-if(s[i].Equals("Block_Name"))query = query + s[i] + " = ?,";
-if(s[i].Equals("Block_Name_En"))query = query + s[i] + " = ?,";
-if(s[i].Equals("Tahsil_ID"))query = query + s[i] + " = ?,";
+            if(s[i].Equals("ID")){query = query + s[i] + " = ?,"; db.DbParameters.Add("@ID", ID);}
+if(s[i].Equals("District_ID")){query = query + s[i] + " = ?,"; db.DbParameters.Add("@District_ID", District_ID);}
+if(s[i].Equals("SubDivision_ID")){query = query + s[i] + " = ?,"; db.DbParameters.Add("@SubDivision_ID", SubDivision_ID);}
+if(s[i].Equals("Block_ID")){query = query + s[i] + " = ?,"; db.DbParameters.Add("@Block_ID", Block_ID);}
+if(s[i].Equals("Block_Name")){query = query + s[i] + " = ?,"; db.DbParameters.Add("@Block_Name", Block_Name);}
+if(s[i].Equals("Block_Name_En")){query = query + s[i] + " = ?,"; db.DbParameters.Add("@Block_Name_En", Block_Name_En);}
+if(s[i].Equals("Tahsil_ID")){query = query + s[i] + " = ?,"; db.DbParameters.Add("@Tahsil_ID", Tahsil_ID);}
          }//for(int i = 0;i<s.Length;i++)
+         if (query.Length == 0) return 0;
          query = query.Substring(0,query.Length-1);   
-		   string updatestatement= "update Blocks set " + query + " where District_ID = ?";
+		   string updatestatement= "update Blocks set " + query + " where ID = ?";
 
-           db.DbParameters.Clear();
           db.DbParameters.Add("@ID", ID);
-          db.DbParameters.Add("@District_ID", District_ID);
-          db.DbParameters.Add("@SubDivision_ID", SubDivision_ID);
-          db.DbParameters.Add("@Block_ID", Block_ID);
-          db.DbParameters.Add("@Block_Name", Block_Name);
-          db.DbParameters.Add("@Block_Name_En", Block_Name_En);
-          db.DbParameters.Add("@Tahsil_ID", Tahsil_ID);
-          db.DbParameters.Add("@District_ID", District_ID);
 
            db.Query = updatestatement ;
 
@@ -168,10 +163,10 @@ if(s[i].Equals("Tahsil_ID"))query = query + s[i] + " = ?,";
 
           public int delete()
           {
-           string deletestatement=" delete from Blocks where District_ID = ?" ;
+           string deletestatement=" delete from Blocks where ID = ?" ;
 
            db.DbParameters.Clear();
-            db.DbParameters.Add("@District_ID", District_ID );
+            db.DbParameters.Add("@ID", ID );
 
            db.Query = deletestatement;
            return db.ExecuteNonQuery();
