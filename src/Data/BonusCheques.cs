@@ -96,7 +96,7 @@ namespace Data
                     BonusCertificateIssued = dr["BonusCertificateIssued"].ToString();
                 }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
 
 
@@ -272,61 +272,42 @@ namespace Data
             }
 
 
+            db.DbParameters.Clear();
+            this.query = "";
             for (int i = 0; i < strary.Length; i++)
             {
 
-                if (strary[i].Equals("ChequeId")) this.query += strary[i] + " = @ChequeId,";
-                if (strary[i].Equals("FarmerCode")) this.query += strary[i] + " = @FarmerCode,";
-                if (strary[i].Equals("SocietyId")) this.query += strary[i] + " = @SocietyId,";
-                if (strary[i].Equals("AccountNo")) this.query += strary[i] + " = @AccountNo,";
-                if (strary[i].Equals("ChequeDate")) this.query += strary[i] + " = @ChequeDate,";
-                if (strary[i].Equals("TotalQty")) this.query += strary[i] + " = @TotalQty,";
-                if (strary[i].Equals("ChequeAmount")) this.query += strary[i] + " = @ChequeAmount,";
-                if (strary[i].Equals("ChequeFavourOf")) this.query += strary[i] + " = @ChequeFavourOf,";
-                if (strary[i].Equals("KharifYear")) this.query += strary[i] + " = @KharifYear,";
-                if (strary[i].Equals("LastUpdate")) this.query += strary[i] + " = @LastUpdate,";
-                if (strary[i].Equals("Datetimestamp")) this.query += strary[i] + " = @Datetimestamp,";
-                if (strary[i].Equals("Locked")) this.query += strary[i] + " = @Locked,";
-                if (strary[i].Equals("UserId")) this.query += strary[i] + " = @UserId,";
-                if (strary[i].Equals("Operation")) this.query += strary[i] + " = @Operation,";
-                if (strary[i].Equals("Transferred")) this.query += strary[i] + " = @Transferred,";
-                if (strary[i].Equals("AmountInWords")) this.query += strary[i] + " = @AmountInWords,";
-                if (strary[i].Equals("InternetUpload")) this.query += strary[i] + " = @InternetUpload,";
-                if (strary[i].Equals("ModeOfPayment")) this.query += strary[i] + " = @ModeOfPayment,";
-                if (strary[i].Equals("VLocationCode")) this.query += strary[i] + " = @VLocationCode,";
-                if (strary[i].Equals("TotalAmount")) this.query += strary[i] + " = @TotalAmount,";
-                if (strary[i].Equals("TotalAmountInWords")) this.query += strary[i] + " = @TotalAmountInWords,";
-                if (strary[i].Equals("SecondPayment")) this.query += strary[i] + " = @SecondPayment,";
-                if (strary[i].Equals("SecondModeOfPayment")) this.query += strary[i] + " = @SecondModeOfPayment,";
+                if (strary[i].Equals("ChequeId")) { this.query += strary[i] + " = @ChequeId,"; db.DbParameters.Add("@ChequeId", ChequeId); }
+                if (strary[i].Equals("FarmerCode")) { this.query += strary[i] + " = @FarmerCode,"; db.DbParameters.Add("@FarmerCode", FarmerCode); }
+                if (strary[i].Equals("SocietyId")) { this.query += strary[i] + " = @SocietyId,"; db.DbParameters.Add("@SocietyId", SocietyId); }
+                if (strary[i].Equals("AccountNo")) { this.query += strary[i] + " = @AccountNo,"; db.DbParameters.Add("@AccountNo", AccountNo); }
+                if (strary[i].Equals("ChequeDate")) { this.query += strary[i] + " = @ChequeDate,"; db.DbParameters.Add("@ChequeDate", ChequeDate); }
+                if (strary[i].Equals("TotalQty")) { this.query += strary[i] + " = @TotalQty,"; db.DbParameters.Add("@TotalQty", TotalQty); }
+                if (strary[i].Equals("ChequeAmount")) { this.query += strary[i] + " = @ChequeAmount,"; db.DbParameters.Add("@ChequeAmount", ChequeAmount); }
+                if (strary[i].Equals("ChequeFavourOf")) { this.query += strary[i] + " = @ChequeFavourOf,"; db.DbParameters.Add("@ChequeFavourOf", ChequeFavourOf); }
+                if (strary[i].Equals("KharifYear")) { this.query += strary[i] + " = @KharifYear,"; db.DbParameters.Add("@KharifYear", KharifYear); }
+                if (strary[i].Equals("LastUpdate")) { this.query += strary[i] + " = @LastUpdate,"; db.DbParameters.Add("@LastUpdate", LastUpdate); }
+                if (strary[i].Equals("Datetimestamp")) { this.query += strary[i] + " = @Datetimestamp,"; db.DbParameters.Add("@Datetimestamp", Datetimestamp); }
+                if (strary[i].Equals("Locked")) { this.query += strary[i] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
+                if (strary[i].Equals("UserId")) { this.query += strary[i] + " = @UserId,"; db.DbParameters.Add("@UserId", UserId); }
+                if (strary[i].Equals("Operation")) { this.query += strary[i] + " = @Operation,"; db.DbParameters.Add("@Operation", Operation); }
+                if (strary[i].Equals("Transferred")) { this.query += strary[i] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
+                if (strary[i].Equals("AmountInWords")) { this.query += strary[i] + " = @AmountInWords,"; db.DbParameters.Add("@AmountInWords", AmountInWords); }
+                if (strary[i].Equals("InternetUpload")) { this.query += strary[i] + " = @InternetUpload,"; db.DbParameters.Add("@InternetUpload", InternetUpload); }
+                if (strary[i].Equals("ModeOfPayment")) { this.query += strary[i] + " = @ModeOfPayment,"; db.DbParameters.Add("@ModeOfPayment", ModeOfPayment); }
+                if (strary[i].Equals("VLocationCode")) { this.query += strary[i] + " = @VLocationCode,"; db.DbParameters.Add("@VLocationCode", VLocationCode); }
+                if (strary[i].Equals("TotalAmount")) { this.query += strary[i] + " = @TotalAmount,"; db.DbParameters.Add("@TotalAmount", TotalAmount); }
+                if (strary[i].Equals("TotalAmountInWords")) { this.query += strary[i] + " = @TotalAmountInWords,"; db.DbParameters.Add("@TotalAmountInWords", TotalAmountInWords); }
+                if (strary[i].Equals("SecondPayment")) { this.query += strary[i] + " = @SecondPayment,"; db.DbParameters.Add("@SecondPayment", SecondPayment); }
+                if (strary[i].Equals("SecondModeOfPayment")) { this.query += strary[i] + " = @SecondModeOfPayment,"; db.DbParameters.Add("@SecondModeOfPayment", SecondModeOfPayment); }
 
             }
+            if (this.query.Length == 0) return 0;
             this.query = this.query.Substring(0, this.query.Length - 1);
 
             String strquery = "update BonusCheques set " + this.query + " where ChequeId =@ChequeId And FarmerCode =@FarmerCode";
-            db.DbParameters.Clear();
-            db.DbParameters.Add("@ChequeId", ChequeId);
-            db.DbParameters.Add("@FarmerCode", FarmerCode);
-            db.DbParameters.Add("@SocietyId", SocietyId);
-            db.DbParameters.Add("@AccountNo", AccountNo);
-            db.DbParameters.Add("@ChequeDate", ChequeDate);
-            db.DbParameters.Add("@TotalQty", TotalQty);
-            db.DbParameters.Add("@ChequeAmount", ChequeAmount);
-            db.DbParameters.Add("@ChequeFavourOf", ChequeFavourOf);
-            db.DbParameters.Add("@KharifYear", KharifYear);
-            db.DbParameters.Add("@LastUpdate", LastUpdate);
-            db.DbParameters.Add("@Datetimestamp", Datetimestamp);
-            db.DbParameters.Add("@Locked", Locked);
-            db.DbParameters.Add("@UserId", UserId);
-            db.DbParameters.Add("@Operation", Operation);
-            db.DbParameters.Add("@Transferred", Transferred);
-            db.DbParameters.Add("@AmountInWords", AmountInWords);
-            db.DbParameters.Add("@InternetUpload", InternetUpload);
-            db.DbParameters.Add("@ModeOfPayment", ModeOfPayment);
-            db.DbParameters.Add("@VLocationCode", VLocationCode);
-            db.DbParameters.Add("@TotalAmount", TotalAmount);
-            db.DbParameters.Add("@TotalAmountInWords", TotalAmountInWords);
-            db.DbParameters.Add("@SecondPayment", SecondPayment);
-            db.DbParameters.Add("@SecondModeOfPayment", SecondModeOfPayment);
+            if (this.query.IndexOf("@ChequeId") < 0) db.DbParameters.Add("@ChequeId", ChequeId);
+            if (this.query.IndexOf("@FarmerCode") < 0) db.DbParameters.Add("@FarmerCode", FarmerCode);
             db.Query = strquery;
 
 
