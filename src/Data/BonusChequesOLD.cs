@@ -77,7 +77,7 @@ namespace Data
                     VLocationCode = dr["VLocationCode"].ToString();
                 }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
 
         public DataSet select(string where)
@@ -240,50 +240,36 @@ namespace Data
 
 			}
 			
+			db.DbParameters.Clear();
+			query = "";
 			for(int i1=0;i1<strArr.Length;i1++)
 			{
-				if(strArr[i1].Equals("ChequeId"))query = query+strArr[i1]+" = @ChequeId,";
-				if(strArr[i1].Equals("FarmerCode"))query = query+strArr[i1]+" = @FarmerCode,";
-				if(strArr[i1].Equals("SocietyId"))query = query+strArr[i1]+" = @SocietyId,";
-				if(strArr[i1].Equals("AccountNo"))query = query+strArr[i1]+" = @AccountNo,";
-				if(strArr[i1].Equals("ChequeDate"))query = query+strArr[i1]+" = @ChequeDate,";
-				if(strArr[i1].Equals("TotalQty"))query = query+strArr[i1]+" = @TotalQty,";
-				if(strArr[i1].Equals("ChequeAmount"))query = query+strArr[i1]+" = @ChequeAmount,";
-				if(strArr[i1].Equals("ChequeFavourOf"))query = query+strArr[i1]+" = @ChequeFavourOf,";
-				if(strArr[i1].Equals("KharifYear"))query = query+strArr[i1]+" = @KharifYear,";
-				if(strArr[i1].Equals("LastUpdate"))query = query+strArr[i1]+" = @LastUpdate,";
-				if(strArr[i1].Equals("Datetimestamp"))query = query+strArr[i1]+" = @Datetimestamp,";
-				if(strArr[i1].Equals("Locked"))query = query+strArr[i1]+" = @Locked,";
-				if(strArr[i1].Equals("UserId"))query = query+strArr[i1]+" = @UserId,";
-				if(strArr[i1].Equals("Operation"))query = query+strArr[i1]+" = @Operation,";
-				if(strArr[i1].Equals("Transferred"))query = query+strArr[i1]+" = @Transferred,";
-				if(strArr[i1].Equals("AmountInWords"))query = query+strArr[i1]+" = @AmountInWords,";
-				if(strArr[i1].Equals("InternetUpload"))query = query+strArr[i1]+" = @InternetUpload,";
-                if (strArr[i1].Equals("ModeOfPayment")) query = query + strArr[i1] + " = @ModeOfPayment,";
+				if(strArr[i1].Equals("ChequeId")) { query = query+strArr[i1]+" = @ChequeId,"; db.DbParameters.Add("@ChequeId", ChequeId); }
+				if(strArr[i1].Equals("FarmerCode")) { query = query+strArr[i1]+" = @FarmerCode,"; db.DbParameters.Add("@FarmerCode", FarmerCode); }
+				if(strArr[i1].Equals("SocietyId")) { query = query+strArr[i1]+" = @SocietyId,"; db.DbParameters.Add("@SocietyId", SocietyId); }
+				if(strArr[i1].Equals("AccountNo")) { query = query+strArr[i1]+" = @AccountNo,"; db.DbParameters.Add("@AccountNo", AccountNo); }
+				if(strArr[i1].Equals("ChequeDate")) { query = query+strArr[i1]+" = @ChequeDate,"; db.DbParameters.Add("@ChequeDate", ChequeDate); }
+				if(strArr[i1].Equals("TotalQty")) { query = query+strArr[i1]+" = @TotalQty,"; db.DbParameters.Add("@TotalQty", TotalQty); }
+				if(strArr[i1].Equals("ChequeAmount")) { query = query+strArr[i1]+" = @ChequeAmount,"; db.DbParameters.Add("@ChequeAmount", ChequeAmount); }
+				if(strArr[i1].Equals("ChequeFavourOf")) { query = query+strArr[i1]+" = @ChequeFavourOf,"; db.DbParameters.Add("@ChequeFavourOf", ChequeFavourOf); }
+				if(strArr[i1].Equals("KharifYear")) { query = query+strArr[i1]+" = @KharifYear,"; db.DbParameters.Add("@KharifYear", KharifYear); }
+				if(strArr[i1].Equals("LastUpdate")) { query = query+strArr[i1]+" = @LastUpdate,"; db.DbParameters.Add("@LastUpdate", LastUpdate); }
+				if(strArr[i1].Equals("Datetimestamp")) { query = query+strArr[i1]+" = @Datetimestamp,"; db.DbParameters.Add("@Datetimestamp", Datetimestamp); }
+				if(strArr[i1].Equals("Locked")) { query = query+strArr[i1]+" = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
+				if(strArr[i1].Equals("UserId")) { query = query+strArr[i1]+" = @UserId,"; db.DbParameters.Add("@UserId", UserId); }
+				if(strArr[i1].Equals("Operation")) { query = query+strArr[i1]+" = @Operation,"; db.DbParameters.Add("@Operation", Operation); }
+				if(strArr[i1].Equals("Transferred")) { query = query+strArr[i1]+" = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
+				if(strArr[i1].Equals("AmountInWords")) { query = query+strArr[i1]+" = @AmountInWords,"; db.DbParameters.Add("@AmountInWords", AmountInWords); }
+				if(strArr[i1].Equals("InternetUpload")) { query = query+strArr[i1]+" = @InternetUpload,"; db.DbParameters.Add("@InternetUpload", InternetUpload); }
+                if (strArr[i1].Equals("ModeOfPayment")) { query = query + strArr[i1] + " = @ModeOfPayment,"; db.DbParameters.Add("@ModeOfPayment", ModeOfPayment); }
 			}
+			if (query.Length == 0) return 0;
 			length = query.Length;
 			query = query.Substring(0,length-1);
 			
 			string updateString = "update BonusCheques set "+query+" where ChequeId =@ChequeId And FarmerCode =@FarmerCode";
-			db.DbParameters.Clear();
-			db.DbParameters.Add("@ChequeId",ChequeId);
-			db.DbParameters.Add("@FarmerCode",FarmerCode);
-			db.DbParameters.Add("@SocietyId",SocietyId);
-			db.DbParameters.Add("@AccountNo",AccountNo);
-			db.DbParameters.Add("@ChequeDate",ChequeDate);
-			db.DbParameters.Add("@TotalQty",TotalQty);
-			db.DbParameters.Add("@ChequeAmount",ChequeAmount);
-			db.DbParameters.Add("@ChequeFavourOf",ChequeFavourOf);
-			db.DbParameters.Add("@KharifYear",KharifYear);
-			db.DbParameters.Add("@LastUpdate",LastUpdate);
-			db.DbParameters.Add("@Datetimestamp",Datetimestamp);
-			db.DbParameters.Add("@Locked",Locked);
-			db.DbParameters.Add("@UserId",UserId);
-			db.DbParameters.Add("@Operation",Operation);
-			db.DbParameters.Add("@Transferred",Transferred);
-			db.DbParameters.Add("@AmountInWords",AmountInWords);
-			db.DbParameters.Add("@InternetUpload",InternetUpload);
-            db.DbParameters.Add("@ModeOfPayment", ModeOfPayment);
+			if (query.IndexOf("@ChequeId") < 0) db.DbParameters.Add("@ChequeId", ChequeId);
+			if (query.IndexOf("@FarmerCode") < 0) db.DbParameters.Add("@FarmerCode", FarmerCode);
 			db.Query = updateString;
 			return db.ExecuteNonQuery();
 		}
