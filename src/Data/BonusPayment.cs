@@ -278,35 +278,38 @@ namespace Data
             }
 
 
+            db.DbParameters.Clear();
+            query = "";
             for (i = 0; i < tokenArray.Length; i++)
             {
 
-                if (tokenArray[i].Equals("ReceiptNo")) query = query + tokenArray[i] + " = @ReceiptNo,";
-                if (tokenArray[i].Equals("FarmerCode")) query = query + tokenArray[i] + " = @FarmerCode,";
-                if (tokenArray[i].Equals("FarmerName")) query = query + tokenArray[i] + " = @FarmerName,";
-                if (tokenArray[i].Equals("Father_HusbandName")) query = query + tokenArray[i] + " = @Father_HusbandName,";
-                if (tokenArray[i].Equals("DateOfPurchase")) query = query + tokenArray[i] + " = @DateOfPurchase,";
-                if (tokenArray[i].Equals("PaddyMotaW")) query = query + tokenArray[i] + " = @PaddyMotaW,";
-                if (tokenArray[i].Equals("PaddyPatlaW")) query = query + tokenArray[i] + " = @PaddyPatlaW,";
-                if (tokenArray[i].Equals("PaddySarnaW")) query = query + tokenArray[i] + " = @PaddySarnaW,";
-                if (tokenArray[i].Equals("TotalPaddyQuantity")) query = query + tokenArray[i] + " = @TotalPaddyQuantity,";
-                if (tokenArray[i].Equals("TotalBonusAmount")) query = query + tokenArray[i] + " = @TotalBonusAmount,";
-                if (tokenArray[i].Equals("FirstPaymentAmount")) query = query + tokenArray[i] + " = @FirstPaymentAmount,";
-                if (tokenArray[i].Equals("SecondPaymentAmount")) query = query + tokenArray[i] + " = @SecondPaymentAmount,";
-                if (tokenArray[i].Equals("BonusCertificateIssued")) query = query + tokenArray[i] + " = @BonusCertificateIssued,";
-                if (tokenArray[i].Equals("FirstPaymentPaid")) query = query + tokenArray[i] + " = @FirstPaymentPaid,";
-                if (tokenArray[i].Equals("SecondPaymentPaid")) query = query + tokenArray[i] + " = @SecondPaymentPaid,";
-                if (tokenArray[i].Equals("District_ID")) query = query + tokenArray[i] + " = @District_ID,";
-                if (tokenArray[i].Equals("SocietyCode")) query = query + tokenArray[i] + " = @SocietyCode,";
-                if (tokenArray[i].Equals("PC_ID")) query = query + tokenArray[i] + " = @PC_ID,";
-                if (tokenArray[i].Equals("DateTimeStamp")) query = query + tokenArray[i] + " = @DateTimeStamp,";
-                if (tokenArray[i].Equals("Operation")) query = query + tokenArray[i] + " = @Operation,";
-                if (tokenArray[i].Equals("Locked")) query = query + tokenArray[i] + " = @Locked,";
-                if (tokenArray[i].Equals("Transferred")) query = query + tokenArray[i] + " = @Transferred,";
-                if (tokenArray[i].Equals("UserID")) query = query + tokenArray[i] + " = @UserID,";
+                if (tokenArray[i].Equals("ReceiptNo")) { query = query + tokenArray[i] + " = @ReceiptNo,"; db.DbParameters.Add("@ReceiptNo", ReceiptNo); }
+                if (tokenArray[i].Equals("FarmerCode")) { query = query + tokenArray[i] + " = @FarmerCode,"; db.DbParameters.Add("@FarmerCode", FarmerCode); }
+                if (tokenArray[i].Equals("FarmerName")) { query = query + tokenArray[i] + " = @FarmerName,"; db.DbParameters.Add("@FarmerName", FarmerName); }
+                if (tokenArray[i].Equals("Father_HusbandName")) { query = query + tokenArray[i] + " = @Father_HusbandName,"; db.DbParameters.Add("@Father_HusbandName", Father_HusbandName); }
+                if (tokenArray[i].Equals("DateOfPurchase")) { query = query + tokenArray[i] + " = @DateOfPurchase,"; db.DbParameters.Add("@DateOfPurchase", DateOfPurchase); }
+                if (tokenArray[i].Equals("PaddyMotaW")) { query = query + tokenArray[i] + " = @PaddyMotaW,"; db.DbParameters.Add("@PaddyMotaW", PaddyMotaW); }
+                if (tokenArray[i].Equals("PaddyPatlaW")) { query = query + tokenArray[i] + " = @PaddyPatlaW,"; db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW); }
+                if (tokenArray[i].Equals("PaddySarnaW")) { query = query + tokenArray[i] + " = @PaddySarnaW,"; db.DbParameters.Add("@PaddySarnaW", PaddySarnaW); }
+                if (tokenArray[i].Equals("TotalPaddyQuantity")) { query = query + tokenArray[i] + " = @TotalPaddyQuantity,"; db.DbParameters.Add("@TotalPaddyQuantity", TotalPaddyQuantity); }
+                if (tokenArray[i].Equals("TotalBonusAmount")) { query = query + tokenArray[i] + " = @TotalBonusAmount,"; db.DbParameters.Add("@TotalBonusAmount", TotalBonusAmount); }
+                if (tokenArray[i].Equals("FirstPaymentAmount")) { query = query + tokenArray[i] + " = @FirstPaymentAmount,"; db.DbParameters.Add("@FirstPaymentAmount", FirstPaymentAmount); }
+                if (tokenArray[i].Equals("SecondPaymentAmount")) { query = query + tokenArray[i] + " = @SecondPaymentAmount,"; db.DbParameters.Add("@SecondPaymentAmount", SecondPaymentAmount); }
+                if (tokenArray[i].Equals("BonusCertificateIssued")) { query = query + tokenArray[i] + " = @BonusCertificateIssued,"; db.DbParameters.Add("@BonusCertificateIssued", BonusCertificateIssued); }
+                if (tokenArray[i].Equals("FirstPaymentPaid")) { query = query + tokenArray[i] + " = @FirstPaymentPaid,"; db.DbParameters.Add("@FirstPaymentPaid", FirstPaymentPaid); }
+                if (tokenArray[i].Equals("SecondPaymentPaid")) { query = query + tokenArray[i] + " = @SecondPaymentPaid,"; db.DbParameters.Add("@SecondPaymentPaid", SecondPaymentPaid); }
+                if (tokenArray[i].Equals("District_ID")) { query = query + tokenArray[i] + " = @District_ID,"; db.DbParameters.Add("@District_ID", District_ID); }
+                if (tokenArray[i].Equals("SocietyCode")) { query = query + tokenArray[i] + " = @SocietyCode,"; db.DbParameters.Add("@SocietyCode", SocietyCode); }
+                if (tokenArray[i].Equals("PC_ID")) { query = query + tokenArray[i] + " = @PC_ID,"; db.DbParameters.Add("@PC_ID", PC_ID); }
+                if (tokenArray[i].Equals("DateTimeStamp")) { query = query + tokenArray[i] + " = @DateTimeStamp,"; db.DbParameters.Add("@DateTimeStamp", DateTimeStamp); }
+                if (tokenArray[i].Equals("Operation")) { query = query + tokenArray[i] + " = @Operation,"; db.DbParameters.Add("@Operation", Operation); }
+                if (tokenArray[i].Equals("Locked")) { query = query + tokenArray[i] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
+                if (tokenArray[i].Equals("Transferred")) { query = query + tokenArray[i] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
+                if (tokenArray[i].Equals("UserID")) { query = query + tokenArray[i] + " = @UserID,"; db.DbParameters.Add("@UserID", UserID); }
             }
 
 
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
 
 
@@ -314,32 +317,9 @@ namespace Data
 
             int recordsAffected = 0;
 
-            db.DbParameters.Clear();
 
 
             db.DbParameters.Add("@ReceiptNo", ReceiptNo);
-            db.DbParameters.Add("@FarmerCode", FarmerCode);
-            db.DbParameters.Add("@FarmerName", FarmerName);
-            db.DbParameters.Add("@Father_HusbandName", Father_HusbandName);
-            db.DbParameters.Add("@DateOfPurchase", DateOfPurchase);
-            db.DbParameters.Add("@PaddyMotaW", PaddyMotaW);
-            db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW);
-            db.DbParameters.Add("@PaddySarnaW", PaddySarnaW);
-            db.DbParameters.Add("@TotalPaddyQuantity", TotalPaddyQuantity);
-            db.DbParameters.Add("@TotalBonusAmount", TotalBonusAmount);
-            db.DbParameters.Add("@FirstPaymentAmount", FirstPaymentAmount);
-            db.DbParameters.Add("@SecondPaymentAmount", SecondPaymentAmount);
-            db.DbParameters.Add("@BonusCertificateIssued", BonusCertificateIssued);
-            db.DbParameters.Add("@FirstPaymentPaid", FirstPaymentPaid);
-            db.DbParameters.Add("@SecondPaymentPaid", SecondPaymentPaid);
-            db.DbParameters.Add("@District_ID", District_ID);
-            db.DbParameters.Add("@SocietyCode", SocietyCode);
-            db.DbParameters.Add("@PC_ID", PC_ID);
-            db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
-            db.DbParameters.Add("@Operation", Operation);
-            db.DbParameters.Add("@Locked", Locked);
-            db.DbParameters.Add("@Transferred", Transferred);
-            db.DbParameters.Add("@UserID", UserID);
 
 
             db.Query = myupdateQuery;
