@@ -60,7 +60,7 @@ namespace Data
                     Transferred = row["Transferred"].ToString();
                 }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }//Function ends
 
 public  DataSet select(string where)
@@ -207,32 +207,26 @@ public  DataSet select(string where)
                 str = str1;
                 o++;
             }//While ends here
+            db.DbParameters.Clear();
+            query = "";
             for (int i = 0; i < stringvalues.Length; i++)
             {
-                if (stringvalues[i].Equals("ChequeNo"))query += stringvalues[i]+" = @ChequeNo,";
-				if (stringvalues[i].Equals("Datetimestamp"))query += stringvalues[i]+" = @Datetimestamp,";
-				if (stringvalues[i].Equals("Issued"))query += stringvalues[i]+" = @Issued,";
-				if (stringvalues[i].Equals("Reason"))query += stringvalues[i]+" = @Reason,";
-				if (stringvalues[i].Equals("ReceiptNo"))query += stringvalues[i]+" = @ReceiptNo,";
-				if (stringvalues[i].Equals("UserID"))query += stringvalues[i]+" = @UserID,";
-				if (stringvalues[i].Equals("Operation"))query += stringvalues[i]+" = @Operation,";
-				if (stringvalues[i].Equals("Locked"))query += stringvalues[i]+" = @Locked,";
-				if (stringvalues[i].Equals("Transferred"))query += stringvalues[i]+" = @Transferred,";
+                if (stringvalues[i].Equals("ChequeNo")) { query += stringvalues[i]+" = @ChequeNo,"; db.DbParameters.Add("@ChequeNo", ChequeNo); }
+				if (stringvalues[i].Equals("Datetimestamp")) { query += stringvalues[i]+" = @Datetimestamp,"; db.DbParameters.Add("@Datetimestamp", Datetimestamp); }
+				if (stringvalues[i].Equals("Issued")) { query += stringvalues[i]+" = @Issued,"; db.DbParameters.Add("@Issued", Issued); }
+				if (stringvalues[i].Equals("Reason")) { query += stringvalues[i]+" = @Reason,"; db.DbParameters.Add("@Reason", Reason); }
+				if (stringvalues[i].Equals("ReceiptNo")) { query += stringvalues[i]+" = @ReceiptNo,"; db.DbParameters.Add("@ReceiptNo", ReceiptNo); }
+				if (stringvalues[i].Equals("UserID")) { query += stringvalues[i]+" = @UserID,"; db.DbParameters.Add("@UserID", UserID); }
+				if (stringvalues[i].Equals("Operation")) { query += stringvalues[i]+" = @Operation,"; db.DbParameters.Add("@Operation", Operation); }
+				if (stringvalues[i].Equals("Locked")) { query += stringvalues[i]+" = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
+				if (stringvalues[i].Equals("Transferred")) { query += stringvalues[i]+" = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
             }//For Ends here
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             
             String sql = "update CancelledCheques set "+ query +" where ChequeNo =@ChequeNo";
 			
-			db.DbParameters.Clear();
-			db.DbParameters.Add("@ChequeNo",ChequeNo);
-			db.DbParameters.Add("@Datetimestamp",Datetimestamp);
-			db.DbParameters.Add("@Issued",Issued);
-			db.DbParameters.Add("@Reason",Reason);
-			db.DbParameters.Add("@ReceiptNo",ReceiptNo);
-			db.DbParameters.Add("@UserID",UserID);
-			db.DbParameters.Add("@Operation",Operation);
-			db.DbParameters.Add("@Locked",Locked);
-			db.DbParameters.Add("@Transferred",Transferred);
+			db.DbParameters.Add("@ChequeNo", ChequeNo);
 			
             
             //Make the query
