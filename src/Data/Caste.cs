@@ -187,6 +187,7 @@ namespace Data
                 str = bakstr;
             }//------------ end of while 
 
+            query = "";
             for (int cnt = 0; cnt < strary.Length; cnt++)
             {
                 if (strary[cnt].Equals("CasteCode"))
@@ -199,15 +200,23 @@ namespace Data
                     query = query + strary[cnt] + " = ?,";
             }//----------- end of for
 
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             sql = "update Caste set " + query + " where SubCasteCode = ?";
             //----------------
             db.DbParameters.Clear();
             //----------------
-            db.DbParameters.Add("@CasteCode", CasteCode);
-            db.DbParameters.Add("@CasteName", CasteName);
-            db.DbParameters.Add("@SubCasteCode", SubCasteCode);
-            db.DbParameters.Add("@SubCaste", SubCaste);
+            for (int cnt = 0; cnt < strary.Length; cnt++)
+            {
+                if (strary[cnt].Equals("CasteCode"))
+                    db.DbParameters.Add("@CasteCode", CasteCode);
+                if (strary[cnt].Equals("CasteName"))
+                    db.DbParameters.Add("@CasteName", CasteName);
+                if (strary[cnt].Equals("SubCasteCode"))
+                    db.DbParameters.Add("@SubCasteCode", SubCasteCode);
+                if (strary[cnt].Equals("SubCaste"))
+                    db.DbParameters.Add("@SubCaste", SubCaste);
+            }//----------- end of for
             db.DbParameters.Add("@SubCasteCode", SubCasteCode);
             //----------------
             db.Query = sql;
