@@ -80,8 +80,8 @@ namespace Data
                     InternetUpload = DR["InternetUpload"].ToString();
                     DistrictID = DR["DistrictID"].ToString();
                 }
+                DS.Dispose();
             }
-            DS.Dispose();
         }
 
         //selectOnlineOrNot
@@ -123,7 +123,7 @@ namespace Data
                     DistrictID = DR["DistrictID"].ToString();
                 }
             }
-            DS.Dispose();
+            if (DS != null) DS.Dispose();
         }
 
         //Select Method
@@ -369,61 +369,42 @@ namespace Data
                 str = temp1;
                 flag = flag + 1;
             }
+            db.DbParameters.Clear();
+            query = "";
             for (i = 0; i < strary.Length; i++)
             {
-                if (strary[i].Equals("ChequeNo")) query = query + strary[i] + " = @ChequeNo,";
-                if (strary[i].Equals("ReceiptNo")) query = query + strary[i] + " = @ReceiptNo,";
-                if (strary[i].Equals("FarmerCode")) query = query + strary[i] + " = @FarmerCode,";
-                if (strary[i].Equals("DateOfPurchase")) query = query + strary[i] + " = @DateOfPurchase,";
-                if (strary[i].Equals("ChequeAmount")) query = query + strary[i] + " = @ChequeAmount,";
-                if (strary[i].Equals("AmountInWords")) query = query + strary[i] + " = @AmountInWords,";
-                if (strary[i].Equals("ChequeFavourOf")) query = query + strary[i] + " = @ChequeFavourOf,";
-                if (strary[i].Equals("KharifYear")) query = query + strary[i] + " = @KharifYear,";
-                if (strary[i].Equals("AccountNo")) query = query + strary[i] + " = @AccountNo,";
-                if (strary[i].Equals("FrmAccountNo")) query = query + strary[i] + " = @FrmAccountNo,";
-                if (strary[i].Equals("FrmBankName")) query = query + strary[i] + " = @FrmBankName,";
-                if (strary[i].Equals("FrmBankBranchName")) query = query + strary[i] + " = @FrmBankBranchName,";
-                if (strary[i].Equals("PCID")) query = query + strary[i] + " = @PCID,";
-                if (strary[i].Equals("UserID")) query = query + strary[i] + " = @UserID,";
-                if (strary[i].Equals("Datetimestamp")) query = query + strary[i] + " = @Datetimestamp,";
-                if (strary[i].Equals("Operation")) query = query + strary[i] + " = @Operation,";
-                if (strary[i].Equals("Lastupdate")) query = query + strary[i] + " = @Lastupdate,";
-                if (strary[i].Equals("Locked")) query = query + strary[i] + " = @Locked,";
-                if (strary[i].Equals("Transferred")) query = query + strary[i] + " = @Transferred,";
-                if (strary[i].Equals("Cancelled")) query = query + strary[i] + " = @Cancelled,";
-                if (strary[i].Equals("InternetUpload")) query = query + strary[i] + " = @InternetUpload,";
-                if (strary[i].Equals("DistrictID")) query = query + strary[i] + " = @DistrictID,";
+                if (strary[i].Equals("ChequeNo")) { query = query + strary[i] + " = @ChequeNo,"; db.DbParameters.Add("@ChequeNo", ChequeNo); }
+                if (strary[i].Equals("ReceiptNo")) { query = query + strary[i] + " = @ReceiptNo,"; db.DbParameters.Add("@ReceiptNo", ReceiptNo); }
+                if (strary[i].Equals("FarmerCode")) { query = query + strary[i] + " = @FarmerCode,"; db.DbParameters.Add("@FarmerCode", FarmerCode); }
+                if (strary[i].Equals("DateOfPurchase")) { query = query + strary[i] + " = @DateOfPurchase,"; db.DbParameters.Add("@DateOfPurchase", DateOfPurchase); }
+                if (strary[i].Equals("ChequeAmount")) { query = query + strary[i] + " = @ChequeAmount,"; db.DbParameters.Add("@ChequeAmount", ChequeAmount); }
+                if (strary[i].Equals("AmountInWords")) { query = query + strary[i] + " = @AmountInWords,"; db.DbParameters.Add("@AmountInWords", AmountInWords); }
+                if (strary[i].Equals("ChequeFavourOf")) { query = query + strary[i] + " = @ChequeFavourOf,"; db.DbParameters.Add("@ChequeFavourOf", ChequeFavourOf); }
+                if (strary[i].Equals("KharifYear")) { query = query + strary[i] + " = @KharifYear,"; db.DbParameters.Add("@KharifYear", KharifYear); }
+                if (strary[i].Equals("AccountNo")) { query = query + strary[i] + " = @AccountNo,"; db.DbParameters.Add("@AccountNo", AccountNo); }
+                if (strary[i].Equals("FrmAccountNo")) { query = query + strary[i] + " = @FrmAccountNo,"; db.DbParameters.Add("@FrmAccountNo", FrmAccountNo); }
+                if (strary[i].Equals("FrmBankName")) { query = query + strary[i] + " = @FrmBankName,"; db.DbParameters.Add("@FrmBankName", FrmBankName); }
+                if (strary[i].Equals("FrmBankBranchName")) { query = query + strary[i] + " = @FrmBankBranchName,"; db.DbParameters.Add("@FrmBankBranchName", FrmBankBranchName); }
+                if (strary[i].Equals("PCID")) { query = query + strary[i] + " = @PCID,"; db.DbParameters.Add("@PCID", PCID); }
+                if (strary[i].Equals("UserID")) { query = query + strary[i] + " = @UserID,"; db.DbParameters.Add("@UserID", UserID); }
+                if (strary[i].Equals("Datetimestamp")) { query = query + strary[i] + " = @Datetimestamp,"; db.DbParameters.Add("@Datetimestamp", Datetimestamp); }
+                if (strary[i].Equals("Operation")) { query = query + strary[i] + " = @Operation,"; db.DbParameters.Add("@Operation", Operation); }
+                if (strary[i].Equals("Lastupdate")) { query = query + strary[i] + " = @Lastupdate,"; db.DbParameters.Add("@Lastupdate", Lastupdate); }
+                if (strary[i].Equals("Locked")) { query = query + strary[i] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
+                if (strary[i].Equals("Transferred")) { query = query + strary[i] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
+                if (strary[i].Equals("Cancelled")) { query = query + strary[i] + " = @Cancelled,"; db.DbParameters.Add("@Cancelled", Cancelled); }
+                if (strary[i].Equals("InternetUpload")) { query = query + strary[i] + " = @InternetUpload,"; db.DbParameters.Add("@InternetUpload", InternetUpload); }
+                if (strary[i].Equals("DistrictID")) { query = query + strary[i] + " = @DistrictID,"; db.DbParameters.Add("@DistrictID", DistrictID); }
 
             }
 
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             string strupdatequery = "update " +
                             " ChequeDelivery" +
                             " set " + query + " where " +
                             " ChequeNo =@ChequeNo";
-            db.DbParameters.Clear();
             db.DbParameters.Add("@ChequeNo", ChequeNo);
-            db.DbParameters.Add("@ReceiptNo", ReceiptNo);
-            db.DbParameters.Add("@FarmerCode", FarmerCode);
-            db.DbParameters.Add("@DateOfPurchase", DateOfPurchase);
-            db.DbParameters.Add("@ChequeAmount", ChequeAmount);
-            db.DbParameters.Add("@AmountInWords", AmountInWords);
-            db.DbParameters.Add("@ChequeFavourOf", ChequeFavourOf);
-            db.DbParameters.Add("@KharifYear", KharifYear);
-            db.DbParameters.Add("@AccountNo", AccountNo);
-            db.DbParameters.Add("@FrmAccountNo", FrmAccountNo);
-            db.DbParameters.Add("@FrmBankName", FrmBankName);
-            db.DbParameters.Add("@FrmBankBranchName", FrmBankBranchName);
-            db.DbParameters.Add("@PCID", PCID);
-            db.DbParameters.Add("@UserID", UserID);
-            db.DbParameters.Add("@Datetimestamp", Datetimestamp);
-            db.DbParameters.Add("@Operation", Operation);
-            db.DbParameters.Add("@Lastupdate", Lastupdate);
-            db.DbParameters.Add("@Locked", Locked);
-            db.DbParameters.Add("@Transferred", Transferred);
-            db.DbParameters.Add("@Cancelled", Cancelled);
-            db.DbParameters.Add("@InternetUpload", InternetUpload);
-            db.DbParameters.Add("@DistrictID", DistrictID);
             db.Query = strupdatequery;
             return db.ExecuteNonQuery();
         }
