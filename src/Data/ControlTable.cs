@@ -51,7 +51,7 @@ namespace Data
                     Particular = dr["Particular"].ToString();
                 }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
             
         }
         /// <summary>
@@ -146,7 +146,7 @@ namespace Data
         /// <summary>
         /// str is a comma-separated list of column names. For example, "TableName,Particular" gives
         /// "update ControlTable set TableName = ?,Particular = ? where control = ?". query is
-        /// appended to, not reset, so it must be empty before the call.
+        /// cleared first, so each call builds its own SET list.
         /// </summary>
         public int updateOnly(string str)
         {
@@ -199,6 +199,7 @@ namespace Data
                 j = j + 1;
             }
 
+            query = "";
             for (int k = 0; k < updatefld.Length; k++)
             {
 
@@ -218,15 +219,23 @@ namespace Data
             }
             
             // Drops the trailing comma left by the last name.
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             string strSql = "update ControlTable set " + query + " where control = ?";
 
           
             db.DbParameters.Clear();
-            db.DbParameters.Add("@control",control);
-            db.DbParameters.Add("@TableName",TableName);
-            db.DbParameters.Add("@Operation",Operation);
-            db.DbParameters.Add("@Particular",Particular);
+            for (int k = 0; k < updatefld.Length; k++)
+            {
+                if (updatefld[k].Equals("control"))
+                    db.DbParameters.Add("@control",control);
+                if (updatefld[k].Equals("TableName"))
+                    db.DbParameters.Add("@TableName",TableName);
+                if (updatefld[k].Equals("Operation"))
+                    db.DbParameters.Add("@Operation",Operation);
+                if (updatefld[k].Equals("Particular"))
+                    db.DbParameters.Add("@Particular",Particular);
+            }
             db.DbParameters.Add("@control",control);
 
             db.Query=strSql;
