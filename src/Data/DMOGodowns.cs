@@ -48,7 +48,7 @@ namespace Data
 			Transferred =dr["Transferred"].ToString();
 			}
             }
-ds.Dispose();
+if (ds != null) ds.Dispose();
            
         }
 
@@ -165,29 +165,24 @@ db.Query =Query;
                     str=str1;
                     k++; 
             }
+                    db.DbParameters.Clear();
+                    query = "";
                     for (int i = 0; i < value.Length; i++)
                     {
-                        if (value[i].Equals("DistrictID"))   query = query + value[i] + " = @DistrictID,";
-if (value[i].Equals("GodownID"))   query = query + value[i] + " = @GodownID,";
-if (value[i].Equals("GodownName"))   query = query + value[i] + " = @GodownName,";
-if (value[i].Equals("UserID"))   query = query + value[i] + " = @UserID,";
-if (value[i].Equals("Datetimestamp"))   query = query + value[i] + " = @Datetimestamp,";
-if (value[i].Equals("Operation"))   query = query + value[i] + " = @Operation,";
-if (value[i].Equals("Locked"))   query = query + value[i] + " = @Locked,";
-if (value[i].Equals("Transferred"))   query = query + value[i] + " = @Transferred,";
+                        if (value[i].Equals("DistrictID"))   { query = query + value[i] + " = @DistrictID,"; db.DbParameters.Add("@DistrictID", DistrictID); }
+if (value[i].Equals("GodownID"))   { query = query + value[i] + " = @GodownID,"; db.DbParameters.Add("@GodownID", GodownID); }
+if (value[i].Equals("GodownName"))   { query = query + value[i] + " = @GodownName,"; db.DbParameters.Add("@GodownName", GodownName); }
+if (value[i].Equals("UserID"))   { query = query + value[i] + " = @UserID,"; db.DbParameters.Add("@UserID", UserID); }
+if (value[i].Equals("Datetimestamp"))   { query = query + value[i] + " = @Datetimestamp,"; db.DbParameters.Add("@Datetimestamp", Datetimestamp); }
+if (value[i].Equals("Operation"))   { query = query + value[i] + " = @Operation,"; db.DbParameters.Add("@Operation", Operation); }
+if (value[i].Equals("Locked"))   { query = query + value[i] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
+if (value[i].Equals("Transferred"))   { query = query + value[i] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
                     }
+                    if (query.Length == 0) return 0;
                     query = query.Substring(0, query.Length - 1);
                     string Query;
                     Query = "update DMOGodowns set " + query + " where GodownID =@GodownID";
-                    db.DbParameters.Clear();
-db.DbParameters.Add("@DistrictID",DistrictID );
-db.DbParameters.Add("@GodownID",GodownID );
-db.DbParameters.Add("@GodownName",GodownName );
-db.DbParameters.Add("@UserID",UserID );
-db.DbParameters.Add("@Datetimestamp",Datetimestamp );
-db.DbParameters.Add("@Operation",Operation );
-db.DbParameters.Add("@Locked",Locked );
-db.DbParameters.Add("@Transferred",Transferred );
+                    db.DbParameters.Add("@GodownID", GodownID);
 
                     db.Query =Query;
             return db.ExecuteNonQuery();
