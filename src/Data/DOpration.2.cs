@@ -357,15 +357,15 @@ namespace Data
                 oCmd.Parameters.Add("@SocietyID", tbl.Rows[j]["SocietyID"].ToString());
                 oCmd.Parameters.Add("@PC_ID", tbl.Rows[j]["PC_ID"].ToString());
                 oCmd.Parameters.Add("@TotalFarmerPanjiyan", tbl.Rows[j]["TotalFarmerPanjiyan"].ToString());
-                oCmd.Parameters.Add("@TotalReceiptOfPaddy", Convert.ToDouble(tbl.Rows[j]["TotalReceiptOfPaddy"].ToString()));
-                oCmd.Parameters.Add("@TotalIssuetoMiller", Convert.ToDouble(tbl.Rows[j]["TotalIssuetoMiller"].ToString()));
-                oCmd.Parameters.Add("@TotalIssuetoSK", Convert.ToDouble(tbl.Rows[j]["TotalIssuetoSK"].ToString()));
+                oCmd.Parameters.Add("@TotalReceiptOfPaddy", pcStatusDoubleOrNull(tbl.Rows[j]["TotalReceiptOfPaddy"]));
+                oCmd.Parameters.Add("@TotalIssuetoMiller", pcStatusDoubleOrNull(tbl.Rows[j]["TotalIssuetoMiller"]));
+                oCmd.Parameters.Add("@TotalIssuetoSK", pcStatusDoubleOrNull(tbl.Rows[j]["TotalIssuetoSK"]));
                 oCmd.Parameters.Add("@DatetimeStamp", Convert.ToDateTime(tbl.Rows[j]["DatetimeStamp"].ToString()));
                 oCmd.Parameters.Add("@Opration", tbl.Rows[j]["Opration"].ToString());
                 oCmd.Parameters.Add("@Locked", tbl.Rows[j]["Locked"].ToString());
                 oCmd.Parameters.Add("@Transferred", tbl.Rows[j]["Transferred"].ToString());
-                oCmd.Parameters.Add("@PrevYearTotFarmer", Convert.ToDouble(tbl.Rows[j]["PrevYearTotFarmer"].ToString()));
-                oCmd.Parameters.Add("@PrevYearTotRakbaOfPaddy", Convert.ToDouble(tbl.Rows[j]["PrevYearTotRakbaOfPaddy"].ToString()));
+                oCmd.Parameters.Add("@PrevYearTotFarmer", pcStatusDoubleOrNull(tbl.Rows[j]["PrevYearTotFarmer"]));
+                oCmd.Parameters.Add("@PrevYearTotRakbaOfPaddy", pcStatusDoubleOrNull(tbl.Rows[j]["PrevYearTotRakbaOfPaddy"]));
 
                 // Insert failures for a row are swallowed and the loop continues with the next
                 // row.
@@ -381,6 +381,14 @@ namespace Data
 
             exptbl.Dispose(); //clean
 
+        }
+
+        // A null source value stays null in the destination; other values are converted to double.
+        private static object pcStatusDoubleOrNull(object value)
+        {
+            if (value == null || value == DBNull.Value)
+                return DBNull.Value;
+            return Convert.ToDouble(value.ToString());
         }
 
         //export mdb  -- Master 
