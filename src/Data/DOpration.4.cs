@@ -193,7 +193,7 @@ namespace Data
 
             string newConnection;
             OleDbConnection cn;
-            Exception e;
+            Exception e = null;
             string qry;
 
             DataAccess.Common cmobj;
@@ -241,8 +241,8 @@ namespace Data
                 }
 
                 // Each import step has its own try/catch so one failing table does not stop the
-                // rest. Only the most recent exception is kept in e, and it is not shown to the
-                // user.
+                // rest. Only the most recent exception is kept in e, and it is raised after the
+                // steps so the import is reported as failed.
                 try
                 {
                     rcvedFrmSK(cn);
@@ -421,6 +421,9 @@ namespace Data
                     e = e16;
                 }
 
+                if (e != null)
+                    throw e;
+
                 try
                 {
 
@@ -523,7 +526,7 @@ namespace Data
             }
             string newConnection;
             OleDbConnection cn;
-            Exception e;
+            Exception e = null;
             string qry;
             OleDbCommand cmdd;
             int z;
@@ -587,7 +590,9 @@ namespace Data
                 
                 cn.Close();
                 
-                // As in dbImport, 'Success' is logged even if individual steps failed.
+                // As in dbImport, 'Success' is logged only when every step succeeded.
+                if (e != null)
+                    throw e;
                 try
                 {
                     // insert latest import Date  (start)----------------

@@ -110,13 +110,21 @@ namespace SocietyModule.Tests
             return m.found;
         }
 
-        // A district file made from a database: a copy of this centre's database with a Version row and one more row.
+        // A district file made from a database: a copy of this centre's database with a Version row, the tables that only
+        // the district fills (empty), the district's name column of transporters and one more row.
         static string DistrictFile(string type, string row, string name, string key)
         {
             string db = "end" + Guid.NewGuid().ToString("N") + ".mdb";
             File.Copy(Path.Combine(Dir, CommonTasks.databaseName), Path.Combine(Dir, db));
             Db("create table Version (PurchaseCenter_ID TEXT, ExeVersion TEXT, DownloadDate DATETIME, Type TEXT)", db);
             Db("insert into Version values ('" + Pc + "', '1617.3', '" + DateTime.Now + "', '" + type + "')", db);
+            Db("create table PCAveragePaddy (PurchaseCenter_Id TEXT, AvgQty TEXT)", db);
+            Db("create table PCBufferLimit (PurchaseCenter_Id TEXT, AproxPaddy TEXT)", db);
+            Db("create table FarmerRegUpdate (FarmerCode TEXT, AccountNo TEXT, BankName TEXT, BranchName TEXT, TotalRakba TEXT, RakbaOfPaddy TEXT, " +
+               "AdhiyaRakba TEXT, AdhiyaRakbaLand TEXT, AdhiyaRakbaOwnerCode TEXT, AdhiyaRakbaOwnerName TEXT)", db);
+            Db("create table FarmerCreditBookUpdate (FarmerCode TEXT, CreditBookNo TEXT, VLocationCode TEXT, RakbaOfPaddy TEXT)", db);
+            Db("alter table TransporterTable add column Trans_Agency_Name TEXT", db);
+            Db("update TransporterTable set Trans_Agency_Name = Transporter_Name", db);
             Db(row, db);
             string file = Path.Combine(Out, name);
             ralritia.CryptoHelp.EncryptFile(Path.Combine(Dir, db), file, key, null);
