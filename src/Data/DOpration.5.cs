@@ -15,8 +15,8 @@ namespace Data
         /// </summary>
         private void ImportPaddyStandard(OleDbConnection cn)
         {
-            // Any exception ends the import without notice. Rows already deleted stay deleted, and
-            // rows already inserted stay in the table.
+            // Any exception ends the import and is passed on to the caller. Rows already deleted
+            // stay deleted, and rows already inserted stay in the table.
             try
             {
                 // To Delete the entire table : Here it is used for importing new records
@@ -63,7 +63,7 @@ namespace Data
             }
             catch (Exception ex)
             {
-                
+                throw;
             }
                 
         }
@@ -580,13 +580,13 @@ namespace Data
             }
         }
         /// <summary>
-        /// Rows whose ReceiveNo matches the 'RS*' pattern are left out by the query itself. The
+        /// Rows whose ReceiveNo begins with RS are left out by the query itself. The
         /// rest are inserted with no check for an existing return, so importing the same export
         /// twice inserts them twice.
         /// </summary>
         private void ImportSKReturn(OleDbConnection cn)
         {            
-            string command = "select * from ReceivedBySKReturn where ReceiveNo not like 'RS*'";
+            string command = "select * from ReceivedBySKReturn where ReceiveNo not like 'RS%'";
             DataSet myDs = new DataSet();
             OleDbDataAdapter myCommand = new OleDbDataAdapter(command, cn);
             myCommand.Fill(myDs);
