@@ -899,6 +899,7 @@ namespace Data
 
                 }
             }
+            conn.Close();
         }
     }
 }
