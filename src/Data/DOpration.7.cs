@@ -136,7 +136,7 @@ namespace Data
             DateTime dwnlDate;
             dwnlDate = Convert.ToDateTime(downloadDate);
             DateTime toDate = DateTime.Now;
-            bool flag = true;// true is value for communitcation with integrated system valid , false is for invalid 
+            bool flag = false;// true is value for communitcation with integrated system valid , false is for invalid 
             // This is the window from the download moment to exactly three days later, counted in
             // time, not in calendar days. For a download at 10:00 on the 1st, the window runs to
             // 10:00 on the 4th.
@@ -278,8 +278,8 @@ namespace Data
         {
             string exepath = Path.GetDirectoryName(Application.ExecutablePath);
             string tmpDB = exepath + "\\" + "tempcompact.mdb";
-            if (File.Exists(@"C:\tempdb.mdb"))
-                File.Delete(@"C:\tempdb.mdb");
+            if (File.Exists(tmpDB))
+                File.Delete(tmpDB);
             Object[] oParams;
             Object oJetEngine = Activator.CreateInstance(typeof(JRO.JetEngine));
             // This is the length of the password text between "Password=" (9 characters) and
