@@ -475,6 +475,7 @@ namespace Data
             }
             catch
             {
+                throw;
             }
         }
 
