@@ -124,6 +124,7 @@ namespace Data
                                 cmd.Parameters.AddWithValue("@Transferred", "");
                                 cmd.Parameters.AddWithValue("@CreditBookFileType", dtWebImport.Rows[i]["CreditBookFileType"].ToString());
                                 cmd.Parameters.AddWithValue("@DeclarationFileType", dtWebImport.Rows[i]["DeclarationFileType"].ToString());
+                                cmd.Parameters.AddWithValue("@WhereFarmerCode", dtWebImport.Rows[i]["FarmerCode"].ToString());
                                 // A failure on this single row is swallowed, and the loop carries
                                 // on with the next farmer.
                                 try
