@@ -97,9 +97,9 @@ namespace Data
             int r;
 
             // Every step stores its exception here and the run goes on, so a failing table does
-            // not stop the others. The stored value is never read, so the run is still logged as
-            // 'Success' and x stays 0 even when some tables failed.
-            Exception exp;
+            // not stop the others. Once every step has run, a stored value is rethrown so the run
+            // is logged as failed and x is set to 1.
+            Exception exp = null;
 
             // Because each step below catches its own exception, this outer catch only runs for
             // errors raised outside those inner blocks.
@@ -325,6 +325,8 @@ namespace Data
                 {
                     exp = e;
                 }
+                if (exp != null)
+                    throw exp;
                 try
                 {
                     // The success row is written to RunnersLog in the source database, not the
@@ -365,7 +367,7 @@ namespace Data
                 }
                 MessageBox.Show(e + " डाटा भेजने का कार्य सफलतापूर्वक नहीं हो पाया है | कृपया पुनः प्रयास करें | ", "सोसायटी सॉफ्टवेयर ");
                 // The caller can check x == 1 to see that the outer failure path ran. Failures
-                // inside individual steps never set it.
+                // inside individual steps also reach it once every step has run.
                 x = 1;
             }
             // If this line is not reached, the destination connection stays open. That happens
