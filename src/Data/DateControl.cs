@@ -69,7 +69,7 @@ namespace Data
                     BeejNigamEndDate = dr["BeejNigamEndDate"].ToString();
                 }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
         #region select
         ///<summary>
@@ -202,6 +202,8 @@ namespace Data
             int Pos;
             int i = 0;
             int j = 0;
+            db.DbParameters.Clear();
+            query = "";
             temp_str = str;
             str += ",";
             temp_1 = str;
@@ -226,42 +228,27 @@ namespace Data
             }
             for (int n = 0; n < Cname.Length; n++)
             {
-                if(Cname[n].Equals("StartDate")) query = query + Cname[n] + " = @StartDate,";
-				if(Cname[n].Equals("EndDate")) query = query + Cname[n] + " = @EndDate,";
-				if(Cname[n].Equals("DownloadDate")) query = query + Cname[n] + " = @DownloadDate,";
-				if(Cname[n].Equals("DateLastConfirmed")) query = query + Cname[n] + " = @DateLastConfirmed,";
-				if(Cname[n].Equals("ParcheeDate")) query = query + Cname[n] + " = @ParcheeDate,";
-				if(Cname[n].Equals("ParcheeValidDate")) query = query + Cname[n] + " = @ParcheeValidDate,";
-				if(Cname[n].Equals("LinkingEndDate")) query = query + Cname[n] + " = @LinkingEndDate,";
-				if(Cname[n].Equals("BardanaDateLastConfirmed")) query = query + Cname[n] + " = @BardanaDateLastConfirmed,";
-				if(Cname[n].Equals("FarmerPanjiyanStartDate")) query = query + Cname[n] + " = @FarmerPanjiyanStartDate,";
-				if(Cname[n].Equals("FarmerPanjiyanValidDate")) query = query + Cname[n] + " = @FarmerPanjiyanValidDate,";
-				if(Cname[n].Equals("PatwariStartDate")) query = query + Cname[n] + " = @PatwariStartDate,";
-				if(Cname[n].Equals("PatwariEndDate")) query = query + Cname[n] + " = @PatwariEndDate,";
-				if(Cname[n].Equals("NewPanjiyanValidDate")) query = query + Cname[n] + " = @NewPanjiyanValidDate,";
-				if(Cname[n].Equals("FarmerEndDownloadDate")) query = query + Cname[n] + " = @FarmerEndDownloadDate,";
-				if(Cname[n].Equals("BeejNigamStartDate")) query = query + Cname[n] + " = @BeejNigamStartDate,";
-				if(Cname[n].Equals("BeejNigamEndDate")) query = query + Cname[n] + " = @BeejNigamEndDate,";
+                if(Cname[n].Equals("StartDate")) { query = query + Cname[n] + " = @StartDate,"; db.DbParameters.Add("@StartDate", this.StartDate); }
+				if(Cname[n].Equals("EndDate")) { query = query + Cname[n] + " = @EndDate,"; db.DbParameters.Add("@EndDate", this.EndDate); }
+				if(Cname[n].Equals("DownloadDate")) { query = query + Cname[n] + " = @DownloadDate,"; db.DbParameters.Add("@DownloadDate", this.DownloadDate); }
+				if(Cname[n].Equals("DateLastConfirmed")) { query = query + Cname[n] + " = @DateLastConfirmed,"; db.DbParameters.Add("@DateLastConfirmed", this.DateLastConfirmed); }
+				if(Cname[n].Equals("ParcheeDate")) { query = query + Cname[n] + " = @ParcheeDate,"; db.DbParameters.Add("@ParcheeDate", this.ParcheeDate); }
+				if(Cname[n].Equals("ParcheeValidDate")) { query = query + Cname[n] + " = @ParcheeValidDate,"; db.DbParameters.Add("@ParcheeValidDate", this.ParcheeValidDate); }
+				if(Cname[n].Equals("LinkingEndDate")) { query = query + Cname[n] + " = @LinkingEndDate,"; db.DbParameters.Add("@LinkingEndDate", this.LinkingEndDate); }
+				if(Cname[n].Equals("BardanaDateLastConfirmed")) { query = query + Cname[n] + " = @BardanaDateLastConfirmed,"; db.DbParameters.Add("@BardanaDateLastConfirmed", this.BardanaDateLastConfirmed); }
+				if(Cname[n].Equals("FarmerPanjiyanStartDate")) { query = query + Cname[n] + " = @FarmerPanjiyanStartDate,"; db.DbParameters.Add("@FarmerPanjiyanStartDate", this.FarmerPanjiyanStartDate); }
+				if(Cname[n].Equals("FarmerPanjiyanValidDate")) { query = query + Cname[n] + " = @FarmerPanjiyanValidDate,"; db.DbParameters.Add("@FarmerPanjiyanValidDate", this.FarmerPanjiyanValidDate); }
+				if(Cname[n].Equals("PatwariStartDate")) { query = query + Cname[n] + " = @PatwariStartDate,"; db.DbParameters.Add("@PatwariStartDate", this.PatwariStartDate); }
+				if(Cname[n].Equals("PatwariEndDate")) { query = query + Cname[n] + " = @PatwariEndDate,"; db.DbParameters.Add("@PatwariEndDate", this.PatwariEndDate); }
+				if(Cname[n].Equals("NewPanjiyanValidDate")) { query = query + Cname[n] + " = @NewPanjiyanValidDate,"; db.DbParameters.Add("@NewPanjiyanValidDate", this.NewPanjiyanValidDate); }
+				if(Cname[n].Equals("FarmerEndDownloadDate")) { query = query + Cname[n] + " = @FarmerEndDownloadDate,"; db.DbParameters.Add("@FarmerEndDownloadDate", this.FarmerEndDownloadDate); }
+				if(Cname[n].Equals("BeejNigamStartDate")) { query = query + Cname[n] + " = @BeejNigamStartDate,"; db.DbParameters.Add("@BeejNigamStartDate", this.BeejNigamStartDate); }
+				if(Cname[n].Equals("BeejNigamEndDate")) { query = query + Cname[n] + " = @BeejNigamEndDate,"; db.DbParameters.Add("@BeejNigamEndDate", this.BeejNigamEndDate); }
 			}
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             string sql = "update DateControl set " + query + " where StartDate =@StartDate";
-            db.DbParameters.Clear();
             db.DbParameters.Add("@StartDate", this.StartDate);
-            db.DbParameters.Add("@EndDate", this.EndDate);
-            db.DbParameters.Add("@DownloadDate", this.DownloadDate);
-            db.DbParameters.Add("@DateLastConfirmed", this.DateLastConfirmed);
-            db.DbParameters.Add("@ParcheeDate", this.ParcheeDate);
-            db.DbParameters.Add("@ParcheeValidDate", this.ParcheeValidDate);
-            db.DbParameters.Add("@LinkingEndDate", this.LinkingEndDate);
-            db.DbParameters.Add("@BardanaDateLastConfirmed", this.BardanaDateLastConfirmed);
-            db.DbParameters.Add("@FarmerPanjiyanStartDate", this.FarmerPanjiyanStartDate);
-            db.DbParameters.Add("@FarmerPanjiyanValidDate", this.FarmerPanjiyanValidDate);
-            db.DbParameters.Add("@PatwariStartDate", this.PatwariStartDate);
-            db.DbParameters.Add("@PatwariEndDate", this.PatwariEndDate);
-            db.DbParameters.Add("@NewPanjiyanValidDate", this.NewPanjiyanValidDate);
-            db.DbParameters.Add("@FarmerEndDownloadDate", this.FarmerEndDownloadDate);
-            db.DbParameters.Add("@BeejNigamStartDate", this.BeejNigamStartDate);
-            db.DbParameters.Add("@BeejNigamEndDate", this.BeejNigamEndDate);
             db.Query = sql;
             return db.ExecuteNonQuery();
         }
