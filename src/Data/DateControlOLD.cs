@@ -204,58 +204,47 @@ namespace Data
                 i++;
             }
 
+            db.DbParameters.Clear();
+            query = "";
             for (int j = 0; j < split.Length; j++)
             {
                 if (split[j].Equals("StartDate"))
-                    query = query + split[j] + " = @StartDate,";
+                    { query = query + split[j] + " = @StartDate,"; db.DbParameters.Add("@StartDate", StartDate); }
                 if (split[j].Equals("EndDate"))
-                    query = query + split[j] + " = @EndDate,";
+                    { query = query + split[j] + " = @EndDate,"; db.DbParameters.Add("@EndDate", EndDate); }
                 if (split[j].Equals("DownloadDate"))
-                    query = query + split[j] + " = @DownloadDate,";
+                    { query = query + split[j] + " = @DownloadDate,"; db.DbParameters.Add("@DownloadDate", DownloadDate); }
                 if (split[j].Equals("DateLastConfirmed"))
-                    query = query + split[j] + " = @DateLastConfirmed,";
+                    { query = query + split[j] + " = @DateLastConfirmed,"; db.DbParameters.Add("@DateLastConfirmed", DateLastConfirmed); }
                 if (split[j].Equals("ParcheeDate"))
-                    query = query + split[j] + " = @ParcheeDate,";
+                    { query = query + split[j] + " = @ParcheeDate,"; db.DbParameters.Add("@ParcheeDate", ParcheeDate); }
                 if (split[j].Equals("ParcheeValidDate"))
-                    query = query + split[j] + " = @ParcheeValidDate,";
+                    { query = query + split[j] + " = @ParcheeValidDate,"; db.DbParameters.Add("@ParcheeValidDate", ParcheeValidDate); }
                 if (split[j].Equals("LinkingEndDate"))
-                    query = query + split[j] + " = @LinkingEndDate,";
+                    { query = query + split[j] + " = @LinkingEndDate,"; db.DbParameters.Add("@LinkingEndDate", LinkingEndDate); }
                 if (split[j].Equals("BardanaDateLastConfirmed"))
-                    query = query + split[j] + " = @BardanaDateLastConfirmed,";
+                    { query = query + split[j] + " = @BardanaDateLastConfirmed,"; db.DbParameters.Add("@BardanaDateLastConfirmed", BardanaDateLastConfirmed); }
                 if (split[j].Equals("FarmerPanjiyanStartDate"))
-                    query = query + split[j] + " = @FarmerPanjiyanStartDate,";
+                    { query = query + split[j] + " = @FarmerPanjiyanStartDate,"; db.DbParameters.Add("@FarmerPanjiyanStartDate", FarmerPanjiyanStartDate); }
                 if (split[j].Equals("FarmerPanjiyanValidDate"))
-                    query = query + split[j] + " = @FarmerPanjiyanValidDate,";
+                    { query = query + split[j] + " = @FarmerPanjiyanValidDate,"; db.DbParameters.Add("@FarmerPanjiyanValidDate", FarmerPanjiyanValidDate); }
                 if (split[j].Equals("PatwariStartDate"))
-                    query = query + split[j] + " = @PatwariStartDate,";
+                    { query = query + split[j] + " = @PatwariStartDate,"; db.DbParameters.Add("@PatwariStartDate", PatwariStartDate); }
                 if (split[j].Equals("PatwariEndDate"))
-                    query = query + split[j] + " = @PatwariEndDate,";
+                    { query = query + split[j] + " = @PatwariEndDate,"; db.DbParameters.Add("@PatwariEndDate", PatwariEndDate); }
                 if (split[j].Equals("NewPanjiyanValidDate"))
-                    query = query + split[j] + " = @NewPanjiyanValidDate,";
+                    { query = query + split[j] + " = @NewPanjiyanValidDate,"; db.DbParameters.Add("@NewPanjiyanValidDate", NewPanjiyanValidDate); }
                 if (split[j].Equals("FarmerEndDownloadDate"))
-                    query = query + split[j] + " = @FarmerEndDownloadDate,";
+                    { query = query + split[j] + " = @FarmerEndDownloadDate,"; db.DbParameters.Add("@FarmerEndDownloadDate", FarmerEndDownloadDate); }
                 
 
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
 
 
             String updatestring = "update DateControl set " + query + " where StartDate =@StartDate";
-            db.DbParameters.Clear();
             db.DbParameters.Add("@StartDate", StartDate);
-            db.DbParameters.Add("@EndDate", EndDate);
-            db.DbParameters.Add("@DownloadDate", DownloadDate);
-            db.DbParameters.Add("@DateLastConfirmed", DateLastConfirmed);
-            db.DbParameters.Add("@ParcheeDate", ParcheeDate);
-            db.DbParameters.Add("@ParcheeValidDate", ParcheeValidDate);
-            db.DbParameters.Add("@LinkingEndDate", LinkingEndDate);
-            db.DbParameters.Add("@BardanaDateLastConfirmed", BardanaDateLastConfirmed);
-            db.DbParameters.Add("@FarmerPanjiyanStartDate", FarmerPanjiyanStartDate);
-            db.DbParameters.Add("@FarmerPanjiyanValidDate", FarmerPanjiyanValidDate);
-            db.DbParameters.Add("@PatwariStartDate", PatwariStartDate);
-            db.DbParameters.Add("@PatwariEndDate", PatwariEndDate);
-            db.DbParameters.Add("@NewPanjiyanValidDate", NewPanjiyanValidDate);
-            db.DbParameters.Add("@FarmerEndDownloadDate", FarmerEndDownloadDate);
 
             db.Query = updatestring;
             return db.ExecuteNonQuery();
