@@ -47,7 +47,7 @@ public class Farmer_MoNoOLD
 				MobileNo  =dr ["MobileNo"].ToString();
             }
         }
-        tempData.Dispose();
+        if (tempData != null) tempData.Dispose();
     }
     
     /// <summary>
@@ -177,25 +177,24 @@ public class Farmer_MoNoOLD
             i++;
         }
 
+        db.DbParameters.Clear();
+        query = "";
 		// Matching uses exact, case-sensitive string equality. Names with spaces or unknown names
 		// add nothing to the SET list.
 		for (int j = 0; j < updateArray.Length; j++)
         {
-            if (updateArray[j].Equals("FarmerCode")) query = query + updateArray[j] + " = @FarmerCode,"; 
-            if (updateArray[j].Equals("MobileNo")) query = query + updateArray[j] + " = @MobileNo,"; 
+            if (updateArray[j].Equals("FarmerCode")) { query = query + updateArray[j] + " = @FarmerCode,"; db.DbParameters.Add("@FarmerCode", FarmerCode); }
+            if (updateArray[j].Equals("MobileNo")) { query = query + updateArray[j] + " = @MobileNo,"; db.DbParameters.Add("@MobileNo", MobileNo); }
         }
         
-		// The trailing comma of the last "col = @param," pair is dropped. At least one listed name
-		// must match a column, or there is no pair to trim.
+		// The trailing comma of the last "col = @param," pair is dropped. If no listed name
+		// matches a column, nothing is updated and 0 is returned.
+		if (query.Length == 0) return 0;
 		query = query.Substring(0,  query.Length - 1);
         string updateSting = "update Farmer_MoNo set "
             + query
             + " where FarmerCode =@FarmerCode";
-        // Every parameter is added whether or not its column was listed, so the SET list may use
-        // any subset of them.
-        db.DbParameters.Clear();
-		db.DbParameters.Add("@FarmerCode", FarmerCode);
-		db.DbParameters.Add("@MobileNo", MobileNo);
+        db.DbParameters.Add("@FarmerCode", FarmerCode);
 		db.Query =updateSting;
        return db.ExecuteNonQuery();
     }
@@ -268,7 +267,7 @@ public class Farmer_MoNo
 				Transferred  =dr ["Transferred"].ToString();
             }
         }
-        tempData.Dispose();
+        if (tempData != null) tempData.Dispose();
     }
     
     /// <summary>
@@ -413,33 +412,28 @@ public class Farmer_MoNo
             i++;
         }
 
+        db.DbParameters.Clear();
+        query = "";
 		// Only the seven known column names are turned into assignments. Any other text is
 		// skipped.
 		for (int j = 0; j < updateArray.Length; j++)
         {
-            if (updateArray[j].Equals("FarmerCode")) query = query + updateArray[j] + " = @FarmerCode,"; 
-            if (updateArray[j].Equals("MobileNo")) query = query + updateArray[j] + " = @MobileNo,"; 
-            if (updateArray[j].Equals("UserID")) query = query + updateArray[j] + " = @UserID,"; 
-            if (updateArray[j].Equals("Operation")) query = query + updateArray[j] + " = @Operation,"; 
-            if (updateArray[j].Equals("Datetimestamp")) query = query + updateArray[j] + " = @Datetimestamp,"; 
-            if (updateArray[j].Equals("Locked")) query = query + updateArray[j] + " = @Locked,"; 
-            if (updateArray[j].Equals("Transferred")) query = query + updateArray[j] + " = @Transferred,"; 
+            if (updateArray[j].Equals("FarmerCode")) { query = query + updateArray[j] + " = @FarmerCode,"; db.DbParameters.Add("@FarmerCode", FarmerCode); }
+            if (updateArray[j].Equals("MobileNo")) { query = query + updateArray[j] + " = @MobileNo,"; db.DbParameters.Add("@MobileNo", MobileNo); }
+            if (updateArray[j].Equals("UserID")) { query = query + updateArray[j] + " = @UserID,"; db.DbParameters.Add("@UserID", UserID); }
+            if (updateArray[j].Equals("Operation")) { query = query + updateArray[j] + " = @Operation,"; db.DbParameters.Add("@Operation", Operation); }
+            if (updateArray[j].Equals("Datetimestamp")) { query = query + updateArray[j] + " = @Datetimestamp,"; db.DbParameters.Add("@Datetimestamp", Datetimestamp); }
+            if (updateArray[j].Equals("Locked")) { query = query + updateArray[j] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
+            if (updateArray[j].Equals("Transferred")) { query = query + updateArray[j] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
         }
         
 		// Removes the final comma left by the last assignment.
+		if (query.Length == 0) return 0;
 		query = query.Substring(0,  query.Length - 1);
         string updateSting = "update Farmer_MoNo set "
             + query
             + " where FarmerCode =@FarmerCode";
-        // All parameters are supplied even when only some columns are being set.
-        db.DbParameters.Clear();
-		db.DbParameters.Add("@FarmerCode", FarmerCode);
-		db.DbParameters.Add("@MobileNo", MobileNo);
-		db.DbParameters.Add("@UserID", UserID);
-		db.DbParameters.Add("@Operation", Operation);
-		db.DbParameters.Add("@Datetimestamp", Datetimestamp);
-		db.DbParameters.Add("@Locked", Locked);
-		db.DbParameters.Add("@Transferred", Transferred);
+        db.DbParameters.Add("@FarmerCode", FarmerCode);
 		db.Query =updateSting;
        return db.ExecuteNonQuery();
     }
@@ -537,7 +531,7 @@ public class FarmerUploadData
                 Transferred = dr["Transferred"].ToString();
             }
         }
-        tempData.Dispose();
+        if (tempData != null) tempData.Dispose();
     }
 
     /// <summary>
@@ -723,7 +717,7 @@ public class BankMaster
                 Transferred = dr["Transferred"].ToString();
             }
         }
-        tempData.Dispose();
+        if (tempData != null) tempData.Dispose();
     }
 
     /// <summary>
@@ -755,7 +749,7 @@ public class BankMaster
                 Transferred = dr["Transferred"].ToString();
             }
         }
-        tempData.Dispose();
+        if (tempData != null) tempData.Dispose();
     }
     /// <summary>
     /// "where" is prepended to the caller's condition.
@@ -886,27 +880,25 @@ public class BankMaster
             i++;
         }
 
+        db.DbParameters.Clear();
+        query = "";
         // Exact, case-sensitive matches only. Unknown names add nothing.
         for (int j = 0; j < updateArray.Length; j++)
         {
-            if (updateArray[j].Equals("SNO")) query = query + updateArray[j] + " = @SNO,";
-            if (updateArray[j].Equals("BankName")) query = query + updateArray[j] + " = @BankName,";
-            if (updateArray[j].Equals("Operation")) query = query + updateArray[j] + " = @Operation,";
-            if (updateArray[j].Equals("Locked")) query = query + updateArray[j] + " = @Locked,";
-            if (updateArray[j].Equals("Transferred")) query = query + updateArray[j] + " = @Transferred,";
+            if (updateArray[j].Equals("SNO")) { query = query + updateArray[j] + " = @SNO,"; db.DbParameters.Add("@SNO", SNO); }
+            if (updateArray[j].Equals("BankName")) { query = query + updateArray[j] + " = @BankName,"; db.DbParameters.Add("@BankName", BankName); }
+            if (updateArray[j].Equals("Operation")) { query = query + updateArray[j] + " = @Operation,"; db.DbParameters.Add("@Operation", Operation); }
+            if (updateArray[j].Equals("Locked")) { query = query + updateArray[j] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
+            if (updateArray[j].Equals("Transferred")) { query = query + updateArray[j] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
         }
 
-        // Drops the comma after the last assignment. At least one listed name must match.
+        // Drops the comma after the last assignment. If no listed name matches, 0 is returned.
+        if (query.Length == 0) return 0;
         query = query.Substring(0, query.Length - 1);
         string updateSting = "update BankMaster set "
             + query
             + " where SNO =@SNO";
-        db.DbParameters.Clear();
         db.DbParameters.Add("@SNO", SNO);
-        db.DbParameters.Add("@BankName", BankName);
-        db.DbParameters.Add("@Operation", Operation);
-        db.DbParameters.Add("@Locked", Locked);
-        db.DbParameters.Add("@Transferred", Transferred);
         db.Query = updateSting;
         return db.ExecuteNonQuery();
     }
