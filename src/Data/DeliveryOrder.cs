@@ -74,7 +74,7 @@ namespace Data
                     Completed = dr["Completed"].ToString();
                 }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
 
         public DataSet selectAny(string selectstatement)
@@ -223,41 +223,36 @@ namespace Data
                 count++;
             }
 
+            db.DbParameters.Clear();
+            query = "";
             for (index = 0; index < fieldNames.Length; index++)
             {
-                if (fieldNames[index].Equals("DONumber")) query = query + fieldNames[index] + " = ?,";
-                if (fieldNames[index].Equals("MillerCode")) query = query + fieldNames[index] + " = ?,";
-                if (fieldNames[index].Equals("DateOfIssue")) query = query + fieldNames[index] + " = ?,";
-                if (fieldNames[index].Equals("Validity")) query = query + fieldNames[index] + " = ?,";
-                if (fieldNames[index].Equals("PaddyMota")) query = query + fieldNames[index] + " = ?,";
-                if (fieldNames[index].Equals("PaddyPatla")) query = query + fieldNames[index] + " = ?,";
-                if (fieldNames[index].Equals("PaddySarna")) query = query + fieldNames[index] + " = ?,";
-                if (fieldNames[index].Equals("HasGvnPadyMotaB")) query = query + fieldNames[index] + " = ?,";
-                if (fieldNames[index].Equals("HasGvnPadyMotaW")) query = query + fieldNames[index] + " = ?,";
-                if (fieldNames[index].Equals("HasGvnPadyPatlaB")) query = query + fieldNames[index] + " = ?,";
-                if (fieldNames[index].Equals("HasGvnPadyPatlaW")) query = query + fieldNames[index] + " = ?,";
-                if (fieldNames[index].Equals("HasGvnPadySarnaB")) query = query + fieldNames[index] + " = ?,";
-                if (fieldNames[index].Equals("HasGvnPadySarnaW")) query = query + fieldNames[index] + " = ?,";
-                if (fieldNames[index].Equals("User_ID")) query = query + fieldNames[index] + " = ?,";
-                if (fieldNames[index].Equals("DateTimeStamp")) query = query + fieldNames[index] + " = ?,";
-                if (fieldNames[index].Equals("Operation")) query = query + fieldNames[index] + " = ?,";
-                if (fieldNames[index].Equals("Locked")) query = query + fieldNames[index] + " = ?,";
-                if (fieldNames[index].Equals("SocietyCode")) query = query + fieldNames[index] + " = ?,";
-                if (fieldNames[index].Equals("District_ID")) query = query + fieldNames[index] + " = ?,";
-                if (fieldNames[index].Equals("Completed")) query = query + fieldNames[index] + " = ?,";
+                if (fieldNames[index].Equals("DONumber")) { query = query + fieldNames[index] + " = ?,"; db.DbParameters.Add("@DONumber", DONumber); }
+                if (fieldNames[index].Equals("MillerCode")) { query = query + fieldNames[index] + " = ?,"; db.DbParameters.Add("@MillerCode", MillerCode); }
+                if (fieldNames[index].Equals("DateOfIssue")) { query = query + fieldNames[index] + " = ?,"; db.DbParameters.Add("@DateOfIssue", DateOfIssue); }
+                if (fieldNames[index].Equals("Validity")) { query = query + fieldNames[index] + " = ?,"; db.DbParameters.Add("@Validity", Validity); }
+                if (fieldNames[index].Equals("PaddyMota")) { query = query + fieldNames[index] + " = ?,"; db.DbParameters.Add("@PaddyMota", PaddyMota); }
+                if (fieldNames[index].Equals("PaddyPatla")) { query = query + fieldNames[index] + " = ?,"; db.DbParameters.Add("@PaddyPatla", PaddyPatla); }
+                if (fieldNames[index].Equals("PaddySarna")) { query = query + fieldNames[index] + " = ?,"; db.DbParameters.Add("@PaddySarna", PaddySarna); }
+                if (fieldNames[index].Equals("HasGvnPadyMotaB")) { query = query + fieldNames[index] + " = ?,"; db.DbParameters.Add("@HasGvnPadyMotaB", HasGvnPadyMotaB); }
+                if (fieldNames[index].Equals("HasGvnPadyMotaW")) { query = query + fieldNames[index] + " = ?,"; db.DbParameters.Add("@HasGvnPadyMotaW", HasGvnPadyMotaW); }
+                if (fieldNames[index].Equals("HasGvnPadyPatlaB")) { query = query + fieldNames[index] + " = ?,"; db.DbParameters.Add("@HasGvnPadyPatlaB", HasGvnPadyPatlaB); }
+                if (fieldNames[index].Equals("HasGvnPadyPatlaW")) { query = query + fieldNames[index] + " = ?,"; db.DbParameters.Add("@HasGvnPadyPatlaW", HasGvnPadyPatlaW); }
+                if (fieldNames[index].Equals("HasGvnPadySarnaB")) { query = query + fieldNames[index] + " = ?,"; db.DbParameters.Add("@HasGvnPadySarnaB", HasGvnPadySarnaB); }
+                if (fieldNames[index].Equals("HasGvnPadySarnaW")) { query = query + fieldNames[index] + " = ?,"; db.DbParameters.Add("@HasGvnPadySarnaW", HasGvnPadySarnaW); }
+                if (fieldNames[index].Equals("User_ID")) { query = query + fieldNames[index] + " = ?,"; db.DbParameters.Add("@User_ID", User_ID); }
+                if (fieldNames[index].Equals("DateTimeStamp")) { query = query + fieldNames[index] + " = ?,"; db.DbParameters.Add("@DateTimeStamp", DateTimeStamp); }
+                if (fieldNames[index].Equals("Operation")) { query = query + fieldNames[index] + " = ?,"; db.DbParameters.Add("@Operation", Operation); }
+                if (fieldNames[index].Equals("Locked")) { query = query + fieldNames[index] + " = ?,"; db.DbParameters.Add("@Locked", Locked); }
+                if (fieldNames[index].Equals("SocietyCode")) { query = query + fieldNames[index] + " = ?,"; db.DbParameters.Add("@SocietyCode", SocietyCode); }
+                if (fieldNames[index].Equals("District_ID")) { query = query + fieldNames[index] + " = ?,"; db.DbParameters.Add("@District_ID", District_ID); }
+                if (fieldNames[index].Equals("Completed")) { query = query + fieldNames[index] + " = ?,"; db.DbParameters.Add("@Completed", Completed); }
             }
 
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             sql = "update DeliveryOrder set " + query + " where DONumber = ?";
 
-            db.DbParameters.Clear();
-            db.DbParameters.Add("@HasGvnPadyMotaB", HasGvnPadyMotaB);
-            db.DbParameters.Add("@HasGvnPadyMotaW", HasGvnPadyMotaW);
-            db.DbParameters.Add("@HasGvnPadyPatlaB", HasGvnPadyPatlaB);
-            db.DbParameters.Add("@HasGvnPadyPatlaW", HasGvnPadyPatlaW);
-            db.DbParameters.Add("@HasGvnPadySarnaB", HasGvnPadySarnaB);
-            db.DbParameters.Add("@HasGvnPadySarnaW", HasGvnPadySarnaW);
-            db.DbParameters.Add("@Completed", Completed);
             db.DbParameters.Add("@DONumber", DONumber);
             db.Query = sql;
             return db.ExecuteNonQuery();
