@@ -57,7 +57,7 @@ namespace Data
                     Completed = dr["Completed"].ToString();
                 }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         } //end of select
 
 
@@ -197,6 +197,7 @@ namespace Data
                 k++;
 
             }
+            query = "";
             for (int m = 0; m < free.Length; m++)
             {
                 if (free[m].Equals("DONumber")) { query = query + free[m] + " = ?,"; }
@@ -222,16 +223,17 @@ namespace Data
 
             }
 
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             string sSQLprocessCmd = "update DeliveryOrderTransporter set " + query + " where DONumber = ?";
             db.DbParameters.Clear();
-            db.DbParameters.Add("@HasGvnPadyMotaB", HasGvnPadyMotaB);
-            db.DbParameters.Add("@HasGvnPadyMotaW", HasGvnPadyMotaW);
-            db.DbParameters.Add("@HasGvnPadyPatlaB", HasGvnPadyPatlaB);
-            db.DbParameters.Add("@HasGvnPadyPatlaW", HasGvnPadyPatlaW);
-            db.DbParameters.Add("@HasGvnPadySarnaB", HasGvnPadySarnaB);
-            db.DbParameters.Add("@HasGvnPadySarnaW", HasGvnPadySarnaW);
-            db.DbParameters.Add("@Completed", Completed);
+            for (int m = 0; m < free.Length; m++)
+            {
+                if (Array.IndexOf(new string[] { "DONumber", "KendraCode", "DateOfIssue", "Validity", "PaddyMota", "PaddyPatla", "PaddySarna", "HasGvnPadyMotaB", "HasGvnPadyMotaW", "HasGvnPadyPatlaB", "HasGvnPadyPatlaW", "HasGvnPadySarnaB", "HasGvnPadySarnaW", "User_ID", "DateTimeStamp", "Operation", "Locked", "SocietyCode", "District_ID", "Completed" }, free[m]) >= 0)
+                {
+                    db.DbParameters.Add("@" + free[m], (string)GetType().GetField(free[m]).GetValue(this));
+                }
+            }
             db.DbParameters.Add("@DONumber", DONumber);
             db.Query = sSQLprocessCmd;
             int p = db.ExecuteNonQuery();
