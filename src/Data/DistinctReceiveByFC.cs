@@ -286,85 +286,64 @@ namespace Data
 
 			// Matching is exact and case-sensitive. A name with a space after its comma, or one
 			// not listed below, adds nothing to the SET clause.
+			db.DbParameters.Clear();
+			query = "";
 			for(int i=0;i<UpdateVar.Length;i++)
 			{
 				if(UpdateVar[i].Equals("ReceiveNo")) 
-					query = query + UpdateVar[i] + " = @ReceiveNo,";
+					{ query = query + UpdateVar[i] + " = @ReceiveNo,"; db.DbParameters.Add("@ReceiveNo", ReceiveNo); }
 				if(UpdateVar[i].Equals("ReceiveTime")) 
-					query = query + UpdateVar[i] + " = @ReceiveTime,";
+					{ query = query + UpdateVar[i] + " = @ReceiveTime,"; db.DbParameters.Add("@ReceiveTime", ReceiveTime); }
 				if(UpdateVar[i].Equals("DateOfReceive")) 
-					query = query + UpdateVar[i] + " = @DateOfReceive,";
+					{ query = query + UpdateVar[i] + " = @DateOfReceive,"; db.DbParameters.Add("@DateOfReceive", DateOfReceive); }
 				if(UpdateVar[i].Equals("PaddyMotaW")) 
-					query = query + UpdateVar[i] + " = @PaddyMotaW,";
+					{ query = query + UpdateVar[i] + " = @PaddyMotaW,"; db.DbParameters.Add("@PaddyMotaW", PaddyMotaW); }
 				if(UpdateVar[i].Equals("PaddyPatlaW")) 
-					query = query + UpdateVar[i] + " = @PaddyPatlaW,";
+					{ query = query + UpdateVar[i] + " = @PaddyPatlaW,"; db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW); }
 				if(UpdateVar[i].Equals("PaddySarnaW")) 
-					query = query + UpdateVar[i] + " = @PaddySarnaW,";
+					{ query = query + UpdateVar[i] + " = @PaddySarnaW,"; db.DbParameters.Add("@PaddySarnaW", PaddySarnaW); }
 				if(UpdateVar[i].Equals("BagsMota")) 
-					query = query + UpdateVar[i] + " = @BagsMota,";
+					{ query = query + UpdateVar[i] + " = @BagsMota,"; db.DbParameters.Add("@BagsMota", BagsMota); }
 				if(UpdateVar[i].Equals("BagsPatla")) 
-					query = query + UpdateVar[i] + " = @BagsPatla,";
+					{ query = query + UpdateVar[i] + " = @BagsPatla,"; db.DbParameters.Add("@BagsPatla", BagsPatla); }
 				if(UpdateVar[i].Equals("BagsSarna")) 
-					query = query + UpdateVar[i] + " = @BagsSarna,";
+					{ query = query + UpdateVar[i] + " = @BagsSarna,"; db.DbParameters.Add("@BagsSarna", BagsSarna); }
 				if(UpdateVar[i].Equals("userid")) 
-					query = query + UpdateVar[i] + " = @userid,";
+					{ query = query + UpdateVar[i] + " = @userid,"; db.DbParameters.Add("@userid", userid); }
 				if(UpdateVar[i].Equals("datetimestamp")) 
-					query = query + UpdateVar[i] + " = @datetimestamp,";
+					{ query = query + UpdateVar[i] + " = @datetimestamp,"; db.DbParameters.Add("@datetimestamp", datetimestamp); }
 				if(UpdateVar[i].Equals("opration")) 
-					query = query + UpdateVar[i] + " = @opration,";
+					{ query = query + UpdateVar[i] + " = @opration,"; db.DbParameters.Add("@opration", opration); }
 				if(UpdateVar[i].Equals("PC_ID")) 
-					query = query + UpdateVar[i] + " = @PC_ID,";
+					{ query = query + UpdateVar[i] + " = @PC_ID,"; db.DbParameters.Add("@PC_ID", PC_ID); }
 				if(UpdateVar[i].Equals("FCI_ID")) 
-					query = query + UpdateVar[i] + " = @FCI_ID,";
+					{ query = query + UpdateVar[i] + " = @FCI_ID,"; db.DbParameters.Add("@FCI_ID", FCI_ID); }
 				if(UpdateVar[i].Equals("SocietyCode")) 
-					query = query + UpdateVar[i] + " = @SocietyCode,";
+					{ query = query + UpdateVar[i] + " = @SocietyCode,"; db.DbParameters.Add("@SocietyCode", SocietyCode); }
 				if(UpdateVar[i].Equals("Locked")) 
-					query = query + UpdateVar[i] + " = @Locked,";
+					{ query = query + UpdateVar[i] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
 				if(UpdateVar[i].Equals("District_ID")) 
-					query = query + UpdateVar[i] + " = @District_ID,";
+					{ query = query + UpdateVar[i] + " = @District_ID,"; db.DbParameters.Add("@District_ID", District_ID); }
 				if(UpdateVar[i].Equals("Transferred")) 
-					query = query + UpdateVar[i] + " = @Transferred,";
+					{ query = query + UpdateVar[i] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
 				if(UpdateVar[i].Equals("gatepassno")) 
-					query = query + UpdateVar[i] + " = @gatepassno,";
+					{ query = query + UpdateVar[i] + " = @gatepassno,"; db.DbParameters.Add("@gatepassno", gatepassno); }
 				if(UpdateVar[i].Equals("truckno")) 
-					query = query + UpdateVar[i] + " = @truckno,";
+					{ query = query + UpdateVar[i] + " = @truckno,"; db.DbParameters.Add("@truckno", truckno); }
 				if(UpdateVar[i].Equals("truckdriver")) 
-					query = query + UpdateVar[i] + " = @truckdriver,";
+					{ query = query + UpdateVar[i] + " = @truckdriver,"; db.DbParameters.Add("@truckdriver", truckdriver); }
 				if(UpdateVar[i].Equals("DM_ID")) 
-					query = query + UpdateVar[i] + " = @DM_ID,";
+					{ query = query + UpdateVar[i] + " = @DM_ID,"; db.DbParameters.Add("@DM_ID", DM_ID); }
 			}
  
 			// Drops the comma after the last item, e.g. "BagsMota = @BagsMota,Locked = @Locked,".
 			// Here the last comma is removed.
+			if (query.Length == 0) return 0;
 			query = query.Substring(0,query.Length-1);
 
 			string updateSql = "update DistinctReceiveByFC set " + query + " where DM_ID =@DM_ID";
 
-			db.DbParameters.Clear();
-			// All parameters are added whichever columns were listed, and the SET clause refers
-			// only to the chosen ones.
-			db.DbParameters.Add("@ReceiveNo",ReceiveNo);
-			db.DbParameters.Add("@ReceiveTime",ReceiveTime);
-			db.DbParameters.Add("@DateOfReceive",DateOfReceive);
-			db.DbParameters.Add("@PaddyMotaW",PaddyMotaW);
-			db.DbParameters.Add("@PaddyPatlaW",PaddyPatlaW);
-			db.DbParameters.Add("@PaddySarnaW",PaddySarnaW);
-			db.DbParameters.Add("@BagsMota",BagsMota);
-			db.DbParameters.Add("@BagsPatla",BagsPatla);
-			db.DbParameters.Add("@BagsSarna",BagsSarna);
-			db.DbParameters.Add("@userid",userid);
-			db.DbParameters.Add("@datetimestamp",datetimestamp);
-			db.DbParameters.Add("@opration",opration);
-			db.DbParameters.Add("@PC_ID",PC_ID);
-			db.DbParameters.Add("@FCI_ID",FCI_ID);
-			db.DbParameters.Add("@SocietyCode",SocietyCode);
-			db.DbParameters.Add("@Locked",Locked);
-			db.DbParameters.Add("@District_ID",District_ID);
-			db.DbParameters.Add("@Transferred",Transferred);
-			db.DbParameters.Add("@gatepassno",gatepassno);
-			db.DbParameters.Add("@truckno",truckno);
-			db.DbParameters.Add("@truckdriver",truckdriver);
-			db.DbParameters.Add("@DM_ID",DM_ID);
+			db.DbParameters.Add("@DM_ID", DM_ID);
             
 			db.Query = updateSql;
 			result = db.ExecuteNonQuery();
