@@ -61,7 +61,8 @@ namespace Data
           Datetimestamp = dr["Datetimestamp"].ToString();
         }
       }
-      ds.Dispose();
+      if (ds != null)
+        ds.Dispose();
     }
     
     public DataSet select(string where)
@@ -221,50 +222,43 @@ namespace Data
            c1 = c1+1;
          }
         
+         db.DbParameters.Clear();
+         query = "";
          for(c=0;c<idset.Length;c++)
          {
          
              if(idset[c] .Equals( "ID"))
-             query = query + idset[c]+ " = @ID," ;
+             { query = query + idset[c]+ " = @ID," ; db.DbParameters.Add("@ID", ID); }
           if(idset[c].Equals( "Expenses_ID"))
-             query = query + idset[c]+ " = @Expenses_ID," ;
+             { query = query + idset[c]+ " = @Expenses_ID," ; db.DbParameters.Add("@Expenses_ID", Expenses_ID); }
           if(idset[c].Equals( "VoucherNo"))
-             query = query + idset[c]+ " = @VoucherNo," ;
+             { query = query + idset[c]+ " = @VoucherNo," ; db.DbParameters.Add("@VoucherNo", VoucherNo); }
           if(idset[c].Equals( "VoucherDate"))
-             query = query + idset[c]+ " = @VoucherDate," ;
+             { query = query + idset[c]+ " = @VoucherDate," ; db.DbParameters.Add("@VoucherDate", VoucherDate); }
           if(idset[c].Equals( "Amount"))
-             query = query + idset[c]+ " = @Amount," ;
+             { query = query + idset[c]+ " = @Amount," ; db.DbParameters.Add("@Amount", Amount); }
           if(idset[c].Equals( "District_ID"))
-             query = query + idset[c]+ " = @District_ID," ;
+             { query = query + idset[c]+ " = @District_ID," ; db.DbParameters.Add("@District_ID", District_ID); }
           if(idset[c].Equals( "PC_ID"))
-             query = query + idset[c]+ " = @PC_ID," ;
+             { query = query + idset[c]+ " = @PC_ID," ; db.DbParameters.Add("@PC_ID", PC_ID); }
           if(idset[c].Equals( "Operation"))
-             query = query + idset[c]+ " = @Operation," ;
+             { query = query + idset[c]+ " = @Operation," ; db.DbParameters.Add("@Operation", Operation); }
           if(idset[c].Equals( "Locked"))
-             query = query + idset[c]+ " = @Locked," ;
+             { query = query + idset[c]+ " = @Locked," ; db.DbParameters.Add("@Locked", Locked); }
           if(idset[c].Equals( "Transferred"))
-             query = query + idset[c]+ " = @Transferred," ;
+             { query = query + idset[c]+ " = @Transferred," ; db.DbParameters.Add("@Transferred", Transferred); }
           if(idset[c].Equals( "Datetimestamp"))
-             query = query + idset[c]+ " = @Datetimestamp," ;
+             { query = query + idset[c]+ " = @Datetimestamp," ; db.DbParameters.Add("@Datetimestamp", Datetimestamp); }
          }
+      if (query.Length == 0)
+        return 0;
       query = query.Substring(0,query.Length -1);
      
       
       string qry = "update ExpensesDebitAmount set " + query  +" where VoucherNo =@VoucherNo";  
  
-      db.DbParameters.Clear();
   
-      db.DbParameters.Add("@ID", ID);
-      db.DbParameters.Add("@Expenses_ID", Expenses_ID);
       db.DbParameters.Add("@VoucherNo", VoucherNo);
-      db.DbParameters.Add("@VoucherDate", VoucherDate);
-      db.DbParameters.Add("@Amount", Amount);
-      db.DbParameters.Add("@District_ID", District_ID);
-      db.DbParameters.Add("@PC_ID", PC_ID);
-      db.DbParameters.Add("@Operation", Operation);
-      db.DbParameters.Add("@Locked", Locked);
-      db.DbParameters.Add("@Transferred", Transferred);
-      db.DbParameters.Add("@Datetimestamp", Datetimestamp);
 
        db.Query = qry;
 
