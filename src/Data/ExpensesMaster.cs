@@ -45,7 +45,8 @@ namespace Data
                     Transferred = dr["Transferred"].ToString();
                 }
             }
-            ds.Dispose();
+            if (ds != null)
+                ds.Dispose();
         }
         #region select
         ///<summary>
@@ -176,20 +177,19 @@ namespace Data
                 str = temp_1;
                 j++;
             }
+            db.DbParameters.Clear();
+            query = "";
             for (int n = 0; n < Cname.Length; n++)
             {
-                if(Cname[n].Equals("Expenses_ID")) query = query + Cname[n] + " = @Expenses_ID,";
-				if(Cname[n].Equals("Expenses_Name")) query = query + Cname[n] + " = @Expenses_Name,";
-				if(Cname[n].Equals("Locked")) query = query + Cname[n] + " = @Locked,";
-				if(Cname[n].Equals("Transferred")) query = query + Cname[n] + " = @Transferred,";
+                if(Cname[n].Equals("Expenses_ID")) { query = query + Cname[n] + " = @Expenses_ID,"; db.DbParameters.Add("@Expenses_ID", this.Expenses_ID); }
+				if(Cname[n].Equals("Expenses_Name")) { query = query + Cname[n] + " = @Expenses_Name,"; db.DbParameters.Add("@Expenses_Name", this.Expenses_Name); }
+				if(Cname[n].Equals("Locked")) { query = query + Cname[n] + " = @Locked,"; db.DbParameters.Add("@Locked", this.Locked); }
+				if(Cname[n].Equals("Transferred")) { query = query + Cname[n] + " = @Transferred,"; db.DbParameters.Add("@Transferred", this.Transferred); }
 			}
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             string sql = "update ExpensesMaster set " + query + " where Expenses_ID =@Expenses_ID";
-            db.DbParameters.Clear();
             db.DbParameters.Add("@Expenses_ID", this.Expenses_ID);
-            db.DbParameters.Add("@Expenses_Name", this.Expenses_Name);
-            db.DbParameters.Add("@Locked", this.Locked);
-            db.DbParameters.Add("@Transferred", this.Transferred);
             db.Query = sql;
             return db.ExecuteNonQuery();
         }
