@@ -153,6 +153,7 @@ namespace Data
                 str = str1;
                 i1++;
             }
+            query = "";
             for (int i = 0; i < arr.Length; i++)
             {
                 if (arr[i].Equals("District_ID"))
@@ -164,15 +165,23 @@ namespace Data
                 if (arr[i].Equals("FCI_Name"))
                    query = query + arr[i] + " = ?,";
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             
             String strupdate = "update FCI_Centers set " + query + " where FCI_Code = ?";
             db.DbParameters.Clear();
             
-            db.DbParameters.Add("@District_ID",District_ID);
-            db.DbParameters.Add("@Block_ID",Block_ID);
-            db.DbParameters.Add("@FCI_Code",FCI_Code);
-            db.DbParameters.Add("@FCI_Name",FCI_Name);
+            for (int i = 0; i < arr.Length; i++)
+            {
+                if (arr[i].Equals("District_ID"))
+                   db.DbParameters.Add("@District_ID",District_ID);
+                if (arr[i].Equals("Block_ID"))
+                   db.DbParameters.Add("@Block_ID",Block_ID);
+                if (arr[i].Equals("FCI_Code"))
+                   db.DbParameters.Add("@FCI_Code",FCI_Code);
+                if (arr[i].Equals("FCI_Name"))
+                   db.DbParameters.Add("@FCI_Name",FCI_Name);
+            }
             db.DbParameters.Add("@FCI_Code",FCI_Code);
             db.Query = strupdate;
           
