@@ -54,7 +54,7 @@ namespace Data
                     RakbaOfPaddy = dr["RakbaOfPaddy"].ToString();
                 }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
 
         public void selectFarmer()
@@ -84,7 +84,7 @@ namespace Data
                     RakbaOfPaddy = dr["RakbaOfPaddy"].ToString();
                 }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
 
         public DataSet select(string where)
@@ -147,7 +147,7 @@ namespace Data
 
             db.Query = sqlStr;
             DataSet ds = db.SelectinDataSet();
-            DataTable dr = ds.Tables[0];
+            DataTable dr = ds != null ? ds.Tables[0] : null;
             return dr;
         }
         public int insert()
@@ -226,31 +226,27 @@ namespace Data
                 length = length - (index + 1);
                 str = temp1; i++;
             }
+            db.DbParameters.Clear();
+            query = null;
             for (int c = 0; c < comp.Length; c++)
             {
-                if (comp[c].Equals("FarmerCode")) query = query + comp[c] + " = @FarmerCode,";
-                if (comp[c].Equals("CreditBookNo")) query = query + comp[c] + " = @CreditBookNo,";
-                if (comp[c].Equals("VLocationCode")) query = query + comp[c] + " = @VLocationCode,";
-                if (comp[c].Equals("UserID")) query = query + comp[c] + " = @UserID,";
-                if (comp[c].Equals("Operation")) query = query + comp[c] + " = @Operation,";
-                if (comp[c].Equals("Datetimestamp")) query = query + comp[c] + " = @Datetimestamp,";
-                if (comp[c].Equals("Locked")) query = query + comp[c] + " = @Locked,";
-                if (comp[c].Equals("Transferred")) query = query + comp[c] + " = @Transferred,";
+                if (comp[c].Equals("FarmerCode")) { query = query + comp[c] + " = @FarmerCode,"; db.DbParameters.Add("@FarmerCode", FarmerCode); }
+                if (comp[c].Equals("CreditBookNo")) { query = query + comp[c] + " = @CreditBookNo,"; db.DbParameters.Add("@CreditBookNo", CreditBookNo); }
+                if (comp[c].Equals("VLocationCode")) { query = query + comp[c] + " = @VLocationCode,"; db.DbParameters.Add("@VLocationCode", VLocationCode); }
+                if (comp[c].Equals("UserID")) { query = query + comp[c] + " = @UserID,"; db.DbParameters.Add("@UserID", UserID); }
+                if (comp[c].Equals("Operation")) { query = query + comp[c] + " = @Operation,"; db.DbParameters.Add("@Operation", Operation); }
+                if (comp[c].Equals("Datetimestamp")) { query = query + comp[c] + " = @Datetimestamp,"; db.DbParameters.Add("@Datetimestamp", Datetimestamp); }
+                if (comp[c].Equals("Locked")) { query = query + comp[c] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
+                if (comp[c].Equals("Transferred")) { query = query + comp[c] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
 
 
             }
+            if (query == null) return 0;
             query = query.Substring(0, query.Length - 1);
             string sqlStr = "update "
                 + "FarmerCreditBookNo set " + query + " where FarmerCode =@FarmerCode And CreditBookNo =@CreditBookNo";
-            db.DbParameters.Clear();
-            db.DbParameters.Add("@FarmerCode", FarmerCode);
-            db.DbParameters.Add("@CreditBookNo", CreditBookNo);
-            db.DbParameters.Add("@VLocationCode", VLocationCode);
-            db.DbParameters.Add("@UserID", UserID);
-            db.DbParameters.Add("@Operation", Operation);
-            db.DbParameters.Add("@Datetimestamp", Datetimestamp);
-            db.DbParameters.Add("@Locked", Locked);
-            db.DbParameters.Add("@Transferred", Transferred);
+            if (query.IndexOf("@FarmerCode") < 0) db.DbParameters.Add("@FarmerCode", FarmerCode);
+            if (query.IndexOf("@CreditBookNo") < 0) db.DbParameters.Add("@CreditBookNo", CreditBookNo);
 
             db.Query = sqlStr;
             int i2 = db.ExecuteNonQuery();
