@@ -69,7 +69,7 @@ namespace Data
 
 			}
 
-			ds.Dispose();
+			if (ds != null) ds.Dispose();
 		}
 
 
@@ -199,37 +199,33 @@ namespace Data
 				k++;
 			}
 
+			db.DbParameters.Clear();
+			this.query = "";
 			for (int a = 0; a < fields.Length; ++a)
 			{
-				if (fields[a].Equals("FarmerCode")) this.query = this.query + fields[a] + " = @FarmerCode,";
-				if (fields[a].Equals("CreditBookNo")) this.query = this.query + fields[a] + " = @CreditBookNo,";
-				if (fields[a].Equals("VLocationCode")) this.query = this.query + fields[a] + " = @VLocationCode,";
-				if (fields[a].Equals("UserID")) this.query = this.query + fields[a] + " = @UserID,";
-				if (fields[a].Equals("Operation")) this.query = this.query + fields[a] + " = @Operation,";
-				if (fields[a].Equals("Datetimestamp")) this.query = this.query + fields[a] + " = @Datetimestamp,";
-				if (fields[a].Equals("Locked")) this.query = this.query + fields[a] + " = @Locked,";
-				if (fields[a].Equals("Transferred")) this.query = this.query + fields[a] + " = @Transferred,";
+				if (fields[a].Equals("FarmerCode")) { this.query = this.query + fields[a] + " = @FarmerCode,"; db.DbParameters.Add("@FarmerCode", FarmerCode); }
+				if (fields[a].Equals("CreditBookNo")) { this.query = this.query + fields[a] + " = @CreditBookNo,"; db.DbParameters.Add("@CreditBookNo", CreditBookNo); }
+				if (fields[a].Equals("VLocationCode")) { this.query = this.query + fields[a] + " = @VLocationCode,"; db.DbParameters.Add("@VLocationCode", VLocationCode); }
+				if (fields[a].Equals("UserID")) { this.query = this.query + fields[a] + " = @UserID,"; db.DbParameters.Add("@UserID", UserID); }
+				if (fields[a].Equals("Operation")) { this.query = this.query + fields[a] + " = @Operation,"; db.DbParameters.Add("@Operation", Operation); }
+				if (fields[a].Equals("Datetimestamp")) { this.query = this.query + fields[a] + " = @Datetimestamp,"; db.DbParameters.Add("@Datetimestamp", Datetimestamp); }
+				if (fields[a].Equals("Locked")) { this.query = this.query + fields[a] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
+				if (fields[a].Equals("Transferred")) { this.query = this.query + fields[a] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
 
 			}
+			if (this.query.Length == 0) return 0;
 			this.query = this.query.Substring(0, this.query.Length - 1);
 			string Query = "update FarmerCreditBookNo set " + this.query + " where FarmerCode =@FarmerCode And CreditBookNo =@CreditBookNo";
 
-			db.DbParameters.Clear();
-			db.DbParameters.Add("@FarmerCode", FarmerCode);
+			if (query.IndexOf("@FarmerCode") < 0) db.DbParameters.Add("@FarmerCode", FarmerCode);
+			if (query.IndexOf("@CreditBookNo") < 0) db.DbParameters.Add("@CreditBookNo", CreditBookNo);
 
-			db.DbParameters.Add("@CreditBookNo", CreditBookNo);
 
-			db.DbParameters.Add("@VLocationCode", VLocationCode);
 
-			db.DbParameters.Add("@UserID", UserID);
 
-			db.DbParameters.Add("@Operation", Operation);
 
-			db.DbParameters.Add("@Datetimestamp", Datetimestamp);
 
-			db.DbParameters.Add("@Locked", Locked);
 
-			db.DbParameters.Add("@Transferred", Transferred);
 			db.Query = Query;
 			return db.ExecuteNonQuery();
 		}
