@@ -918,121 +918,70 @@ namespace Data
                 str = val1;
                 j++;
             }
+            db.DbParameters.Clear();
+            query = "";
             for (int k = 0; k < field.Length; k++)
             {
-                if (field[k].Equals("District")) query = query + field[k] + " = @District,";
-                if (field[k].Equals("Society")) query = query + field[k] + " = @Society,";
-                if (field[k].Equals("FarmerCode")) query = query + field[k] + " = @FarmerCode,";
-                if (field[k].Equals("FarmerName")) query = query + field[k] + " = @FarmerName,";
-                if (field[k].Equals("Sex")) query = query + field[k] + " = @Sex,";
-                if (field[k].Equals("Father_HusbandName")) query = query + field[k] + " = @Father_HusbandName,";
-                if (field[k].Equals("Relation")) query = query + field[k] + " = @Relation,";
-                if (field[k].Equals("Caste")) query = query + field[k] + " = @Caste,";
-                if (field[k].Equals("SubCaste")) query = query + field[k] + " = @SubCaste,";
-                if (field[k].Equals("Address")) query = query + field[k] + " = @Address,";
-                if (field[k].Equals("Pincode")) query = query + field[k] + " = @Pincode,";
-                if (field[k].Equals("TotalRakba")) query = query + field[k] + " = @TotalRakba,";
-                if (field[k].Equals("RakbaOfPaddy")) query = query + field[k] + " = @RakbaOfPaddy,";
-                if (field[k].Equals("AdhiyaRakba")) query = query + field[k] + " = @AdhiyaRakba,";
-                if (field[k].Equals("AdhiyaRakbaLand")) query = query + field[k] + " = @AdhiyaRakbaLand,";
-                if (field[k].Equals("AdhiyaRakbaOwnerName")) query = query + field[k] + " = @AdhiyaRakbaOwnerName,";
-                if (field[k].Equals("AdhiyaRakbaOwnerAddress")) query = query + field[k] + " = @AdhiyaRakbaOwnerAddress,";
-                if (field[k].Equals("AdhiyaRakbaOwnerVillage")) query = query + field[k] + " = @AdhiyaRakbaOwnerVillage,";
-                if (field[k].Equals("AdhiyaRakbaOwnerCode")) query = query + field[k] + " = @AdhiyaRakbaOwnerCode,";
-                if (field[k].Equals("AdhiyaRakbaCreditBookNo")) query = query + field[k] + " = @AdhiyaRakbaCreditBookNo,";
-                if (field[k].Equals("ApproxPurchaseQty")) query = query + field[k] + " = @ApproxPurchaseQty,";
-                if (field[k].Equals("ApproxSellingQty")) query = query + field[k] + " = @ApproxSellingQty,";
-                if (field[k].Equals("PaddySellingMonth")) query = query + field[k] + " = @PaddySellingMonth,";
-                if (field[k].Equals("AccountNo")) query = query + field[k] + " = @AccountNo,";
-                if (field[k].Equals("BankName")) query = query + field[k] + " = @BankName,";
-                if (field[k].Equals("BranchName")) query = query + field[k] + " = @BranchName,";
-                if (field[k].Equals("LoanSociety")) query = query + field[k] + " = @LoanSociety,";
-                if (field[k].Equals("LoanJilaSahakariBank")) query = query + field[k] + " = @LoanJilaSahakariBank,";
-                if (field[k].Equals("RationCardNo")) query = query + field[k] + " = @RationCardNo,";
-                if (field[k].Equals("FarmerDistrict")) query = query + field[k] + " = @FarmerDistrict,";
-                if (field[k].Equals("Tehsil")) query = query + field[k] + " = @Tehsil,";
-                if (field[k].Equals("UserID")) query = query + field[k] + " = @UserID,";
-                if (field[k].Equals("DateTimeStamp")) query = query + field[k] + " = @DateTimeStamp,";
-                if (field[k].Equals("Opration")) query = query + field[k] + " = @Opration,";
-                if (field[k].Equals("Locked")) query = query + field[k] + " = @Locked,";
-                if (field[k].Equals("Transferred")) query = query + field[k] + " = @Transferred,";
-                if (field[k].Equals("VLocationCode")) query = query + field[k] + " = @VLocationCode,";
-                if (field[k].Equals("InternetUpload")) query = query + field[k] + " = @InternetUpload,";
-                if (field[k].Equals("VerifyBankDetails")) query = query + field[k] + " = @VerifyBankDetails,";
-                if (field[k].Equals("IFSCCode")) query = query + field[k] + " = @IFSCCode,";
-                if (field[k].Equals("OLDFarmerName")) query = query + field[k] + " = @OLDFarmerName,";
-                if (field[k].Equals("DateofPanjiyan")) query = query + field[k] + " = @DateofPanjiyan,";
-                if (field[k].Equals("PrevYearTotalRakba")) query = query + field[k] + " = @PrevYearTotalRakba,";
-                if (field[k].Equals("PrevYearRakbaofPaddy")) query = query + field[k] + " = @PrevYearRakbaofPaddy,";
-                if (field[k].Equals("PrevYearAdhiyaRakba")) query = query + field[k] + " = @PrevYearAdhiyaRakba,";
-                if (field[k].Equals("PaddySellingDate")) query = query + field[k] + " = @PaddySellingDate,";
-                if (field[k].Equals("SocietyMemberShipNo")) query = query + field[k] + " = @SocietyMemberShipNo,";
-                if (field[k].Equals("EPICNo")) query = query + field[k] + " = @EPICNo,";
-                if (field[k].Equals("PANCardNo")) query = query + field[k] + " = @PANCardNo,";
-                if (field[k].Equals("AadharNo")) query = query + field[k] + " = @AadharNo,";
-                if (field[k].Equals("RSBYNo")) query = query + field[k] + " = @RSBYNo,";
-                if (field[k].Equals("DrivingLicenceNo")) query = query + field[k] + " = @DrivingLicenceNo,";
-                if (field[k].Equals("KisanCreditCardNo")) query = query + field[k] + " = @KisanCreditCardNo,";
-                if (field[k].Equals("LoanAccountNo")) query = query + field[k] + " = @LoanAccountNo,";
+                if (field[k].Equals("District")) { query = query + field[k] + " = @District,"; db.DbParameters.Add("@District", District); }
+                if (field[k].Equals("Society")) { query = query + field[k] + " = @Society,"; db.DbParameters.Add("@Society", Society); }
+                if (field[k].Equals("FarmerCode")) { query = query + field[k] + " = @FarmerCode,"; db.DbParameters.Add("@FarmerCode", FarmerCode); }
+                if (field[k].Equals("FarmerName")) { query = query + field[k] + " = @FarmerName,"; db.DbParameters.Add("@FarmerName", FarmerName); }
+                if (field[k].Equals("Sex")) { query = query + field[k] + " = @Sex,"; db.DbParameters.Add("@Sex", Sex); }
+                if (field[k].Equals("Father_HusbandName")) { query = query + field[k] + " = @Father_HusbandName,"; db.DbParameters.Add("@Father_HusbandName", Father_HusbandName); }
+                if (field[k].Equals("Relation")) { query = query + field[k] + " = @Relation,"; db.DbParameters.Add("@Relation", Relation); }
+                if (field[k].Equals("Caste")) { query = query + field[k] + " = @Caste,"; db.DbParameters.Add("@Caste", Caste); }
+                if (field[k].Equals("SubCaste")) { query = query + field[k] + " = @SubCaste,"; db.DbParameters.Add("@SubCaste", SubCaste); }
+                if (field[k].Equals("Address")) { query = query + field[k] + " = @Address,"; db.DbParameters.Add("@Address", Address); }
+                if (field[k].Equals("Pincode")) { query = query + field[k] + " = @Pincode,"; db.DbParameters.Add("@Pincode", Pincode); }
+                if (field[k].Equals("TotalRakba")) { query = query + field[k] + " = @TotalRakba,"; db.DbParameters.Add("@TotalRakba", TotalRakba); }
+                if (field[k].Equals("RakbaOfPaddy")) { query = query + field[k] + " = @RakbaOfPaddy,"; db.DbParameters.Add("@RakbaOfPaddy", RakbaOfPaddy); }
+                if (field[k].Equals("AdhiyaRakba")) { query = query + field[k] + " = @AdhiyaRakba,"; db.DbParameters.Add("@AdhiyaRakba", AdhiyaRakba); }
+                if (field[k].Equals("AdhiyaRakbaLand")) { query = query + field[k] + " = @AdhiyaRakbaLand,"; db.DbParameters.Add("@AdhiyaRakbaLand", AdhiyaRakbaLand); }
+                if (field[k].Equals("AdhiyaRakbaOwnerName")) { query = query + field[k] + " = @AdhiyaRakbaOwnerName,"; db.DbParameters.Add("@AdhiyaRakbaOwnerName", AdhiyaRakbaOwnerName); }
+                if (field[k].Equals("AdhiyaRakbaOwnerAddress")) { query = query + field[k] + " = @AdhiyaRakbaOwnerAddress,"; db.DbParameters.Add("@AdhiyaRakbaOwnerAddress", AdhiyaRakbaOwnerAddress); }
+                if (field[k].Equals("AdhiyaRakbaOwnerVillage")) { query = query + field[k] + " = @AdhiyaRakbaOwnerVillage,"; db.DbParameters.Add("@AdhiyaRakbaOwnerVillage", AdhiyaRakbaOwnerVillage); }
+                if (field[k].Equals("AdhiyaRakbaOwnerCode")) { query = query + field[k] + " = @AdhiyaRakbaOwnerCode,"; db.DbParameters.Add("@AdhiyaRakbaOwnerCode", AdhiyaRakbaOwnerCode); }
+                if (field[k].Equals("AdhiyaRakbaCreditBookNo")) { query = query + field[k] + " = @AdhiyaRakbaCreditBookNo,"; db.DbParameters.Add("@AdhiyaRakbaCreditBookNo", AdhiyaRakbaCreditBookNo); }
+                if (field[k].Equals("ApproxPurchaseQty")) { query = query + field[k] + " = @ApproxPurchaseQty,"; db.DbParameters.Add("@ApproxPurchaseQty", ApproxPurchaseQty); }
+                if (field[k].Equals("ApproxSellingQty")) { query = query + field[k] + " = @ApproxSellingQty,"; db.DbParameters.Add("@ApproxSellingQty", ApproxSellingQty); }
+                if (field[k].Equals("PaddySellingMonth")) { query = query + field[k] + " = @PaddySellingMonth,"; db.DbParameters.Add("@PaddySellingMonth", PaddySellingMonth); }
+                if (field[k].Equals("AccountNo")) { query = query + field[k] + " = @AccountNo,"; db.DbParameters.Add("@AccountNo", AccountNo); }
+                if (field[k].Equals("BankName")) { query = query + field[k] + " = @BankName,"; db.DbParameters.Add("@BankName", BankName); }
+                if (field[k].Equals("BranchName")) { query = query + field[k] + " = @BranchName,"; db.DbParameters.Add("@BranchName", BranchName); }
+                if (field[k].Equals("LoanSociety")) { query = query + field[k] + " = @LoanSociety,"; db.DbParameters.Add("@LoanSociety", LoanSociety); }
+                if (field[k].Equals("LoanJilaSahakariBank")) { query = query + field[k] + " = @LoanJilaSahakariBank,"; db.DbParameters.Add("@LoanJilaSahakariBank", LoanJilaSahakariBank); }
+                if (field[k].Equals("RationCardNo")) { query = query + field[k] + " = @RationCardNo,"; db.DbParameters.Add("@RationCardNo", RationCardNo); }
+                if (field[k].Equals("FarmerDistrict")) { query = query + field[k] + " = @FarmerDistrict,"; db.DbParameters.Add("@FarmerDistrict", FarmerDistrict); }
+                if (field[k].Equals("Tehsil")) { query = query + field[k] + " = @Tehsil,"; db.DbParameters.Add("@Tehsil", Tehsil); }
+                if (field[k].Equals("UserID")) { query = query + field[k] + " = @UserID,"; db.DbParameters.Add("@UserID", UserID); }
+                if (field[k].Equals("DateTimeStamp")) { query = query + field[k] + " = @DateTimeStamp,"; db.DbParameters.Add("@DateTimeStamp", DateTimeStamp); }
+                if (field[k].Equals("Opration")) { query = query + field[k] + " = @Opration,"; db.DbParameters.Add("@Opration", Opration); }
+                if (field[k].Equals("Locked")) { query = query + field[k] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
+                if (field[k].Equals("Transferred")) { query = query + field[k] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
+                if (field[k].Equals("VLocationCode")) { query = query + field[k] + " = @VLocationCode,"; db.DbParameters.Add("@VLocationCode", VLocationCode); }
+                if (field[k].Equals("InternetUpload")) { query = query + field[k] + " = @InternetUpload,"; db.DbParameters.Add("@InternetUpload", InternetUpload); }
+                if (field[k].Equals("VerifyBankDetails")) { query = query + field[k] + " = @VerifyBankDetails,"; db.DbParameters.Add("@VerifyBankDetails", VerifyBankDetails); }
+                if (field[k].Equals("IFSCCode")) { query = query + field[k] + " = @IFSCCode,"; db.DbParameters.Add("@IFSCCode", IFSCCode); }
+                if (field[k].Equals("OLDFarmerName")) { query = query + field[k] + " = @OLDFarmerName,"; db.DbParameters.Add("@OLDFarmerName", OLDFarmerName); }
+                if (field[k].Equals("DateofPanjiyan")) { query = query + field[k] + " = @DateofPanjiyan,"; db.DbParameters.Add("@DateofPanjiyan", DateofPanjiyan); }
+                if (field[k].Equals("PrevYearTotalRakba")) { query = query + field[k] + " = @PrevYearTotalRakba,"; db.DbParameters.Add("@PrevYearTotalRakba", PrevYearTotalRakba); }
+                if (field[k].Equals("PrevYearRakbaofPaddy")) { query = query + field[k] + " = @PrevYearRakbaofPaddy,"; db.DbParameters.Add("@PrevYearRakbaofPaddy", PrevYearRakbaofPaddy); }
+                if (field[k].Equals("PrevYearAdhiyaRakba")) { query = query + field[k] + " = @PrevYearAdhiyaRakba,"; db.DbParameters.Add("@PrevYearAdhiyaRakba", PrevYearAdhiyaRakba); }
+                if (field[k].Equals("PaddySellingDate")) { query = query + field[k] + " = @PaddySellingDate,"; db.DbParameters.Add("@PaddySellingDate", PaddySellingDate); }
+                if (field[k].Equals("SocietyMemberShipNo")) { query = query + field[k] + " = @SocietyMemberShipNo,"; db.DbParameters.Add("@SocietyMemberShipNo", SocietyMemberShipNo); }
+                if (field[k].Equals("EPICNo")) { query = query + field[k] + " = @EPICNo,"; db.DbParameters.Add("@EPICNo", EPICNo); }
+                if (field[k].Equals("PANCardNo")) { query = query + field[k] + " = @PANCardNo,"; db.DbParameters.Add("@PANCardNo", PANCardNo); }
+                if (field[k].Equals("AadharNo")) { query = query + field[k] + " = @AadharNo,"; db.DbParameters.Add("@AadharNo", AadharNo); }
+                if (field[k].Equals("RSBYNo")) { query = query + field[k] + " = @RSBYNo,"; db.DbParameters.Add("@RSBYNo", RSBYNo); }
+                if (field[k].Equals("DrivingLicenceNo")) { query = query + field[k] + " = @DrivingLicenceNo,"; db.DbParameters.Add("@DrivingLicenceNo", DrivingLicenceNo); }
+                if (field[k].Equals("KisanCreditCardNo")) { query = query + field[k] + " = @KisanCreditCardNo,"; db.DbParameters.Add("@KisanCreditCardNo", KisanCreditCardNo); }
+                if (field[k].Equals("LoanAccountNo")) { query = query + field[k] + " = @LoanAccountNo,"; db.DbParameters.Add("@LoanAccountNo", LoanAccountNo); }
 
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             String query1 = "update FarmerReg set " + query + " where FarmerCode =@FarmerCode";
-            db.DbParameters.Clear();
-            db.DbParameters.Add("@District", District);
-            db.DbParameters.Add("@Society", Society);
             db.DbParameters.Add("@FarmerCode", FarmerCode);
-            db.DbParameters.Add("@FarmerName", FarmerName);
-            db.DbParameters.Add("@Sex", Sex);
-            db.DbParameters.Add("@Father_HusbandName", Father_HusbandName);
-            db.DbParameters.Add("@Relation", Relation);
-            db.DbParameters.Add("@Caste", Caste);
-            db.DbParameters.Add("@SubCaste", SubCaste);
-            db.DbParameters.Add("@Address", Address);
-            db.DbParameters.Add("@Pincode", Pincode);
-            db.DbParameters.Add("@TotalRakba", TotalRakba);
-            db.DbParameters.Add("@RakbaOfPaddy", RakbaOfPaddy);
-            db.DbParameters.Add("@AdhiyaRakba", AdhiyaRakba);
-            db.DbParameters.Add("@AdhiyaRakbaLand", AdhiyaRakbaLand);
-            db.DbParameters.Add("@AdhiyaRakbaOwnerName", AdhiyaRakbaOwnerName);
-            db.DbParameters.Add("@AdhiyaRakbaOwnerAddress", AdhiyaRakbaOwnerAddress);
-            db.DbParameters.Add("@AdhiyaRakbaOwnerVillage", AdhiyaRakbaOwnerVillage);
-            db.DbParameters.Add("@AdhiyaRakbaOwnerCode", AdhiyaRakbaOwnerCode);
-            db.DbParameters.Add("@AdhiyaRakbaCreditBookNo", AdhiyaRakbaCreditBookNo);
-            db.DbParameters.Add("@ApproxPurchaseQty", ApproxPurchaseQty);
-            db.DbParameters.Add("@ApproxSellingQty", ApproxSellingQty);
-            db.DbParameters.Add("@PaddySellingMonth", PaddySellingMonth);
-            db.DbParameters.Add("@AccountNo", AccountNo);
-            db.DbParameters.Add("@BankName", BankName);
-            db.DbParameters.Add("@BranchName", BranchName);
-            db.DbParameters.Add("@LoanSociety", LoanSociety);
-            db.DbParameters.Add("@LoanJilaSahakariBank", LoanJilaSahakariBank);
-            db.DbParameters.Add("@RationCardNo", RationCardNo);
-            db.DbParameters.Add("@FarmerDistrict", FarmerDistrict);
-            db.DbParameters.Add("@Tehsil", Tehsil);
-            db.DbParameters.Add("@UserID", UserID);
-            db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
-            db.DbParameters.Add("@Opration", Opration);
-            db.DbParameters.Add("@Locked", Locked);
-            db.DbParameters.Add("@Transferred", Transferred);
-            db.DbParameters.Add("@VLocationCode", VLocationCode);
-            db.DbParameters.Add("@InternetUpload", InternetUpload);
-            db.DbParameters.Add("@VerifyBankDetails", VerifyBankDetails);
-            db.DbParameters.Add("@IFSCCode", IFSCCode);
-            db.DbParameters.Add("@OLDFarmerName", OLDFarmerName);
-            db.DbParameters.Add("@DateofPanjiyan", DateofPanjiyan);
-            db.DbParameters.Add("@PrevYearTotalRakba", PrevYearTotalRakba);
-            db.DbParameters.Add("@PrevYearRakbaofPaddy", PrevYearRakbaofPaddy);
-            db.DbParameters.Add("@PrevYearAdhiyaRakba", PrevYearAdhiyaRakba);
-            db.DbParameters.Add("@PaddySellingDate", PaddySellingDate);
-            db.DbParameters.Add("@SocietyMemberShipNo", SocietyMemberShipNo);
-            db.DbParameters.Add("@EPICNo", EPICNo);
-            db.DbParameters.Add("@PANCardNo", PANCardNo);
-            db.DbParameters.Add("@AadharNo", AadharNo);
-            db.DbParameters.Add("@RSBYNo", RSBYNo);
-            db.DbParameters.Add("@DrivingLicenceNo", DrivingLicenceNo);
-            db.DbParameters.Add("@KisanCreditCardNo", KisanCreditCardNo);
-            db.DbParameters.Add("@LoanAccountNo", LoanAccountNo);
             db.Query = query1;
             return db.ExecuteNonQuery();
 
