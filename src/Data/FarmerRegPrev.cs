@@ -114,7 +114,7 @@ namespace Data
                     VerifyBankDetails = dr["VerifyBankDetails"].ToString();
                 }
             }
-            dSet.Dispose();
+            if (dSet != null) dSet.Dispose();
         }
         public DataSet select(string where)
         {
@@ -285,130 +285,95 @@ namespace Data
                 str = colname;
                 cntind = cntind + 1;
             }
+            db.DbParameters.Clear();
+            query = "";
             for (i = 0; i < fields.Length; i++)
 			{
 				if(fields[i].Equals("District"))
-					query = query + fields[i] + " = @District,";
+					{ query = query + fields[i] + " = @District,"; db.DbParameters.Add("@District", District); }
 				if(fields[i].Equals("Society"))
-					query = query + fields[i] + " = @Society,";
+					{ query = query + fields[i] + " = @Society,"; db.DbParameters.Add("@Society", this.Society); }
 				if(fields[i].Equals("FarmerCode"))
-					query = query + fields[i] + " = @FarmerCode,";
+					{ query = query + fields[i] + " = @FarmerCode,"; db.DbParameters.Add("@FarmerCode", FarmerCode); }
 				if(fields[i].Equals("FarmerName"))
-					query = query + fields[i] + " = @FarmerName,";
+					{ query = query + fields[i] + " = @FarmerName,"; db.DbParameters.Add("@FarmerName", FarmerName); }
 				if(fields[i].Equals("Sex"))
-					query = query + fields[i] + " = @Sex,";
+					{ query = query + fields[i] + " = @Sex,"; db.DbParameters.Add("@Sex", Sex); }
 				if(fields[i].Equals("Father_HusbandName"))
-					query = query + fields[i] + " = @Father_HusbandName,";
+					{ query = query + fields[i] + " = @Father_HusbandName,"; db.DbParameters.Add("@Father_HusbandName", Father_HusbandName); }
 				if(fields[i].Equals("Relation"))
-					query = query + fields[i] + " = @Relation,";
+					{ query = query + fields[i] + " = @Relation,"; db.DbParameters.Add("@Relation", Relation); }
 				if(fields[i].Equals("Caste"))
-					query = query + fields[i] + " = @Caste,";
+					{ query = query + fields[i] + " = @Caste,"; db.DbParameters.Add("@Caste", this.Caste); }
 				if(fields[i].Equals("SubCaste"))
-					query = query + fields[i] + " = @SubCaste,";
+					{ query = query + fields[i] + " = @SubCaste,"; db.DbParameters.Add("@SubCaste", SubCaste); }
 				if(fields[i].Equals("Address"))
-					query = query + fields[i] + " = @Address,";
+					{ query = query + fields[i] + " = @Address,"; db.DbParameters.Add("@Address", Address); }
 				if(fields[i].Equals("Pincode"))
-					query = query + fields[i] + " = @Pincode,";
+					{ query = query + fields[i] + " = @Pincode,"; db.DbParameters.Add("@Pincode", Pincode); }
 				if(fields[i].Equals("TotalRakba"))
-					query = query + fields[i] + " = @TotalRakba,";
+					{ query = query + fields[i] + " = @TotalRakba,"; db.DbParameters.Add("@TotalRakba", TotalRakba); }
 				if(fields[i].Equals("RakbaOfPaddy"))
-					query = query + fields[i] + " = @RakbaOfPaddy,";
+					{ query = query + fields[i] + " = @RakbaOfPaddy,"; db.DbParameters.Add("@RakbaOfPaddy", RakbaOfPaddy); }
 				if(fields[i].Equals("AdhiyaRakba"))
-					query = query + fields[i] + " = @AdhiyaRakba,";
+					{ query = query + fields[i] + " = @AdhiyaRakba,"; db.DbParameters.Add("@AdhiyaRakba", AdhiyaRakba); }
 				if(fields[i].Equals("AdhiyaRakbaLand"))
-					query = query + fields[i] + " = @AdhiyaRakbaLand,";
+					{ query = query + fields[i] + " = @AdhiyaRakbaLand,"; db.DbParameters.Add("@AdhiyaRakbaLand", AdhiyaRakbaLand); }
 				if(fields[i].Equals("AdhiyaRakbaOwnerName"))
-					query = query + fields[i] + " = @AdhiyaRakbaOwnerName,";
+					{ query = query + fields[i] + " = @AdhiyaRakbaOwnerName,"; db.DbParameters.Add("@AdhiyaRakbaOwnerName", AdhiyaRakbaOwnerName); }
 				if(fields[i].Equals("AdhiyaRakbaOwnerAddress"))
-					query = query + fields[i] + " = @AdhiyaRakbaOwnerAddress,";
+					{ query = query + fields[i] + " = @AdhiyaRakbaOwnerAddress,"; db.DbParameters.Add("@AdhiyaRakbaOwnerAddress", AdhiyaRakbaOwnerAddress); }
 				if(fields[i].Equals("AdhiyaRakbaOwnerVillage"))
-					query = query + fields[i] + " = @AdhiyaRakbaOwnerVillage,";
+					{ query = query + fields[i] + " = @AdhiyaRakbaOwnerVillage,"; db.DbParameters.Add("@AdhiyaRakbaOwnerVillage", AdhiyaRakbaOwnerVillage); }
 				if(fields[i].Equals("AdhiyaRakbaOwnerCode"))
-					query = query + fields[i] + " = @AdhiyaRakbaOwnerCode,";
+					{ query = query + fields[i] + " = @AdhiyaRakbaOwnerCode,"; db.DbParameters.Add("@AdhiyaRakbaOwnerCode", AdhiyaRakbaOwnerCode); }
 				if(fields[i].Equals("AdhiyaRakbaCreditBookNo"))
-					query = query + fields[i] + " = @AdhiyaRakbaCreditBookNo,";
+					{ query = query + fields[i] + " = @AdhiyaRakbaCreditBookNo,"; db.DbParameters.Add("@AdhiyaRakbaCreditBookNo", AdhiyaRakbaCreditBookNo); }
 				if(fields[i].Equals("ApproxPurchaseQty"))
-					query = query + fields[i] + " = @ApproxPurchaseQty,";
+					{ query = query + fields[i] + " = @ApproxPurchaseQty,"; db.DbParameters.Add("@ApproxPurchaseQty", ApproxPurchaseQty); }
 				if(fields[i].Equals("ApproxSellingQty"))
-					query = query + fields[i] + " = @ApproxSellingQty,";
+					{ query = query + fields[i] + " = @ApproxSellingQty,"; db.DbParameters.Add("@ApproxSellingQty", ApproxSellingQty); }
 				if(fields[i].Equals("PaddySellingMonth"))
-					query = query + fields[i] + " = @PaddySellingMonth,";
+					{ query = query + fields[i] + " = @PaddySellingMonth,"; db.DbParameters.Add("@PaddySellingMonth", PaddySellingMonth); }
 				if(fields[i].Equals("AccountNo"))
-					query = query + fields[i] + " = @AccountNo,";
+					{ query = query + fields[i] + " = @AccountNo,"; db.DbParameters.Add("@AccountNo", AccountNo); }
 				if(fields[i].Equals("BankName"))
-					query = query + fields[i] + " = @BankName,";
+					{ query = query + fields[i] + " = @BankName,"; db.DbParameters.Add("@BankName", BankName); }
 				if(fields[i].Equals("BranchName"))
-					query = query + fields[i] + " = @BranchName,";
+					{ query = query + fields[i] + " = @BranchName,"; db.DbParameters.Add("@BranchName", BranchName); }
 				if(fields[i].Equals("LoanSociety"))
-					query = query + fields[i] + " = @LoanSociety,";
+					{ query = query + fields[i] + " = @LoanSociety,"; db.DbParameters.Add("@LoanSociety", LoanSociety); }
 				if(fields[i].Equals("LoanJilaSahakariBank"))
-					query = query + fields[i] + " = @LoanJilaSahakariBank,";
+					{ query = query + fields[i] + " = @LoanJilaSahakariBank,"; db.DbParameters.Add("@LoanJilaSahakariBank", LoanJilaSahakariBank); }
 				if(fields[i].Equals("RationCardNo"))
-					query = query + fields[i] + " = @RationCardNo,";
+					{ query = query + fields[i] + " = @RationCardNo,"; db.DbParameters.Add("@RationCardNo", RationCardNo); }
 				if(fields[i].Equals("FarmerDistrict"))
-					query = query + fields[i] + " = @FarmerDistrict,";
+					{ query = query + fields[i] + " = @FarmerDistrict,"; db.DbParameters.Add("@FarmerDistrict", FarmerDistrict); }
 				if(fields[i].Equals("Tehsil"))
-					query = query + fields[i] + " = @Tehsil,";
+					{ query = query + fields[i] + " = @Tehsil,"; db.DbParameters.Add("@Tehsil", this.Tehsil); }
 				if(fields[i].Equals("UserID"))
-					query = query + fields[i] + " = @UserID,";
+					{ query = query + fields[i] + " = @UserID,"; db.DbParameters.Add("@UserID", UserID); }
 				if(fields[i].Equals("DateTimeStamp"))
-					query = query + fields[i] + " = @DateTimeStamp,";
+					{ query = query + fields[i] + " = @DateTimeStamp,"; db.DbParameters.Add("@DateTimeStamp", DateTimeStamp); }
 				if(fields[i].Equals("Opration"))
-					query = query + fields[i] + " = @Opration,";
+					{ query = query + fields[i] + " = @Opration,"; db.DbParameters.Add("@Opration", Opration); }
 				if(fields[i].Equals("Locked"))
-					query = query + fields[i] + " = @Locked,";
+					{ query = query + fields[i] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
 				if(fields[i].Equals("Transferred"))
-					query = query + fields[i] + " = @Transferred,";
+					{ query = query + fields[i] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
 				if(fields[i].Equals("VLocationCode"))
-					query = query + fields[i] + " = @VLocationCode,";
+					{ query = query + fields[i] + " = @VLocationCode,"; db.DbParameters.Add("@VLocationCode", VLocationCode); }
 				if(fields[i].Equals("InternetUpload"))
-					query = query + fields[i] + " = @InternetUpload,";
+					{ query = query + fields[i] + " = @InternetUpload,"; db.DbParameters.Add("@InternetUpload", InternetUpload); }
 				if(fields[i].Equals("VerifyBankDetails"))
-					query = query + fields[i] + " = @VerifyBankDetails,";
+					{ query = query + fields[i] + " = @VerifyBankDetails,"; db.DbParameters.Add("@VerifyBankDetails", VerifyBankDetails); }
 			}
+           if (query.Length == 0)
+               return 0;
            query = query.Substring(0, query.Length - 1);
            updateStr = "update FarmerReg set " + query + " where FarmerCode =@FarmerCode";
             
-                       db.DbParameters.Clear();
-                        db.DbParameters.Add("@District", District);
-                        db.DbParameters.Add("@Society", this.Society);
                         db.DbParameters.Add("@FarmerCode", FarmerCode);
-                        db.DbParameters.Add("@FarmerName", FarmerName);
-                        db.DbParameters.Add("@Sex", Sex);
-                        db.DbParameters.Add("@Father_HusbandName", Father_HusbandName);
-                        db.DbParameters.Add("@Relation", Relation);
-                        db.DbParameters.Add("@Caste", this.Caste);
-                        db.DbParameters.Add("@SubCaste", SubCaste);
-                        db.DbParameters.Add("@Address", Address);
-                        db.DbParameters.Add("@Pincode", Pincode);
-                        db.DbParameters.Add("@TotalRakba", TotalRakba);
-                        db.DbParameters.Add("@RakbaOfPaddy", RakbaOfPaddy);
-                        db.DbParameters.Add("@AdhiyaRakba", AdhiyaRakba);
-                        db.DbParameters.Add("@AdhiyaRakbaLand", AdhiyaRakbaLand);
-                        db.DbParameters.Add("@AdhiyaRakbaOwnerName", AdhiyaRakbaOwnerName);
-                        db.DbParameters.Add("@AdhiyaRakbaOwnerAddress", AdhiyaRakbaOwnerAddress);
-                        db.DbParameters.Add("@AdhiyaRakbaOwnerVillage", AdhiyaRakbaOwnerVillage);
-                        db.DbParameters.Add("@AdhiyaRakbaOwnerCode", AdhiyaRakbaOwnerCode);
-                        db.DbParameters.Add("@AdhiyaRakbaCreditBookNo", AdhiyaRakbaCreditBookNo);
-                        db.DbParameters.Add("@ApproxPurchaseQty", ApproxPurchaseQty);
-                        db.DbParameters.Add("@ApproxSellingQty", ApproxSellingQty);
-                        db.DbParameters.Add("@PaddySellingMonth", PaddySellingMonth);
-                        db.DbParameters.Add("@AccountNo", AccountNo);
-                        db.DbParameters.Add("@BankName", BankName);
-                        db.DbParameters.Add("@BranchName", BranchName);
-                        db.DbParameters.Add("@LoanSociety", LoanSociety);
-                        db.DbParameters.Add("@LoanJilaSahakariBank", LoanJilaSahakariBank);
-                        db.DbParameters.Add("@RationCardNo", RationCardNo);
-                        db.DbParameters.Add("@FarmerDistrict", FarmerDistrict);
-                        db.DbParameters.Add("@Tehsil", this.Tehsil);
-                        db.DbParameters.Add("@UserID", UserID);
-                        db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
-                        db.DbParameters.Add("@Opration", Opration);
-                        db.DbParameters.Add("@Locked", Locked);
-                        db.DbParameters.Add("@Transferred", Transferred);
-                        db.DbParameters.Add("@VLocationCode", VLocationCode);
-                        db.DbParameters.Add("@InternetUpload", InternetUpload);
-                        db.DbParameters.Add("@VerifyBankDetails", VerifyBankDetails);
                         
                       db.Query = updateStr;
            return db.ExecuteNonQuery();            
