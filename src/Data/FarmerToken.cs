@@ -61,7 +61,7 @@ namespace Data
                     InternetUpload = dr["InternetUpload"].ToString();
                 }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
 
         public DataSet select(string where)
@@ -192,10 +192,16 @@ namespace Data
                 str = sLine;
                 j = j + 1;
             }
+            query = "";
             for (int k = 0; k < array.Length; k++)
             {
 
                 if (array[k].Equals("TokenNo")) query = query + array[k] + " = @TokenNo,";
+                if (array[k].Equals("FarmerCode")) query = query + array[k] + " = @FarmerCode,";
+                if (array[k].Equals("TokenDate")) query = query + array[k] + " = @TokenDate,";
+                if (array[k].Equals("PaddyPW")) query = query + array[k] + " = @PaddyPW,";
+                if (array[k].Equals("PaddySW")) query = query + array[k] + " = @PaddySW,";
+                if (array[k].Equals("InternetUpload")) query = query + array[k] + " = @InternetUpload,";
                 if (array[k].Equals("PaddyMW")) query = query + array[k] + " = @PaddyMW,";
                 if (array[k].Equals("VLocationCode")) query = query + array[k] + " = @VLocationCode,";
                 if (array[k].Equals("PC_ID")) query = query + array[k] + " = @PC_ID,";
@@ -204,20 +210,30 @@ namespace Data
                 if (array[k].Equals("Locked")) query = query + array[k] + " = @Locked,";
                 if (array[k].Equals("Transferred")) query = query + array[k] + " = @Transferred,";
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
 
             string pSql;
             pSql = "update FarmerToken set " + query + " where TokenNo =@TokenNo And VLocationCode =@VLocationCode";
             db.DbParameters.Clear();
-            
-            db.DbParameters.Add("@TokenNo", TokenNo);
-            db.DbParameters.Add("@PaddyMW", PaddyMW);
-            db.DbParameters.Add("@VLocationCode", VLocationCode);
-            db.DbParameters.Add("@PC_ID", PC_ID);
-            db.DbParameters.Add("@Operation", Operation);
-            db.DbParameters.Add("@Datetimestamp", Datetimestamp);
-            db.DbParameters.Add("@Locked", Locked);
-            db.DbParameters.Add("@Transferred", Transferred);
+            for (int k = 0; k < array.Length; k++)
+            {
+                if (array[k].Equals("TokenNo")) db.DbParameters.Add("@TokenNo", TokenNo);
+                if (array[k].Equals("FarmerCode")) db.DbParameters.Add("@FarmerCode", FarmerCode);
+                if (array[k].Equals("TokenDate")) db.DbParameters.Add("@TokenDate", TokenDate);
+                if (array[k].Equals("PaddyPW")) db.DbParameters.Add("@PaddyPW", PaddyPW);
+                if (array[k].Equals("PaddySW")) db.DbParameters.Add("@PaddySW", PaddySW);
+                if (array[k].Equals("InternetUpload")) db.DbParameters.Add("@InternetUpload", InternetUpload);
+                if (array[k].Equals("PaddyMW")) db.DbParameters.Add("@PaddyMW", PaddyMW);
+                if (array[k].Equals("VLocationCode")) db.DbParameters.Add("@VLocationCode", VLocationCode);
+                if (array[k].Equals("PC_ID")) db.DbParameters.Add("@PC_ID", PC_ID);
+                if (array[k].Equals("Operation")) db.DbParameters.Add("@Operation", Operation);
+                if (array[k].Equals("Datetimestamp")) db.DbParameters.Add("@Datetimestamp", Datetimestamp);
+                if (array[k].Equals("Locked")) db.DbParameters.Add("@Locked", Locked);
+                if (array[k].Equals("Transferred")) db.DbParameters.Add("@Transferred", Transferred);
+            }
+            if (query.IndexOf("@TokenNo") < 0) db.DbParameters.Add("@TokenNo", TokenNo);
+            if (query.IndexOf("@VLocationCode") < 0) db.DbParameters.Add("@VLocationCode", VLocationCode);
                     
    
             db.Query = pSql;
