@@ -67,7 +67,7 @@ namespace Data
 
                 }
             }
-            DS.Dispose();
+            if (DS != null) DS.Dispose();
         }
         public void selectTransferred()
         {
@@ -103,7 +103,7 @@ namespace Data
 
                 }
             }
-            DS.Dispose();
+            if (DS != null) DS.Dispose();
         }
         public DataSet select(string where)
         {
@@ -237,62 +237,50 @@ namespace Data
            
           
             //COnstruct query of Columns that is required to update
+            db.DbParameters.Clear();
+            query = "";
             for (int i=0;i<colname.Length ;i++)
            {
                if (colname[i].Equals("IssueNo"))
-	           query = query + colname[i] + " = @IssueNo,";
+	           { query = query + colname[i] + " = @IssueNo,"; db.DbParameters.Add("@IssueNo", IssueNo); }
                if (colname[i].Equals("DateOfIssue"))
-	           query = query + colname[i] + " = @DateOfIssue,";
+	           { query = query + colname[i] + " = @DateOfIssue,"; db.DbParameters.Add("@DateOfIssue", DateOfIssue); }
                if (colname[i].Equals("BagNew"))
-	           query = query + colname[i] + " = @BagNew,";
+	           { query = query + colname[i] + " = @BagNew,"; db.DbParameters.Add("@BagNew", BagNew); }
                if (colname[i].Equals("BagOld"))
-	           query = query + colname[i] + " = @BagOld,";
+	           { query = query + colname[i] + " = @BagOld,"; db.DbParameters.Add("@BagOld", BagOld); }
                if (colname[i].Equals("NoOfBags"))
-	           query = query + colname[i] + " = @NoOfBags,";
+	           { query = query + colname[i] + " = @NoOfBags,"; db.DbParameters.Add("@NoOfBags", NoOfBags); }
                if (colname[i].Equals("ToWhereType"))
-	           query = query + colname[i] + " = @ToWhereType,";
+	           { query = query + colname[i] + " = @ToWhereType,"; db.DbParameters.Add("@ToWhereType", ToWhereType); }
                if (colname[i].Equals("ToWhereToIssue"))
-	           query = query + colname[i] + " = @ToWhereToIssue,";
+	           { query = query + colname[i] + " = @ToWhereToIssue,"; db.DbParameters.Add("@ToWhereToIssue", ToWhereToIssue); }
                if (colname[i].Equals("BagsType"))
-	           query = query + colname[i] + " = @BagsType,";
+	           { query = query + colname[i] + " = @BagsType,"; db.DbParameters.Add("@BagsType", BagsType); }
                if (colname[i].Equals("TruckNo"))
-	           query = query + colname[i] + " = @TruckNo,";
+	           { query = query + colname[i] + " = @TruckNo,"; db.DbParameters.Add("@TruckNo", TruckNo); }
                if (colname[i].Equals("userid"))
-	           query = query + colname[i] + " = @userid,";
+	           { query = query + colname[i] + " = @userid,"; db.DbParameters.Add("@userid", userid); }
                if (colname[i].Equals("datetimestamp"))
-	           query = query + colname[i] + " = @datetimestamp,";
+	           { query = query + colname[i] + " = @datetimestamp,"; db.DbParameters.Add("@datetimestamp", datetimestamp); }
                if (colname[i].Equals("opration"))
-	           query = query + colname[i] + " = @opration,";
+	           { query = query + colname[i] + " = @opration,"; db.DbParameters.Add("@opration", opration); }
                if (colname[i].Equals("SocietyCode"))
-	           query = query + colname[i] + " = @SocietyCode,";
+	           { query = query + colname[i] + " = @SocietyCode,"; db.DbParameters.Add("@SocietyCode", SocietyCode); }
                if (colname[i].Equals("District_ID"))
-	           query = query + colname[i] + " = @District_ID,";
+	           { query = query + colname[i] + " = @District_ID,"; db.DbParameters.Add("@District_ID", District_ID); }
                if (colname[i].Equals("Locked"))
-	           query = query + colname[i] + " = @Locked,";
+	           { query = query + colname[i] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
                if (colname[i].Equals("Transferred"))
-	           query = query + colname[i] + " = @Transferred,";
+	           { query = query + colname[i] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
 
            }
+            if (query.Length == 0)
+                return 0;
             // Remove last comma , from query
             query = query.Substring(0,query.Length -1);
             string _sql = "update GunnyBagsIssueTable set " + query +" where IssueNo =@IssueNo";
-            db.DbParameters.Clear();
-            db.DbParameters.Add("@IssueNo",IssueNo);
-            db.DbParameters.Add("@DateOfIssue", DateOfIssue);
-            db.DbParameters.Add("@BagNew", BagNew);
-            db.DbParameters.Add("@BagOld", BagOld);
-            db.DbParameters.Add("@NoOfBags", NoOfBags);
-            db.DbParameters.Add("@ToWhereType", ToWhereType);
-            db.DbParameters.Add("@ToWhereToIssue", ToWhereToIssue);
-            db.DbParameters.Add("@BagsType", BagsType);
-            db.DbParameters.Add("@TruckNo", TruckNo);
-            db.DbParameters.Add("@userid", userid);
-            db.DbParameters.Add("@datetimestamp", datetimestamp);
-            db.DbParameters.Add("@opration", opration);
-            db.DbParameters.Add("@SocietyCode", SocietyCode);
-            db.DbParameters.Add("@District_ID", District_ID);
-            db.DbParameters.Add("@Locked", Locked);
-            db.DbParameters.Add("@Transferred", Transferred);
+            db.DbParameters.Add("@IssueNo", IssueNo);
 	        db.Query = _sql;
             return db.ExecuteNonQuery();
 
