@@ -70,7 +70,7 @@ namespace Data
                         
                    }
                 }
-                ds.Dispose();
+                if (ds != null) ds.Dispose();
         }
 
         public DataSet select(string where)
@@ -209,46 +209,33 @@ namespace Data
                 count++;
             }
 
+            db.DbParameters.Clear();
+            query = "";
             for (index = 0; index < fieldNames.Length; index++)
             {
-                if (fieldNames[index].Equals("GReceiptNo")) query = query + fieldNames[index] + " = @GReceiptNo,";
-                if (fieldNames[index].Equals("DMNumber")) query = query + fieldNames[index] + " = @DMNumber,";
-                if (fieldNames[index].Equals("DateOfRecv")) query = query + fieldNames[index] + " = @DateOfRecv,";
-                if (fieldNames[index].Equals("BagNew")) query = query + fieldNames[index] + " = @BagNew,";
-                if (fieldNames[index].Equals("BagOld")) query = query + fieldNames[index] + " = @BagOld,";
-                if (fieldNames[index].Equals("NoOfBags")) query = query + fieldNames[index] + " = @NoOfBags,";
-                if (fieldNames[index].Equals("fromWhereType")) query = query + fieldNames[index] + " = @fromWhereType,";
-                if (fieldNames[index].Equals("frmWhereToRecv")) query = query + fieldNames[index] + " = @frmWhereToRecv,";
-                if (fieldNames[index].Equals("TruckNo")) query = query + fieldNames[index] + " = @TruckNo,";
-                if (fieldNames[index].Equals("userid")) query = query + fieldNames[index] + " = @userid,";
-                if (fieldNames[index].Equals("datetimestamp")) query = query + fieldNames[index] + " = @datetimestamp,";
-                if (fieldNames[index].Equals("opration")) query = query + fieldNames[index] + " = @opration,";
-                if (fieldNames[index].Equals("SocietyCode")) query = query + fieldNames[index] + " = @SocietyCode,";
-                if (fieldNames[index].Equals("District_ID")) query = query + fieldNames[index] + " = @District_ID,";
-                if (fieldNames[index].Equals("Locked")) query = query + fieldNames[index] + " = @Locked,";
-                if (fieldNames[index].Equals("Transferred")) query = query + fieldNames[index] + " = @Transferred,";
+                if (fieldNames[index].Equals("GReceiptNo")) { query = query + fieldNames[index] + " = @GReceiptNo,"; db.DbParameters.Add("@GReceiptNo", GReceiptNo); }
+                if (fieldNames[index].Equals("DMNumber")) { query = query + fieldNames[index] + " = @DMNumber,"; db.DbParameters.Add("@DMNumber", DMNumber); }
+                if (fieldNames[index].Equals("DateOfRecv")) { query = query + fieldNames[index] + " = @DateOfRecv,"; db.DbParameters.Add("@DateOfRecv", DateOfRecv); }
+                if (fieldNames[index].Equals("BagNew")) { query = query + fieldNames[index] + " = @BagNew,"; db.DbParameters.Add("@BagNew", BagNew); }
+                if (fieldNames[index].Equals("BagOld")) { query = query + fieldNames[index] + " = @BagOld,"; db.DbParameters.Add("@BagOld", BagOld); }
+                if (fieldNames[index].Equals("NoOfBags")) { query = query + fieldNames[index] + " = @NoOfBags,"; db.DbParameters.Add("@NoOfBags", NoOfBags); }
+                if (fieldNames[index].Equals("fromWhereType")) { query = query + fieldNames[index] + " = @fromWhereType,"; db.DbParameters.Add("@fromWhereType", fromWhereType); }
+                if (fieldNames[index].Equals("frmWhereToRecv")) { query = query + fieldNames[index] + " = @frmWhereToRecv,"; db.DbParameters.Add("@frmWhereToRecv", frmWhereToRecv); }
+                if (fieldNames[index].Equals("TruckNo")) { query = query + fieldNames[index] + " = @TruckNo,"; db.DbParameters.Add("@TruckNo", TruckNo); }
+                if (fieldNames[index].Equals("userid")) { query = query + fieldNames[index] + " = @userid,"; db.DbParameters.Add("@userid", userid); }
+                if (fieldNames[index].Equals("datetimestamp")) { query = query + fieldNames[index] + " = @datetimestamp,"; db.DbParameters.Add("@datetimestamp", datetimestamp); }
+                if (fieldNames[index].Equals("opration")) { query = query + fieldNames[index] + " = @opration,"; db.DbParameters.Add("@opration", opration); }
+                if (fieldNames[index].Equals("SocietyCode")) { query = query + fieldNames[index] + " = @SocietyCode,"; db.DbParameters.Add("@SocietyCode", SocietyCode); }
+                if (fieldNames[index].Equals("District_ID")) { query = query + fieldNames[index] + " = @District_ID,"; db.DbParameters.Add("@District_ID", District_ID); }
+                if (fieldNames[index].Equals("Locked")) { query = query + fieldNames[index] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
+                if (fieldNames[index].Equals("Transferred")) { query = query + fieldNames[index] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
             }
 
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             sql = "update GunnyBagsReceipt set " + query + " where GReceiptNo =@GReceiptNo";
 
-            db.DbParameters.Clear();
-            db.DbParameters.Add("@GReceiptNo",GReceiptNo);
-            db.DbParameters.Add("@DMNumber",DMNumber);
-            db.DbParameters.Add("@DateOfRecv",DateOfRecv);
-            db.DbParameters.Add("@BagNew",BagNew);
-            db.DbParameters.Add("@BagOld",BagOld);
-            db.DbParameters.Add("@NoOfBags",NoOfBags);
-            db.DbParameters.Add("@fromWhereType",fromWhereType);
-            db.DbParameters.Add("@frmWhereToRecv",frmWhereToRecv);
-            db.DbParameters.Add("@TruckNo",TruckNo);
-            db.DbParameters.Add("@userid",userid);
-            db.DbParameters.Add("@datetimestamp",datetimestamp);
-            db.DbParameters.Add("@opration",opration);
-            db.DbParameters.Add("@SocietyCode",SocietyCode);
-            db.DbParameters.Add("@District_ID",District_ID);
-            db.DbParameters.Add("@Locked",Locked);
-            db.DbParameters.Add("@Transferred",Transferred);
+            db.DbParameters.Add("@GReceiptNo", GReceiptNo);
             db.Query = sql;
             return db.ExecuteNonQuery();
         }
