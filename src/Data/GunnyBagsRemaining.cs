@@ -48,8 +48,8 @@ namespace Data
                     opration = dr["opration"].ToString();
                     Transferred = dr["Transferred"].ToString();
                 }
+                ds.Dispose();
             }
-            ds.Dispose();
         }
 
         public DataSet select(string where)
@@ -183,27 +183,24 @@ namespace Data
                 length = length - (index + 1);
                 str = temp1; i++;
             }
+            db.DbParameters.Clear();
+            query = "";
             for (int c = 0; c < comp.Length; c++)
             {
-                if (comp[c].Equals("Commodity_ID")) query = query + comp[c] + " = @Commodity_ID,";
-                if (comp[c].Equals("Commodity_Name")) query = query + comp[c] + " = @Commodity_Name,";
-                if (comp[c].Equals("CurrentStock")) query = query + comp[c] + " = @CurrentStock,";
-                if (comp[c].Equals("DateTimeStamp")) query = query + comp[c] + " = @DateTimeStamp,";
-                if (comp[c].Equals("opration")) query = query + comp[c] + " = @opration,";
-                if (comp[c].Equals("Transferred")) query = query + comp[c] + " = @Transferred,";
+                if (comp[c].Equals("Commodity_ID")) { query = query + comp[c] + " = @Commodity_ID,"; db.DbParameters.Add("@Commodity_ID", Commodity_ID); }
+                if (comp[c].Equals("Commodity_Name")) { query = query + comp[c] + " = @Commodity_Name,"; db.DbParameters.Add("@Commodity_Name", Commodity_Name); }
+                if (comp[c].Equals("CurrentStock")) { query = query + comp[c] + " = @CurrentStock,"; db.DbParameters.Add("@CurrentStock", CurrentStock); }
+                if (comp[c].Equals("DateTimeStamp")) { query = query + comp[c] + " = @DateTimeStamp,"; db.DbParameters.Add("@DateTimeStamp", DateTimeStamp); }
+                if (comp[c].Equals("opration")) { query = query + comp[c] + " = @opration,"; db.DbParameters.Add("@opration", opration); }
+                if (comp[c].Equals("Transferred")) { query = query + comp[c] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
 
 
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             string sqlStr = "update "
                 + "GunnyBagsRemaining set " + query + " where Commodity_ID =@Commodity_ID";
-            db.DbParameters.Clear();
             db.DbParameters.Add("@Commodity_ID", Commodity_ID);
-            db.DbParameters.Add("@Commodity_Name", Commodity_Name);
-            db.DbParameters.Add("@CurrentStock", CurrentStock);
-            db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
-            db.DbParameters.Add("@opration", opration);
-            db.DbParameters.Add("@Transferred", Transferred);
 
             db.Query = sqlStr;
             int i2 = db.ExecuteNonQuery();
