@@ -90,7 +90,7 @@ namespace Data
                     AadharPurchase = dr["AadharPurchase"].ToString();
                 }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
 
         public DataSet select(string where)
@@ -249,99 +249,81 @@ namespace Data
                 Count = Count - 1;
             }
 
+            db.DbParameters.Clear();
+            query = "";
             for (int i = 0; i < arr.Length; i++)
             {
 
                 if (arr[i].Equals("District_ID"))
-                    query = query + arr[i] + " = @District_ID,";
+                    { query = query + arr[i] + " = @District_ID,"; db.DbParameters.Add("@District_ID", District_ID); }
 
                 if (arr[i].Equals("District_Name"))
-                    query = query + arr[i] + " = @District_Name,";
+                    { query = query + arr[i] + " = @District_Name,"; db.DbParameters.Add("@District_Name", District_Name); }
 
                 if (arr[i].Equals("SocietyCode"))
-                    query = query + arr[i] + " = @SocietyCode,";
+                    { query = query + arr[i] + " = @SocietyCode,"; db.DbParameters.Add("@SocietyCode", SocietyCode); }
 
                 if (arr[i].Equals("SocietyName"))
-                    query = query + arr[i] + " = @SocietyName,";
+                    { query = query + arr[i] + " = @SocietyName,"; db.DbParameters.Add("@SocietyName", SocietyName); }
 
                 if (arr[i].Equals("Password1"))
-                    query = query + arr[i] + " = @Password1,";
+                    { query = query + arr[i] + " = @Password1,"; db.DbParameters.Add("@Password1", Password1); }
 
                 if (arr[i].Equals("PC_Id"))
-                    query = query + arr[i] + " = @PC_Id,";
+                    { query = query + arr[i] + " = @PC_Id,"; db.DbParameters.Add("@PC_Id", PC_Id); }
 
                 if (arr[i].Equals("PC_NAME"))
-                    query = query + arr[i] + " = @PC_NAME,";
+                    { query = query + arr[i] + " = @PC_NAME,"; db.DbParameters.Add("@PC_NAME", PC_NAME); }
 
                 if (arr[i].Equals("SocietyFullName"))
-                    query = query + arr[i] + " = @SocietyFullName,";
+                    { query = query + arr[i] + " = @SocietyFullName,"; db.DbParameters.Add("@SocietyFullName", SocietyFullName); }
 
                 if (arr[i].Equals("AccNO"))
-                    query = query + arr[i] + " = @AccNO,";
+                    { query = query + arr[i] + " = @AccNO,"; db.DbParameters.Add("@AccNO", AccNO); }
 
                 if (arr[i].Equals("BranchName"))
-                    query = query + arr[i] + " = @BranchName,";
+                    { query = query + arr[i] + " = @BranchName,"; db.DbParameters.Add("@BranchName", BranchName); }
 
                 if (arr[i].Equals("ManagerName"))
-                    query = query + arr[i] + " = @ManagerName,";
+                    { query = query + arr[i] + " = @ManagerName,"; db.DbParameters.Add("@ManagerName", ManagerName); }
 
                 if (arr[i].Equals("AveragePaddy"))
-                    query = query + arr[i] + " = @AveragePaddy,";
+                    { query = query + arr[i] + " = @AveragePaddy,"; db.DbParameters.Add("@AveragePaddy", AveragePaddy); }
 
                 if (arr[i].Equals("VersionNo"))
-                    query = query + arr[i] + " = @VersionNo,";
+                    { query = query + arr[i] + " = @VersionNo,"; db.DbParameters.Add("@VersionNo", VersionNo); }
 
                 if (arr[i].Equals("MarketPurchase"))
-                    query = query + arr[i] + " = @MarketPurchase,";
+                    { query = query + arr[i] + " = @MarketPurchase,"; db.DbParameters.Add("@MarketPurchase", MarketPurchase); }
 
                 if (arr[i].Equals("ApproxPurchaseQty"))
-                    query = query + arr[i] + " = @ApproxPurchaseQty,";
+                    { query = query + arr[i] + " = @ApproxPurchaseQty,"; db.DbParameters.Add("@ApproxPurchaseQty", ApproxPurchaseQty); }
 
                 if (arr[i].Equals("LinkingAccount"))
-                    query = query + arr[i] + " = @LinkingAccount,";
+                    { query = query + arr[i] + " = @LinkingAccount,"; db.DbParameters.Add("@LinkingAccount", LinkingAccount); }
 
                 if (arr[i].Equals("LinkingBranch"))
-                    query = query + arr[i] + " = @LinkingBranch,";
+                    { query = query + arr[i] + " = @LinkingBranch,"; db.DbParameters.Add("@LinkingBranch", LinkingBranch); }
 
                 if (arr[i].Equals("IFSCCode"))
-                    query = query + arr[i] + " = @IFSCCode,";
+                    { query = query + arr[i] + " = @IFSCCode,"; db.DbParameters.Add("@IFSCCode", IFSCCode); }
 
                 if (arr[i].Equals("IFSCLinkingCode"))
-                    query = query + arr[i] + " = @IFSCLinkingCode,";
+                    { query = query + arr[i] + " = @IFSCLinkingCode,"; db.DbParameters.Add("@IFSCLinkingCode", IFSCLinkingCode); }
 
                 if (arr[i].Equals("DateofStaphna"))
-                    query = query + arr[i] + " = @DateofStaphna,";
+                    { query = query + arr[i] + " = @DateofStaphna,"; db.DbParameters.Add("@DateofStaphna", DateofStaphna); }
 
                 if (arr[i].Equals("AadharPurchase"))
-                    query = query + arr[i] + " = @AadharPurchase,";
+                    { query = query + arr[i] + " = @AadharPurchase,"; db.DbParameters.Add("@AadharPurchase", AadharPurchase); }
 
             }
 
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
 
             string updateQuery = "update Initial set " + query + " where PC_Id =@PC_Id";
-            db.DbParameters.Clear();
-            db.DbParameters.Add("@District_ID", District_ID);
-            db.DbParameters.Add("@District_Name", District_Name);
-            db.DbParameters.Add("@SocietyCode", SocietyCode);
-            db.DbParameters.Add("@SocietyName", SocietyName);
-            db.DbParameters.Add("@Password1", Password1);
             db.DbParameters.Add("@PC_Id", PC_Id);
-            db.DbParameters.Add("@PC_NAME", PC_NAME);
-            db.DbParameters.Add("@SocietyFullName", SocietyFullName);
-            db.DbParameters.Add("@AccNO", AccNO);
-            db.DbParameters.Add("@BranchName", BranchName);
-            db.DbParameters.Add("@ManagerName", ManagerName);
-            db.DbParameters.Add("@AveragePaddy", AveragePaddy);
-            db.DbParameters.Add("@VersionNo", VersionNo);
-            db.DbParameters.Add("@MarketPurchase", MarketPurchase);
-            db.DbParameters.Add("@ApproxPurchaseQty", ApproxPurchaseQty);
-            db.DbParameters.Add("@LinkingAccount", LinkingAccount);
-            db.DbParameters.Add("@LinkingBranch", LinkingBranch);
-            db.DbParameters.Add("@IFSCCode", IFSCCode);
-            db.DbParameters.Add("@IFSCLinkingCode", IFSCLinkingCode);
-            db.DbParameters.Add("@DateofStaphna", DateofStaphna);
-            db.DbParameters.Add("@AadharPurchase", AadharPurchase);
             db.Query = updateQuery;
 
             return db.ExecuteNonQuery();
@@ -401,7 +383,7 @@ namespace Data
                     rowfound = 1;
                 }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
 
         public void getObjectDataFromADataRow(DataRow dr)
