@@ -95,7 +95,7 @@ namespace Data
                     DateofStaphna = dr["DateofStaphna"].ToString();
                 }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
 
         public DataSet select(string where)
@@ -231,52 +231,37 @@ return ds;
                 str = rs;
                 n = n + 1;
             }
+            db.DbParameters.Clear();
+            query = null;
             kl = 0;
             while (kl < object1.Length)
             {
-                if (object1[kl].Equals("District_ID")) query = query + object1[kl] + " = @District_ID,";
-                if (object1[kl].Equals("District_Name")) query = query + object1[kl] + " = @District_Name,";
-                if (object1[kl].Equals("SocietyCode")) query = query + object1[kl] + " = @SocietyCode,";
-                if (object1[kl].Equals("SocietyName")) query = query + object1[kl] + " = @SocietyName,";
-                if (object1[kl].Equals("Password1")) query = query + object1[kl] + " = @Password1,";
-                if (object1[kl].Equals("PC_Id")) query = query + object1[kl] + " = @PC_Id,";
-                if (object1[kl].Equals("PC_NAME")) query = query + object1[kl] + " = @PC_NAME,";
-                if (object1[kl].Equals("SocietyFullName")) query = query + object1[kl] + " = @SocietyFullName,";
-                if (object1[kl].Equals("AccNO")) query = query + object1[kl] + " = @AccNO,";
-                if (object1[kl].Equals("BranchName")) query = query + object1[kl] + " = @BranchName,";
-                if (object1[kl].Equals("ManagerName")) query = query + object1[kl] + " = @ManagerName,";
-                if (object1[kl].Equals("AveragePaddy")) query = query + object1[kl] + " = @AveragePaddy,";
-                if (object1[kl].Equals("VersionNo")) query = query + object1[kl] + " = @VersionNo,";
-                if (object1[kl].Equals("MarketPurchase")) query = query + object1[kl] + " = @MarketPurchase,";
-                if (object1[kl].Equals("ApproxPurchaseQty")) query = query + object1[kl] + " = @ApproxPurchaseQty,";
-                if (object1[kl].Equals("LinkingAccount")) query = query + object1[kl] + " = @LinkingAccount,";
-                if (object1[kl].Equals("LinkingBranch")) query = query + object1[kl] + " = @LinkingBranch,";
-                if (object1[kl].Equals("IFSCCode")) query = query + object1[kl] + " = @IFSCCode,";
-                if (object1[kl].Equals("IFSCLinkingCode")) query = query + object1[kl] + " = @IFSCLinkingCode,";
+                if (object1[kl].Equals("District_ID")) { query = query + object1[kl] + " = @District_ID,"; db.DbParameters.Add("@District_ID", District_ID); }
+                if (object1[kl].Equals("District_Name")) { query = query + object1[kl] + " = @District_Name,"; db.DbParameters.Add("@District_Name", District_Name); }
+                if (object1[kl].Equals("SocietyCode")) { query = query + object1[kl] + " = @SocietyCode,"; db.DbParameters.Add("@SocietyCode", SocietyCode); }
+                if (object1[kl].Equals("SocietyName")) { query = query + object1[kl] + " = @SocietyName,"; db.DbParameters.Add("@SocietyName", SocietyName); }
+                if (object1[kl].Equals("Password1")) { query = query + object1[kl] + " = @Password1,"; db.DbParameters.Add("@Password1", Password1); }
+                if (object1[kl].Equals("PC_Id")) { query = query + object1[kl] + " = @PC_Id,"; db.DbParameters.Add("@PC_Id", PC_Id); }
+                if (object1[kl].Equals("PC_NAME")) { query = query + object1[kl] + " = @PC_NAME,"; db.DbParameters.Add("@PC_NAME", PC_NAME); }
+                if (object1[kl].Equals("SocietyFullName")) { query = query + object1[kl] + " = @SocietyFullName,"; db.DbParameters.Add("@SocietyFullName", SocietyFullName); }
+                if (object1[kl].Equals("AccNO")) { query = query + object1[kl] + " = @AccNO,"; db.DbParameters.Add("@AccNO", AccNO); }
+                if (object1[kl].Equals("BranchName")) { query = query + object1[kl] + " = @BranchName,"; db.DbParameters.Add("@BranchName", BranchName); }
+                if (object1[kl].Equals("ManagerName")) { query = query + object1[kl] + " = @ManagerName,"; db.DbParameters.Add("@ManagerName", ManagerName); }
+                if (object1[kl].Equals("AveragePaddy")) { query = query + object1[kl] + " = @AveragePaddy,"; db.DbParameters.Add("@AveragePaddy", AveragePaddy); }
+                if (object1[kl].Equals("VersionNo")) { query = query + object1[kl] + " = @VersionNo,"; db.DbParameters.Add("@VersionNo", VersionNo); }
+                if (object1[kl].Equals("MarketPurchase")) { query = query + object1[kl] + " = @MarketPurchase,"; db.DbParameters.Add("@MarketPurchase", MarketPurchase); }
+                if (object1[kl].Equals("ApproxPurchaseQty")) { query = query + object1[kl] + " = @ApproxPurchaseQty,"; db.DbParameters.Add("@ApproxPurchaseQty", ApproxPurchaseQty); }
+                if (object1[kl].Equals("LinkingAccount")) { query = query + object1[kl] + " = @LinkingAccount,"; db.DbParameters.Add("@LinkingAccount", LinkingAccount); }
+                if (object1[kl].Equals("LinkingBranch")) { query = query + object1[kl] + " = @LinkingBranch,"; db.DbParameters.Add("@LinkingBranch", LinkingBranch); }
+                if (object1[kl].Equals("IFSCCode")) { query = query + object1[kl] + " = @IFSCCode,"; db.DbParameters.Add("@IFSCCode", IFSCCode); }
+                if (object1[kl].Equals("IFSCLinkingCode")) { query = query + object1[kl] + " = @IFSCLinkingCode,"; db.DbParameters.Add("@IFSCLinkingCode", IFSCLinkingCode); }
+                if (object1[kl].Equals("DateofStaphna")) { query = query + object1[kl] + " = @DateofStaphna,"; db.DbParameters.Add("@DateofStaphna", DateofStaphna); }
                 kl = kl + 1;
             }
+            if (query == null) return 0;
             query = query.Substring(0, query.Length - 1);  //This is called to remove the last column seperator ,            
             he = "update Initial set " + query + " where PC_Id =@PC_Id";
-            db.DbParameters.Clear();
-            db.DbParameters.Add("@District_ID", District_ID);
-            db.DbParameters.Add("@District_Name", District_Name);
-            db.DbParameters.Add("@SocietyCode", SocietyCode);
-            db.DbParameters.Add("@SocietyName", SocietyName);
-            db.DbParameters.Add("@Password1", Password1);
             db.DbParameters.Add("@PC_Id", PC_Id);
-            db.DbParameters.Add("@PC_NAME", PC_NAME);
-            db.DbParameters.Add("@SocietyFullName", SocietyFullName);
-            db.DbParameters.Add("@AccNO", AccNO);
-            db.DbParameters.Add("@BranchName", BranchName);
-            db.DbParameters.Add("@ManagerName", ManagerName);
-            db.DbParameters.Add("@AveragePaddy", AveragePaddy);
-            db.DbParameters.Add("@VersionNo", VersionNo);
-            db.DbParameters.Add("@MarketPurchase", MarketPurchase);
-            db.DbParameters.Add("@ApproxPurchaseQty", ApproxPurchaseQty);
-            db.DbParameters.Add("@LinkingAccount", LinkingAccount);
-            db.DbParameters.Add("@LinkingBranch", LinkingBranch);
-            db.DbParameters.Add("@IFSCCode", IFSCCode);
-            db.DbParameters.Add("@IFSCLinkingCode", IFSCLinkingCode);
             db.Query = he;
             return db.ExecuteNonQuery();
         }
@@ -326,7 +311,7 @@ return ds;
                 }
 
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
         public void getObjectDataFromADataRow(DataRow dr)
         {
