@@ -73,7 +73,7 @@ namespace Data
                 }
             }
 
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
 		
 		public DataSet select(string where)
@@ -218,50 +218,36 @@ namespace Data
                 str = s2;
                 i1++;
             }
+            db.DbParameters.Clear();
+            query = "";
             for (int i = 0; i < s5.Length; i++)
             {
     
-			if (s5[i].Equals("District_ID"))query = query + s5[i]+" = @District_ID,";
-                    if (s5[i].Equals("District_Name"))query = query + s5[i]+" = @District_Name,";
-                    if (s5[i].Equals("SocietyCode"))query = query + s5[i]+" = @SocietyCode,";
-                    if (s5[i].Equals("SocietyName"))query = query + s5[i]+" = @SocietyName,";
-                    if (s5[i].Equals("Password1"))query = query + s5[i]+" = @Password1,";
-                    if (s5[i].Equals("PC_Id"))query = query + s5[i]+" = @PC_Id,";
-                    if (s5[i].Equals("PC_NAME"))query = query + s5[i]+" = @PC_NAME,";
-                    if (s5[i].Equals("SocietyFullName"))query = query + s5[i]+" = @SocietyFullName,";
-                    if (s5[i].Equals("AccNO"))query = query + s5[i]+" = @AccNO,";
-                    if (s5[i].Equals("BranchName"))query = query + s5[i]+" = @BranchName,";
-                    if (s5[i].Equals("ManagerName"))query = query + s5[i]+" = @ManagerName,";
-                    if (s5[i].Equals("AveragePaddy"))query = query + s5[i]+" = @AveragePaddy,";
-                    if (s5[i].Equals("VersionNo"))query = query + s5[i]+" = @VersionNo,";
-                    if (s5[i].Equals("MarketPurchase"))query = query + s5[i]+" = @MarketPurchase,";
-                    if (s5[i].Equals("ApproxPurchaseQty"))query = query + s5[i]+" = @ApproxPurchaseQty,";
-                    if (s5[i].Equals("LinkingAccount"))query = query + s5[i]+" = @LinkingAccount,";
-                    if (s5[i].Equals("LinkingBranch"))query = query + s5[i]+" = @LinkingBranch,";
+			if (s5[i].Equals("District_ID")){ query = query + s5[i]+" = @District_ID,"; db.DbParameters.Add("@District_ID", District_ID); }
+                    if (s5[i].Equals("District_Name")){ query = query + s5[i]+" = @District_Name,"; db.DbParameters.Add("@District_Name", District_Name); }
+                    if (s5[i].Equals("SocietyCode")){ query = query + s5[i]+" = @SocietyCode,"; db.DbParameters.Add("@SocietyCode", SocietyCode); }
+                    if (s5[i].Equals("SocietyName")){ query = query + s5[i]+" = @SocietyName,"; db.DbParameters.Add("@SocietyName", SocietyName); }
+                    if (s5[i].Equals("Password1")){ query = query + s5[i]+" = @Password1,"; db.DbParameters.Add("@Password1", Password1); }
+                    if (s5[i].Equals("PC_Id")){ query = query + s5[i]+" = @PC_Id,"; db.DbParameters.Add("@PC_Id", PC_Id); }
+                    if (s5[i].Equals("PC_NAME")){ query = query + s5[i]+" = @PC_NAME,"; db.DbParameters.Add("@PC_NAME", PC_NAME); }
+                    if (s5[i].Equals("SocietyFullName")){ query = query + s5[i]+" = @SocietyFullName,"; db.DbParameters.Add("@SocietyFullName", SocietyFullName); }
+                    if (s5[i].Equals("AccNO")){ query = query + s5[i]+" = @AccNO,"; db.DbParameters.Add("@AccNO", AccNO); }
+                    if (s5[i].Equals("BranchName")){ query = query + s5[i]+" = @BranchName,"; db.DbParameters.Add("@BranchName", BranchName); }
+                    if (s5[i].Equals("ManagerName")){ query = query + s5[i]+" = @ManagerName,"; db.DbParameters.Add("@ManagerName", ManagerName); }
+                    if (s5[i].Equals("AveragePaddy")){ query = query + s5[i]+" = @AveragePaddy,"; db.DbParameters.Add("@AveragePaddy", AveragePaddy); }
+                    if (s5[i].Equals("VersionNo")){ query = query + s5[i]+" = @VersionNo,"; db.DbParameters.Add("@VersionNo", VersionNo); }
+                    if (s5[i].Equals("MarketPurchase")){ query = query + s5[i]+" = @MarketPurchase,"; db.DbParameters.Add("@MarketPurchase", MarketPurchase); }
+                    if (s5[i].Equals("ApproxPurchaseQty")){ query = query + s5[i]+" = @ApproxPurchaseQty,"; db.DbParameters.Add("@ApproxPurchaseQty", ApproxPurchaseQty); }
+                    if (s5[i].Equals("LinkingAccount")){ query = query + s5[i]+" = @LinkingAccount,"; db.DbParameters.Add("@LinkingAccount", LinkingAccount); }
+                    if (s5[i].Equals("LinkingBranch")){ query = query + s5[i]+" = @LinkingBranch,"; db.DbParameters.Add("@LinkingBranch", LinkingBranch); }
                 
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             String sql1 = "update Initial set " + query +" where PC_Id =@PC_Id";
             
             
-            db.DbParameters.Clear();
-            db.DbParameters.Add("@District_ID", District_ID);
-            db.DbParameters.Add("@District_Name", District_Name);
-            db.DbParameters.Add("@SocietyCode", SocietyCode);
-            db.DbParameters.Add("@SocietyName", SocietyName);
-            db.DbParameters.Add("@Password1", Password1);
             db.DbParameters.Add("@PC_Id", PC_Id);
-            db.DbParameters.Add("@PC_NAME", PC_NAME);
-            db.DbParameters.Add("@SocietyFullName", SocietyFullName);
-            db.DbParameters.Add("@AccNO", AccNO);
-            db.DbParameters.Add("@BranchName", BranchName);
-            db.DbParameters.Add("@ManagerName", ManagerName);
-            db.DbParameters.Add("@AveragePaddy", AveragePaddy);
-            db.DbParameters.Add("@VersionNo", VersionNo);
-            db.DbParameters.Add("@MarketPurchase", MarketPurchase);
-            db.DbParameters.Add("@ApproxPurchaseQty", ApproxPurchaseQty);
-			db.DbParameters.Add("@LinkingAccount", LinkingAccount);
-			db.DbParameters.Add("@LinkingBranch", LinkingBranch);
 
 
             
@@ -318,7 +304,7 @@ namespace Data
                 }
             }
 
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
 
 
