@@ -282,123 +282,89 @@ namespace Data
                 ctr++;
             }
 
+            db.DbParameters.Clear();
+            query = "";
             for (int j = 0; j < columns.Length; j++)
             {
                 if (columns[j].Equals("IssueNo"))
-                    query = query + columns[j] + " = @IssueNo,";
+                    { query = query + columns[j] + " = @IssueNo,"; db.DbParameters.Add("@IssueNo", IssueNo); }
                 if (columns[j].Equals("DateOfIssue"))
-                    query = query + columns[j] + " = @DateOfIssue,";
+                    { query = query + columns[j] + " = @DateOfIssue,"; db.DbParameters.Add("@DateOfIssue", DateOfIssue); }
                 if (columns[j].Equals("DONumber"))
-                    query = query + columns[j] + " = @DONumber,";
+                    { query = query + columns[j] + " = @DONumber,"; db.DbParameters.Add("@DONumber", DONumber); }
                 if (columns[j].Equals("P_MotaBags"))
-                    query = query + columns[j] + " = @P_MotaBags,";
+                    { query = query + columns[j] + " = @P_MotaBags,"; db.DbParameters.Add("@P_MotaBags", P_MotaBags); }
                 if (columns[j].Equals("P_MotaWeight"))
-                    query = query + columns[j] + " = @P_MotaWeight,";
+                    { query = query + columns[j] + " = @P_MotaWeight,"; db.DbParameters.Add("@P_MotaWeight", P_MotaWeight); }
                 if (columns[j].Equals("U_MotaWeight"))
-                    query = query + columns[j] + " = @U_MotaWeight,";
+                    { query = query + columns[j] + " = @U_MotaWeight,"; db.DbParameters.Add("@U_MotaWeight", U_MotaWeight); }
                 if (columns[j].Equals("P_PatlaBags"))
-                    query = query + columns[j] + " = @P_PatlaBags,";
+                    { query = query + columns[j] + " = @P_PatlaBags,"; db.DbParameters.Add("@P_PatlaBags", P_PatlaBags); }
                 if (columns[j].Equals("U_PatlaWeight"))
-                    query = query + columns[j] + " = @U_PatlaWeight,";
+                    { query = query + columns[j] + " = @U_PatlaWeight,"; db.DbParameters.Add("@U_PatlaWeight", U_PatlaWeight); }
                 if (columns[j].Equals("P_PatlaWeight"))
-                    query = query + columns[j] + " = @P_PatlaWeight,";
+                    { query = query + columns[j] + " = @P_PatlaWeight,"; db.DbParameters.Add("@P_PatlaWeight", P_PatlaWeight); }
                 if (columns[j].Equals("P_SarnaBags"))
-                    query = query + columns[j] + " = @P_SarnaBags,";
+                    { query = query + columns[j] + " = @P_SarnaBags,"; db.DbParameters.Add("@P_SarnaBags", P_SarnaBags); }
                 if (columns[j].Equals("P_SarnaWeight"))
-                    query = query + columns[j] + " = @P_SarnaWeight,";
+                    { query = query + columns[j] + " = @P_SarnaWeight,"; db.DbParameters.Add("@P_SarnaWeight", P_SarnaWeight); }
                 if (columns[j].Equals("U_SarnaWeight"))
-                    query = query + columns[j] + " = @U_SarnaWeight,";
+                    { query = query + columns[j] + " = @U_SarnaWeight,"; db.DbParameters.Add("@U_SarnaWeight", U_SarnaWeight); }
                 if (columns[j].Equals("NewBags"))
-                    query = query + columns[j] + " = @NewBags,";
+                    { query = query + columns[j] + " = @NewBags,"; db.DbParameters.Add("@NewBags", NewBags); }
                 if (columns[j].Equals("OldBags"))
-                    query = query + columns[j] + " = @OldBags,";
+                    { query = query + columns[j] + " = @OldBags,"; db.DbParameters.Add("@OldBags", OldBags); }
                 if (columns[j].Equals("HDPEBags"))
-                    query = query + columns[j] + " = @HDPEBags,";
+                    { query = query + columns[j] + " = @HDPEBags,"; db.DbParameters.Add("@HDPEBags", HDPEBags); }
                 if (columns[j].Equals("JuteBags"))
-                    query = query + columns[j] + " = @JuteBags,";
+                    { query = query + columns[j] + " = @JuteBags,"; db.DbParameters.Add("@JuteBags", JuteBags); }
                 if (columns[j].Equals("TransporterName"))
-                    query = query + columns[j] + " = @TransporterName,";
+                    { query = query + columns[j] + " = @TransporterName,"; db.DbParameters.Add("@TransporterName", TransporterName); }
                 if (columns[j].Equals("TruckNumber"))
-                    query = query + columns[j] + " = @TruckNumber,";
+                    { query = query + columns[j] + " = @TruckNumber,"; db.DbParameters.Add("@TruckNumber", TruckNumber); }
                 if (columns[j].Equals("DriverName"))
-                    query = query + columns[j] + " = @DriverName,";
+                    { query = query + columns[j] + " = @DriverName,"; db.DbParameters.Add("@DriverName", DriverName); }
                 if (columns[j].Equals("TruckOwner"))
-                    query = query + columns[j] + " = @TruckOwner,";
+                    { query = query + columns[j] + " = @TruckOwner,"; db.DbParameters.Add("@TruckOwner", TruckOwner); }
                 if (columns[j].Equals("userid"))
-                    query = query + columns[j] + " = @userid,";
+                    { query = query + columns[j] + " = @userid,"; db.DbParameters.Add("@userid", userid); }
                 if (columns[j].Equals("datetimestamp"))
-                    query = query + columns[j] + " = @datetimestamp,";
+                    { query = query + columns[j] + " = @datetimestamp,"; db.DbParameters.Add("@datetimestamp", datetimestamp); }
                 if (columns[j].Equals("opration"))
-                    query = query + columns[j] + " = @opration,";
+                    { query = query + columns[j] + " = @opration,"; db.DbParameters.Add("@opration", opration); }
                 if (columns[j].Equals("locked"))
-                    query = query + columns[j] + " = @locked,";
+                    { query = query + columns[j] + " = @locked,"; db.DbParameters.Add("@locked", locked); }
                 if (columns[j].Equals("SocietyCode"))
-                    query = query + columns[j] + " = @SocietyCode,";
+                    { query = query + columns[j] + " = @SocietyCode,"; db.DbParameters.Add("@SocietyCode", SocietyCode); }
                 if (columns[j].Equals("District_ID"))
-                    query = query + columns[j] + " = @District_ID,";
+                    { query = query + columns[j] + " = @District_ID,"; db.DbParameters.Add("@District_ID", District_ID); }
                 if (columns[j].Equals("Transferred"))
-                    query = query + columns[j] + " = @Transferred,";
+                    { query = query + columns[j] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
                 if (columns[j].Equals("MillerRepresentative_Id"))
-                    query = query + columns[j] + " = @MillerRepresentative_Id,";
+                    { query = query + columns[j] + " = @MillerRepresentative_Id,"; db.DbParameters.Add("@MillerRepresentative_Id", MillerRepresentative_Id); }
                 if (columns[j].Equals("InternetUpload"))
-                    query = query + columns[j] + " = @InternetUpload,";
+                    { query = query + columns[j] + " = @InternetUpload,"; db.DbParameters.Add("@InternetUpload", InternetUpload); }
                 if (columns[j].Equals("JuteBagsOld"))
-                    query = query + columns[j] + " = @JuteBagsOld,";
+                    { query = query + columns[j] + " = @JuteBagsOld,"; db.DbParameters.Add("@JuteBagsOld", JuteBagsOld); }
                 if (columns[j].Equals("PDSBags"))
-                    query = query + columns[j] + " = @PDSBags,";
+                    { query = query + columns[j] + " = @PDSBags,"; db.DbParameters.Add("@PDSBags", PDSBags); }
                 if (columns[j].Equals("Year_1213"))
-                    query = query + columns[j] + " = @Year_1213,";
+                    { query = query + columns[j] + " = @Year_1213,"; db.DbParameters.Add("@Year_1213", Year_1213); }
                 if (columns[j].Equals("Year_1314"))
-                    query = query + columns[j] + " = @Year_1314,";
+                    { query = query + columns[j] + " = @Year_1314,"; db.DbParameters.Add("@Year_1314", Year_1314); }
                 if (columns[j].Equals("Year_1415"))
-                    query = query + columns[j] + " = @Year_1415,";
+                    { query = query + columns[j] + " = @Year_1415,"; db.DbParameters.Add("@Year_1415", Year_1415); }
                 if (columns[j].Equals("Year_1516"))
-                    query = query + columns[j] + " = @Year_1516,";
+                    { query = query + columns[j] + " = @Year_1516,"; db.DbParameters.Add("@Year_1516", Year_1516); }
                 if (columns[j].Equals("Year_1617"))
-                    query = query + columns[j] + " = @Year_1617,";
+                    { query = query + columns[j] + " = @Year_1617,"; db.DbParameters.Add("@Year_1617", Year_1617); }
                 if (columns[j].Equals("MillerOnceUsed"))
-                    query = query + columns[j] + " = @MillerOnceUsed,";
+                    { query = query + columns[j] + " = @MillerOnceUsed,"; db.DbParameters.Add("@MillerOnceUsed", MillerOnceUsed); }
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             string sqlstring = "update IssueToMiller set " + query + " where IssueNo =@IssueNo";
-            db.DbParameters.Clear();
-             db.DbParameters.Add("@IssueNo",IssueNo);
-             db.DbParameters.Add("@DateOfIssue",DateOfIssue);
-             db.DbParameters.Add("@DONumber",DONumber);
-             db.DbParameters.Add("@P_MotaBags",P_MotaBags);
-             db.DbParameters.Add("@P_MotaWeight",P_MotaWeight);
-             db.DbParameters.Add("@U_MotaWeight",U_MotaWeight);
-             db.DbParameters.Add("@P_PatlaBags",P_PatlaBags);
-             db.DbParameters.Add("@U_PatlaWeight",U_PatlaWeight);
-             db.DbParameters.Add("@P_PatlaWeight",P_PatlaWeight);
-             db.DbParameters.Add("@P_SarnaBags",P_SarnaBags);
-             db.DbParameters.Add("@P_SarnaWeight",P_SarnaWeight);
-             db.DbParameters.Add("@U_SarnaWeight",U_SarnaWeight);
-             db.DbParameters.Add("@NewBags",NewBags);
-             db.DbParameters.Add("@OldBags",OldBags);
-             db.DbParameters.Add("@HDPEBags",HDPEBags);
-             db.DbParameters.Add("@JuteBags",JuteBags);
-             db.DbParameters.Add("@TransporterName",TransporterName);
-             db.DbParameters.Add("@TruckNumber",TruckNumber);
-             db.DbParameters.Add("@DriverName",DriverName);
-             db.DbParameters.Add("@TruckOwner",TruckOwner);
-             db.DbParameters.Add("@userid",userid);
-             db.DbParameters.Add("@datetimestamp",datetimestamp);
-             db.DbParameters.Add("@opration",opration);
-             db.DbParameters.Add("@locked",locked);
-             db.DbParameters.Add("@SocietyCode",SocietyCode);
-             db.DbParameters.Add("@District_ID",District_ID);
-             db.DbParameters.Add("@Transferred",Transferred);
-             db.DbParameters.Add("@MillerRepresentative_Id",MillerRepresentative_Id);
-             db.DbParameters.Add("@InternetUpload",InternetUpload);
-             db.DbParameters.Add("@JuteBagsOld",JuteBagsOld);
-             db.DbParameters.Add("@PDSBags",PDSBags);
-             db.DbParameters.Add("@Year_1213",Year_1213);
-             db.DbParameters.Add("@Year_1314",Year_1314);
-             db.DbParameters.Add("@Year_1415",Year_1415);
-             db.DbParameters.Add("@Year_1516",Year_1516);
-             db.DbParameters.Add("@Year_1617",Year_1617);
-             db.DbParameters.Add("@MillerOnceUsed",MillerOnceUsed);
+             db.DbParameters.Add("@IssueNo", IssueNo);
             db.Query = sqlstring;
             return db.ExecuteNonQuery();
         }
