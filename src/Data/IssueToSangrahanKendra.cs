@@ -101,7 +101,7 @@ namespace Data
 					Year_1617 					= dr["Year_1617"].ToString();
 				}
 			}
-			dsSelect.Dispose();
+			if (dsSelect != null) dsSelect.Dispose();
 		}
 		
 		public DataSet select(string where)
@@ -358,149 +358,118 @@ namespace Data
 				str = temp;
 				b++;
 			}
+			db.DbParameters.Clear();
+			query = "";
 			for (int i = 0; i < params_string.Length; i++)
 			{
 	
 				if ( params_string[i].Equals ("IssueNo" ) )  
-					query = query + params_string[i] + " = @IssueNo,";
+					{ query = query + params_string[i] + " = @IssueNo,"; db.DbParameters.Add("@IssueNo", IssueNo); }
 	
 				if ( params_string[i].Equals ("DONumber" ) )  
-					query = query + params_string[i] + " = @DONumber,";
+					{ query = query + params_string[i] + " = @DONumber,"; db.DbParameters.Add("@DONumber", DONumber); }
 	
 				if ( params_string[i].Equals ("KendraCode" ) )  
-					query = query + params_string[i] + " = @KendraCode,";
+					{ query = query + params_string[i] + " = @KendraCode,"; db.DbParameters.Add("@KendraCode", KendraCode); }
 	
 				if ( params_string[i].Equals ("IssueTime" ) )  
-					query = query + params_string[i] + " = @IssueTime,";
+					{ query = query + params_string[i] + " = @IssueTime,"; db.DbParameters.Add("@IssueTime", IssueTime); }
 	
 				if ( params_string[i].Equals ("DateOfIssue" ) )  
-					query = query + params_string[i] + " = @DateOfIssue,";
+					{ query = query + params_string[i] + " = @DateOfIssue,"; db.DbParameters.Add("@DateOfIssue", DateOfIssue); }
 	
 				if ( params_string[i].Equals ("P_MotaBags" ) )  
-					query = query + params_string[i] + " = @P_MotaBags,";
+					{ query = query + params_string[i] + " = @P_MotaBags,"; db.DbParameters.Add("@P_MotaBags", P_MotaBags); }
 	
 				if ( params_string[i].Equals ("P_MotaWeight" ) )  
-					query = query + params_string[i] + " = @P_MotaWeight,";
+					{ query = query + params_string[i] + " = @P_MotaWeight,"; db.DbParameters.Add("@P_MotaWeight", P_MotaWeight); }
 	
 				if ( params_string[i].Equals ("P_PatlaBags" ) )  
-					query = query + params_string[i] + " = @P_PatlaBags,";
+					{ query = query + params_string[i] + " = @P_PatlaBags,"; db.DbParameters.Add("@P_PatlaBags", P_PatlaBags); }
 	
 				if ( params_string[i].Equals ("P_PatlaWeight" ) )  
-					query = query + params_string[i] + " = @P_PatlaWeight,";
+					{ query = query + params_string[i] + " = @P_PatlaWeight,"; db.DbParameters.Add("@P_PatlaWeight", P_PatlaWeight); }
 	
 				if ( params_string[i].Equals ("P_SarnaBags" ) )  
-					query = query + params_string[i] + " = @P_SarnaBags,";
+					{ query = query + params_string[i] + " = @P_SarnaBags,"; db.DbParameters.Add("@P_SarnaBags", P_SarnaBags); }
 	
 				if ( params_string[i].Equals ("P_SarnaWeight" ) )  
-					query = query + params_string[i] + " = @P_SarnaWeight,";
+					{ query = query + params_string[i] + " = @P_SarnaWeight,"; db.DbParameters.Add("@P_SarnaWeight", P_SarnaWeight); }
 	
 				if ( params_string[i].Equals ("NewBags" ) )  
-					query = query + params_string[i] + " = @NewBags,";
+					{ query = query + params_string[i] + " = @NewBags,"; db.DbParameters.Add("@NewBags", NewBags); }
 	
 				if ( params_string[i].Equals ("OldBags" ) )  
-					query = query + params_string[i] + " = @OldBags,";
+					{ query = query + params_string[i] + " = @OldBags,"; db.DbParameters.Add("@OldBags", OldBags); }
 	
 				if ( params_string[i].Equals ("HDPEBags" ) )  
-					query = query + params_string[i] + " = @HDPEBags,";
+					{ query = query + params_string[i] + " = @HDPEBags,"; db.DbParameters.Add("@HDPEBags", HDPEBags); }
 	
 				if ( params_string[i].Equals ("JuteBags" ) )  
-					query = query + params_string[i] + " = @JuteBags,";
+					{ query = query + params_string[i] + " = @JuteBags,"; db.DbParameters.Add("@JuteBags", JuteBags); }
 	
 				if ( params_string[i].Equals ("TransporterName" ) )  
-					query = query + params_string[i] + " = @TransporterName,";
+					{ query = query + params_string[i] + " = @TransporterName,"; db.DbParameters.Add("@TransporterName", TransporterName); }
 	
 				if ( params_string[i].Equals ("TruckNumber" ) )  
-					query = query + params_string[i] + " = @TruckNumber,";
+					{ query = query + params_string[i] + " = @TruckNumber,"; db.DbParameters.Add("@TruckNumber", TruckNumber); }
 	
 				if ( params_string[i].Equals ("DriverName" ) )  
-					query = query + params_string[i] + " = @DriverName,";
+					{ query = query + params_string[i] + " = @DriverName,"; db.DbParameters.Add("@DriverName", DriverName); }
 	
 				if ( params_string[i].Equals ("TruckOwner" ) )  
-					query = query + params_string[i] + " = @TruckOwner,";
+					{ query = query + params_string[i] + " = @TruckOwner,"; db.DbParameters.Add("@TruckOwner", TruckOwner); }
 	
 				if ( params_string[i].Equals ("userid" ) )  
-					query = query + params_string[i] + " = @userid,";
+					{ query = query + params_string[i] + " = @userid,"; db.DbParameters.Add("@userid", userid); }
 	
 				if ( params_string[i].Equals ("datetimestamp" ) )  
-					query = query + params_string[i] + " = @datetimestamp,";
+					{ query = query + params_string[i] + " = @datetimestamp,"; db.DbParameters.Add("@datetimestamp", datetimestamp); }
 	
 				if ( params_string[i].Equals ("opration" ) )  
-					query = query + params_string[i] + " = @opration,";
+					{ query = query + params_string[i] + " = @opration,"; db.DbParameters.Add("@opration", opration); }
 	
 				if ( params_string[i].Equals ("locked" ) )  
-					query = query + params_string[i] + " = @locked,";
+					{ query = query + params_string[i] + " = @locked,"; db.DbParameters.Add("@locked", locked); }
 	
 				if ( params_string[i].Equals ("SocietyCode" ) )  
-					query = query + params_string[i] + " = @SocietyCode,";
+					{ query = query + params_string[i] + " = @SocietyCode,"; db.DbParameters.Add("@SocietyCode", SocietyCode); }
 	
 				if ( params_string[i].Equals ("District_ID" ) )  
-					query = query + params_string[i] + " = @District_ID,";
+					{ query = query + params_string[i] + " = @District_ID,"; db.DbParameters.Add("@District_ID", District_ID); }
 	
 				if ( params_string[i].Equals ("Transferred" ) )  
-					query = query + params_string[i] + " = @Transferred,";
+					{ query = query + params_string[i] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
 	
 				if ( params_string[i].Equals ("InternetUpload" ) )  
-					query = query + params_string[i] + " = @InternetUpload,";
+					{ query = query + params_string[i] + " = @InternetUpload,"; db.DbParameters.Add("@InternetUpload", InternetUpload); }
 	
 				if ( params_string[i].Equals ("JuteBagsOld" ) )  
-					query = query + params_string[i] + " = @JuteBagsOld,";
+					{ query = query + params_string[i] + " = @JuteBagsOld,"; db.DbParameters.Add("@JuteBagsOld", JuteBagsOld); }
 	
 				if ( params_string[i].Equals ("PDSBags" ) )  
-					query = query + params_string[i] + " = @PDSBags,";
+					{ query = query + params_string[i] + " = @PDSBags,"; db.DbParameters.Add("@PDSBags", PDSBags); }
 	
 				if ( params_string[i].Equals ("Year_1213" ) )  
-					query = query + params_string[i] + " = @Year_1213,";
+					{ query = query + params_string[i] + " = @Year_1213,"; db.DbParameters.Add("@Year_1213", Year_1213); }
 	
 				if ( params_string[i].Equals ("Year_1314" ) )  
-					query = query + params_string[i] + " = @Year_1314,";
+					{ query = query + params_string[i] + " = @Year_1314,"; db.DbParameters.Add("@Year_1314", Year_1314); }
 	
 				if ( params_string[i].Equals ("Year_1415" ) )  
-					query = query + params_string[i] + " = @Year_1415,";
+					{ query = query + params_string[i] + " = @Year_1415,"; db.DbParameters.Add("@Year_1415", Year_1415); }
 	
 				if ( params_string[i].Equals ("Year_1516" ) )  
-					query = query + params_string[i] + " = @Year_1516,";
+					{ query = query + params_string[i] + " = @Year_1516,"; db.DbParameters.Add("@Year_1516", Year_1516); }
 	
 				if ( params_string[i].Equals ("Year_1617" ) )  
-					query = query + params_string[i] + " = @Year_1617,";
+					{ query = query + params_string[i] + " = @Year_1617,"; db.DbParameters.Add("@Year_1617", Year_1617); }
 	
 			}//for loop ends
+			if (query.Length == 0) return 0;
 			query = query.Substring(0,query.Length-1);
 			string Query = @"update IssueToSangrahanKendra set " + query + " where IssueNo =@IssueNo";
-			db.DbParameters.Clear();
-			db.DbParameters.Add("@IssueNo" , IssueNo);
-			db.DbParameters.Add("@DONumber" , DONumber);
-			db.DbParameters.Add("@KendraCode" , KendraCode);
-			db.DbParameters.Add("@IssueTime" , IssueTime);
-			db.DbParameters.Add("@DateOfIssue" , DateOfIssue);
-			db.DbParameters.Add("@P_MotaBags" , P_MotaBags);
-			db.DbParameters.Add("@P_MotaWeight" , P_MotaWeight);
-			db.DbParameters.Add("@P_PatlaBags" , P_PatlaBags);
-			db.DbParameters.Add("@P_PatlaWeight" , P_PatlaWeight);
-			db.DbParameters.Add("@P_SarnaBags" , P_SarnaBags);
-			db.DbParameters.Add("@P_SarnaWeight" , P_SarnaWeight);
-			db.DbParameters.Add("@NewBags" , NewBags);
-			db.DbParameters.Add("@OldBags" , OldBags);
-			db.DbParameters.Add("@HDPEBags" , HDPEBags);
-			db.DbParameters.Add("@JuteBags" , JuteBags);
-			db.DbParameters.Add("@TransporterName" , TransporterName);
-			db.DbParameters.Add("@TruckNumber" , TruckNumber);
-			db.DbParameters.Add("@DriverName" , DriverName);
-			db.DbParameters.Add("@TruckOwner" , TruckOwner);
-			db.DbParameters.Add("@userid" , userid);
-			db.DbParameters.Add("@datetimestamp" , datetimestamp);
-			db.DbParameters.Add("@opration" , opration);
-			db.DbParameters.Add("@locked" , locked);
-			db.DbParameters.Add("@SocietyCode" , SocietyCode);
-			db.DbParameters.Add("@District_ID" , District_ID);
-			db.DbParameters.Add("@Transferred" , Transferred);
-			db.DbParameters.Add("@InternetUpload" , InternetUpload);
-			db.DbParameters.Add("@JuteBagsOld" , JuteBagsOld);
-			db.DbParameters.Add("@PDSBags" , PDSBags);
-			db.DbParameters.Add("@Year_1213" , Year_1213);
-			db.DbParameters.Add("@Year_1314" , Year_1314);
-			db.DbParameters.Add("@Year_1415" , Year_1415);
-			db.DbParameters.Add("@Year_1516" , Year_1516);
-			db.DbParameters.Add("@Year_1617" , Year_1617);
+			db.DbParameters.Add("@IssueNo", IssueNo);
 			db.Query = Query;
 			return db.ExecuteNonQuery();
 		}			
