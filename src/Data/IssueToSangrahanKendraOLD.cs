@@ -93,7 +93,7 @@ namespace Data
                     PDSBags = dr["PDSBags"].ToString();
                 }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
         public DataSet select(string where)
         {
@@ -284,73 +284,48 @@ namespace Data
                 str = sLine;
                 j = j + 1;
             }
+            db.DbParameters.Clear();
+            query = "";
             for (int k = 0; k < array.Length; k++)
             {
 
-                if (array[k].Equals("IssueNo")) query = query + array[k] + " = @IssueNo,";
-                if (array[k].Equals("KendraCode")) query = query + array[k] + " = @KendraCode,";
-                if (array[k].Equals("IssueTime")) query = query + array[k] + " = @IssueTime,";
-                if (array[k].Equals("DateOfIssue")) query = query + array[k] + " = @DateOfIssue,";
-                if (array[k].Equals("P_MotaBags")) query = query + array[k] + " = @P_MotaBags,";
-                if (array[k].Equals("P_MotaWeight")) query = query + array[k] + " = @P_MotaWeight,";
-                if (array[k].Equals("P_PatlaBags")) query = query + array[k] + " = @P_PatlaBags,";
-                if (array[k].Equals("P_PatlaWeight")) query = query + array[k] + " = @P_PatlaWeight,";
-                if (array[k].Equals("P_SarnaBags")) query = query + array[k] + " = @P_SarnaBags,";
-                if (array[k].Equals("P_SarnaWeight")) query = query + array[k] + " = @P_SarnaWeight,";
-                if (array[k].Equals("NewBags")) query = query + array[k] + " = @NewBags,";
-                if (array[k].Equals("OldBags")) query = query + array[k] + " = @OldBags,";
-                if (array[k].Equals("HDPEBags")) query = query + array[k] + " = @HDPEBags,";
-                if (array[k].Equals("JuteBags")) query = query + array[k] + " = @JuteBags,";
-                if (array[k].Equals("TransporterName")) query = query + array[k] + " = @TransporterName,";
-                if (array[k].Equals("TruckNumber")) query = query + array[k] + " = @TruckNumber,";
-                if (array[k].Equals("DriverName")) query = query + array[k] + " = @DriverName,";
-                if (array[k].Equals("TruckOwner")) query = query + array[k] + " = @TruckOwner,";
-                if (array[k].Equals("userid")) query = query + array[k] + " = @userid,";
-                if (array[k].Equals("datetimestamp")) query = query + array[k] + " = @datetimestamp,";
-                if (array[k].Equals("opration")) query = query + array[k] + " = @opration,";
-                if (array[k].Equals("locked")) query = query + array[k] + " = @locked,";
-                if (array[k].Equals("SocietyCode")) query = query + array[k] + " = @SocietyCode,";
-                if (array[k].Equals("District_ID")) query = query + array[k] + " = @District_ID,";
-                if (array[k].Equals("Transferred")) query = query + array[k] + " = @Transferred,";
-                if (array[k].Equals("InternetUpload")) query = query + array[k] + " = @InternetUpload,";
-                if (array[k].Equals("JuteBagsOld")) query = query + array[k] + " = @JuteBagsOld,";
-                if (array[k].Equals("PDSBags")) query = query + array[k] + " = @PDSBags,";
+                if (array[k].Equals("IssueNo")) { query = query + array[k] + " = @IssueNo,"; db.DbParameters.Add("@IssueNo", IssueNo); }
+                if (array[k].Equals("KendraCode")) { query = query + array[k] + " = @KendraCode,"; db.DbParameters.Add("@KendraCode", KendraCode); }
+                if (array[k].Equals("IssueTime")) { query = query + array[k] + " = @IssueTime,"; db.DbParameters.Add("@IssueTime", IssueTime); }
+                if (array[k].Equals("DateOfIssue")) { query = query + array[k] + " = @DateOfIssue,"; db.DbParameters.Add("@DateOfIssue", DateOfIssue); }
+                if (array[k].Equals("P_MotaBags")) { query = query + array[k] + " = @P_MotaBags,"; db.DbParameters.Add("@P_MotaBags", P_MotaBags); }
+                if (array[k].Equals("P_MotaWeight")) { query = query + array[k] + " = @P_MotaWeight,"; db.DbParameters.Add("@P_MotaWeight", P_MotaWeight); }
+                if (array[k].Equals("P_PatlaBags")) { query = query + array[k] + " = @P_PatlaBags,"; db.DbParameters.Add("@P_PatlaBags", P_PatlaBags); }
+                if (array[k].Equals("P_PatlaWeight")) { query = query + array[k] + " = @P_PatlaWeight,"; db.DbParameters.Add("@P_PatlaWeight", P_PatlaWeight); }
+                if (array[k].Equals("P_SarnaBags")) { query = query + array[k] + " = @P_SarnaBags,"; db.DbParameters.Add("@P_SarnaBags", P_SarnaBags); }
+                if (array[k].Equals("P_SarnaWeight")) { query = query + array[k] + " = @P_SarnaWeight,"; db.DbParameters.Add("@P_SarnaWeight", P_SarnaWeight); }
+                if (array[k].Equals("NewBags")) { query = query + array[k] + " = @NewBags,"; db.DbParameters.Add("@NewBags", NewBags); }
+                if (array[k].Equals("OldBags")) { query = query + array[k] + " = @OldBags,"; db.DbParameters.Add("@OldBags", OldBags); }
+                if (array[k].Equals("HDPEBags")) { query = query + array[k] + " = @HDPEBags,"; db.DbParameters.Add("@HDPEBags", HDPEBags); }
+                if (array[k].Equals("JuteBags")) { query = query + array[k] + " = @JuteBags,"; db.DbParameters.Add("@JuteBags", JuteBags); }
+                if (array[k].Equals("TransporterName")) { query = query + array[k] + " = @TransporterName,"; db.DbParameters.Add("@TransporterName", TransporterName); }
+                if (array[k].Equals("TruckNumber")) { query = query + array[k] + " = @TruckNumber,"; db.DbParameters.Add("@TruckNumber", TruckNumber); }
+                if (array[k].Equals("DriverName")) { query = query + array[k] + " = @DriverName,"; db.DbParameters.Add("@DriverName", DriverName); }
+                if (array[k].Equals("TruckOwner")) { query = query + array[k] + " = @TruckOwner,"; db.DbParameters.Add("@TruckOwner", TruckOwner); }
+                if (array[k].Equals("userid")) { query = query + array[k] + " = @userid,"; db.DbParameters.Add("@userid", userid); }
+                if (array[k].Equals("datetimestamp")) { query = query + array[k] + " = @datetimestamp,"; db.DbParameters.Add("@datetimestamp", datetimestamp); }
+                if (array[k].Equals("opration")) { query = query + array[k] + " = @opration,"; db.DbParameters.Add("@opration", opration); }
+                if (array[k].Equals("locked")) { query = query + array[k] + " = @locked,"; db.DbParameters.Add("@locked", locked); }
+                if (array[k].Equals("SocietyCode")) { query = query + array[k] + " = @SocietyCode,"; db.DbParameters.Add("@SocietyCode", SocietyCode); }
+                if (array[k].Equals("District_ID")) { query = query + array[k] + " = @District_ID,"; db.DbParameters.Add("@District_ID", District_ID); }
+                if (array[k].Equals("Transferred")) { query = query + array[k] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
+                if (array[k].Equals("InternetUpload")) { query = query + array[k] + " = @InternetUpload,"; db.DbParameters.Add("@InternetUpload", InternetUpload); }
+                if (array[k].Equals("JuteBagsOld")) { query = query + array[k] + " = @JuteBagsOld,"; db.DbParameters.Add("@JuteBagsOld", JuteBagsOld); }
+                if (array[k].Equals("PDSBags")) { query = query + array[k] + " = @PDSBags,"; db.DbParameters.Add("@PDSBags", PDSBags); }
 
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
 
             string pSql;
             pSql = "update IssueToSangrahanKendra set " + query + " where IssueNo =@IssueNo";
-            db.DbParameters.Clear();
             
             db.DbParameters.Add("@IssueNo", IssueNo);
-            db.DbParameters.Add("@KendraCode", KendraCode);
-            db.DbParameters.Add("@IssueTime", IssueTime);
-            db.DbParameters.Add("@DateOfIssue", DateOfIssue);
-            db.DbParameters.Add("@P_MotaBags", P_MotaBags);
-            db.DbParameters.Add("@P_MotaWeight", P_MotaWeight);
-            db.DbParameters.Add("@P_PatlaBags", P_PatlaBags);
-            db.DbParameters.Add("@P_PatlaWeight", P_PatlaWeight);
-            db.DbParameters.Add("@P_SarnaBags", P_SarnaBags);
-            db.DbParameters.Add("@P_SarnaWeight", P_SarnaWeight);
-            db.DbParameters.Add("@NewBags", NewBags);
-            db.DbParameters.Add("@OldBags", OldBags);
-            db.DbParameters.Add("@HDPEBags", HDPEBags);
-            db.DbParameters.Add("@JuteBags", JuteBags);
-            db.DbParameters.Add("@TransporterName", TransporterName);
-            db.DbParameters.Add("@TruckNumber", TruckNumber);
-            db.DbParameters.Add("@DriverName", DriverName);
-            db.DbParameters.Add("@TruckOwner", TruckOwner);
-            db.DbParameters.Add("@userid", userid);
-            db.DbParameters.Add("@datetimestamp", datetimestamp);
-            db.DbParameters.Add("@opration", opration);
-            db.DbParameters.Add("@locked", locked);
-            db.DbParameters.Add("@SocietyCode", SocietyCode);
-            db.DbParameters.Add("@District_ID", District_ID);
-            db.DbParameters.Add("@Transferred", Transferred);
-            db.DbParameters.Add("@InternetUpload", InternetUpload);
-            db.DbParameters.Add("@JuteBagsOld", JuteBagsOld);
-            db.DbParameters.Add("@PDSBags", PDSBags);
 
             db.Query = pSql;
 
