@@ -270,127 +270,92 @@ namespace Data
 				intColumn = intColumn + 1;
 			}
 
+			db.DbParameters.Clear();
+			query = "";
 			for (int j=0 ; j< strColumns.Length ; j++ )
 		   {
 			if (strColumns[j].Equals("Issueno"))
-				query = query + strColumns[j] + " = @Issueno," ;
+				{ query = query + strColumns[j] + " = @Issueno," ; db.DbParameters.Add("@Issueno", Issueno); }
 			if (strColumns[j].Equals("P_PaddyMotaW"))
-				query = query + strColumns[j] + " = @P_PaddyMotaW," ;
+				{ query = query + strColumns[j] + " = @P_PaddyMotaW," ; db.DbParameters.Add("@P_PaddyMotaW", P_PaddyMotaW); }
 			if (strColumns[j].Equals("P_PaddyPatlaW"))
-				query = query + strColumns[j] + " = @P_PaddyPatlaW," ;
+				{ query = query + strColumns[j] + " = @P_PaddyPatlaW," ; db.DbParameters.Add("@P_PaddyPatlaW", P_PaddyPatlaW); }
 			if (strColumns[j].Equals("P_PaddySarnaW"))
-				query = query + strColumns[j] + " = @P_PaddySarnaW," ;
+				{ query = query + strColumns[j] + " = @P_PaddySarnaW," ; db.DbParameters.Add("@P_PaddySarnaW", P_PaddySarnaW); }
 			if (strColumns[j].Equals("P_BagsMota"))
-				query = query + strColumns[j] + " = @P_BagsMota," ;
+				{ query = query + strColumns[j] + " = @P_BagsMota," ; db.DbParameters.Add("@P_BagsMota", P_BagsMota); }
 			if (strColumns[j].Equals("P_BagsPatla"))
-				query = query + strColumns[j] + " = @P_BagsPatla," ;
+				{ query = query + strColumns[j] + " = @P_BagsPatla," ; db.DbParameters.Add("@P_BagsPatla", P_BagsPatla); }
 			if (strColumns[j].Equals("P_BagsSarna"))
-				query = query + strColumns[j] + " = @P_BagsSarna," ;
+				{ query = query + strColumns[j] + " = @P_BagsSarna," ; db.DbParameters.Add("@P_BagsSarna", P_BagsSarna); }
 			if (strColumns[j].Equals("P_NewBags"))
-				query = query + strColumns[j] + " = @P_NewBags," ;
+				{ query = query + strColumns[j] + " = @P_NewBags," ; db.DbParameters.Add("@P_NewBags", P_NewBags); }
 			if (strColumns[j].Equals("P_HDPEBags"))
-				query = query + strColumns[j] + " = @P_HDPEBags," ;
+				{ query = query + strColumns[j] + " = @P_HDPEBags," ; db.DbParameters.Add("@P_HDPEBags", P_HDPEBags); }
 			if (strColumns[j].Equals("P_JuteBags"))
-				query = query + strColumns[j] + " = @P_JuteBags," ;
+				{ query = query + strColumns[j] + " = @P_JuteBags," ; db.DbParameters.Add("@P_JuteBags", P_JuteBags); }
 			if (strColumns[j].Equals("P_JuteBagsOld"))
-				query = query + strColumns[j] + " = @P_JuteBagsOld," ;
+				{ query = query + strColumns[j] + " = @P_JuteBagsOld," ; db.DbParameters.Add("@P_JuteBagsOld", P_JuteBagsOld); }
 			if (strColumns[j].Equals("P_PDSBags"))
-				query = query + strColumns[j] + " = @P_PDSBags," ;
+				{ query = query + strColumns[j] + " = @P_PDSBags," ; db.DbParameters.Add("@P_PDSBags", P_PDSBags); }
 			if (strColumns[j].Equals("R_PaddyMotaW"))
-				query = query + strColumns[j] + " = @R_PaddyMotaW," ;
+				{ query = query + strColumns[j] + " = @R_PaddyMotaW," ; db.DbParameters.Add("@R_PaddyMotaW", R_PaddyMotaW); }
 			if (strColumns[j].Equals("R_PaddyPatlaW"))
-				query = query + strColumns[j] + " = @R_PaddyPatlaW," ;
+				{ query = query + strColumns[j] + " = @R_PaddyPatlaW," ; db.DbParameters.Add("@R_PaddyPatlaW", R_PaddyPatlaW); }
 			if (strColumns[j].Equals("R_PaddySarnaW"))
-				query = query + strColumns[j] + " = @R_PaddySarnaW," ;
+				{ query = query + strColumns[j] + " = @R_PaddySarnaW," ; db.DbParameters.Add("@R_PaddySarnaW", R_PaddySarnaW); }
 			if (strColumns[j].Equals("R_BagsMota"))
-				query = query + strColumns[j] + " = @R_BagsMota," ;
+				{ query = query + strColumns[j] + " = @R_BagsMota," ; db.DbParameters.Add("@R_BagsMota", R_BagsMota); }
 			if (strColumns[j].Equals("R_BagsPatla"))
-				query = query + strColumns[j] + " = @R_BagsPatla," ;
+				{ query = query + strColumns[j] + " = @R_BagsPatla," ; db.DbParameters.Add("@R_BagsPatla", R_BagsPatla); }
 			if (strColumns[j].Equals("R_BagsSarna"))
-				query = query + strColumns[j] + " = @R_BagsSarna," ;
+				{ query = query + strColumns[j] + " = @R_BagsSarna," ; db.DbParameters.Add("@R_BagsSarna", R_BagsSarna); }
 			if (strColumns[j].Equals("R_NewBags"))
-				query = query + strColumns[j] + " = @R_NewBags," ;
+				{ query = query + strColumns[j] + " = @R_NewBags," ; db.DbParameters.Add("@R_NewBags", R_NewBags); }
 			if (strColumns[j].Equals("R_HDPEBags"))
-				query = query + strColumns[j] + " = @R_HDPEBags," ;
+				{ query = query + strColumns[j] + " = @R_HDPEBags," ; db.DbParameters.Add("@R_HDPEBags", R_HDPEBags); }
 			if (strColumns[j].Equals("R_JuteBags"))
-				query = query + strColumns[j] + " = @R_JuteBags," ;
+				{ query = query + strColumns[j] + " = @R_JuteBags," ; db.DbParameters.Add("@R_JuteBags", R_JuteBags); }
 			if (strColumns[j].Equals("R_JuteBagsOld"))
-				query = query + strColumns[j] + " = @R_JuteBagsOld," ;
+				{ query = query + strColumns[j] + " = @R_JuteBagsOld," ; db.DbParameters.Add("@R_JuteBagsOld", R_JuteBagsOld); }
 			if (strColumns[j].Equals("R_PDSBags"))
-				query = query + strColumns[j] + " = @R_PDSBags," ;
+				{ query = query + strColumns[j] + " = @R_PDSBags," ; db.DbParameters.Add("@R_PDSBags", R_PDSBags); }
 			if (strColumns[j].Equals("DateTimeStamp"))
-				query = query + strColumns[j] + " = @DateTimeStamp," ;
+				{ query = query + strColumns[j] + " = @DateTimeStamp," ; db.DbParameters.Add("@DateTimeStamp", DateTimeStamp); }
 			if (strColumns[j].Equals("Operation"))
-				query = query + strColumns[j] + " = @Operation," ;
+				{ query = query + strColumns[j] + " = @Operation," ; db.DbParameters.Add("@Operation", Operation); }
 			if (strColumns[j].Equals("Locked"))
-				query = query + strColumns[j] + " = @Locked," ;
+				{ query = query + strColumns[j] + " = @Locked," ; db.DbParameters.Add("@Locked", Locked); }
 			if (strColumns[j].Equals("PC_ID"))
-				query = query + strColumns[j] + " = @PC_ID," ;
+				{ query = query + strColumns[j] + " = @PC_ID," ; db.DbParameters.Add("@PC_ID", PC_ID); }
 			if (strColumns[j].Equals("DONumber"))
-				query = query + strColumns[j] + " = @DONumber," ;
+				{ query = query + strColumns[j] + " = @DONumber," ; db.DbParameters.Add("@DONumber", DONumber); }
 			if (strColumns[j].Equals("P_Year_1213"))
-				query = query + strColumns[j] + " = @P_Year_1213," ;
+				{ query = query + strColumns[j] + " = @P_Year_1213," ; db.DbParameters.Add("@P_Year_1213", P_Year_1213); }
 			if (strColumns[j].Equals("P_Year_1314"))
-				query = query + strColumns[j] + " = @P_Year_1314," ;
+				{ query = query + strColumns[j] + " = @P_Year_1314," ; db.DbParameters.Add("@P_Year_1314", P_Year_1314); }
 			if (strColumns[j].Equals("P_Year_1415"))
-				query = query + strColumns[j] + " = @P_Year_1415," ;
+				{ query = query + strColumns[j] + " = @P_Year_1415," ; db.DbParameters.Add("@P_Year_1415", P_Year_1415); }
 			if (strColumns[j].Equals("P_Year_1516"))
-				query = query + strColumns[j] + " = @P_Year_1516," ;
+				{ query = query + strColumns[j] + " = @P_Year_1516," ; db.DbParameters.Add("@P_Year_1516", P_Year_1516); }
 			if (strColumns[j].Equals("P_Year_1617"))
-				query = query + strColumns[j] + " = @P_Year_1617," ;
+				{ query = query + strColumns[j] + " = @P_Year_1617," ; db.DbParameters.Add("@P_Year_1617", P_Year_1617); }
 			if (strColumns[j].Equals("R_Year_1213"))
-				query = query + strColumns[j] + " = @R_Year_1213," ;
+				{ query = query + strColumns[j] + " = @R_Year_1213," ; db.DbParameters.Add("@R_Year_1213", R_Year_1213); }
 			if (strColumns[j].Equals("R_Year_1314"))
-				query = query + strColumns[j] + " = @R_Year_1314," ;
+				{ query = query + strColumns[j] + " = @R_Year_1314," ; db.DbParameters.Add("@R_Year_1314", R_Year_1314); }
 			if (strColumns[j].Equals("R_Year_1415"))
-				query = query + strColumns[j] + " = @R_Year_1415," ;
+				{ query = query + strColumns[j] + " = @R_Year_1415," ; db.DbParameters.Add("@R_Year_1415", R_Year_1415); }
 			if (strColumns[j].Equals("R_Year_1516"))
-				query = query + strColumns[j] + " = @R_Year_1516," ;
+				{ query = query + strColumns[j] + " = @R_Year_1516," ; db.DbParameters.Add("@R_Year_1516", R_Year_1516); }
 			if (strColumns[j].Equals("R_Year_1617"))
-				query = query + strColumns[j] + " = @R_Year_1617," ;
+				{ query = query + strColumns[j] + " = @R_Year_1617," ; db.DbParameters.Add("@R_Year_1617", R_Year_1617); }
 			
 			   }
+			   if (query.Length == 0) return 0;
 			   query = query.Substring(0,query.Length - 1);
 			   string str2 = "update IssuetoSKHistory set " + query + " where Issueno =@Issueno";
-			   db.DbParameters.Clear();
-			db.DbParameters.Add("@Issueno",Issueno);
-			db.DbParameters.Add("@P_PaddyMotaW",P_PaddyMotaW);
-			db.DbParameters.Add("@P_PaddyPatlaW",P_PaddyPatlaW);
-			db.DbParameters.Add("@P_PaddySarnaW",P_PaddySarnaW);
-			db.DbParameters.Add("@P_BagsMota",P_BagsMota);
-			db.DbParameters.Add("@P_BagsPatla",P_BagsPatla);
-			db.DbParameters.Add("@P_BagsSarna",P_BagsSarna);
-			db.DbParameters.Add("@P_NewBags",P_NewBags);
-			db.DbParameters.Add("@P_HDPEBags",P_HDPEBags);
-			db.DbParameters.Add("@P_JuteBags",P_JuteBags);
-			db.DbParameters.Add("@P_JuteBagsOld",P_JuteBagsOld);
-			db.DbParameters.Add("@P_PDSBags",P_PDSBags);
-			db.DbParameters.Add("@R_PaddyMotaW",R_PaddyMotaW);
-			db.DbParameters.Add("@R_PaddyPatlaW",R_PaddyPatlaW);
-			db.DbParameters.Add("@R_PaddySarnaW",R_PaddySarnaW);
-			db.DbParameters.Add("@R_BagsMota",R_BagsMota);
-			db.DbParameters.Add("@R_BagsPatla",R_BagsPatla);
-			db.DbParameters.Add("@R_BagsSarna",R_BagsSarna);
-			db.DbParameters.Add("@R_NewBags",R_NewBags);
-			db.DbParameters.Add("@R_HDPEBags",R_HDPEBags);
-			db.DbParameters.Add("@R_JuteBags",R_JuteBags);
-			db.DbParameters.Add("@R_JuteBagsOld",R_JuteBagsOld);
-			db.DbParameters.Add("@R_PDSBags",R_PDSBags);
-			db.DbParameters.Add("@DateTimeStamp",DateTimeStamp);
-			db.DbParameters.Add("@Operation",Operation);
-			db.DbParameters.Add("@Locked",Locked);
-			db.DbParameters.Add("@PC_ID",PC_ID);
-			db.DbParameters.Add("@DONumber",DONumber);
-			db.DbParameters.Add("@P_Year_1213",P_Year_1213);
-			db.DbParameters.Add("@P_Year_1314",P_Year_1314);
-			db.DbParameters.Add("@P_Year_1415",P_Year_1415);
-			db.DbParameters.Add("@P_Year_1516",P_Year_1516);
-			db.DbParameters.Add("@P_Year_1617",P_Year_1617);
-			db.DbParameters.Add("@R_Year_1213",R_Year_1213);
-			db.DbParameters.Add("@R_Year_1314",R_Year_1314);
-			db.DbParameters.Add("@R_Year_1415",R_Year_1415);
-			db.DbParameters.Add("@R_Year_1516",R_Year_1516);
-			db.DbParameters.Add("@R_Year_1617",R_Year_1617);
+			db.DbParameters.Add("@Issueno", Issueno);
 			db.Query = str2;
 			return db.ExecuteNonQuery();
 		}
