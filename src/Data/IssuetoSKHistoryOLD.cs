@@ -148,8 +148,8 @@ namespace Data
 																									this.Year_1516 = dr["Year_1516"].ToString();
 																									this.Year_1617 = dr["Year_1617"].ToString();
 									}
+				ds.Dispose();
 			}
-			ds.Dispose();
 
 		}
 
@@ -390,146 +390,116 @@ namespace Data
 
 
 
+			db.DbParameters.Clear();
+			query = "";
 			for (i=0; i<strNames.Length; i++)
 			{
 				if (strNames[i] == "Issueno")
-					query = query + strNames[i] + " = @Issueno,";
+					{ query = query + strNames[i] + " = @Issueno,"; db.DbParameters.Add("@Issueno", Issueno); }
 
 				if (strNames[i] == "P_PaddyMotaW")
-					query = query + strNames[i] + " = @P_PaddyMotaW,";
+					{ query = query + strNames[i] + " = @P_PaddyMotaW,"; db.DbParameters.Add("@P_PaddyMotaW", P_PaddyMotaW); }
 
 				if (strNames[i] == "P_PaddyPatlaW")
-					query = query + strNames[i] + " = @P_PaddyPatlaW,";
+					{ query = query + strNames[i] + " = @P_PaddyPatlaW,"; db.DbParameters.Add("@P_PaddyPatlaW", P_PaddyPatlaW); }
 
 				if (strNames[i] == "P_PaddySarnaW")
-					query = query + strNames[i] + " = @P_PaddySarnaW,";
+					{ query = query + strNames[i] + " = @P_PaddySarnaW,"; db.DbParameters.Add("@P_PaddySarnaW", P_PaddySarnaW); }
 
 				if (strNames[i] == "P_BagsMota")
-					query = query + strNames[i] + " = @P_BagsMota,";
+					{ query = query + strNames[i] + " = @P_BagsMota,"; db.DbParameters.Add("@P_BagsMota", P_BagsMota); }
 
 				if (strNames[i] == "P_BagsPatla")
-					query = query + strNames[i] + " = @P_BagsPatla,";
+					{ query = query + strNames[i] + " = @P_BagsPatla,"; db.DbParameters.Add("@P_BagsPatla", P_BagsPatla); }
 
 				if (strNames[i] == "P_BagsSarna")
-					query = query + strNames[i] + " = @P_BagsSarna,";
+					{ query = query + strNames[i] + " = @P_BagsSarna,"; db.DbParameters.Add("@P_BagsSarna", P_BagsSarna); }
 
 				if (strNames[i] == "P_NewBags")
-					query = query + strNames[i] + " = @P_NewBags,";
+					{ query = query + strNames[i] + " = @P_NewBags,"; db.DbParameters.Add("@P_NewBags", P_NewBags); }
 
 				if (strNames[i] == "P_HDPEBags")
-					query = query + strNames[i] + " = @P_HDPEBags,";
+					{ query = query + strNames[i] + " = @P_HDPEBags,"; db.DbParameters.Add("@P_HDPEBags", P_HDPEBags); }
 
 				if (strNames[i] == "P_JuteBags")
-					query = query + strNames[i] + " = @P_JuteBags,";
+					{ query = query + strNames[i] + " = @P_JuteBags,"; db.DbParameters.Add("@P_JuteBags", P_JuteBags); }
 
 				if (strNames[i] == "P_JuteBagsOld")
-					query = query + strNames[i] + " = @P_JuteBagsOld,";
+					{ query = query + strNames[i] + " = @P_JuteBagsOld,"; db.DbParameters.Add("@P_JuteBagsOld", P_JuteBagsOld); }
 
 				if (strNames[i] == "P_PDSBags")
-					query = query + strNames[i] + " = @P_PDSBags,";
+					{ query = query + strNames[i] + " = @P_PDSBags,"; db.DbParameters.Add("@P_PDSBags", P_PDSBags); }
 
 				if (strNames[i] == "R_PaddyMotaW")
-					query = query + strNames[i] + " = @R_PaddyMotaW,";
+					{ query = query + strNames[i] + " = @R_PaddyMotaW,"; db.DbParameters.Add("@R_PaddyMotaW", R_PaddyMotaW); }
 
 				if (strNames[i] == "R_PaddyPatlaW")
-					query = query + strNames[i] + " = @R_PaddyPatlaW,";
+					{ query = query + strNames[i] + " = @R_PaddyPatlaW,"; db.DbParameters.Add("@R_PaddyPatlaW", R_PaddyPatlaW); }
 
 				if (strNames[i] == "R_PaddySarnaW")
-					query = query + strNames[i] + " = @R_PaddySarnaW,";
+					{ query = query + strNames[i] + " = @R_PaddySarnaW,"; db.DbParameters.Add("@R_PaddySarnaW", R_PaddySarnaW); }
 
 				if (strNames[i] == "R_BagsMota")
-					query = query + strNames[i] + " = @R_BagsMota,";
+					{ query = query + strNames[i] + " = @R_BagsMota,"; db.DbParameters.Add("@R_BagsMota", R_BagsMota); }
 
 				if (strNames[i] == "R_BagsPatla")
-					query = query + strNames[i] + " = @R_BagsPatla,";
+					{ query = query + strNames[i] + " = @R_BagsPatla,"; db.DbParameters.Add("@R_BagsPatla", R_BagsPatla); }
 
 				if (strNames[i] == "R_BagsSarna")
-					query = query + strNames[i] + " = @R_BagsSarna,";
+					{ query = query + strNames[i] + " = @R_BagsSarna,"; db.DbParameters.Add("@R_BagsSarna", R_BagsSarna); }
 
 				if (strNames[i] == "R_NewBags")
-					query = query + strNames[i] + " = @R_NewBags,";
+					{ query = query + strNames[i] + " = @R_NewBags,"; db.DbParameters.Add("@R_NewBags", R_NewBags); }
 
 				if (strNames[i] == "R_HDPEBags")
-					query = query + strNames[i] + " = @R_HDPEBags,";
+					{ query = query + strNames[i] + " = @R_HDPEBags,"; db.DbParameters.Add("@R_HDPEBags", R_HDPEBags); }
 
 				if (strNames[i] == "R_JuteBags")
-					query = query + strNames[i] + " = @R_JuteBags,";
+					{ query = query + strNames[i] + " = @R_JuteBags,"; db.DbParameters.Add("@R_JuteBags", R_JuteBags); }
 
 				if (strNames[i] == "R_JuteBagsOld")
-					query = query + strNames[i] + " = @R_JuteBagsOld,";
+					{ query = query + strNames[i] + " = @R_JuteBagsOld,"; db.DbParameters.Add("@R_JuteBagsOld", R_JuteBagsOld); }
 
 				if (strNames[i] == "R_PDSBags")
-					query = query + strNames[i] + " = @R_PDSBags,";
+					{ query = query + strNames[i] + " = @R_PDSBags,"; db.DbParameters.Add("@R_PDSBags", R_PDSBags); }
 
 				if (strNames[i] == "DateTimeStamp")
-					query = query + strNames[i] + " = @DateTimeStamp,";
+					{ query = query + strNames[i] + " = @DateTimeStamp,"; db.DbParameters.Add("@DateTimeStamp", DateTimeStamp); }
 
 				if (strNames[i] == "Operation")
-					query = query + strNames[i] + " = @Operation,";
+					{ query = query + strNames[i] + " = @Operation,"; db.DbParameters.Add("@Operation", Operation); }
 
 				if (strNames[i] == "Locked")
-					query = query + strNames[i] + " = @Locked,";
+					{ query = query + strNames[i] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
 
 				if (strNames[i] == "PC_ID")
-					query = query + strNames[i] + " = @PC_ID,";
+					{ query = query + strNames[i] + " = @PC_ID,"; db.DbParameters.Add("@PC_ID", PC_ID); }
 
 				if (strNames[i] == "DONumber")
-					query = query + strNames[i] + " = @DONumber,";
+					{ query = query + strNames[i] + " = @DONumber,"; db.DbParameters.Add("@DONumber", DONumber); }
 
 				if (strNames[i] == "Year_1213")
-					query = query + strNames[i] + " = @Year_1213,";
+					{ query = query + strNames[i] + " = @Year_1213,"; db.DbParameters.Add("@Year_1213", Year_1213); }
 
 				if (strNames[i] == "Year_1314")
-					query = query + strNames[i] + " = @Year_1314,";
+					{ query = query + strNames[i] + " = @Year_1314,"; db.DbParameters.Add("@Year_1314", Year_1314); }
 
 				if (strNames[i] == "Year_1415")
-					query = query + strNames[i] + " = @Year_1415,";
+					{ query = query + strNames[i] + " = @Year_1415,"; db.DbParameters.Add("@Year_1415", Year_1415); }
 
 				if (strNames[i] == "Year_1516")
-					query = query + strNames[i] + " = @Year_1516,";
+					{ query = query + strNames[i] + " = @Year_1516,"; db.DbParameters.Add("@Year_1516", Year_1516); }
 
 				if (strNames[i] == "Year_1617")
-					query = query + strNames[i] + " = @Year_1617,";
+					{ query = query + strNames[i] + " = @Year_1617,"; db.DbParameters.Add("@Year_1617", Year_1617); }
 
 			}
 
+			if (query.Length == 0) return 0;
 			query = query.Substring(0, (query.Length-1));
 
 			strSQL = "update IssuetoSKHistory set "+ query +" where Issueno =@Issueno";
-			db.DbParameters.Clear();
-			db.DbParameters.Add("@Issueno" , Issueno);
-			db.DbParameters.Add("@P_PaddyMotaW" , P_PaddyMotaW);
-			db.DbParameters.Add("@P_PaddyPatlaW" , P_PaddyPatlaW);
-			db.DbParameters.Add("@P_PaddySarnaW" , P_PaddySarnaW);
-			db.DbParameters.Add("@P_BagsMota" , P_BagsMota);
-			db.DbParameters.Add("@P_BagsPatla" , P_BagsPatla);
-			db.DbParameters.Add("@P_BagsSarna" , P_BagsSarna);
-			db.DbParameters.Add("@P_NewBags" , P_NewBags);
-			db.DbParameters.Add("@P_HDPEBags" , P_HDPEBags);
-			db.DbParameters.Add("@P_JuteBags" , P_JuteBags);
-			db.DbParameters.Add("@P_JuteBagsOld" , P_JuteBagsOld);
-			db.DbParameters.Add("@P_PDSBags" , P_PDSBags);
-			db.DbParameters.Add("@R_PaddyMotaW" , R_PaddyMotaW);
-			db.DbParameters.Add("@R_PaddyPatlaW" , R_PaddyPatlaW);
-			db.DbParameters.Add("@R_PaddySarnaW" , R_PaddySarnaW);
-			db.DbParameters.Add("@R_BagsMota" , R_BagsMota);
-			db.DbParameters.Add("@R_BagsPatla" , R_BagsPatla);
-			db.DbParameters.Add("@R_BagsSarna" , R_BagsSarna);
-			db.DbParameters.Add("@R_NewBags" , R_NewBags);
-			db.DbParameters.Add("@R_HDPEBags" , R_HDPEBags);
-			db.DbParameters.Add("@R_JuteBags" , R_JuteBags);
-			db.DbParameters.Add("@R_JuteBagsOld" , R_JuteBagsOld);
-			db.DbParameters.Add("@R_PDSBags" , R_PDSBags);
-			db.DbParameters.Add("@DateTimeStamp" , DateTimeStamp);
-			db.DbParameters.Add("@Operation" , Operation);
-			db.DbParameters.Add("@Locked" , Locked);
-			db.DbParameters.Add("@PC_ID" , PC_ID);
-			db.DbParameters.Add("@DONumber" , DONumber);
-			db.DbParameters.Add("@Year_1213" , Year_1213);
-			db.DbParameters.Add("@Year_1314" , Year_1314);
-			db.DbParameters.Add("@Year_1415" , Year_1415);
-			db.DbParameters.Add("@Year_1516" , Year_1516);
-			db.DbParameters.Add("@Year_1617" , Year_1617);
+			db.DbParameters.Add("@Issueno", Issueno);
 
 			db.Query = strSQL;
 
