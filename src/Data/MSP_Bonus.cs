@@ -50,8 +50,8 @@ namespace Data
                     opration = currentRow["opration"].ToString();
 
                 }
+                ds.Dispose();
             }
-            ds.Dispose();
         }
 
 
@@ -147,6 +147,7 @@ namespace Data
                 str = remainingString;
                 j = j + 1;
             }
+            query = "";
             for (int a = 0; a < allFields.Length; a++)
             {                if (allFields[a].Equals("SNO")) query = query + allFields[a] + " = ?,";
                 if (allFields[a].Equals("PaddyType")) query = query + allFields[a] + " = ?,";
@@ -156,16 +157,20 @@ namespace Data
                 if (allFields[a].Equals("datetimestamp")) query = query + allFields[a] + " = ?,";
                 if (allFields[a].Equals("opration")) query = query + allFields[a] + " = ?,";
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             string updateStatement = "update MSP_Bonus set " + query + " where SNO = ?";
             db.DbParameters.Clear();
-            db.DbParameters.Add("@SNO", SNO);
-            db.DbParameters.Add("@PaddyType", PaddyType);
-            db.DbParameters.Add("@M_S_P", M_S_P);
-            db.DbParameters.Add("@Bonus", Bonus);
-            db.DbParameters.Add("@userid", userid);
-            db.DbParameters.Add("@datetimestamp", datetimestamp);
-            db.DbParameters.Add("@opration", opration);
+            for (int a = 0; a < allFields.Length; a++)
+            {
+                if (allFields[a].Equals("SNO")) db.DbParameters.Add("@SNO", SNO);
+                if (allFields[a].Equals("PaddyType")) db.DbParameters.Add("@PaddyType", PaddyType);
+                if (allFields[a].Equals("M_S_P")) db.DbParameters.Add("@M_S_P", M_S_P);
+                if (allFields[a].Equals("Bonus")) db.DbParameters.Add("@Bonus", Bonus);
+                if (allFields[a].Equals("userid")) db.DbParameters.Add("@userid", userid);
+                if (allFields[a].Equals("datetimestamp")) db.DbParameters.Add("@datetimestamp", datetimestamp);
+                if (allFields[a].Equals("opration")) db.DbParameters.Add("@opration", opration);
+            }
             db.DbParameters.Add("@SNO", SNO);
             db.Query = updateStatement;
             return db.ExecuteNonQuery();
