@@ -29,7 +29,7 @@ namespace Data
         public void select()
         {
             found = false;
-            string sql = "SELECT * FROM ManualStock where DateTimeStamp =@DateTimeStamp";
+            string sql = "SELECT * FROM ManualStock where DateTimeStamp =@DateTimeStamp And PC_ID =@PC_ID";
             db.DbParameters.Clear();
             db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
             db.DbParameters.Add("@PC_ID", PC_ID);
@@ -49,8 +49,8 @@ namespace Data
                     Operation = dr["Operation"].ToString();
                     Locked = dr["Locked"].ToString();
                 }
+                ds.Dispose();
             }
-            ds.Dispose();
         }
         public DataSet select(string where)
         {
@@ -158,36 +158,33 @@ namespace Data
                 i++;
             }
 
+            query = "";
+            db.DbParameters.Clear();
             for (inc = 0; inc < arv.Length; inc++)
             {
                 if (arv[inc].Equals("DateTimeStamp"))
-                    query = query + arv[inc] + " = @DateTimeStamp,";
+                    { query = query + arv[inc] + " = @DateTimeStamp,"; db.DbParameters.Add("@DateTimeStamp", DateTimeStamp); }
                 if (arv[inc].Equals("PC_ID"))
-                    query = query + arv[inc] + " = @PC_ID,";
+                    { query = query + arv[inc] + " = @PC_ID,"; db.DbParameters.Add("@PC_ID", PC_ID); }
                 if (arv[inc].Equals("PaddyMotaW"))
-                    query = query + arv[inc] + " = @PaddyMotaW,";
+                    { query = query + arv[inc] + " = @PaddyMotaW,"; db.DbParameters.Add("@PaddyMotaW", PaddyMotaW); }
                 if (arv[inc].Equals("PaddyPatlaW"))
-                    query = query + arv[inc] + " = @PaddyPatlaW,";
+                    { query = query + arv[inc] + " = @PaddyPatlaW,"; db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW); }
                 if (arv[inc].Equals("PaddySarnaW"))
-                    query = query + arv[inc] + " = @PaddySarnaW,";
+                    { query = query + arv[inc] + " = @PaddySarnaW,"; db.DbParameters.Add("@PaddySarnaW", PaddySarnaW); }
                 if (arv[inc].Equals("Operation"))
-                    query = query + arv[inc] + " = @Operation,";
+                    { query = query + arv[inc] + " = @Operation,"; db.DbParameters.Add("@Operation", Operation); }
                 if (arv[inc].Equals("Locked"))
-                    query = query + arv[inc] + " = @Locked,";
+                    { query = query + arv[inc] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
             }
 
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             query1 = "update ManualStock set " + query;
             query1 = query1 + " where DateTimeStamp =@DateTimeStamp And PC_ID =@PC_ID";
 
-            db.DbParameters.Clear();
-            db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
-            db.DbParameters.Add("@PC_ID", PC_ID);
-            db.DbParameters.Add("@PaddyMotaW", PaddyMotaW);
-            db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW);
-            db.DbParameters.Add("@PaddySarnaW", PaddySarnaW);
-            db.DbParameters.Add("@Operation", Operation);
-            db.DbParameters.Add("@Locked", Locked);
+            if (query.IndexOf("@DateTimeStamp") < 0) db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
+            if (query.IndexOf("@PC_ID") < 0) db.DbParameters.Add("@PC_ID", PC_ID);
             db.Query = query1;
             return db.ExecuteNonQuery();
         }
@@ -278,8 +275,8 @@ namespace Data
                     Locked = dr["Locked"].ToString();
                     Transferred = dr["Transferred"].ToString();
                 }
+                ds.Dispose();
             }
-            ds.Dispose();
         }
 
         public DataSet select(string where)
@@ -414,66 +411,52 @@ namespace Data
                 i++;
             }
 
+            query = "";
+            db.DbParameters.Clear();
             for (inc = 0; inc < arv.Length; inc++)
             {
                 if (arv[inc].Equals("GReceiptNo"))
-                    query = query + arv[inc] + " = @GReceiptNo,";
+                    { query = query + arv[inc] + " = @GReceiptNo,"; db.DbParameters.Add("@GReceiptNo", GReceiptNo); }
                 if (arv[inc].Equals("DMNumber"))
-                    query = query + arv[inc] + " = @DMNumber,";
+                    { query = query + arv[inc] + " = @DMNumber,"; db.DbParameters.Add("@DMNumber", DMNumber); }
                 if (arv[inc].Equals("DateOfRecv"))
-                    query = query + arv[inc] + " = @DateOfRecv,";
+                    { query = query + arv[inc] + " = @DateOfRecv,"; db.DbParameters.Add("@DateOfRecv", DateOfRecv); }
                 if (arv[inc].Equals("BagNew"))
-                    query = query + arv[inc] + " = @BagNew,";
+                    { query = query + arv[inc] + " = @BagNew,"; db.DbParameters.Add("@BagNew", BagNew); }
                 if (arv[inc].Equals("BagOld"))
-                    query = query + arv[inc] + " = @BagOld,";
+                    { query = query + arv[inc] + " = @BagOld,"; db.DbParameters.Add("@BagOld", BagOld); }
                 if (arv[inc].Equals("NoOfBags"))
-                    query = query + arv[inc] + " = @NoOfBags,";
+                    { query = query + arv[inc] + " = @NoOfBags,"; db.DbParameters.Add("@NoOfBags", NoOfBags); }
                 if (arv[inc].Equals("fromWhereType"))
-                    query = query + arv[inc] + " = @fromWhereType,";
+                    { query = query + arv[inc] + " = @fromWhereType,"; db.DbParameters.Add("@fromWhereType", fromWhereType); }
                 if (arv[inc].Equals("frmWhereToRecv"))
-                    query = query + arv[inc] + " = @frmWhereToRecv,";
+                    { query = query + arv[inc] + " = @frmWhereToRecv,"; db.DbParameters.Add("@frmWhereToRecv", frmWhereToRecv); }
                 if (arv[inc].Equals("BagsType"))
-                    query = query + arv[inc] + " = @BagsType,";
+                    { query = query + arv[inc] + " = @BagsType,"; db.DbParameters.Add("@BagsType", BagsType); }
                 if (arv[inc].Equals("TruckNo"))
-                    query = query + arv[inc] + " = @TruckNo,";
+                    { query = query + arv[inc] + " = @TruckNo,"; db.DbParameters.Add("@TruckNo", TruckNo); }
                 if (arv[inc].Equals("userid"))
-                    query = query + arv[inc] + " = @userid,";
+                    { query = query + arv[inc] + " = @userid,"; db.DbParameters.Add("@userid", userid); }
                 if (arv[inc].Equals("datetimestamp"))
-                    query = query + arv[inc] + " = @datetimestamp,";
+                    { query = query + arv[inc] + " = @datetimestamp,"; db.DbParameters.Add("@datetimestamp", datetimestamp); }
                 if (arv[inc].Equals("opration"))
-                    query = query + arv[inc] + " = @opration,";
+                    { query = query + arv[inc] + " = @opration,"; db.DbParameters.Add("@opration", opration); }
                 if (arv[inc].Equals("SocietyCode"))
-                    query = query + arv[inc] + " = @SocietyCode,";
+                    { query = query + arv[inc] + " = @SocietyCode,"; db.DbParameters.Add("@SocietyCode", SocietyCode); }
                 if (arv[inc].Equals("District_ID"))
-                    query = query + arv[inc] + " = @District_ID,";
+                    { query = query + arv[inc] + " = @District_ID,"; db.DbParameters.Add("@District_ID", District_ID); }
                 if (arv[inc].Equals("Locked"))
-                    query = query + arv[inc] + " = @Locked,";
+                    { query = query + arv[inc] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
                 if (arv[inc].Equals("Transferred"))
-                    query = query + arv[inc] + " = @Transferred,";
+                    { query = query + arv[inc] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
             }
 
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             query1 = "update GunnyBagsReceipt set " + query;
             query1 = query1 + " where GReceiptNo =@GReceiptNo";
 
-            db.DbParameters.Clear();
             db.DbParameters.Add("@GReceiptNo", GReceiptNo);
-            db.DbParameters.Add("@DMNumber", DMNumber);
-            db.DbParameters.Add("@DateOfRecv", DateOfRecv);
-            db.DbParameters.Add("@BagNew", BagNew);
-            db.DbParameters.Add("@BagOld", BagOld);
-            db.DbParameters.Add("@NoOfBags", NoOfBags);
-            db.DbParameters.Add("@fromWhereType", fromWhereType);
-            db.DbParameters.Add("@frmWhereToRecv", frmWhereToRecv);
-            db.DbParameters.Add("@BagsType", BagsType);
-            db.DbParameters.Add("@TruckNo", TruckNo);
-            db.DbParameters.Add("@userid", userid);
-            db.DbParameters.Add("@datetimestamp", datetimestamp);
-            db.DbParameters.Add("@opration", opration);
-            db.DbParameters.Add("@SocietyCode", SocietyCode);
-            db.DbParameters.Add("@District_ID", District_ID);
-            db.DbParameters.Add("@Locked", Locked);
-            db.DbParameters.Add("@Transferred", Transferred);
             db.Query = query1;
             return db.ExecuteNonQuery();
         }
