@@ -56,7 +56,7 @@ namespace Data
 					Application_No = row["Application_No"].ToString();
 				}
 			}
-			ndsTemp.Dispose();
+			if (ndsTemp != null) ndsTemp.Dispose();
 		}
 		
 		//Select Statement is based on parameter
@@ -177,42 +177,35 @@ namespace Data
 				s1 = s2;
 			}
 			
+			query = "";
+			db.DbParameters.Clear();
 			for(int i=0;i<Fields1.Length;i++)
 			{
 				
 				
 				if(Fields1[i].Equals("Mill_ID"))
-					query = query + Fields1[i] + " = ?,";
+				{	query = query + Fields1[i] + " = ?,"; db.DbParameters.Add("@Mill_ID", Mill_ID); }
 				if(Fields1[i].Equals("Mill_Name"))
-					query = query + Fields1[i] + " = ?,";
+				{	query = query + Fields1[i] + " = ?,"; db.DbParameters.Add("@Mill_Name", Mill_Name); }
 				if(Fields1[i].Equals("District_ID"))
-					query = query + Fields1[i] + " = ?,";
+				{	query = query + Fields1[i] + " = ?,"; db.DbParameters.Add("@District_ID", District_ID); }
 				if(Fields1[i].Equals("Village_name"))
-					query = query + Fields1[i] + " = ?,";
+				{	query = query + Fields1[i] + " = ?,"; db.DbParameters.Add("@Village_name", Village_name); }
 				if(Fields1[i].Equals("Millphone_no"))
-					query = query + Fields1[i] + " = ?,";
+				{	query = query + Fields1[i] + " = ?,"; db.DbParameters.Add("@Millphone_no", Millphone_no); }
 				if(Fields1[i].Equals("User_ID"))
-					query = query + Fields1[i] + " = ?,";
+				{	query = query + Fields1[i] + " = ?,"; db.DbParameters.Add("@User_ID", User_ID); }
 				if(Fields1[i].Equals("DateTimeStamp"))
-					query = query + Fields1[i] + " = ?,";
+				{	query = query + Fields1[i] + " = ?,"; db.DbParameters.Add("@DateTimeStamp", DateTimeStamp); }
 				if(Fields1[i].Equals("Operation"))
-					query = query + Fields1[i] + " = ?,";
+				{	query = query + Fields1[i] + " = ?,"; db.DbParameters.Add("@Operation", Operation); }
 				if(Fields1[i].Equals("Transferred"))
-					query = query + Fields1[i] + " = ?,";
+				{	query = query + Fields1[i] + " = ?,"; db.DbParameters.Add("@Transferred", Transferred); }
 				
 			}
+			if (query.Length == 0) return 0;
 			query = query.Substring(0,query.Length-1);
 			string strSQLQuery = "update Mill set " + query + " where Mill_ID = ?";
-			db.DbParameters.Clear();
-				db.DbParameters.Add("@Mill_ID", Mill_ID);
-				db.DbParameters.Add("@Mill_Name", Mill_Name);
-				db.DbParameters.Add("@District_ID", District_ID);
-				db.DbParameters.Add("@Village_name", Village_name);
-				db.DbParameters.Add("@Millphone_no", Millphone_no);
-				db.DbParameters.Add("@User_ID", User_ID);
-				db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
-				db.DbParameters.Add("@Operation", Operation);
-				db.DbParameters.Add("@Transferred", Transferred);
 				db.DbParameters.Add("@Mill_ID", Mill_ID);
 			
 			
