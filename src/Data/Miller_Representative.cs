@@ -151,13 +151,15 @@ namespace Data
 
         public int updateMRName()
         {
-            string sql = "update Miller_Representative set MR_ID= @MR_ID,Mill_ID= @Mill_ID,MR_Name= @MR_Name where MR_ID = @MR_ID And Mill_ID = @Mill_ID";
+            string sql = "update Miller_Representative set MR_ID= ?,Mill_ID= ?,MR_Name= ? where MR_ID = ? And Mill_ID = ?";
             //----------------
             db.DbParameters.Clear();
             //----------------
-            db.DbParameters.Add("@Mill_ID", Mill_ID);
             db.DbParameters.Add("@MR_ID", MR_ID);
+            db.DbParameters.Add("@Mill_ID", Mill_ID);
             db.DbParameters.Add("@MR_Name", MR_Name);
+            db.DbParameters.Add("@MR_ID", MR_ID);
+            db.DbParameters.Add("@Mill_ID", Mill_ID);
             //----------------
             db.Query = sql;
             return (db.ExecuteNonQuery());
@@ -206,6 +208,7 @@ namespace Data
                 str = bakstr;
             }//------------ end of while 
 
+            query = "";
             for (int cnt = 0; cnt < strary.Length; cnt++)
             {
                 if (strary[cnt].Equals("MR_ID"))
@@ -230,21 +233,18 @@ namespace Data
                     query = query + strary[cnt] + " = ?,";
             }//----------- end of for
 
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             sql = "update Miller_Representative set " + query + " where MR_ID = ? And Mill_ID = ?";
             //----------------
             db.DbParameters.Clear();
             //----------------
-            db.DbParameters.Add("@MR_ID", MR_ID);
-            db.DbParameters.Add("@Mill_ID", Mill_ID);
-            db.DbParameters.Add("@MR_Name", MR_Name);
-            db.DbParameters.Add("@MR_Address", MR_Address);
-            db.DbParameters.Add("@MR_Signature", MR_Signature);
-            db.DbParameters.Add("@MR_Photo", MR_Photo);
-            db.DbParameters.Add("@User_ID", User_ID);
-            db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
-            db.DbParameters.Add("@Operation", Operation);
-            db.DbParameters.Add("@Transferred", Transferred);
+            string fieldVal;
+            for (int cnt = 0; cnt < strary.Length; cnt++)
+            {
+                if (fieldValue(strary[cnt], out fieldVal))
+                    db.DbParameters.Add("@" + strary[cnt], fieldVal);
+            }
             db.DbParameters.Add("@MR_ID", MR_ID);
             db.DbParameters.Add("@Mill_ID", Mill_ID);
             //----------------
@@ -252,6 +252,24 @@ namespace Data
             return (db.ExecuteNonQuery());
         }//------------------ end of update()
 
+
+        private bool fieldValue(string name, out string value)
+        {
+            switch (name)
+            {
+                case "MR_ID": value = MR_ID; return true;
+                case "Mill_ID": value = Mill_ID; return true;
+                case "MR_Name": value = MR_Name; return true;
+                case "MR_Address": value = MR_Address; return true;
+                case "MR_Signature": value = MR_Signature; return true;
+                case "MR_Photo": value = MR_Photo; return true;
+                case "User_ID": value = User_ID; return true;
+                case "DateTimeStamp": value = DateTimeStamp; return true;
+                case "Operation": value = Operation; return true;
+                case "Transferred": value = Transferred; return true;
+                default: value = null; return false;
+            }
+        }
 
         //========================== delete record ==============================
         public int delete()
