@@ -67,7 +67,7 @@ namespace Data
 
 			}
 
-			ds.Dispose();
+			if (ds != null) ds.Dispose();
 		}
 
 
@@ -197,37 +197,25 @@ namespace Data
 				k++;
 			}
 
+			this.query = "";
+			db.DbParameters.Clear();
 			for (int a = 0; a < fields.Length; ++a)
 			{
-				if (fields[a].Equals("Commodity_ID")) this.query = this.query + fields[a] + " = @Commodity_ID,";
-				if (fields[a].Equals("Commodity_Name")) this.query = this.query + fields[a] + " = @Commodity_Name,";
-				if (fields[a].Equals("PaddyMotaW")) this.query = this.query + fields[a] + " = @PaddyMotaW,";
-				if (fields[a].Equals("PaddyPatlaW")) this.query = this.query + fields[a] + " = @PaddyPatlaW,";
-				if (fields[a].Equals("PaddySarnaW")) this.query = this.query + fields[a] + " = @PaddySarnaW,";
-				if (fields[a].Equals("Operation")) this.query = this.query + fields[a] + " = @Operation,";
-				if (fields[a].Equals("Locked")) this.query = this.query + fields[a] + " = @Locked,";
-				if (fields[a].Equals("Transferred")) this.query = this.query + fields[a] + " = @Transferred,";
+				if (fields[a].Equals("Commodity_ID")) { this.query = this.query + fields[a] + " = @Commodity_ID,"; db.DbParameters.Add("@Commodity_ID", Commodity_ID); }
+				if (fields[a].Equals("Commodity_Name")) { this.query = this.query + fields[a] + " = @Commodity_Name,"; db.DbParameters.Add("@Commodity_Name", Commodity_Name); }
+				if (fields[a].Equals("PaddyMotaW")) { this.query = this.query + fields[a] + " = @PaddyMotaW,"; db.DbParameters.Add("@PaddyMotaW", PaddyMotaW); }
+				if (fields[a].Equals("PaddyPatlaW")) { this.query = this.query + fields[a] + " = @PaddyPatlaW,"; db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW); }
+				if (fields[a].Equals("PaddySarnaW")) { this.query = this.query + fields[a] + " = @PaddySarnaW,"; db.DbParameters.Add("@PaddySarnaW", PaddySarnaW); }
+				if (fields[a].Equals("Operation")) { this.query = this.query + fields[a] + " = @Operation,"; db.DbParameters.Add("@Operation", Operation); }
+				if (fields[a].Equals("Locked")) { this.query = this.query + fields[a] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
+				if (fields[a].Equals("Transferred")) { this.query = this.query + fields[a] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
 
 			}
+			if (this.query.Length == 0) return 0;
 			this.query = this.query.Substring(0, this.query.Length - 1);
 			string Query = "update NetStock set " + this.query + " where Commodity_ID =@Commodity_ID";
 
-			db.DbParameters.Clear();
 			db.DbParameters.Add("@Commodity_ID", Commodity_ID);
-
-			db.DbParameters.Add("@Commodity_Name", Commodity_Name);
-
-			db.DbParameters.Add("@PaddyMotaW", PaddyMotaW);
-
-			db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW);
-
-			db.DbParameters.Add("@PaddySarnaW", PaddySarnaW);
-
-			db.DbParameters.Add("@Operation", Operation);
-
-			db.DbParameters.Add("@Locked", Locked);
-
-			db.DbParameters.Add("@Transferred", Transferred);
 			db.Query = Query;
 			return db.ExecuteNonQuery();
 		}
