@@ -118,7 +118,7 @@ namespace Data
                 if (!(pointCount < 0))
                 {
                     string str = s.Substring(pointCount + 1);
-                    if (str.Length == 3)
+                    if (str.Length == 3 && !e.KeyChar.Equals(Convert.ToChar(Keys.Back)))
                     {
                         e.Handled = true;
                     }
