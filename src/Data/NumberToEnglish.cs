@@ -28,7 +28,7 @@ namespace Data
 
         public String changeCurrencyToWords(double numb)
         {
-            return changeToWords(numb.ToString(), true);
+            return changeToWords(Math.Round(numb, 2).ToString(), true);
         }//changeCurrencyToWords(double numb)
 
         private String changeToWords(String numb, bool isCurrency)
@@ -42,7 +42,7 @@ namespace Data
                 {
                     wholeNo = numb.Substring(0, decimalPlace);
                     points = numb.Substring(decimalPlace + 1);
-                    if (Convert.ToInt32(points) > 0)
+                    if (Convert.ToDouble(points) > 0)
                     {
                         andStr = (isCurrency) ? ("and") : ("point");// just to separate whole numbers from points
                         endStr = (isCurrency) ? ("Paise " + endStr) : ("");
