@@ -55,7 +55,7 @@ namespace Data
 				    Locked = dr["Locked"].ToString();
                 }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
         #region select
         ///<summary>
@@ -196,30 +196,24 @@ namespace Data
                 str = temp_1;
                 j++;
             }
+            query = "";
+            db.DbParameters.Clear();
             for (int n = 0; n < Cname.Length; n++)
             {
-                if(Cname[n].Equals("InspectDate")) query = query + Cname[n] + " = @InspectDate,";
-				if(Cname[n].Equals("MotaW")) query = query + Cname[n] + " = @MotaW,";
-				if(Cname[n].Equals("PatlaW")) query = query + Cname[n] + " = @PatlaW,";
-				if(Cname[n].Equals("SarnaW")) query = query + Cname[n] + " = @SarnaW,";
-				if(Cname[n].Equals("R_MotaW")) query = query + Cname[n] + " = @R_MotaW,";
-				if(Cname[n].Equals("R_PatlaW")) query = query + Cname[n] + " = @R_PatlaW,";
-				if(Cname[n].Equals("R_SarnaW")) query = query + Cname[n] + " = @R_SarnaW,";
-				if(Cname[n].Equals("Operation")) query = query + Cname[n] + " = @Operation,";
-				if(Cname[n].Equals("Locked")) query = query + Cname[n] + " = @Locked,";
+                if(Cname[n].Equals("InspectDate")) { query = query + Cname[n] + " = @InspectDate,"; db.DbParameters.Add("@InspectDate", this.InspectDate); }
+				if(Cname[n].Equals("MotaW")) { query = query + Cname[n] + " = @MotaW,"; db.DbParameters.Add("@MotaW", this.MotaW); }
+				if(Cname[n].Equals("PatlaW")) { query = query + Cname[n] + " = @PatlaW,"; db.DbParameters.Add("@PatlaW", this.PatlaW); }
+				if(Cname[n].Equals("SarnaW")) { query = query + Cname[n] + " = @SarnaW,"; db.DbParameters.Add("@SarnaW", this.SarnaW); }
+				if(Cname[n].Equals("R_MotaW")) { query = query + Cname[n] + " = @R_MotaW,"; db.DbParameters.Add("@R_MotaW", this.R_MotaW); }
+				if(Cname[n].Equals("R_PatlaW")) { query = query + Cname[n] + " = @R_PatlaW,"; db.DbParameters.Add("@R_PatlaW", this.R_PatlaW); }
+				if(Cname[n].Equals("R_SarnaW")) { query = query + Cname[n] + " = @R_SarnaW,"; db.DbParameters.Add("@R_SarnaW", this.R_SarnaW); }
+				if(Cname[n].Equals("Operation")) { query = query + Cname[n] + " = @Operation,"; db.DbParameters.Add("@Operation", this.Operation); }
+				if(Cname[n].Equals("Locked")) { query = query + Cname[n] + " = @Locked,"; db.DbParameters.Add("@Locked", this.Locked); }
 			}
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             string sql = "update PaddyStandard set " + query + " where InspectDate =@InspectDate";
-            db.DbParameters.Clear();
             db.DbParameters.Add("@InspectDate", this.InspectDate);
-            db.DbParameters.Add("@MotaW", this.MotaW);
-            db.DbParameters.Add("@PatlaW", this.PatlaW);
-            db.DbParameters.Add("@SarnaW", this.SarnaW);
-            db.DbParameters.Add("@R_MotaW", this.R_MotaW);
-            db.DbParameters.Add("@R_PatlaW", this.R_PatlaW);
-            db.DbParameters.Add("@R_SarnaW", this.R_SarnaW);
-            db.DbParameters.Add("@Operation", this.Operation);
-            db.DbParameters.Add("@Locked", this.Locked);
             db.Query = sql;
             return db.ExecuteNonQuery();
         }
