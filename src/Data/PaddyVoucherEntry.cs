@@ -88,7 +88,7 @@ namespace Data {
 					DateTimeStamp= drow["DateTimeStamp"].ToString();
 				}
 			}
-			dst.Dispose();
+			if (dst != null) dst.Dispose();
 			
 		}
 		/// <summary>
@@ -235,46 +235,39 @@ namespace Data {
 				str=sstr;
 				i=i+1;
 			}
+			query="";
+			db.DbParameters.Clear();
 			for(k=0;k<fldary.Length;k++)
 			{
 				if(fldary[k].Equals("ReceiptNo"))
-                    query = query + fldary[k] + " = @ReceiptNo,";
+                    { query = query + fldary[k] + " = @ReceiptNo,"; db.DbParameters.Add("@ReceiptNo", ReceiptNo); }
 				if(fldary[k].Equals("Farmercode"))
-                    query = query + fldary[k] + " = @Farmercode,";
+                    { query = query + fldary[k] + " = @Farmercode,"; db.DbParameters.Add("@Farmercode", Farmercode); }
 				if(fldary[k].Equals("PaddyMotaW"))
-                    query = query + fldary[k] + " = @PaddyMotaW,";
+                    { query = query + fldary[k] + " = @PaddyMotaW,"; db.DbParameters.Add("@PaddyMotaW", PaddyMotaW); }
 				if(fldary[k].Equals("PaddyPatlaW"))
-                    query = query + fldary[k] + " = @PaddyPatlaW,";
+                    { query = query + fldary[k] + " = @PaddyPatlaW,"; db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW); }
 				if(fldary[k].Equals("PaddySarnaW"))
-                    query = query + fldary[k] + " = @PaddySarnaW,";
+                    { query = query + fldary[k] + " = @PaddySarnaW,"; db.DbParameters.Add("@PaddySarnaW", PaddySarnaW); }
 				if(fldary[k].Equals("PC_ID"))
-                    query = query + fldary[k] + " = @PC_ID,";
+                    { query = query + fldary[k] + " = @PC_ID,"; db.DbParameters.Add("@PC_ID", PC_ID); }
 				if(fldary[k].Equals("Operation"))
-                    query = query + fldary[k] + " = @Operation,";
+                    { query = query + fldary[k] + " = @Operation,"; db.DbParameters.Add("@Operation", Operation); }
 				if(fldary[k].Equals("Locked"))
-                    query = query + fldary[k] + " = @Locked,";
+                    { query = query + fldary[k] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
 				if(fldary[k].Equals("VoucherNo"))
-                    query = query + fldary[k] + " = @VoucherNo,";
+                    { query = query + fldary[k] + " = @VoucherNo,"; db.DbParameters.Add("@VoucherNo", VoucherNo); }
 				if(fldary[k].Equals("VoucherDate"))
-                    query = query + fldary[k] + " = @VoucherDate,";
+                    { query = query + fldary[k] + " = @VoucherDate,"; db.DbParameters.Add("@VoucherDate", VoucherDate); }
 				if(fldary[k].Equals("DateTimeStamp"))
-                    query = query + fldary[k] + " = @DateTimeStamp,";
+                    { query = query + fldary[k] + " = @DateTimeStamp,"; db.DbParameters.Add("@DateTimeStamp", DateTimeStamp); }
 			}
+			if(query.Length==0)
+				return 0;
 			query=query.Substring(0,query.Length-1);
 			string sql="update PaddyVoucherEntry set "+query+" where ReceiptNo =@ReceiptNo";
 			//Primary key
-			db.DbParameters.Clear();
 			db.DbParameters.Add("@ReceiptNo",ReceiptNo);
-			db.DbParameters.Add("@Farmercode",Farmercode);
-			db.DbParameters.Add("@PaddyMotaW",PaddyMotaW);
-			db.DbParameters.Add("@PaddyPatlaW",PaddyPatlaW);
-			db.DbParameters.Add("@PaddySarnaW",PaddySarnaW);
-			db.DbParameters.Add("@PC_ID",PC_ID);
-			db.DbParameters.Add("@Operation",Operation);
-			db.DbParameters.Add("@Locked",Locked);
-			db.DbParameters.Add("@VoucherNo",VoucherNo);
-			db.DbParameters.Add("@VoucherDate",VoucherDate);
-			db.DbParameters.Add("@DateTimeStamp",DateTimeStamp);
 			db.Query = sql;
 			return db.ExecuteNonQuery();
 			
