@@ -68,7 +68,7 @@ namespace Data
                     InternetUpload = row["InternetUpload"].ToString();
                 }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }//Function ends
 
 public  DataSet select(string where)
@@ -223,40 +223,30 @@ public  DataSet select(string where)
                 str = str1;
                 o++;
             }//While ends here
+            query = "";
+            db.DbParameters.Clear();
             for (int i = 0; i < stringvalues.Length; i++)
             {
-                if (stringvalues[i].Equals("ParcheeNo"))query += stringvalues[i]+" = @ParcheeNo,";
-				if (stringvalues[i].Equals("FarmerCode"))query += stringvalues[i]+" = @FarmerCode,";
-				if (stringvalues[i].Equals("DateOfParchee"))query += stringvalues[i]+" = @DateOfParchee,";
-				if (stringvalues[i].Equals("AppPaddyQty"))query += stringvalues[i]+" = @AppPaddyQty,";
-				if (stringvalues[i].Equals("AppPaddyBags"))query += stringvalues[i]+" = @AppPaddyBags,";
-				if (stringvalues[i].Equals("userid"))query += stringvalues[i]+" = @userid,";
-				if (stringvalues[i].Equals("DateTimeStamp"))query += stringvalues[i]+" = @DateTimeStamp,";
-				if (stringvalues[i].Equals("opration"))query += stringvalues[i]+" = @opration,";
-				if (stringvalues[i].Equals("SocietyCode"))query += stringvalues[i]+" = @SocietyCode,";
-				if (stringvalues[i].Equals("Locked"))query += stringvalues[i]+" = @Locked,";
-				if (stringvalues[i].Equals("District_ID"))query += stringvalues[i]+" = @District_ID,";
-				if (stringvalues[i].Equals("Transferred"))query += stringvalues[i]+" = @Transferred,";
-				if (stringvalues[i].Equals("InternetUpload"))query += stringvalues[i]+" = @InternetUpload,";
+                if (stringvalues[i].Equals("ParcheeNo")){ query += stringvalues[i]+" = @ParcheeNo,"; db.DbParameters.Add("@ParcheeNo", ParcheeNo); }
+				if (stringvalues[i].Equals("FarmerCode")){ query += stringvalues[i]+" = @FarmerCode,"; db.DbParameters.Add("@FarmerCode", FarmerCode); }
+				if (stringvalues[i].Equals("DateOfParchee")){ query += stringvalues[i]+" = @DateOfParchee,"; db.DbParameters.Add("@DateOfParchee", DateOfParchee); }
+				if (stringvalues[i].Equals("AppPaddyQty")){ query += stringvalues[i]+" = @AppPaddyQty,"; db.DbParameters.Add("@AppPaddyQty", AppPaddyQty); }
+				if (stringvalues[i].Equals("AppPaddyBags")){ query += stringvalues[i]+" = @AppPaddyBags,"; db.DbParameters.Add("@AppPaddyBags", AppPaddyBags); }
+				if (stringvalues[i].Equals("userid")){ query += stringvalues[i]+" = @userid,"; db.DbParameters.Add("@userid", userid); }
+				if (stringvalues[i].Equals("DateTimeStamp")){ query += stringvalues[i]+" = @DateTimeStamp,"; db.DbParameters.Add("@DateTimeStamp", DateTimeStamp); }
+				if (stringvalues[i].Equals("opration")){ query += stringvalues[i]+" = @opration,"; db.DbParameters.Add("@opration", opration); }
+				if (stringvalues[i].Equals("SocietyCode")){ query += stringvalues[i]+" = @SocietyCode,"; db.DbParameters.Add("@SocietyCode", SocietyCode); }
+				if (stringvalues[i].Equals("Locked")){ query += stringvalues[i]+" = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
+				if (stringvalues[i].Equals("District_ID")){ query += stringvalues[i]+" = @District_ID,"; db.DbParameters.Add("@District_ID", District_ID); }
+				if (stringvalues[i].Equals("Transferred")){ query += stringvalues[i]+" = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
+				if (stringvalues[i].Equals("InternetUpload")){ query += stringvalues[i]+" = @InternetUpload,"; db.DbParameters.Add("@InternetUpload", InternetUpload); }
             }//For Ends here
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             
             String sql = "update Parchee set "+ query +" where ParcheeNo =@ParcheeNo";
 			
-			db.DbParameters.Clear();
 			db.DbParameters.Add("@ParcheeNo",ParcheeNo);
-			db.DbParameters.Add("@FarmerCode",FarmerCode);
-			db.DbParameters.Add("@DateOfParchee",DateOfParchee);
-			db.DbParameters.Add("@AppPaddyQty",AppPaddyQty);
-			db.DbParameters.Add("@AppPaddyBags",AppPaddyBags);
-			db.DbParameters.Add("@userid",userid);
-			db.DbParameters.Add("@DateTimeStamp",DateTimeStamp);
-			db.DbParameters.Add("@opration",opration);
-			db.DbParameters.Add("@SocietyCode",SocietyCode);
-			db.DbParameters.Add("@Locked",Locked);
-			db.DbParameters.Add("@District_ID",District_ID);
-			db.DbParameters.Add("@Transferred",Transferred);
-			db.DbParameters.Add("@InternetUpload",InternetUpload);
 			
             
             //Make the query
