@@ -58,7 +58,8 @@ namespace Data
                     Transferred = dr["Transferred"].ToString();
                 }
             }
-            ds.Dispose();
+            if (ds != null)
+                ds.Dispose();
         }
 
         public DataSet select(string where)
@@ -182,51 +183,42 @@ namespace Data
                 i++;
             }
 
+            query = "";
+            db.DbParameters.Clear();
             for (inc = 0; inc < arv.Length; inc++)
             {
                 if (arv[inc].Equals("ParcheeNo"))
-                    query = query + arv[inc] + " = @ParcheeNo,";
+                    { query = query + arv[inc] + " = @ParcheeNo,"; db.DbParameters.Add("@ParcheeNo", ParcheeNo); }
                 if (arv[inc].Equals("FarmerCode"))
-                    query = query + arv[inc] + " = @FarmerCode,";
+                    { query = query + arv[inc] + " = @FarmerCode,"; db.DbParameters.Add("@FarmerCode", FarmerCode); }
                 if (arv[inc].Equals("DateOfParchee"))
-                    query = query + arv[inc] + " = @DateOfParchee,";
+                    { query = query + arv[inc] + " = @DateOfParchee,"; db.DbParameters.Add("@DateOfParchee", DateOfParchee); }
                 if (arv[inc].Equals("AppPaddyQty"))
-                    query = query + arv[inc] + " = @AppPaddyQty,";
+                    { query = query + arv[inc] + " = @AppPaddyQty,"; db.DbParameters.Add("@AppPaddyQty", AppPaddyQty); }
                 if (arv[inc].Equals("AppPaddyBags"))
-                    query = query + arv[inc] + " = @AppPaddyBags,";
+                    { query = query + arv[inc] + " = @AppPaddyBags,"; db.DbParameters.Add("@AppPaddyBags", AppPaddyBags); }
                 if (arv[inc].Equals("userid"))
-                    query = query + arv[inc] + " = @userid,";
+                    { query = query + arv[inc] + " = @userid,"; db.DbParameters.Add("@userid", userid); }
                 if (arv[inc].Equals("DateTimeStamp"))
-                    query = query + arv[inc] + " = @DateTimeStamp,";
+                    { query = query + arv[inc] + " = @DateTimeStamp,"; db.DbParameters.Add("@DateTimeStamp", DateTimeStamp); }
                 if (arv[inc].Equals("opration"))
-                    query = query + arv[inc] + " = @opration,";
+                    { query = query + arv[inc] + " = @opration,"; db.DbParameters.Add("@opration", opration); }
                 if (arv[inc].Equals("SocietyCode"))
-                    query = query + arv[inc] + " = @SocietyCode,";
+                    { query = query + arv[inc] + " = @SocietyCode,"; db.DbParameters.Add("@SocietyCode", SocietyCode); }
                 if (arv[inc].Equals("Locked"))
-                    query = query + arv[inc] + " = @Locked,";
+                    { query = query + arv[inc] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
                 if (arv[inc].Equals("District_ID"))
-                    query = query + arv[inc] + " = @District_ID,";
+                    { query = query + arv[inc] + " = @District_ID,"; db.DbParameters.Add("@District_ID", District_ID); }
                 if (arv[inc].Equals("Transferred"))
-                    query = query + arv[inc] + " = @Transferred,";
+                    { query = query + arv[inc] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
             }
 
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             query1 = "update Parchee set " + query;
             query1 = query1 + " where ParcheeNo =@ParcheeNo";
 
-            db.DbParameters.Clear();
             db.DbParameters.Add("@ParcheeNo", ParcheeNo);
-            db.DbParameters.Add("@FarmerCode", FarmerCode);
-            db.DbParameters.Add("@DateOfParchee", DateOfParchee);
-            db.DbParameters.Add("@AppPaddyQty", AppPaddyQty);
-            db.DbParameters.Add("@AppPaddyBags", AppPaddyBags);
-            db.DbParameters.Add("@userid", userid);
-            db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
-            db.DbParameters.Add("@opration", opration);
-            db.DbParameters.Add("@SocietyCode", SocietyCode);
-            db.DbParameters.Add("@Locked", Locked);
-            db.DbParameters.Add("@District_ID", District_ID);
-            db.DbParameters.Add("@Transferred", Transferred);
             db.Query = query1;
             return db.ExecuteNonQuery();
         }
