@@ -45,7 +45,7 @@ namespace Data
                 this.Locked = row["Locked"].ToString();
                 this.Transferred = row["Transferred"].ToString();
             }
-            set.Dispose();
+            if (set != null) set.Dispose();
         }
 
         public DataSet select(string where)
@@ -146,52 +146,47 @@ namespace Data
                 text = str;
                 num4++;
             }
+            this.query = "";
+            this.db.DbParameters.Clear();
             for (int i = 0; i < strArray.Length; i++)
             {
                 if (strArray[i].Equals("TotalParchee"))
                 {
-                    this.query = this.query + strArray[i] + " = @TotalParchee,";
+                    this.query = this.query + strArray[i] + " = @TotalParchee,"; this.db.DbParameters.Add("@TotalParchee", this.TotalParchee);
                 }
                 if (strArray[i].Equals("AppPaddyQty"))
                 {
-                    this.query = this.query + strArray[i] + " = @AppPaddyQty,";
+                    this.query = this.query + strArray[i] + " = @AppPaddyQty,"; this.db.DbParameters.Add("@AppPaddyQty", this.AppPaddyQty);
                 }
                 if (strArray[i].Equals("AppPaddyBags"))
                 {
-                    this.query = this.query + strArray[i] + " = @AppPaddyBags,";
+                    this.query = this.query + strArray[i] + " = @AppPaddyBags,"; this.db.DbParameters.Add("@AppPaddyBags", this.AppPaddyBags);
                 }
                 if (strArray[i].Equals("ParcheeVerificationDate"))
                 {
-                    this.query = this.query + strArray[i] + " = @ParcheeVerificationDate,";
+                    this.query = this.query + strArray[i] + " = @ParcheeVerificationDate,"; this.db.DbParameters.Add("@ParcheeVerificationDate", this.ParcheeVerificationDate);
                 }
                 if (strArray[i].Equals("PC_ID"))
                 {
-                    this.query = this.query + strArray[i] + " = @PC_ID,";
+                    this.query = this.query + strArray[i] + " = @PC_ID,"; this.db.DbParameters.Add("@PC_ID", this.PC_ID);
                 }
                 if (strArray[i].Equals("Operation"))
                 {
-                    this.query = this.query + strArray[i] + " = @Operation,";
+                    this.query = this.query + strArray[i] + " = @Operation,"; this.db.DbParameters.Add("@Operation", this.Operation);
                 }
                 if (strArray[i].Equals("Locked"))
                 {
-                    this.query = this.query + strArray[i] + " = @Locked,";
+                    this.query = this.query + strArray[i] + " = @Locked,"; this.db.DbParameters.Add("@Locked", this.Locked);
                 }
                 if (strArray[i].Equals("Transferred"))
                 {
-                    this.query = this.query + strArray[i] + " = @Transferred,";
+                    this.query = this.query + strArray[i] + " = @Transferred,"; this.db.DbParameters.Add("@Transferred", this.Transferred);
                 }
             }
+            if (this.query.Length == 0) return 0;
             this.query = this.query.Substring(0, this.query.Length - 1);
             string query = "update ParcheeVerification set " + this.query + " where PC_ID =@PC_ID";
-            this.db.DbParameters.Clear();
-            this.db.DbParameters.Add("@TotalParchee", this.TotalParchee);
-            this.db.DbParameters.Add("@AppPaddyQty", this.AppPaddyQty);
-            this.db.DbParameters.Add("@AppPaddyBags", this.AppPaddyBags);
-            this.db.DbParameters.Add("@ParcheeVerificationDate", this.ParcheeVerificationDate);
             this.db.DbParameters.Add("@PC_ID", this.PC_ID);
-            this.db.DbParameters.Add("@Operation", this.Operation);
-            this.db.DbParameters.Add("@Locked", this.Locked);
-            this.db.DbParameters.Add("@Transferred", this.Transferred);
             this.db.Query = query;
             return this.db.ExecuteNonQuery();
         }
