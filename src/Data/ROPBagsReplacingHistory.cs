@@ -78,7 +78,7 @@ namespace Data
                     Locked = dr["Locked"].ToString();
                 }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
 
         public DataSet select(string where)
@@ -229,53 +229,37 @@ namespace Data
 
 			}
 			
+			query = "";
+			db.DbParameters.Clear();
 			for(int i1=0;i1<strArr.Length;i1++)
 			{
-				if(strArr[i1].Equals("ReceiveNo"))query = query+strArr[i1]+" = @ReceiveNo,";
-				if(strArr[i1].Equals("PC_ID"))query = query+strArr[i1]+" = @PC_ID,";
-				if(strArr[i1].Equals("TOTALBAGS"))query = query+strArr[i1]+" = @TOTALBAGS,";
-				if(strArr[i1].Equals("P_HDPEBags"))query = query+strArr[i1]+" = @P_HDPEBags,";
-				if(strArr[i1].Equals("U_HDPEBags"))query = query+strArr[i1]+" = @U_HDPEBags,";
-				if(strArr[i1].Equals("D_HDPEBags"))query = query+strArr[i1]+" = @D_HDPEBags,";
-				if(strArr[i1].Equals("P_JuteBags"))query = query+strArr[i1]+" = @P_JuteBags,";
-				if(strArr[i1].Equals("U_JuteBags"))query = query+strArr[i1]+" = @U_JuteBags,";
-				if(strArr[i1].Equals("D_JuteBags"))query = query+strArr[i1]+" = @D_JuteBags,";
-				if(strArr[i1].Equals("P_JuteBagsOld"))query = query+strArr[i1]+" = @P_JuteBagsOld,";
-				if(strArr[i1].Equals("U_JuteBagsOld"))query = query+strArr[i1]+" = @U_JuteBagsOld,";
-				if(strArr[i1].Equals("D_JuteBagsOld"))query = query+strArr[i1]+" = @D_JuteBagsOld,";
-				if(strArr[i1].Equals("P_PDSBags"))query = query+strArr[i1]+" = @P_PDSBags,";
-				if(strArr[i1].Equals("U_PDSBags"))query = query+strArr[i1]+" = @U_PDSBags,";
-				if(strArr[i1].Equals("D_PDSBags"))query = query+strArr[i1]+" = @D_PDSBags,";
-				if(strArr[i1].Equals("DateTimeStamp"))query = query+strArr[i1]+" = @DateTimeStamp,";
-				if(strArr[i1].Equals("Reason"))query = query+strArr[i1]+" = @Reason,";
-				if(strArr[i1].Equals("Operation"))query = query+strArr[i1]+" = @Operation,";
-				if(strArr[i1].Equals("Locked"))query = query+strArr[i1]+" = @Locked,";
+				if(strArr[i1].Equals("ReceiveNo")){ query = query+strArr[i1]+" = @ReceiveNo,"; db.DbParameters.Add("@ReceiveNo", ReceiveNo); }
+				if(strArr[i1].Equals("PC_ID")){ query = query+strArr[i1]+" = @PC_ID,"; db.DbParameters.Add("@PC_ID", PC_ID); }
+				if(strArr[i1].Equals("TOTALBAGS")){ query = query+strArr[i1]+" = @TOTALBAGS,"; db.DbParameters.Add("@TOTALBAGS", TOTALBAGS); }
+				if(strArr[i1].Equals("P_HDPEBags")){ query = query+strArr[i1]+" = @P_HDPEBags,"; db.DbParameters.Add("@P_HDPEBags", P_HDPEBags); }
+				if(strArr[i1].Equals("U_HDPEBags")){ query = query+strArr[i1]+" = @U_HDPEBags,"; db.DbParameters.Add("@U_HDPEBags", U_HDPEBags); }
+				if(strArr[i1].Equals("D_HDPEBags")){ query = query+strArr[i1]+" = @D_HDPEBags,"; db.DbParameters.Add("@D_HDPEBags", D_HDPEBags); }
+				if(strArr[i1].Equals("P_JuteBags")){ query = query+strArr[i1]+" = @P_JuteBags,"; db.DbParameters.Add("@P_JuteBags", P_JuteBags); }
+				if(strArr[i1].Equals("U_JuteBags")){ query = query+strArr[i1]+" = @U_JuteBags,"; db.DbParameters.Add("@U_JuteBags", U_JuteBags); }
+				if(strArr[i1].Equals("D_JuteBags")){ query = query+strArr[i1]+" = @D_JuteBags,"; db.DbParameters.Add("@D_JuteBags", D_JuteBags); }
+				if(strArr[i1].Equals("P_JuteBagsOld")){ query = query+strArr[i1]+" = @P_JuteBagsOld,"; db.DbParameters.Add("@P_JuteBagsOld", P_JuteBagsOld); }
+				if(strArr[i1].Equals("U_JuteBagsOld")){ query = query+strArr[i1]+" = @U_JuteBagsOld,"; db.DbParameters.Add("@U_JuteBagsOld", U_JuteBagsOld); }
+				if(strArr[i1].Equals("D_JuteBagsOld")){ query = query+strArr[i1]+" = @D_JuteBagsOld,"; db.DbParameters.Add("@D_JuteBagsOld", D_JuteBagsOld); }
+				if(strArr[i1].Equals("P_PDSBags")){ query = query+strArr[i1]+" = @P_PDSBags,"; db.DbParameters.Add("@P_PDSBags", P_PDSBags); }
+				if(strArr[i1].Equals("U_PDSBags")){ query = query+strArr[i1]+" = @U_PDSBags,"; db.DbParameters.Add("@U_PDSBags", U_PDSBags); }
+				if(strArr[i1].Equals("D_PDSBags")){ query = query+strArr[i1]+" = @D_PDSBags,"; db.DbParameters.Add("@D_PDSBags", D_PDSBags); }
+				if(strArr[i1].Equals("DateTimeStamp")){ query = query+strArr[i1]+" = @DateTimeStamp,"; db.DbParameters.Add("@DateTimeStamp", DateTimeStamp); }
+				if(strArr[i1].Equals("Reason")){ query = query+strArr[i1]+" = @Reason,"; db.DbParameters.Add("@Reason", Reason); }
+				if(strArr[i1].Equals("Operation")){ query = query+strArr[i1]+" = @Operation,"; db.DbParameters.Add("@Operation", Operation); }
+				if(strArr[i1].Equals("Locked")){ query = query+strArr[i1]+" = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
 				
 			}
 			length = query.Length;
+			if (query.Length == 0) return 0;
 			query = query.Substring(0,length-1);
 			
 			string updateString = "update ROPBagsReplacingHistory set "+query+" where ReceiveNo =@ReceiveNo";
-			db.DbParameters.Clear();
 			db.DbParameters.Add("@ReceiveNo",ReceiveNo);
-			db.DbParameters.Add("@PC_ID",PC_ID);
-			db.DbParameters.Add("@TOTALBAGS",TOTALBAGS);
-			db.DbParameters.Add("@P_HDPEBags",P_HDPEBags);
-			db.DbParameters.Add("@U_HDPEBags",U_HDPEBags);
-			db.DbParameters.Add("@D_HDPEBags",D_HDPEBags);
-			db.DbParameters.Add("@P_JuteBags",P_JuteBags);
-			db.DbParameters.Add("@U_JuteBags",U_JuteBags);
-			db.DbParameters.Add("@D_JuteBags",D_JuteBags);
-			db.DbParameters.Add("@P_JuteBagsOld",P_JuteBagsOld);
-			db.DbParameters.Add("@U_JuteBagsOld",U_JuteBagsOld);
-			db.DbParameters.Add("@D_JuteBagsOld",D_JuteBagsOld);
-			db.DbParameters.Add("@P_PDSBags",P_PDSBags);
-			db.DbParameters.Add("@U_PDSBags",U_PDSBags);
-			db.DbParameters.Add("@D_PDSBags",D_PDSBags);
-			db.DbParameters.Add("@DateTimeStamp",DateTimeStamp);
-			db.DbParameters.Add("@Reason",Reason);
-			db.DbParameters.Add("@Operation",Operation);
-			db.DbParameters.Add("@Locked",Locked);
 			db.Query = updateString;
 			return db.ExecuteNonQuery();
 		}
