@@ -133,7 +133,7 @@ namespace Data
 
                   }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
 
 		 public void selectforPramanPatra()
@@ -202,7 +202,7 @@ namespace Data
 
                   }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
 
 		public System.Data.DataSet select(string where)
@@ -410,112 +410,69 @@ namespace Data
                 y++;
             }
 			
+            query = "";
+            db.DbParameters.Clear();
             for (int t = 0; t < dummyarry.Length; t++)
             {
 						   			
 			
-				if (dummyarry[t].Equals("ReceiveNo")) query += dummyarry[t] + " = @ReceiveNo,";
-				if (dummyarry[t].Equals("FarmerCode")) query += dummyarry[t] + " = @FarmerCode,";
-				if (dummyarry[t].Equals("DateOfReceipt")) query += dummyarry[t] + " = @DateOfReceipt,";
-				if (dummyarry[t].Equals("PaddyMotaW")) query += dummyarry[t] + " = @PaddyMotaW,";
-				if (dummyarry[t].Equals("PaddyMotaRs")) query += dummyarry[t] + " = @PaddyMotaRs,";
-				if (dummyarry[t].Equals("PaddyPatlaW")) query += dummyarry[t] + " = @PaddyPatlaW,";
-				if (dummyarry[t].Equals("PaddyPatlaRs")) query += dummyarry[t] + " = @PaddyPatlaRs,";
-				if (dummyarry[t].Equals("PaddySarnaW")) query += dummyarry[t] + " = @PaddySarnaW,";
-				if (dummyarry[t].Equals("PaddySarnaRs")) query += dummyarry[t] + " = @PaddySarnaRs,";
-				if (dummyarry[t].Equals("BagsMota")) query += dummyarry[t] + " = @BagsMota,";
-				if (dummyarry[t].Equals("BagsPatla")) query += dummyarry[t] + " = @BagsPatla,";
-				if (dummyarry[t].Equals("BagsSarna")) query += dummyarry[t] + " = @BagsSarna,";
-				if (dummyarry[t].Equals("TotalAmount")) query += dummyarry[t] + " = @TotalAmount,";
-				if (dummyarry[t].Equals("AmountAgainCredit")) query += dummyarry[t] + " = @AmountAgainCredit,";
-				if (dummyarry[t].Equals("NetPayment")) query += dummyarry[t] + " = @NetPayment,";
-				if (dummyarry[t].Equals("NewBags")) query += dummyarry[t] + " = @NewBags,";
-				if (dummyarry[t].Equals("OldBags")) query += dummyarry[t] + " = @OldBags,";
-				if (dummyarry[t].Equals("HDPEBags")) query += dummyarry[t] + " = @HDPEBags,";
-				if (dummyarry[t].Equals("JuteBags")) query += dummyarry[t] + " = @JuteBags,";
-				if (dummyarry[t].Equals("userid")) query += dummyarry[t] + " = @userid,";
-				if (dummyarry[t].Equals("datetimestamp")) query += dummyarry[t] + " = @datetimestamp,";
-				if (dummyarry[t].Equals("opration")) query += dummyarry[t] + " = @opration,";
-				if (dummyarry[t].Equals("SocietyCode")) query += dummyarry[t] + " = @SocietyCode,";
-				if (dummyarry[t].Equals("Locked")) query += dummyarry[t] + " = @Locked,";
-				if (dummyarry[t].Equals("District_ID")) query += dummyarry[t] + " = @District_ID,";
-				if (dummyarry[t].Equals("Transferred")) query += dummyarry[t] + " = @Transferred,";
-				if (dummyarry[t].Equals("ChequeIssued")) query += dummyarry[t] + " = @ChequeIssued,";
-				if (dummyarry[t].Equals("ParcheeStatus")) query += dummyarry[t] + " = @ParcheeStatus,";
-				if (dummyarry[t].Equals("TaulPatrakNo")) query += dummyarry[t] + " = @TaulPatrakNo,";
-				if (dummyarry[t].Equals("InternetUpload")) query += dummyarry[t] + " = @InternetUpload,";
-				if (dummyarry[t].Equals("JuteBagsOld")) query += dummyarry[t] + " = @JuteBagsOld,";
-				if (dummyarry[t].Equals("PDSBags")) query += dummyarry[t] + " = @PDSBags,";
-				if (dummyarry[t].Equals("ModeOfPayment")) query += dummyarry[t] + " = @ModeOfPayment,";
-				if (dummyarry[t].Equals("FarmerName")) query += dummyarry[t] + " = @FarmerName,";
-				if (dummyarry[t].Equals("DateofBank")) query += dummyarry[t] + " = @DateofBank,";
-				if (dummyarry[t].Equals("TokenNo")) query += dummyarry[t] + " = @TokenNo,";
-				if (dummyarry[t].Equals("VlocationCode")) query += dummyarry[t] + " = @VlocationCode,";
-				if (dummyarry[t].Equals("Year_1213")) query += dummyarry[t] + " = @Year_1213,";
-				if (dummyarry[t].Equals("Year_1314")) query += dummyarry[t] + " = @Year_1314,";
-				if (dummyarry[t].Equals("Year_1415")) query += dummyarry[t] + " = @Year_1415,";
-				if (dummyarry[t].Equals("Year_1516")) query += dummyarry[t] + " = @Year_1516,";
-				if (dummyarry[t].Equals("Year_1617")) query += dummyarry[t] + " = @Year_1617,";
-				if (dummyarry[t].Equals("MillerOnceUsed")) query += dummyarry[t] + " = @MillerOnceUsed,";
-				if (dummyarry[t].Equals("Moisture_MotaW")) query += dummyarry[t] + " = @Moisture_MotaW,";
-				if (dummyarry[t].Equals("Moisture_PatlaW")) query += dummyarry[t] + " = @Moisture_PatlaW,";
-				if (dummyarry[t].Equals("Moisture_SarnaW")) query += dummyarry[t] + " = @Moisture_SarnaW,";
+				if (dummyarry[t].Equals("ReceiveNo")) { query += dummyarry[t] + " = @ReceiveNo,"; db.DbParameters.Add("@ReceiveNo", ReceiveNo); }
+				if (dummyarry[t].Equals("FarmerCode")) { query += dummyarry[t] + " = @FarmerCode,"; db.DbParameters.Add("@FarmerCode", FarmerCode); }
+				if (dummyarry[t].Equals("DateOfReceipt")) { query += dummyarry[t] + " = @DateOfReceipt,"; db.DbParameters.Add("@DateOfReceipt", DateOfReceipt); }
+				if (dummyarry[t].Equals("PaddyMotaW")) { query += dummyarry[t] + " = @PaddyMotaW,"; db.DbParameters.Add("@PaddyMotaW", PaddyMotaW); }
+				if (dummyarry[t].Equals("PaddyMotaRs")) { query += dummyarry[t] + " = @PaddyMotaRs,"; db.DbParameters.Add("@PaddyMotaRs", PaddyMotaRs); }
+				if (dummyarry[t].Equals("PaddyPatlaW")) { query += dummyarry[t] + " = @PaddyPatlaW,"; db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW); }
+				if (dummyarry[t].Equals("PaddyPatlaRs")) { query += dummyarry[t] + " = @PaddyPatlaRs,"; db.DbParameters.Add("@PaddyPatlaRs", PaddyPatlaRs); }
+				if (dummyarry[t].Equals("PaddySarnaW")) { query += dummyarry[t] + " = @PaddySarnaW,"; db.DbParameters.Add("@PaddySarnaW", PaddySarnaW); }
+				if (dummyarry[t].Equals("PaddySarnaRs")) { query += dummyarry[t] + " = @PaddySarnaRs,"; db.DbParameters.Add("@PaddySarnaRs", PaddySarnaRs); }
+				if (dummyarry[t].Equals("BagsMota")) { query += dummyarry[t] + " = @BagsMota,"; db.DbParameters.Add("@BagsMota", BagsMota); }
+				if (dummyarry[t].Equals("BagsPatla")) { query += dummyarry[t] + " = @BagsPatla,"; db.DbParameters.Add("@BagsPatla", BagsPatla); }
+				if (dummyarry[t].Equals("BagsSarna")) { query += dummyarry[t] + " = @BagsSarna,"; db.DbParameters.Add("@BagsSarna", BagsSarna); }
+				if (dummyarry[t].Equals("TotalAmount")) { query += dummyarry[t] + " = @TotalAmount,"; db.DbParameters.Add("@TotalAmount", TotalAmount); }
+				if (dummyarry[t].Equals("AmountAgainCredit")) { query += dummyarry[t] + " = @AmountAgainCredit,"; db.DbParameters.Add("@AmountAgainCredit", AmountAgainCredit); }
+				if (dummyarry[t].Equals("NetPayment")) { query += dummyarry[t] + " = @NetPayment,"; db.DbParameters.Add("@NetPayment", NetPayment); }
+				if (dummyarry[t].Equals("NewBags")) { query += dummyarry[t] + " = @NewBags,"; db.DbParameters.Add("@NewBags", NewBags); }
+				if (dummyarry[t].Equals("OldBags")) { query += dummyarry[t] + " = @OldBags,"; db.DbParameters.Add("@OldBags", OldBags); }
+				if (dummyarry[t].Equals("HDPEBags")) { query += dummyarry[t] + " = @HDPEBags,"; db.DbParameters.Add("@HDPEBags", HDPEBags); }
+				if (dummyarry[t].Equals("JuteBags")) { query += dummyarry[t] + " = @JuteBags,"; db.DbParameters.Add("@JuteBags", JuteBags); }
+				if (dummyarry[t].Equals("userid")) { query += dummyarry[t] + " = @userid,"; db.DbParameters.Add("@userid", userid); }
+				if (dummyarry[t].Equals("datetimestamp")) { query += dummyarry[t] + " = @datetimestamp,"; db.DbParameters.Add("@datetimestamp", datetimestamp); }
+				if (dummyarry[t].Equals("opration")) { query += dummyarry[t] + " = @opration,"; db.DbParameters.Add("@opration", opration); }
+				if (dummyarry[t].Equals("SocietyCode")) { query += dummyarry[t] + " = @SocietyCode,"; db.DbParameters.Add("@SocietyCode", SocietyCode); }
+				if (dummyarry[t].Equals("Locked")) { query += dummyarry[t] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
+				if (dummyarry[t].Equals("District_ID")) { query += dummyarry[t] + " = @District_ID,"; db.DbParameters.Add("@District_ID", District_ID); }
+				if (dummyarry[t].Equals("Transferred")) { query += dummyarry[t] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
+				if (dummyarry[t].Equals("ChequeIssued")) { query += dummyarry[t] + " = @ChequeIssued,"; db.DbParameters.Add("@ChequeIssued", ChequeIssued); }
+				if (dummyarry[t].Equals("ParcheeStatus")) { query += dummyarry[t] + " = @ParcheeStatus,"; db.DbParameters.Add("@ParcheeStatus", ParcheeStatus); }
+				if (dummyarry[t].Equals("TaulPatrakNo")) { query += dummyarry[t] + " = @TaulPatrakNo,"; db.DbParameters.Add("@TaulPatrakNo", TaulPatrakNo); }
+				if (dummyarry[t].Equals("InternetUpload")) { query += dummyarry[t] + " = @InternetUpload,"; db.DbParameters.Add("@InternetUpload", InternetUpload); }
+				if (dummyarry[t].Equals("JuteBagsOld")) { query += dummyarry[t] + " = @JuteBagsOld,"; db.DbParameters.Add("@JuteBagsOld", JuteBagsOld); }
+				if (dummyarry[t].Equals("PDSBags")) { query += dummyarry[t] + " = @PDSBags,"; db.DbParameters.Add("@PDSBags", PDSBags); }
+				if (dummyarry[t].Equals("ModeOfPayment")) { query += dummyarry[t] + " = @ModeOfPayment,"; db.DbParameters.Add("@ModeOfPayment", ModeOfPayment); }
+				if (dummyarry[t].Equals("FarmerName")) { query += dummyarry[t] + " = @FarmerName,"; db.DbParameters.Add("@FarmerName", FarmerName); }
+				if (dummyarry[t].Equals("DateofBank")) { query += dummyarry[t] + " = @DateofBank,"; db.DbParameters.Add("@DateofBank", DateofBank); }
+				if (dummyarry[t].Equals("TokenNo")) { query += dummyarry[t] + " = @TokenNo,"; db.DbParameters.Add("@TokenNo", TokenNo); }
+				if (dummyarry[t].Equals("VlocationCode")) { query += dummyarry[t] + " = @VlocationCode,"; db.DbParameters.Add("@VlocationCode", VlocationCode); }
+				if (dummyarry[t].Equals("Year_1213")) { query += dummyarry[t] + " = @Year_1213,"; db.DbParameters.Add("@Year_1213", Year_1213); }
+				if (dummyarry[t].Equals("Year_1314")) { query += dummyarry[t] + " = @Year_1314,"; db.DbParameters.Add("@Year_1314", Year_1314); }
+				if (dummyarry[t].Equals("Year_1415")) { query += dummyarry[t] + " = @Year_1415,"; db.DbParameters.Add("@Year_1415", Year_1415); }
+				if (dummyarry[t].Equals("Year_1516")) { query += dummyarry[t] + " = @Year_1516,"; db.DbParameters.Add("@Year_1516", Year_1516); }
+				if (dummyarry[t].Equals("Year_1617")) { query += dummyarry[t] + " = @Year_1617,"; db.DbParameters.Add("@Year_1617", Year_1617); }
+				if (dummyarry[t].Equals("MillerOnceUsed")) { query += dummyarry[t] + " = @MillerOnceUsed,"; db.DbParameters.Add("@MillerOnceUsed", MillerOnceUsed); }
+				if (dummyarry[t].Equals("Moisture_MotaW")) { query += dummyarry[t] + " = @Moisture_MotaW,"; db.DbParameters.Add("@Moisture_MotaW", Moisture_MotaW); }
+				if (dummyarry[t].Equals("Moisture_PatlaW")) { query += dummyarry[t] + " = @Moisture_PatlaW,"; db.DbParameters.Add("@Moisture_PatlaW", Moisture_PatlaW); }
+				if (dummyarry[t].Equals("Moisture_SarnaW")) { query += dummyarry[t] + " = @Moisture_SarnaW,"; db.DbParameters.Add("@Moisture_SarnaW", Moisture_SarnaW); }
 
 				
 
             }
 
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             string updatequery = "update ReceiptOfPaddy set " + query + " where ReceiveNo =@ReceiveNo";
-            db.DbParameters.Clear();
             
             
             db.DbParameters.Add("@ReceiveNo", ReceiveNo);
-            db.DbParameters.Add("@FarmerCode", FarmerCode);
-            db.DbParameters.Add("@DateOfReceipt", DateOfReceipt);
-            db.DbParameters.Add("@PaddyMotaW", PaddyMotaW);
-            db.DbParameters.Add("@PaddyMotaRs", PaddyMotaRs);
-            db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW);
-            db.DbParameters.Add("@PaddyPatlaRs", PaddyPatlaRs);
-            db.DbParameters.Add("@PaddySarnaW", PaddySarnaW);
-            db.DbParameters.Add("@PaddySarnaRs", PaddySarnaRs);
-            db.DbParameters.Add("@BagsMota", BagsMota);
-            db.DbParameters.Add("@BagsPatla", BagsPatla);
-            db.DbParameters.Add("@BagsSarna", BagsSarna);
-            db.DbParameters.Add("@TotalAmount", TotalAmount);
-            db.DbParameters.Add("@AmountAgainCredit", AmountAgainCredit);
-            db.DbParameters.Add("@NetPayment", NetPayment);
-            db.DbParameters.Add("@NewBags", NewBags);
-            db.DbParameters.Add("@OldBags", OldBags);
-            db.DbParameters.Add("@HDPEBags", HDPEBags);
-            db.DbParameters.Add("@JuteBags", JuteBags);
-            db.DbParameters.Add("@userid", userid);
-            db.DbParameters.Add("@datetimestamp", datetimestamp);
-            db.DbParameters.Add("@opration", opration);
-            db.DbParameters.Add("@SocietyCode", SocietyCode);
-            db.DbParameters.Add("@Locked", Locked);
-            db.DbParameters.Add("@District_ID", District_ID);
-            db.DbParameters.Add("@Transferred", Transferred);
-            db.DbParameters.Add("@ChequeIssued", ChequeIssued);
-            db.DbParameters.Add("@ParcheeStatus", ParcheeStatus);
-            db.DbParameters.Add("@TaulPatrakNo", TaulPatrakNo);
-            db.DbParameters.Add("@InternetUpload", InternetUpload);
-            db.DbParameters.Add("@JuteBagsOld", JuteBagsOld);
-            db.DbParameters.Add("@PDSBags", PDSBags);
-            db.DbParameters.Add("@ModeOfPayment", ModeOfPayment);
-            db.DbParameters.Add("@FarmerName", FarmerName);
-            db.DbParameters.Add("@DateofBank", DateofBank);
-            db.DbParameters.Add("@TokenNo", TokenNo);
-            db.DbParameters.Add("@VlocationCode", VlocationCode);
-            db.DbParameters.Add("@Year_1213", Year_1213);
-            db.DbParameters.Add("@Year_1314", Year_1314);
-            db.DbParameters.Add("@Year_1415", Year_1415);
-            db.DbParameters.Add("@Year_1516", Year_1516);
-            db.DbParameters.Add("@Year_1617", Year_1617);
-            db.DbParameters.Add("@MillerOnceUsed", MillerOnceUsed);
-            db.DbParameters.Add("@Moisture_MotaW", Moisture_MotaW);
-            db.DbParameters.Add("@Moisture_PatlaW", Moisture_PatlaW);
-            db.DbParameters.Add("@Moisture_SarnaW", Moisture_SarnaW);
 
             db.Query = updatequery;
             return db.ExecuteNonQuery();
