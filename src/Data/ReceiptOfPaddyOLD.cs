@@ -113,7 +113,7 @@ namespace Data{
 				VlocationCode=(dr["VlocationCode"]).ToString();
 				}
 			}
-			d.Dispose();
+			if (d != null) d.Dispose();
 		}
 
 
@@ -171,7 +171,7 @@ namespace Data{
 				VlocationCode=(dr["VlocationCode"]).ToString();
 				}
 			}
-			d.Dispose();
+			if (d != null) d.Dispose();
 		}
 		public System.Data.DataSet select(string where){
 			found=false;
@@ -340,86 +340,52 @@ namespace Data{
 			j=j+1; 
 			}		
    
+			query="";
+			db.DbParameters.Clear();
 			for(int k=0;k<arr.Length;k++){
-				if(arr[k].Equals("ReceiveNo")) query=query+arr[k]+ " = @ReceiveNo,";
-				if(arr[k].Equals("FarmerCode")) query=query+arr[k]+ " = @FarmerCode,";
-				if(arr[k].Equals("DateOfReceipt")) query=query+arr[k]+ " = @DateOfReceipt,";
-				if(arr[k].Equals("PaddyMotaW")) query=query+arr[k]+ " = @PaddyMotaW,";
-				if(arr[k].Equals("PaddyMotaRs")) query=query+arr[k]+ " = @PaddyMotaRs,";
-				if(arr[k].Equals("PaddyPatlaW")) query=query+arr[k]+ " = @PaddyPatlaW,";
-				if(arr[k].Equals("PaddyPatlaRs")) query=query+arr[k]+ " = @PaddyPatlaRs,";
-				if(arr[k].Equals("PaddySarnaW")) query=query+arr[k]+ " = @PaddySarnaW,";
-				if(arr[k].Equals("PaddySarnaRs")) query=query+arr[k]+ " = @PaddySarnaRs,";
-				if(arr[k].Equals("BagsMota")) query=query+arr[k]+ " = @BagsMota,";
-				if(arr[k].Equals("BagsPatla")) query=query+arr[k]+ " = @BagsPatla,";
-				if(arr[k].Equals("BagsSarna")) query=query+arr[k]+ " = @BagsSarna,";
-				if(arr[k].Equals("TotalAmount")) query=query+arr[k]+ " = @TotalAmount,";
-				if(arr[k].Equals("AmountAgainCredit")) query=query+arr[k]+ " = @AmountAgainCredit,";
-				if(arr[k].Equals("NetPayment")) query=query+arr[k]+ " = @NetPayment,";
-				if(arr[k].Equals("NewBags")) query=query+arr[k]+ " = @NewBags,";
-				if(arr[k].Equals("OldBags")) query=query+arr[k]+ " = @OldBags,";
-				if(arr[k].Equals("HDPEBags")) query=query+arr[k]+ " = @HDPEBags,";
-				if(arr[k].Equals("JuteBags")) query=query+arr[k]+ " = @JuteBags,";
-				if(arr[k].Equals("userid")) query=query+arr[k]+ " = @userid,";
-				if(arr[k].Equals("datetimestamp")) query=query+arr[k]+ " = @datetimestamp,";
-				if(arr[k].Equals("opration")) query=query+arr[k]+ " = @opration,";
-				if(arr[k].Equals("SocietyCode")) query=query+arr[k]+ " = @SocietyCode,";
-				if(arr[k].Equals("Locked")) query=query+arr[k]+ " = @Locked,";
-				if(arr[k].Equals("District_ID")) query=query+arr[k]+ " = @District_ID,";
-				if(arr[k].Equals("Transferred")) query=query+arr[k]+ " = @Transferred,";
-				if(arr[k].Equals("ChequeIssued")) query=query+arr[k]+ " = @ChequeIssued,";
-				if(arr[k].Equals("ParcheeStatus")) query=query+arr[k]+ " = @ParcheeStatus,";
-				if(arr[k].Equals("TaulPatrakNo")) query=query+arr[k]+ " = @TaulPatrakNo,";
-				if(arr[k].Equals("InternetUpload")) query=query+arr[k]+ " = @InternetUpload,";
-				if(arr[k].Equals("JuteBagsOld")) query=query+arr[k]+ " = @JuteBagsOld,";
-				if(arr[k].Equals("PDSBags")) query=query+arr[k]+ " = @PDSBags,";
-				if(arr[k].Equals("ModeOfPayment")) query=query+arr[k]+ " = @ModeOfPayment,";
-				if(arr[k].Equals("FarmerName")) query=query+arr[k]+ " = @FarmerName,";
-				if(arr[k].Equals("DateofBank")) query=query+arr[k]+ " = @DateofBank,";
-				if(arr[k].Equals("TokenNo")) query=query+arr[k]+ " = @TokenNo,";
-				if(arr[k].Equals("VlocationCode")) query=query+arr[k]+ " = @VlocationCode,";
+				if(arr[k].Equals("ReceiveNo")) { query=query+arr[k]+ " = @ReceiveNo,"; db.DbParameters.Add("@ReceiveNo", ReceiveNo); }
+				if(arr[k].Equals("FarmerCode")) { query=query+arr[k]+ " = @FarmerCode,"; db.DbParameters.Add("@FarmerCode", FarmerCode); }
+				if(arr[k].Equals("DateOfReceipt")) { query=query+arr[k]+ " = @DateOfReceipt,"; db.DbParameters.Add("@DateOfReceipt", DateOfReceipt); }
+				if(arr[k].Equals("PaddyMotaW")) { query=query+arr[k]+ " = @PaddyMotaW,"; db.DbParameters.Add("@PaddyMotaW", PaddyMotaW); }
+				if(arr[k].Equals("PaddyMotaRs")) { query=query+arr[k]+ " = @PaddyMotaRs,"; db.DbParameters.Add("@PaddyMotaRs", PaddyMotaRs); }
+				if(arr[k].Equals("PaddyPatlaW")) { query=query+arr[k]+ " = @PaddyPatlaW,"; db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW); }
+				if(arr[k].Equals("PaddyPatlaRs")) { query=query+arr[k]+ " = @PaddyPatlaRs,"; db.DbParameters.Add("@PaddyPatlaRs", PaddyPatlaRs); }
+				if(arr[k].Equals("PaddySarnaW")) { query=query+arr[k]+ " = @PaddySarnaW,"; db.DbParameters.Add("@PaddySarnaW", PaddySarnaW); }
+				if(arr[k].Equals("PaddySarnaRs")) { query=query+arr[k]+ " = @PaddySarnaRs,"; db.DbParameters.Add("@PaddySarnaRs", PaddySarnaRs); }
+				if(arr[k].Equals("BagsMota")) { query=query+arr[k]+ " = @BagsMota,"; db.DbParameters.Add("@BagsMota", BagsMota); }
+				if(arr[k].Equals("BagsPatla")) { query=query+arr[k]+ " = @BagsPatla,"; db.DbParameters.Add("@BagsPatla", BagsPatla); }
+				if(arr[k].Equals("BagsSarna")) { query=query+arr[k]+ " = @BagsSarna,"; db.DbParameters.Add("@BagsSarna", BagsSarna); }
+				if(arr[k].Equals("TotalAmount")) { query=query+arr[k]+ " = @TotalAmount,"; db.DbParameters.Add("@TotalAmount", TotalAmount); }
+				if(arr[k].Equals("AmountAgainCredit")) { query=query+arr[k]+ " = @AmountAgainCredit,"; db.DbParameters.Add("@AmountAgainCredit", AmountAgainCredit); }
+				if(arr[k].Equals("NetPayment")) { query=query+arr[k]+ " = @NetPayment,"; db.DbParameters.Add("@NetPayment", NetPayment); }
+				if(arr[k].Equals("NewBags")) { query=query+arr[k]+ " = @NewBags,"; db.DbParameters.Add("@NewBags", NewBags); }
+				if(arr[k].Equals("OldBags")) { query=query+arr[k]+ " = @OldBags,"; db.DbParameters.Add("@OldBags", OldBags); }
+				if(arr[k].Equals("HDPEBags")) { query=query+arr[k]+ " = @HDPEBags,"; db.DbParameters.Add("@HDPEBags", HDPEBags); }
+				if(arr[k].Equals("JuteBags")) { query=query+arr[k]+ " = @JuteBags,"; db.DbParameters.Add("@JuteBags", JuteBags); }
+				if(arr[k].Equals("userid")) { query=query+arr[k]+ " = @userid,"; db.DbParameters.Add("@userid", userid); }
+				if(arr[k].Equals("datetimestamp")) { query=query+arr[k]+ " = @datetimestamp,"; db.DbParameters.Add("@datetimestamp", datetimestamp); }
+				if(arr[k].Equals("opration")) { query=query+arr[k]+ " = @opration,"; db.DbParameters.Add("@opration", opration); }
+				if(arr[k].Equals("SocietyCode")) { query=query+arr[k]+ " = @SocietyCode,"; db.DbParameters.Add("@SocietyCode", SocietyCode); }
+				if(arr[k].Equals("Locked")) { query=query+arr[k]+ " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
+				if(arr[k].Equals("District_ID")) { query=query+arr[k]+ " = @District_ID,"; db.DbParameters.Add("@District_ID", District_ID); }
+				if(arr[k].Equals("Transferred")) { query=query+arr[k]+ " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
+				if(arr[k].Equals("ChequeIssued")) { query=query+arr[k]+ " = @ChequeIssued,"; db.DbParameters.Add("@ChequeIssued", ChequeIssued); }
+				if(arr[k].Equals("ParcheeStatus")) { query=query+arr[k]+ " = @ParcheeStatus,"; db.DbParameters.Add("@ParcheeStatus", ParcheeStatus); }
+				if(arr[k].Equals("TaulPatrakNo")) { query=query+arr[k]+ " = @TaulPatrakNo,"; db.DbParameters.Add("@TaulPatrakNo", TaulPatrakNo); }
+				if(arr[k].Equals("InternetUpload")) { query=query+arr[k]+ " = @InternetUpload,"; db.DbParameters.Add("@InternetUpload", InternetUpload); }
+				if(arr[k].Equals("JuteBagsOld")) { query=query+arr[k]+ " = @JuteBagsOld,"; db.DbParameters.Add("@JuteBagsOld", JuteBagsOld); }
+				if(arr[k].Equals("PDSBags")) { query=query+arr[k]+ " = @PDSBags,"; db.DbParameters.Add("@PDSBags", PDSBags); }
+				if(arr[k].Equals("ModeOfPayment")) { query=query+arr[k]+ " = @ModeOfPayment,"; db.DbParameters.Add("@ModeOfPayment", ModeOfPayment); }
+				if(arr[k].Equals("FarmerName")) { query=query+arr[k]+ " = @FarmerName,"; db.DbParameters.Add("@FarmerName", FarmerName); }
+				if(arr[k].Equals("DateofBank")) { query=query+arr[k]+ " = @DateofBank,"; db.DbParameters.Add("@DateofBank", DateofBank); }
+				if(arr[k].Equals("TokenNo")) { query=query+arr[k]+ " = @TokenNo,"; db.DbParameters.Add("@TokenNo", TokenNo); }
+				if(arr[k].Equals("VlocationCode")) { query=query+arr[k]+ " = @VlocationCode,"; db.DbParameters.Add("@VlocationCode", VlocationCode); }
 			}
              
+			if (query.Length == 0) return 0;
 			query =query.Substring(0,query.Length-1);
 			string query_t="update ReceiptOfPaddy set "+query +" where ReceiveNo =@ReceiveNo";
-			db.DbParameters.Clear();
 			db.DbParameters.Add("@ReceiveNo",ReceiveNo);
-			db.DbParameters.Add("@FarmerCode",FarmerCode);
-			db.DbParameters.Add("@DateOfReceipt",DateOfReceipt);
-			db.DbParameters.Add("@PaddyMotaW",PaddyMotaW);
-			db.DbParameters.Add("@PaddyMotaRs",PaddyMotaRs);
-			db.DbParameters.Add("@PaddyPatlaW",PaddyPatlaW);
-			db.DbParameters.Add("@PaddyPatlaRs",PaddyPatlaRs);
-			db.DbParameters.Add("@PaddySarnaW",PaddySarnaW);
-			db.DbParameters.Add("@PaddySarnaRs",PaddySarnaRs);
-			db.DbParameters.Add("@BagsMota",BagsMota);
-			db.DbParameters.Add("@BagsPatla",BagsPatla);
-			db.DbParameters.Add("@BagsSarna",BagsSarna);
-			db.DbParameters.Add("@TotalAmount",TotalAmount);
-			db.DbParameters.Add("@AmountAgainCredit",AmountAgainCredit);
-			db.DbParameters.Add("@NetPayment",NetPayment);
-			db.DbParameters.Add("@NewBags",NewBags);
-			db.DbParameters.Add("@OldBags",OldBags);
-			db.DbParameters.Add("@HDPEBags",HDPEBags);
-			db.DbParameters.Add("@JuteBags",JuteBags);
-			db.DbParameters.Add("@userid",userid);
-			db.DbParameters.Add("@datetimestamp",datetimestamp);
-			db.DbParameters.Add("@opration",opration);
-			db.DbParameters.Add("@SocietyCode",SocietyCode);
-			db.DbParameters.Add("@Locked",Locked);
-			db.DbParameters.Add("@District_ID",District_ID);
-			db.DbParameters.Add("@Transferred",Transferred);
-			db.DbParameters.Add("@ChequeIssued",ChequeIssued);
-			db.DbParameters.Add("@ParcheeStatus",ParcheeStatus);
-			db.DbParameters.Add("@TaulPatrakNo",TaulPatrakNo);
-			db.DbParameters.Add("@InternetUpload",InternetUpload);
-			db.DbParameters.Add("@JuteBagsOld",JuteBagsOld);
-			db.DbParameters.Add("@PDSBags",PDSBags);
-			db.DbParameters.Add("@ModeOfPayment",ModeOfPayment);
-			db.DbParameters.Add("@FarmerName",FarmerName);
-			db.DbParameters.Add("@DateofBank",DateofBank);
-			db.DbParameters.Add("@TokenNo",TokenNo);
-			db.DbParameters.Add("@VlocationCode",VlocationCode);
 			db.Query = query_t;
 			return db.ExecuteNonQuery(); 
 		}
