@@ -100,7 +100,7 @@ namespace Data
 
                 }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
 
 
         }
@@ -311,58 +311,38 @@ namespace Data
             }
 
             int z;
+            query = "";
+            db.DbParameters.Clear();
             for (z = 0; z < arrString.Length; z++)
             {
-                if (arrString[z].Equals("ReceiveNo")) query = query + arrString[z] + " = ?,";
-                if (arrString[z].Equals("ReceiveTime")) query = query + arrString[z] + " = ?,";
-                if (arrString[z].Equals("DateOfReceive")) query = query + arrString[z] + " = ?,";
-                if (arrString[z].Equals("PaddyMotaW")) query = query + arrString[z] + " = ?,";
-                if (arrString[z].Equals("PaddyPatlaW")) query = query + arrString[z] + " = ?,";
-                if (arrString[z].Equals("PaddySarnaW")) query = query + arrString[z] + " = ?,";
-                if (arrString[z].Equals("BagsMota")) query = query + arrString[z] + " = ?,";
-                if (arrString[z].Equals("BagsPatla")) query = query + arrString[z] + " = ?,";
-                if (arrString[z].Equals("BagsSarna")) query = query + arrString[z] + " = ?,";
-                if (arrString[z].Equals("userid")) query = query + arrString[z] + " = ?,";
-                if (arrString[z].Equals("datetimestamp")) query = query + arrString[z] + " = ?,";
-                if (arrString[z].Equals("opration")) query = query + arrString[z] + " = ?,";
-                if (arrString[z].Equals("PC_ID")) query = query + arrString[z] + " = ?,";
-                if (arrString[z].Equals("FCI_ID")) query = query + arrString[z] + " = ?,";
-                if (arrString[z].Equals("SocietyCode")) query = query + arrString[z] + " = ?,";
-                if (arrString[z].Equals("Locked")) query = query + arrString[z] + " = ?,";
-                if (arrString[z].Equals("District_ID")) query = query + arrString[z] + " = ?,";
-                if (arrString[z].Equals("Transferred")) query = query + arrString[z] + " = ?,";
-                if (arrString[z].Equals("gatepassno")) query = query + arrString[z] + " = ?,";
-                if (arrString[z].Equals("truckno")) query = query + arrString[z] + " = ?,";
-                if (arrString[z].Equals("truckdriver")) query = query + arrString[z] + " = ?,";
-                if (arrString[z].Equals("DM_ID")) query = query + arrString[z] + " = ?,";
+                if (arrString[z].Equals("ReceiveNo")) { query = query + arrString[z] + " = ?,"; db.DbParameters.Add("@ReceiveNo", ReceiveNo); }
+                if (arrString[z].Equals("ReceiveTime")) { query = query + arrString[z] + " = ?,"; db.DbParameters.Add("@ReceiveTime", ReceiveTime); }
+                if (arrString[z].Equals("DateOfReceive")) { query = query + arrString[z] + " = ?,"; db.DbParameters.Add("@DateOfReceive", DateOfReceive); }
+                if (arrString[z].Equals("PaddyMotaW")) { query = query + arrString[z] + " = ?,"; db.DbParameters.Add("@PaddyMotaW", PaddyMotaW); }
+                if (arrString[z].Equals("PaddyPatlaW")) { query = query + arrString[z] + " = ?,"; db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW); }
+                if (arrString[z].Equals("PaddySarnaW")) { query = query + arrString[z] + " = ?,"; db.DbParameters.Add("@PaddySarnaW", PaddySarnaW); }
+                if (arrString[z].Equals("BagsMota")) { query = query + arrString[z] + " = ?,"; db.DbParameters.Add("@BagsMota", BagsMota); }
+                if (arrString[z].Equals("BagsPatla")) { query = query + arrString[z] + " = ?,"; db.DbParameters.Add("@BagsPatla", BagsPatla); }
+                if (arrString[z].Equals("BagsSarna")) { query = query + arrString[z] + " = ?,"; db.DbParameters.Add("@BagsSarna", BagsSarna); }
+                if (arrString[z].Equals("userid")) { query = query + arrString[z] + " = ?,"; db.DbParameters.Add("@userid", userid); }
+                if (arrString[z].Equals("datetimestamp")) { query = query + arrString[z] + " = ?,"; db.DbParameters.Add("@datetimestamp", datetimestamp); }
+                if (arrString[z].Equals("opration")) { query = query + arrString[z] + " = ?,"; db.DbParameters.Add("@opration", opration); }
+                if (arrString[z].Equals("PC_ID")) { query = query + arrString[z] + " = ?,"; db.DbParameters.Add("@PC_ID", PC_ID); }
+                if (arrString[z].Equals("FCI_ID")) { query = query + arrString[z] + " = ?,"; db.DbParameters.Add("@FCI_ID", FCI_ID); }
+                if (arrString[z].Equals("SocietyCode")) { query = query + arrString[z] + " = ?,"; db.DbParameters.Add("@SocietyCode", SocietyCode); }
+                if (arrString[z].Equals("Locked")) { query = query + arrString[z] + " = ?,"; db.DbParameters.Add("@Locked", Locked); }
+                if (arrString[z].Equals("District_ID")) { query = query + arrString[z] + " = ?,"; db.DbParameters.Add("@District_ID", District_ID); }
+                if (arrString[z].Equals("Transferred")) { query = query + arrString[z] + " = ?,"; db.DbParameters.Add("@Transferred", Transferred); }
+                if (arrString[z].Equals("gatepassno")) { query = query + arrString[z] + " = ?,"; db.DbParameters.Add("@gatepassno", gatepassno); }
+                if (arrString[z].Equals("truckno")) { query = query + arrString[z] + " = ?,"; db.DbParameters.Add("@truckno", truckno); }
+                if (arrString[z].Equals("truckdriver")) { query = query + arrString[z] + " = ?,"; db.DbParameters.Add("@truckdriver", truckdriver); }
+                if (arrString[z].Equals("DM_ID")) { query = query + arrString[z] + " = ?,"; db.DbParameters.Add("@DM_ID", DM_ID); }
 
 
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, (query.Length) - 1);
             String strcmd = "update [ReceivedByFC] set " + query + " where ReceiveNo= ?";
-            db.DbParameters.Clear();
-            db.DbParameters.Add("@ReceiveNo", ReceiveNo);
-            db.DbParameters.Add("@ReceiveTime", ReceiveTime);
-            db.DbParameters.Add("@DateOfReceive", DateOfReceive);
-            db.DbParameters.Add("@PaddyMotaW", PaddyMotaW);
-            db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW);
-            db.DbParameters.Add("@PaddySarnaW", PaddySarnaW);
-            db.DbParameters.Add("@BagsMota", BagsMota);
-            db.DbParameters.Add("@BagsPatla", BagsPatla);
-            db.DbParameters.Add("@BagsSarna", BagsSarna);
-            db.DbParameters.Add("@userid", userid);
-            db.DbParameters.Add("@datetimestamp", datetimestamp);
-            db.DbParameters.Add("@opration", opration);
-            db.DbParameters.Add("@PC_ID", PC_ID);
-            db.DbParameters.Add("@FCI_ID", FCI_ID);
-            db.DbParameters.Add("@SocietyCode", SocietyCode);
-            db.DbParameters.Add("@Locked", Locked);
-            db.DbParameters.Add("@District_ID", District_ID);
-            db.DbParameters.Add("@Transferred", Transferred);
-            db.DbParameters.Add("@gatepassno", gatepassno);
-            db.DbParameters.Add("@truckno", truckno);
-            db.DbParameters.Add("@truckdriver", truckdriver);
-            db.DbParameters.Add("@DM_ID", DM_ID);
             db.DbParameters.Add("@ReceiveNo", ReceiveNo);
 
 
