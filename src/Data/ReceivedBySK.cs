@@ -97,7 +97,7 @@ namespace Data
 
 				}
 			}
-			ds.Dispose();
+			if (ds != null) ds.Dispose();
 		}
 		public DataSet select(string where)
 		{
@@ -258,144 +258,114 @@ namespace Data
 				index1++;
 			}
 			int i;
+			query="";
+			db.DbParameters.Clear();
 			for(i=0;i<strarray.Length;i++)
 			{
 				//###String
 				if(strarray[i].Equals("ReceiveNo"))
-					query=query+strarray[i]+" = @ReceiveNo,";
+					{ query=query+strarray[i]+" = @ReceiveNo,"; db.DbParameters.Add("@ReceiveNo", ReceiveNo); }
 				//###String
 				if(strarray[i].Equals("ReceiveTime"))
-					query=query+strarray[i]+" = @ReceiveTime,";
+					{ query=query+strarray[i]+" = @ReceiveTime,"; db.DbParameters.Add("@ReceiveTime", ReceiveTime); }
 				//###String
 				if(strarray[i].Equals("DateOfReceive"))
-					query=query+strarray[i]+" = @DateOfReceive,";
+					{ query=query+strarray[i]+" = @DateOfReceive,"; db.DbParameters.Add("@DateOfReceive", DateOfReceive); }
 				//###String
 				if(strarray[i].Equals("PaddyMotaW"))
-					query=query+strarray[i]+" = @PaddyMotaW,";
+					{ query=query+strarray[i]+" = @PaddyMotaW,"; db.DbParameters.Add("@PaddyMotaW", PaddyMotaW); }
 				//###String
 				if(strarray[i].Equals("PaddyPatlaW"))
-					query=query+strarray[i]+" = @PaddyPatlaW,";
+					{ query=query+strarray[i]+" = @PaddyPatlaW,"; db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW); }
 				//###String
 				if(strarray[i].Equals("PaddySarnaW"))
-					query=query+strarray[i]+" = @PaddySarnaW,";
+					{ query=query+strarray[i]+" = @PaddySarnaW,"; db.DbParameters.Add("@PaddySarnaW", PaddySarnaW); }
 				//###String
 				if(strarray[i].Equals("BagsMota"))
-					query=query+strarray[i]+" = @BagsMota,";
+					{ query=query+strarray[i]+" = @BagsMota,"; db.DbParameters.Add("@BagsMota", BagsMota); }
 				//###String
 				if(strarray[i].Equals("BagsPatla"))
-					query=query+strarray[i]+" = @BagsPatla,";
+					{ query=query+strarray[i]+" = @BagsPatla,"; db.DbParameters.Add("@BagsPatla", BagsPatla); }
 				//###String
 				if(strarray[i].Equals("BagsSarna"))
-					query=query+strarray[i]+" = @BagsSarna,";
+					{ query=query+strarray[i]+" = @BagsSarna,"; db.DbParameters.Add("@BagsSarna", BagsSarna); }
 				//###String
 				if(strarray[i].Equals("userid"))
-					query=query+strarray[i]+" = @userid,";
+					{ query=query+strarray[i]+" = @userid,"; db.DbParameters.Add("@userid", userid); }
 				//###String
 				if(strarray[i].Equals("datetimestamp"))
-					query=query+strarray[i]+" = @datetimestamp,";
+					{ query=query+strarray[i]+" = @datetimestamp,"; db.DbParameters.Add("@datetimestamp", datetimestamp); }
 				//###String
 				if(strarray[i].Equals("opration"))
-					query=query+strarray[i]+" = @opration,";
+					{ query=query+strarray[i]+" = @opration,"; db.DbParameters.Add("@opration", opration); }
 				//###String
 				if(strarray[i].Equals("PC_ID"))
-					query=query+strarray[i]+" = @PC_ID,";
+					{ query=query+strarray[i]+" = @PC_ID,"; db.DbParameters.Add("@PC_ID", PC_ID); }
 				//###String
 				if(strarray[i].Equals("sangrahankendraid"))
-					query=query+strarray[i]+" = @sangrahankendraid,";
+					{ query=query+strarray[i]+" = @sangrahankendraid,"; db.DbParameters.Add("@sangrahankendraid", sangrahankendraid); }
 				//###String
 				if(strarray[i].Equals("SocietyCode"))
-					query=query+strarray[i]+" = @SocietyCode,";
+					{ query=query+strarray[i]+" = @SocietyCode,"; db.DbParameters.Add("@SocietyCode", SocietyCode); }
 				//###String
 				if(strarray[i].Equals("Locked"))
-					query=query+strarray[i]+" = @Locked,";
+					{ query=query+strarray[i]+" = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
 				//###String
 				if(strarray[i].Equals("District_ID"))
-					query=query+strarray[i]+" = @District_ID,";
+					{ query=query+strarray[i]+" = @District_ID,"; db.DbParameters.Add("@District_ID", District_ID); }
 				//###String
 				if(strarray[i].Equals("Transferred"))
-					query=query+strarray[i]+" = @Transferred,";
+					{ query=query+strarray[i]+" = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
 				//###String
 				if(strarray[i].Equals("gatepassno"))
-					query=query+strarray[i]+" = @gatepassno,";
+					{ query=query+strarray[i]+" = @gatepassno,"; db.DbParameters.Add("@gatepassno", gatepassno); }
 				//###String
 				if(strarray[i].Equals("truckno"))
-					query=query+strarray[i]+" = @truckno,";
+					{ query=query+strarray[i]+" = @truckno,"; db.DbParameters.Add("@truckno", truckno); }
 				//###String
 				if(strarray[i].Equals("truckdriver"))
-					query=query+strarray[i]+" = @truckdriver,";
+					{ query=query+strarray[i]+" = @truckdriver,"; db.DbParameters.Add("@truckdriver", truckdriver); }
 				//###String
 				if(strarray[i].Equals("DM_ID"))
-					query=query+strarray[i]+" = @DM_ID,";
+					{ query=query+strarray[i]+" = @DM_ID,"; db.DbParameters.Add("@DM_ID", DM_ID); }
 				//###String
 				if(strarray[i].Equals("statusofquality"))
-					query=query+strarray[i]+" = @statusofquality,";
+					{ query=query+strarray[i]+" = @statusofquality,"; db.DbParameters.Add("@statusofquality", statusofquality); }
 				//###String
 				if(strarray[i].Equals("HDPEBags"))
-					query=query+strarray[i]+" = @HDPEBags,";
+					{ query=query+strarray[i]+" = @HDPEBags,"; db.DbParameters.Add("@HDPEBags", HDPEBags); }
 				//###String
 				if(strarray[i].Equals("JuteBags"))
-					query=query+strarray[i]+" = @JuteBags,";
+					{ query=query+strarray[i]+" = @JuteBags,"; db.DbParameters.Add("@JuteBags", JuteBags); }
 				//###String
 				if(strarray[i].Equals("JuteBagsOld"))
-					query=query+strarray[i]+" = @JuteBagsOld,";
+					{ query=query+strarray[i]+" = @JuteBagsOld,"; db.DbParameters.Add("@JuteBagsOld", JuteBagsOld); }
 				//###String
 				if(strarray[i].Equals("PDSBags"))
-					query=query+strarray[i]+" = @PDSBags,";
+					{ query=query+strarray[i]+" = @PDSBags,"; db.DbParameters.Add("@PDSBags", PDSBags); }
 				//###String
 				if(strarray[i].Equals("DONumber"))
-					query=query+strarray[i]+" = @DONumber,";
+					{ query=query+strarray[i]+" = @DONumber,"; db.DbParameters.Add("@DONumber", DONumber); }
 				//###String
 				if(strarray[i].Equals("Year_1213"))
-					query=query+strarray[i]+" = @Year_1213,";
+					{ query=query+strarray[i]+" = @Year_1213,"; db.DbParameters.Add("@Year_1213", Year_1213); }
 				//###String
 				if(strarray[i].Equals("Year_1314"))
-					query=query+strarray[i]+" = @Year_1314,";
+					{ query=query+strarray[i]+" = @Year_1314,"; db.DbParameters.Add("@Year_1314", Year_1314); }
 				//###String
 				if(strarray[i].Equals("Year_1415"))
-					query=query+strarray[i]+" = @Year_1415,";
+					{ query=query+strarray[i]+" = @Year_1415,"; db.DbParameters.Add("@Year_1415", Year_1415); }
 				//###String
 				if(strarray[i].Equals("Year_1516"))
-					query=query+strarray[i]+" = @Year_1516,";
+					{ query=query+strarray[i]+" = @Year_1516,"; db.DbParameters.Add("@Year_1516", Year_1516); }
 				//###String
 				if(strarray[i].Equals("Year_1617"))
-					query=query+strarray[i]+" = @Year_1617,";
+					{ query=query+strarray[i]+" = @Year_1617,"; db.DbParameters.Add("@Year_1617", Year_1617); }
 			}
+			if (query.Length == 0) return 0;
 			query=query.Substring(0,query.Length-1);
 			string q="update ReceivedBySK set "+query+" where ReceiveNo =@ReceiveNo";
-			db.DbParameters.Clear();
 			db.DbParameters.Add("@ReceiveNo",ReceiveNo);
-			db.DbParameters.Add("@ReceiveTime",ReceiveTime);
-			db.DbParameters.Add("@DateOfReceive",DateOfReceive);
-			db.DbParameters.Add("@PaddyMotaW",PaddyMotaW);
-			db.DbParameters.Add("@PaddyPatlaW",PaddyPatlaW);
-			db.DbParameters.Add("@PaddySarnaW",PaddySarnaW);
-			db.DbParameters.Add("@BagsMota",BagsMota);
-			db.DbParameters.Add("@BagsPatla",BagsPatla);
-			db.DbParameters.Add("@BagsSarna",BagsSarna);
-			db.DbParameters.Add("@userid",userid);
-			db.DbParameters.Add("@datetimestamp",datetimestamp);
-			db.DbParameters.Add("@opration",opration);
-			db.DbParameters.Add("@PC_ID",PC_ID);
-			db.DbParameters.Add("@sangrahankendraid",sangrahankendraid);
-			db.DbParameters.Add("@SocietyCode",SocietyCode);
-			db.DbParameters.Add("@Locked",Locked);
-			db.DbParameters.Add("@District_ID",District_ID);
-			db.DbParameters.Add("@Transferred",Transferred);
-			db.DbParameters.Add("@gatepassno",gatepassno);
-			db.DbParameters.Add("@truckno",truckno);
-			db.DbParameters.Add("@truckdriver",truckdriver);
-			db.DbParameters.Add("@DM_ID",DM_ID);
-			db.DbParameters.Add("@statusofquality",statusofquality);
-			db.DbParameters.Add("@HDPEBags",HDPEBags);
-			db.DbParameters.Add("@JuteBags",JuteBags);
-			db.DbParameters.Add("@JuteBagsOld",JuteBagsOld);
-			db.DbParameters.Add("@PDSBags",PDSBags);
-			db.DbParameters.Add("@DONumber",DONumber);
-			db.DbParameters.Add("@Year_1213",Year_1213);
-			db.DbParameters.Add("@Year_1314",Year_1314);
-			db.DbParameters.Add("@Year_1415",Year_1415);
-			db.DbParameters.Add("@Year_1516",Year_1516);
-			db.DbParameters.Add("@Year_1617",Year_1617);
 			db.Query = q;
 			int status = db.ExecuteNonQuery();
 			return status;
