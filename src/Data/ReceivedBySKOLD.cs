@@ -95,7 +95,7 @@ namespace Data
 			DONumber = row["DONumber"].ToString();
 		}
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
 
         public DataSet select(string where)
@@ -254,69 +254,46 @@ namespace Data
             }
             int z;
             z = 0;
+            query = "";
+            db.DbParameters.Clear();
             for (z = 0; z < l2.Length; z++)
             {
                         
-                        if (l2[z].Equals("ReceiveNo")) query = query + l2[z] + " = @ReceiveNo,";
-                        if (l2[z].Equals("ReceiveTime")) query = query + l2[z] + " = @ReceiveTime,";
-                        if (l2[z].Equals("DateOfReceive")) query = query + l2[z] + " = @DateOfReceive,";
-                        if (l2[z].Equals("PaddyMotaW")) query = query + l2[z] + " = @PaddyMotaW,";
-                        if (l2[z].Equals("PaddyPatlaW")) query = query + l2[z] + " = @PaddyPatlaW,";
-                        if (l2[z].Equals("PaddySarnaW")) query = query + l2[z] + " = @PaddySarnaW,";
-                        if (l2[z].Equals("BagsMota")) query = query + l2[z] + " = @BagsMota,";
-                        if (l2[z].Equals("BagsPatla")) query = query + l2[z] + " = @BagsPatla,";
-                        if (l2[z].Equals("BagsSarna")) query = query + l2[z] + " = @BagsSarna,";
-                        if (l2[z].Equals("userid")) query = query + l2[z] + " = @userid,";
-                        if (l2[z].Equals("datetimestamp")) query = query + l2[z] + " = @datetimestamp,";
-                        if (l2[z].Equals("opration")) query = query + l2[z] + " = @opration,";
-                        if (l2[z].Equals("PC_ID")) query = query + l2[z] + " = @PC_ID,";
-                        if (l2[z].Equals("sangrahankendraid")) query = query + l2[z] + " = @sangrahankendraid,";
-                        if (l2[z].Equals("SocietyCode")) query = query + l2[z] + " = @SocietyCode,";
-                        if (l2[z].Equals("Locked")) query = query + l2[z] + " = @Locked,";
-                        if (l2[z].Equals("District_ID")) query = query + l2[z] + " = @District_ID,";
-                        if (l2[z].Equals("Transferred")) query = query + l2[z] + " = @Transferred,";
-                        if (l2[z].Equals("gatepassno")) query = query + l2[z] + " = @gatepassno,";
-                        if (l2[z].Equals("truckno")) query = query + l2[z] + " = @truckno,";
-                        if (l2[z].Equals("truckdriver")) query = query + l2[z] + " = @truckdriver,";
-                        if (l2[z].Equals("DM_ID")) query = query + l2[z] + " = @DM_ID,";
-                        if (l2[z].Equals("statusofquality")) query = query + l2[z] + " = @statusofquality,";
-                        if (l2[z].Equals("HDPEBags")) query = query + l2[z] + " = @HDPEBags,";
-                        if (l2[z].Equals("JuteBags")) query = query + l2[z] + " = @JuteBags,";
-                        if (l2[z].Equals("JuteBagsOld")) query = query + l2[z] + " = @JuteBagsOld,";
-                        if (l2[z].Equals("PDSBags")) query = query + l2[z] + " = @PDSBags,";
+                        if (l2[z].Equals("ReceiveNo")) { query = query + l2[z] + " = @ReceiveNo,"; db.DbParameters.Add("@ReceiveNo", ReceiveNo); }
+                        if (l2[z].Equals("ReceiveTime")) { query = query + l2[z] + " = @ReceiveTime,"; db.DbParameters.Add("@ReceiveTime", ReceiveTime); }
+                        if (l2[z].Equals("DateOfReceive")) { query = query + l2[z] + " = @DateOfReceive,"; db.DbParameters.Add("@DateOfReceive", DateOfReceive); }
+                        if (l2[z].Equals("PaddyMotaW")) { query = query + l2[z] + " = @PaddyMotaW,"; db.DbParameters.Add("@PaddyMotaW", PaddyMotaW); }
+                        if (l2[z].Equals("PaddyPatlaW")) { query = query + l2[z] + " = @PaddyPatlaW,"; db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW); }
+                        if (l2[z].Equals("PaddySarnaW")) { query = query + l2[z] + " = @PaddySarnaW,"; db.DbParameters.Add("@PaddySarnaW", PaddySarnaW); }
+                        if (l2[z].Equals("BagsMota")) { query = query + l2[z] + " = @BagsMota,"; db.DbParameters.Add("@BagsMota", BagsMota); }
+                        if (l2[z].Equals("BagsPatla")) { query = query + l2[z] + " = @BagsPatla,"; db.DbParameters.Add("@BagsPatla", BagsPatla); }
+                        if (l2[z].Equals("BagsSarna")) { query = query + l2[z] + " = @BagsSarna,"; db.DbParameters.Add("@BagsSarna", BagsSarna); }
+                        if (l2[z].Equals("userid")) { query = query + l2[z] + " = @userid,"; db.DbParameters.Add("@userid", userid); }
+                        if (l2[z].Equals("datetimestamp")) { query = query + l2[z] + " = @datetimestamp,"; db.DbParameters.Add("@datetimestamp", datetimestamp); }
+                        if (l2[z].Equals("opration")) { query = query + l2[z] + " = @opration,"; db.DbParameters.Add("@opration", opration); }
+                        if (l2[z].Equals("PC_ID")) { query = query + l2[z] + " = @PC_ID,"; db.DbParameters.Add("@PC_ID", PC_ID); }
+                        if (l2[z].Equals("sangrahankendraid")) { query = query + l2[z] + " = @sangrahankendraid,"; db.DbParameters.Add("@sangrahankendraid", sangrahankendraid); }
+                        if (l2[z].Equals("SocietyCode")) { query = query + l2[z] + " = @SocietyCode,"; db.DbParameters.Add("@SocietyCode", SocietyCode); }
+                        if (l2[z].Equals("Locked")) { query = query + l2[z] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
+                        if (l2[z].Equals("District_ID")) { query = query + l2[z] + " = @District_ID,"; db.DbParameters.Add("@District_ID", District_ID); }
+                        if (l2[z].Equals("Transferred")) { query = query + l2[z] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
+                        if (l2[z].Equals("gatepassno")) { query = query + l2[z] + " = @gatepassno,"; db.DbParameters.Add("@gatepassno", gatepassno); }
+                        if (l2[z].Equals("truckno")) { query = query + l2[z] + " = @truckno,"; db.DbParameters.Add("@truckno", truckno); }
+                        if (l2[z].Equals("truckdriver")) { query = query + l2[z] + " = @truckdriver,"; db.DbParameters.Add("@truckdriver", truckdriver); }
+                        if (l2[z].Equals("DM_ID")) { query = query + l2[z] + " = @DM_ID,"; db.DbParameters.Add("@DM_ID", DM_ID); }
+                        if (l2[z].Equals("statusofquality")) { query = query + l2[z] + " = @statusofquality,"; db.DbParameters.Add("@statusofquality", statusofquality); }
+                        if (l2[z].Equals("HDPEBags")) { query = query + l2[z] + " = @HDPEBags,"; db.DbParameters.Add("@HDPEBags", HDPEBags); }
+                        if (l2[z].Equals("JuteBags")) { query = query + l2[z] + " = @JuteBags,"; db.DbParameters.Add("@JuteBags", JuteBags); }
+                        if (l2[z].Equals("JuteBagsOld")) { query = query + l2[z] + " = @JuteBagsOld,"; db.DbParameters.Add("@JuteBagsOld", JuteBagsOld); }
+                        if (l2[z].Equals("PDSBags")) { query = query + l2[z] + " = @PDSBags,"; db.DbParameters.Add("@PDSBags", PDSBags); }
+                        if (l2[z].Equals("DONumber")) { query = query + l2[z] + " = @DONumber,"; db.DbParameters.Add("@DONumber", DONumber); }
             }
         
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             string sql = "update ReceivedBySK set " + query + " where ReceiveNo =@ReceiveNo";
-            db.DbParameters.Clear();
 
             db.DbParameters.Add("@ReceiveNo",ReceiveNo);
-            db.DbParameters.Add("@ReceiveTime",ReceiveTime);
-            db.DbParameters.Add("@DateOfReceive",DateOfReceive);
-            db.DbParameters.Add("@PaddyMotaW",PaddyMotaW);
-            db.DbParameters.Add("@PaddyPatlaW",PaddyPatlaW);
-            db.DbParameters.Add("@PaddySarnaW",PaddySarnaW);
-            db.DbParameters.Add("@BagsMota",BagsMota);
-            db.DbParameters.Add("@BagsPatla",BagsPatla);
-            db.DbParameters.Add("@BagsSarna",BagsSarna);
-            db.DbParameters.Add("@userid",userid);
-            db.DbParameters.Add("@datetimestamp",datetimestamp);
-            db.DbParameters.Add("@opration",opration);
-            db.DbParameters.Add("@PC_ID",PC_ID);
-            db.DbParameters.Add("@sangrahankendraid",sangrahankendraid);
-            db.DbParameters.Add("@SocietyCode",SocietyCode);
-            db.DbParameters.Add("@Locked",Locked);
-            db.DbParameters.Add("@District_ID",District_ID);
-            db.DbParameters.Add("@Transferred",Transferred);
-            db.DbParameters.Add("@gatepassno",gatepassno);
-            db.DbParameters.Add("@truckno",truckno);
-            db.DbParameters.Add("@truckdriver",truckdriver);
-            db.DbParameters.Add("@DM_ID",DM_ID);
-            db.DbParameters.Add("@statusofquality",statusofquality);
-            db.DbParameters.Add("@HDPEBags",HDPEBags);
-            db.DbParameters.Add("@JuteBags",JuteBags);
-            db.DbParameters.Add("@JuteBagsOld",JuteBagsOld);
-            db.DbParameters.Add("@PDSBags",PDSBags);
 
             db.Query = sql;
             return db.ExecuteNonQuery();
