@@ -159,7 +159,8 @@ namespace Data {
 					Year_1617= drow["Year_1617"].ToString();
 				}
 			}
-			dst.Dispose();
+			if (dst != null )
+				dst.Dispose();
 			
 		}
 		/// <summary>
@@ -343,88 +344,67 @@ namespace Data {
 				str=sstr;
 				i=i+1;
 			}
+			query = "";
+			db.DbParameters.Clear();
 			for(k=0;k<fldary.Length;k++)
 			{
 				if(fldary[k].Equals("ReceiveNo"))
-                    query = query + fldary[k] + " = @ReceiveNo,";
+                    { query = query + fldary[k] + " = @ReceiveNo,"; db.DbParameters.Add("@ReceiveNo", ReceiveNo); }
 				if(fldary[k].Equals("DateofReturn"))
-                    query = query + fldary[k] + " = @DateofReturn,";
+                    { query = query + fldary[k] + " = @DateofReturn,"; db.DbParameters.Add("@DateofReturn", DateofReturn); }
 				if(fldary[k].Equals("PaddyMotaW"))
-                    query = query + fldary[k] + " = @PaddyMotaW,";
+                    { query = query + fldary[k] + " = @PaddyMotaW,"; db.DbParameters.Add("@PaddyMotaW", PaddyMotaW); }
 				if(fldary[k].Equals("PaddyPatlaW"))
-                    query = query + fldary[k] + " = @PaddyPatlaW,";
+                    { query = query + fldary[k] + " = @PaddyPatlaW,"; db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW); }
 				if(fldary[k].Equals("PaddySarnaW"))
-                    query = query + fldary[k] + " = @PaddySarnaW,";
+                    { query = query + fldary[k] + " = @PaddySarnaW,"; db.DbParameters.Add("@PaddySarnaW", PaddySarnaW); }
 				if(fldary[k].Equals("BagsMota"))
-                    query = query + fldary[k] + " = @BagsMota,";
+                    { query = query + fldary[k] + " = @BagsMota,"; db.DbParameters.Add("@BagsMota", BagsMota); }
 				if(fldary[k].Equals("BagsPatla"))
-                    query = query + fldary[k] + " = @BagsPatla,";
+                    { query = query + fldary[k] + " = @BagsPatla,"; db.DbParameters.Add("@BagsPatla", BagsPatla); }
 				if(fldary[k].Equals("BagsSarna"))
-                    query = query + fldary[k] + " = @BagsSarna,";
+                    { query = query + fldary[k] + " = @BagsSarna,"; db.DbParameters.Add("@BagsSarna", BagsSarna); }
 				if(fldary[k].Equals("HDPEBags"))
-                    query = query + fldary[k] + " = @HDPEBags,";
+                    { query = query + fldary[k] + " = @HDPEBags,"; db.DbParameters.Add("@HDPEBags", HDPEBags); }
 				if(fldary[k].Equals("JuteBags"))
-                    query = query + fldary[k] + " = @JuteBags,";
+                    { query = query + fldary[k] + " = @JuteBags,"; db.DbParameters.Add("@JuteBags", JuteBags); }
 				if(fldary[k].Equals("JuteBagsOld"))
-                    query = query + fldary[k] + " = @JuteBagsOld,";
+                    { query = query + fldary[k] + " = @JuteBagsOld,"; db.DbParameters.Add("@JuteBagsOld", JuteBagsOld); }
 				if(fldary[k].Equals("PDSBags"))
-                    query = query + fldary[k] + " = @PDSBags,";
+                    { query = query + fldary[k] + " = @PDSBags,"; db.DbParameters.Add("@PDSBags", PDSBags); }
 				if(fldary[k].Equals("DateTimeStamp"))
-                    query = query + fldary[k] + " = @DateTimeStamp,";
+                    { query = query + fldary[k] + " = @DateTimeStamp,"; db.DbParameters.Add("@DateTimeStamp", DateTimeStamp); }
 				if(fldary[k].Equals("Operation"))
-                    query = query + fldary[k] + " = @Operation,";
+                    { query = query + fldary[k] + " = @Operation,"; db.DbParameters.Add("@Operation", Operation); }
 				if(fldary[k].Equals("PC_ID"))
-                    query = query + fldary[k] + " = @PC_ID,";
+                    { query = query + fldary[k] + " = @PC_ID,"; db.DbParameters.Add("@PC_ID", PC_ID); }
 				if(fldary[k].Equals("sangrahankendraid"))
-                    query = query + fldary[k] + " = @sangrahankendraid,";
+                    { query = query + fldary[k] + " = @sangrahankendraid,"; db.DbParameters.Add("@sangrahankendraid", sangrahankendraid); }
 				if(fldary[k].Equals("Locked"))
-                    query = query + fldary[k] + " = @Locked,";
+                    { query = query + fldary[k] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
 				if(fldary[k].Equals("DM_ID"))
-                    query = query + fldary[k] + " = @DM_ID,";
+                    { query = query + fldary[k] + " = @DM_ID,"; db.DbParameters.Add("@DM_ID", DM_ID); }
 				if(fldary[k].Equals("statusofquality"))
-                    query = query + fldary[k] + " = @statusofquality,";
+                    { query = query + fldary[k] + " = @statusofquality,"; db.DbParameters.Add("@statusofquality", statusofquality); }
 				if(fldary[k].Equals("DONumber"))
-                    query = query + fldary[k] + " = @DONumber,";
+                    { query = query + fldary[k] + " = @DONumber,"; db.DbParameters.Add("@DONumber", DONumber); }
 				if(fldary[k].Equals("Year_1213"))
-                    query = query + fldary[k] + " = @Year_1213,";
+                    { query = query + fldary[k] + " = @Year_1213,"; db.DbParameters.Add("@Year_1213", Year_1213); }
 				if(fldary[k].Equals("Year_1314"))
-                    query = query + fldary[k] + " = @Year_1314,";
+                    { query = query + fldary[k] + " = @Year_1314,"; db.DbParameters.Add("@Year_1314", Year_1314); }
 				if(fldary[k].Equals("Year_1415"))
-                    query = query + fldary[k] + " = @Year_1415,";
+                    { query = query + fldary[k] + " = @Year_1415,"; db.DbParameters.Add("@Year_1415", Year_1415); }
 				if(fldary[k].Equals("Year_1516"))
-                    query = query + fldary[k] + " = @Year_1516,";
+                    { query = query + fldary[k] + " = @Year_1516,"; db.DbParameters.Add("@Year_1516", Year_1516); }
 				if(fldary[k].Equals("Year_1617"))
-                    query = query + fldary[k] + " = @Year_1617,";
+                    { query = query + fldary[k] + " = @Year_1617,"; db.DbParameters.Add("@Year_1617", Year_1617); }
 			}
+			if (query.Length == 0)
+				return 0;
 			query=query.Substring(0,query.Length-1);
 			string sql="update ReceivedBySKReturn set "+query+" where ReceiveNo =@ReceiveNo";
 			//Primary key
-			db.DbParameters.Clear();
 			db.DbParameters.Add("@ReceiveNo",ReceiveNo);
-			db.DbParameters.Add("@DateofReturn",DateofReturn);
-			db.DbParameters.Add("@PaddyMotaW",PaddyMotaW);
-			db.DbParameters.Add("@PaddyPatlaW",PaddyPatlaW);
-			db.DbParameters.Add("@PaddySarnaW",PaddySarnaW);
-			db.DbParameters.Add("@BagsMota",BagsMota);
-			db.DbParameters.Add("@BagsPatla",BagsPatla);
-			db.DbParameters.Add("@BagsSarna",BagsSarna);
-			db.DbParameters.Add("@HDPEBags",HDPEBags);
-			db.DbParameters.Add("@JuteBags",JuteBags);
-			db.DbParameters.Add("@JuteBagsOld",JuteBagsOld);
-			db.DbParameters.Add("@PDSBags",PDSBags);
-			db.DbParameters.Add("@DateTimeStamp",DateTimeStamp);
-			db.DbParameters.Add("@Operation",Operation);
-			db.DbParameters.Add("@PC_ID",PC_ID);
-			db.DbParameters.Add("@sangrahankendraid",sangrahankendraid);
-			db.DbParameters.Add("@Locked",Locked);
-			db.DbParameters.Add("@DM_ID",DM_ID);
-			db.DbParameters.Add("@statusofquality",statusofquality);
-			db.DbParameters.Add("@DONumber",DONumber);
-			db.DbParameters.Add("@Year_1213",Year_1213);
-			db.DbParameters.Add("@Year_1314",Year_1314);
-			db.DbParameters.Add("@Year_1415",Year_1415);
-			db.DbParameters.Add("@Year_1516",Year_1516);
-			db.DbParameters.Add("@Year_1617",Year_1617);
 			db.Query = sql;
 			return db.ExecuteNonQuery();
 			
