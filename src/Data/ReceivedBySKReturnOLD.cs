@@ -124,7 +124,7 @@ namespace Data
                     DONumber = Row["DONumber"].ToString();
                 }
             }
-            TableData.Dispose();
+            if (TableData != null) TableData.Dispose();
         }
 
         public DataSet select(string where)
@@ -261,50 +261,35 @@ namespace Data
                 temp = word;
                 m++;
             }
+            query = "";
+            db.DbParameters.Clear();
             for (int k2 = 0; k2 < returns.Length; k2++)
             {
-                if (returns[k2].Equals("ReceiveNo")) { query = query + returns[k2] + " = @ReceiveNo,"; }
-                if (returns[k2].Equals("DateofReturn")) { query = query + returns[k2] + " = @DateofReturn,"; }
-                if (returns[k2].Equals("PaddyMotaW")) { query = query + returns[k2] + " = @PaddyMotaW,"; }
-                if (returns[k2].Equals("PaddyPatlaW")) { query = query + returns[k2] + " = @PaddyPatlaW,"; }
-                if (returns[k2].Equals("PaddySarnaW")) { query = query + returns[k2] + " = @PaddySarnaW,"; }
-                if (returns[k2].Equals("BagsMota")) { query = query + returns[k2] + " = @BagsMota,"; }
-                if (returns[k2].Equals("BagsPatla")) { query = query + returns[k2] + " = @BagsPatla,"; }
-                if (returns[k2].Equals("BagsSarna")) { query = query + returns[k2] + " = @BagsSarna,"; }
-                if (returns[k2].Equals("HDPEBags")) { query = query + returns[k2] + " = @HDPEBags,"; }
-                if (returns[k2].Equals("JuteBags")) { query = query + returns[k2] + " = @JuteBags,"; }
-                if (returns[k2].Equals("JuteBagsOld")) { query = query + returns[k2] + " = @JuteBagsOld,"; }
-                if (returns[k2].Equals("PDSBags")) { query = query + returns[k2] + " = @PDSBags,"; }
-                if (returns[k2].Equals("DateTimeStamp")) { query = query + returns[k2] + " = @DateTimeStamp,"; }
-                if (returns[k2].Equals("Operation")) { query = query + returns[k2] + " = @Operation,"; }
-                if (returns[k2].Equals("PC_ID")) { query = query + returns[k2] + " = @PC_ID,"; }
-                if (returns[k2].Equals("sangrahankendraid")) { query = query + returns[k2] + " = @sangrahankendraid,"; }
-                if (returns[k2].Equals("Locked")) { query = query + returns[k2] + " = @Locked,"; }
-                if (returns[k2].Equals("DM_ID")) { query = query + returns[k2] + " = @DM_ID,"; }
-                if (returns[k2].Equals("statusofquality")) { query = query + returns[k2] + " = @statusofquality,"; }
+                if (returns[k2].Equals("ReceiveNo")) { query = query + returns[k2] + " = @ReceiveNo,"; db.DbParameters.Add("@ReceiveNo", ReceiveNo); }
+                if (returns[k2].Equals("DateofReturn")) { query = query + returns[k2] + " = @DateofReturn,"; db.DbParameters.Add("@DateofReturn", DateofReturn); }
+                if (returns[k2].Equals("PaddyMotaW")) { query = query + returns[k2] + " = @PaddyMotaW,"; db.DbParameters.Add("@PaddyMotaW", PaddyMotaW); }
+                if (returns[k2].Equals("PaddyPatlaW")) { query = query + returns[k2] + " = @PaddyPatlaW,"; db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW); }
+                if (returns[k2].Equals("PaddySarnaW")) { query = query + returns[k2] + " = @PaddySarnaW,"; db.DbParameters.Add("@PaddySarnaW", PaddySarnaW); }
+                if (returns[k2].Equals("BagsMota")) { query = query + returns[k2] + " = @BagsMota,"; db.DbParameters.Add("@BagsMota", BagsMota); }
+                if (returns[k2].Equals("BagsPatla")) { query = query + returns[k2] + " = @BagsPatla,"; db.DbParameters.Add("@BagsPatla", BagsPatla); }
+                if (returns[k2].Equals("BagsSarna")) { query = query + returns[k2] + " = @BagsSarna,"; db.DbParameters.Add("@BagsSarna", BagsSarna); }
+                if (returns[k2].Equals("HDPEBags")) { query = query + returns[k2] + " = @HDPEBags,"; db.DbParameters.Add("@HDPEBags", HDPEBags); }
+                if (returns[k2].Equals("JuteBags")) { query = query + returns[k2] + " = @JuteBags,"; db.DbParameters.Add("@JuteBags", JuteBags); }
+                if (returns[k2].Equals("JuteBagsOld")) { query = query + returns[k2] + " = @JuteBagsOld,"; db.DbParameters.Add("@JuteBagsOld", JuteBagsOld); }
+                if (returns[k2].Equals("PDSBags")) { query = query + returns[k2] + " = @PDSBags,"; db.DbParameters.Add("@PDSBags", PDSBags); }
+                if (returns[k2].Equals("DateTimeStamp")) { query = query + returns[k2] + " = @DateTimeStamp,"; db.DbParameters.Add("@DateTimeStamp", DateTimeStamp); }
+                if (returns[k2].Equals("Operation")) { query = query + returns[k2] + " = @Operation,"; db.DbParameters.Add("@Operation", Operation); }
+                if (returns[k2].Equals("PC_ID")) { query = query + returns[k2] + " = @PC_ID,"; db.DbParameters.Add("@PC_ID", PC_ID); }
+                if (returns[k2].Equals("sangrahankendraid")) { query = query + returns[k2] + " = @sangrahankendraid,"; db.DbParameters.Add("@sangrahankendraid", sangrahankendraid); }
+                if (returns[k2].Equals("Locked")) { query = query + returns[k2] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
+                if (returns[k2].Equals("DM_ID")) { query = query + returns[k2] + " = @DM_ID,"; db.DbParameters.Add("@DM_ID", DM_ID); }
+                if (returns[k2].Equals("statusofquality")) { query = query + returns[k2] + " = @statusofquality,"; db.DbParameters.Add("@statusofquality", statusofquality); }
+                if (returns[k2].Equals("DONumber")) { query = query + returns[k2] + " = @DONumber,"; db.DbParameters.Add("@DONumber", DONumber); }
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             string Query = "update ReceivedBySKReturn set " + query + " where ReceiveNo =@ReceiveNo";
-            db.DbParameters.Clear();
             db.DbParameters.Add("@ReceiveNo", ReceiveNo);
-            db.DbParameters.Add("@DateofReturn", DateofReturn);
-            db.DbParameters.Add("@PaddyMotaW", PaddyMotaW);
-            db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW);
-            db.DbParameters.Add("@PaddySarnaW", PaddySarnaW);
-            db.DbParameters.Add("@BagsMota", BagsMota);
-            db.DbParameters.Add("@BagsPatla", BagsPatla);
-            db.DbParameters.Add("@BagsSarna", BagsSarna);
-            db.DbParameters.Add("@HDPEBags", HDPEBags);
-            db.DbParameters.Add("@JuteBags", JuteBags);
-            db.DbParameters.Add("@JuteBagsOld", JuteBagsOld);
-            db.DbParameters.Add("@PDSBags", PDSBags);
-            db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
-            db.DbParameters.Add("@Operation", Operation);
-            db.DbParameters.Add("@PC_ID", PC_ID);
-            db.DbParameters.Add("@sangrahankendraid", sangrahankendraid);
-            db.DbParameters.Add("@Locked", Locked);
-            db.DbParameters.Add("@DM_ID", DM_ID);
-            db.DbParameters.Add("@statusofquality", statusofquality);
             db.Query = Query;
             return db.ExecuteNonQuery();
         }
