@@ -46,7 +46,8 @@ namespace Data
                     SangraKendraID = dr["SangraKendraID"].ToString();
                 }
             }
-            dsn.Dispose();
+            if (dsn != null)
+                dsn.Dispose();
         }
 
         public DataSet select(string where)
@@ -156,19 +157,16 @@ namespace Data
 			int i;
          	for(i=0;i<sfstr.Length;i++)
 			{
-          	 if (sfstr[i].Equals("SangraKndraCode"))query=query+sfstr[i]+" = @SangraKndraCode,";
-          	 if (sfstr[i].Equals("SangraKndrName"))query=query+sfstr[i]+" = @SangraKndrName,";
-          	 if (sfstr[i].Equals("District_ID"))query=query+sfstr[i]+" = @District_ID,";
-          	 if (sfstr[i].Equals("Block_ID"))query=query+sfstr[i]+" = @Block_ID,";
-          	 if (sfstr[i].Equals("SangraKendraID"))query=query+sfstr[i]+" = @SangraKendraID,";
+          	 if (sfstr[i].Equals("SangraKndraCode")){ query=query+sfstr[i]+" = @SangraKndraCode,"; db.DbParameters.Add("@SangraKndraCode", SangraKndraCode); }
+          	 if (sfstr[i].Equals("SangraKndrName")){ query=query+sfstr[i]+" = @SangraKndrName,"; db.DbParameters.Add("@SangraKndrName", SangraKndrName); }
+          	 if (sfstr[i].Equals("District_ID")){ query=query+sfstr[i]+" = @District_ID,"; db.DbParameters.Add("@District_ID", District_ID); }
+          	 if (sfstr[i].Equals("Block_ID")){ query=query+sfstr[i]+" = @Block_ID,"; db.DbParameters.Add("@Block_ID", Block_ID); }
+          	 if (sfstr[i].Equals("SangraKendraID")){ query=query+sfstr[i]+" = @SangraKendraID,"; db.DbParameters.Add("@SangraKendraID", SangraKendraID); }
 			}
+				if (query.Length == 0) return 0;
 				query=query.Substring(0,query.Length - 1);
 				string sq="update SangrahanKendra set "+query+" where SangraKndraCode =@SangraKndraCode";
 				db.DbParameters.Add("@SangraKndraCode", SangraKndraCode);
-				db.DbParameters.Add("@SangraKndrName", SangraKndrName);
-				db.DbParameters.Add("@District_ID", District_ID);
-				db.DbParameters.Add("@Block_ID", Block_ID);
-				db.DbParameters.Add("@SangraKendraID", SangraKendraID);
 				db.Query=sq;
             return db.ExecuteNonQuery();
         }
