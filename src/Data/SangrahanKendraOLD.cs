@@ -46,7 +46,8 @@ namespace Data
 					SangraKendraID = row1["SangraKendraID"].ToString();
 				}
 			}
-			ds.Dispose();
+			if (ds != null)
+				ds.Dispose();
 		}
 
         public System.Data.DataSet selectAny(string selectstatement)
@@ -156,6 +157,7 @@ namespace Data
 
 			//loop to construct the query for updating which contains parameters 
 			//for matching associated with field values
+			query = "";
 			for (i = 0; i < fieldName.Length; i++)
 			{
 				if (fieldName[i].Equals("SangraKndraCode"))
@@ -169,14 +171,23 @@ namespace Data
 				if (fieldName[i].Equals("SangraKendraID"))
 					query = query + fieldName[i] + " = ?,";
 			}
+			if (query.Length == 0) return 0;
 			query = query.Substring(0, query.Length - 1);
 			string sQl = "update SangrahanKendra set " + query + " where SangraKndraCode = ?";
 			db.DbParameters.Clear();
-			db.DbParameters.Add("@SangraKndraCode", SangraKndraCode);
-			db.DbParameters.Add("@SangraKndrName", SangraKndrName);
-			db.DbParameters.Add("@District_ID", District_ID);
-			db.DbParameters.Add("@Block_ID", Block_ID);
-			db.DbParameters.Add("@SangraKendraID", SangraKendraID);
+			for (i = 0; i < fieldName.Length; i++)
+			{
+				if (fieldName[i].Equals("SangraKndraCode"))
+					db.DbParameters.Add("@SangraKndraCode", SangraKndraCode);
+				if (fieldName[i].Equals("SangraKndrName"))
+					db.DbParameters.Add("@SangraKndrName", SangraKndrName);
+				if (fieldName[i].Equals("District_ID"))
+					db.DbParameters.Add("@District_ID", District_ID);
+				if (fieldName[i].Equals("Block_ID"))
+					db.DbParameters.Add("@Block_ID", Block_ID);
+				if (fieldName[i].Equals("SangraKendraID"))
+					db.DbParameters.Add("@SangraKendraID", SangraKendraID);
+			}
 			db.DbParameters.Add("@SangraKndraCode", SangraKndraCode);
 			db.Query = sQl;
 			return db.ExecuteNonQuery();
