@@ -52,7 +52,7 @@ namespace Data
 					vulocation = dr["vulocation"].ToString();
 				}
 			}
-			ds.Dispose();
+			if (ds != null) ds.Dispose();
 		}
 		public DataSet selectAny(string selectstatement)
 		{
@@ -178,20 +178,34 @@ namespace Data
 				if(fields[i].Equals("vulocation"))
 					query = query + fields[i] + " = ?,";
 			}
+			if (query.Length == 0) return 0;
 			query = query.Substring(0,query.Length-1);
 			string sql = "update Soc_DetailsTable set " + query;
 			sql+= " where vulocation = ?";
 			db.DbParameters.Clear();
-			db.DbParameters.Add("@Society_Id",Society_Id);
-			db.DbParameters.Add("@District_Id",District_Id);
-			db.DbParameters.Add("@Block_Id",Block_Id);
-			db.DbParameters.Add("@Panchayat_Id",Panchayat_Id);
-			db.DbParameters.Add("@vlocation",vlocation);
-			db.DbParameters.Add("@GraminShari",GraminShari);
-			db.DbParameters.Add("@NNN_Id",NNN_Id);
-			db.DbParameters.Add("@Ward_Id",Ward_Id);
-			db.DbParameters.Add("@vlocationname",vlocationname);
-			db.DbParameters.Add("@vulocation",vulocation);
+			for(int i=0;i<fields.Length;i++)
+			{
+				if(fields[i].Equals("Society_Id"))
+					db.DbParameters.Add("@Society_Id",Society_Id);
+				if(fields[i].Equals("District_Id"))
+					db.DbParameters.Add("@District_Id",District_Id);
+				if(fields[i].Equals("Block_Id"))
+					db.DbParameters.Add("@Block_Id",Block_Id);
+				if(fields[i].Equals("Panchayat_Id"))
+					db.DbParameters.Add("@Panchayat_Id",Panchayat_Id);
+				if(fields[i].Equals("vlocation"))
+					db.DbParameters.Add("@vlocation",vlocation);
+				if(fields[i].Equals("GraminShari"))
+					db.DbParameters.Add("@GraminShari",GraminShari);
+				if(fields[i].Equals("NNN_Id"))
+					db.DbParameters.Add("@NNN_Id",NNN_Id);
+				if(fields[i].Equals("Ward_Id"))
+					db.DbParameters.Add("@Ward_Id",Ward_Id);
+				if(fields[i].Equals("vlocationname"))
+					db.DbParameters.Add("@vlocationname",vlocationname);
+				if(fields[i].Equals("vulocation"))
+					db.DbParameters.Add("@vulocation",vulocation);
+			}
 			db.DbParameters.Add("@vulocation",vulocation);
 			db.Query = sql;
 			return db.ExecuteNonQuery();
