@@ -197,6 +197,7 @@ namespace Data
                 str = str1;
                 i1++;
             }
+            query = "";
             for (int i = 0; i < arr.Length; i++)
             {
                 if (arr[i].Equals("Society_Id"))
@@ -224,23 +225,39 @@ namespace Data
                 if (arr[i].Equals("ID"))
                    query = query + arr[i] + " = ?,";
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             
             String strupdate = "update Society set " + query + " where Society_Id = ?";
             db.DbParameters.Clear();
             
-            db.DbParameters.Add("@Society_Id",Society_Id);
-            db.DbParameters.Add("@Society_Name",Society_Name);
-            db.DbParameters.Add("@District_Id",District_Id);
-            db.DbParameters.Add("@SangrahanKendraCode",SangrahanKendraCode);
-            db.DbParameters.Add("@BankCode",BankCode);
-            db.DbParameters.Add("@AccNo",AccNo);
-            db.DbParameters.Add("@BranchName",BranchName);
-            db.DbParameters.Add("@Address",Address);
-            db.DbParameters.Add("@Capacity",Capacity);
-            db.DbParameters.Add("@Telephone",Telephone);
-            db.DbParameters.Add("@Incharge",Incharge);
-            db.DbParameters.Add("@ID",ID);
+            for (int i = 0; i < arr.Length; i++)
+            {
+                if (arr[i].Equals("Society_Id"))
+                    db.DbParameters.Add("@Society_Id",Society_Id);
+                if (arr[i].Equals("Society_Name"))
+                    db.DbParameters.Add("@Society_Name",Society_Name);
+                if (arr[i].Equals("District_Id"))
+                    db.DbParameters.Add("@District_Id",District_Id);
+                if (arr[i].Equals("SangrahanKendraCode"))
+                    db.DbParameters.Add("@SangrahanKendraCode",SangrahanKendraCode);
+                if (arr[i].Equals("BankCode"))
+                    db.DbParameters.Add("@BankCode",BankCode);
+                if (arr[i].Equals("AccNo"))
+                    db.DbParameters.Add("@AccNo",AccNo);
+                if (arr[i].Equals("BranchName"))
+                    db.DbParameters.Add("@BranchName",BranchName);
+                if (arr[i].Equals("Address"))
+                    db.DbParameters.Add("@Address",Address);
+                if (arr[i].Equals("Capacity"))
+                    db.DbParameters.Add("@Capacity",Capacity);
+                if (arr[i].Equals("Telephone"))
+                    db.DbParameters.Add("@Telephone",Telephone);
+                if (arr[i].Equals("Incharge"))
+                    db.DbParameters.Add("@Incharge",Incharge);
+                if (arr[i].Equals("ID"))
+                    db.DbParameters.Add("@ID",ID);
+            }
             db.DbParameters.Add("@Society_Id",Society_Id);
             db.Query = strupdate;
           
