@@ -56,7 +56,8 @@ namespace Data
 					ID = row["ID"].ToString();
 				}
 			}
-			ndsTemp.Dispose();
+			if (ndsTemp != null)
+				ndsTemp.Dispose();
 		}
 		
 		//Select Statement is based on parameter
@@ -168,6 +169,7 @@ namespace Data
 				s1 = s2;
 			}
 			
+			query = "";
 			for(int i=0;i<Fields1.Length;i++)
 			{
 				
@@ -194,19 +196,33 @@ namespace Data
 					query = query + Fields1[i] + " = ?,";
 				
 			}
+			if (query.Length == 0) return 0;
 			query = query.Substring(0,query.Length-1);
 			string strSQLQuery = "update SocietyNew1 set " + query + " where SocietyCode = ?";
 			db.DbParameters.Clear();
-				db.DbParameters.Add("@SocietyCode", SocietyCode);
-				db.DbParameters.Add("@SocietyName", SocietyName);
-				db.DbParameters.Add("@SangrahanKendraCode", SangrahanKendraCode);
-				db.DbParameters.Add("@BankCode", BankCode);
-				db.DbParameters.Add("@Address", Address);
-				db.DbParameters.Add("@VillageCode", VillageCode);
-				db.DbParameters.Add("@DistrictCode", DistrictCode);
-				db.DbParameters.Add("@Capacity", Capacity);
-				db.DbParameters.Add("@Incharge", Incharge);
-				db.DbParameters.Add("@ID", ID);
+				for(int i=0;i<Fields1.Length;i++)
+				{
+					if(Fields1[i].Equals("SocietyCode"))
+						db.DbParameters.Add("@SocietyCode", SocietyCode);
+					if(Fields1[i].Equals("SocietyName"))
+						db.DbParameters.Add("@SocietyName", SocietyName);
+					if(Fields1[i].Equals("SangrahanKendraCode"))
+						db.DbParameters.Add("@SangrahanKendraCode", SangrahanKendraCode);
+					if(Fields1[i].Equals("BankCode"))
+						db.DbParameters.Add("@BankCode", BankCode);
+					if(Fields1[i].Equals("Address"))
+						db.DbParameters.Add("@Address", Address);
+					if(Fields1[i].Equals("VillageCode"))
+						db.DbParameters.Add("@VillageCode", VillageCode);
+					if(Fields1[i].Equals("DistrictCode"))
+						db.DbParameters.Add("@DistrictCode", DistrictCode);
+					if(Fields1[i].Equals("Capacity"))
+						db.DbParameters.Add("@Capacity", Capacity);
+					if(Fields1[i].Equals("Incharge"))
+						db.DbParameters.Add("@Incharge", Incharge);
+					if(Fields1[i].Equals("ID"))
+						db.DbParameters.Add("@ID", ID);
+				}
 				db.DbParameters.Add("@SocietyCode", SocietyCode);
 			
 			
