@@ -57,7 +57,7 @@ public SourceFarmerLoan(DataAccess.Common cCommon)
 			InternetUpload= dr["InternetUpload"].ToString();
 		    }
 	   }
-	   dsn.Dispose();
+	   if(dsn!=null) dsn.Dispose();
    }
 
   	public DataSet select(string where)
@@ -176,33 +176,23 @@ public SourceFarmerLoan(DataAccess.Common cCommon)
 	int i;
  	for(i=0;i<sfstr.Length;i++)
 	{
-  	 if (sfstr[i].Equals("ReceiveNo"))query=query+sfstr[i]+" = @ReceiveNo,";
-  	 if (sfstr[i].Equals("FarmerCode"))query=query+sfstr[i]+" = @FarmerCode,";
-  	 if (sfstr[i].Equals("LoanSociety"))query=query+sfstr[i]+" = @LoanSociety,";
-  	 if (sfstr[i].Equals("LoanJilaSahakariBank"))query=query+sfstr[i]+" = @LoanJilaSahakariBank,";
-  	 if (sfstr[i].Equals("User_ID"))query=query+sfstr[i]+" = @User_ID,";
-  	 if (sfstr[i].Equals("DateTimeStamp"))query=query+sfstr[i]+" = @DateTimeStamp,";
-  	 if (sfstr[i].Equals("Operation"))query=query+sfstr[i]+" = @Operation,";
-  	 if (sfstr[i].Equals("SocietyCode"))query=query+sfstr[i]+" = @SocietyCode,";
-  	 if (sfstr[i].Equals("Locked"))query=query+sfstr[i]+" = @Locked,";
-  	 if (sfstr[i].Equals("District_ID"))query=query+sfstr[i]+" = @District_ID,";
-  	 if (sfstr[i].Equals("Transferred"))query=query+sfstr[i]+" = @Transferred,";
-  	 if (sfstr[i].Equals("InternetUpload"))query=query+sfstr[i]+" = @InternetUpload,";
+  	 if (sfstr[i].Equals("ReceiveNo")){ query=query+sfstr[i]+" = @ReceiveNo,"; db.DbParameters.Add("@ReceiveNo", ReceiveNo); }
+  	 if (sfstr[i].Equals("FarmerCode")){ query=query+sfstr[i]+" = @FarmerCode,"; db.DbParameters.Add("@FarmerCode", FarmerCode); }
+  	 if (sfstr[i].Equals("LoanSociety")){ query=query+sfstr[i]+" = @LoanSociety,"; db.DbParameters.Add("@LoanSociety", LoanSociety); }
+  	 if (sfstr[i].Equals("LoanJilaSahakariBank")){ query=query+sfstr[i]+" = @LoanJilaSahakariBank,"; db.DbParameters.Add("@LoanJilaSahakariBank", LoanJilaSahakariBank); }
+  	 if (sfstr[i].Equals("User_ID")){ query=query+sfstr[i]+" = @User_ID,"; db.DbParameters.Add("@User_ID", User_ID); }
+  	 if (sfstr[i].Equals("DateTimeStamp")){ query=query+sfstr[i]+" = @DateTimeStamp,"; db.DbParameters.Add("@DateTimeStamp", DateTimeStamp); }
+  	 if (sfstr[i].Equals("Operation")){ query=query+sfstr[i]+" = @Operation,"; db.DbParameters.Add("@Operation", Operation); }
+  	 if (sfstr[i].Equals("SocietyCode")){ query=query+sfstr[i]+" = @SocietyCode,"; db.DbParameters.Add("@SocietyCode", SocietyCode); }
+  	 if (sfstr[i].Equals("Locked")){ query=query+sfstr[i]+" = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
+  	 if (sfstr[i].Equals("District_ID")){ query=query+sfstr[i]+" = @District_ID,"; db.DbParameters.Add("@District_ID", District_ID); }
+  	 if (sfstr[i].Equals("Transferred")){ query=query+sfstr[i]+" = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
+  	 if (sfstr[i].Equals("InternetUpload")){ query=query+sfstr[i]+" = @InternetUpload,"; db.DbParameters.Add("@InternetUpload", InternetUpload); }
 	}
+		if (query.Length == 0) return 0;
 		query=query.Substring(0,query.Length - 1);
 		string sq="update SourceFarmerLoan set "+query+" where ReceiveNo =@ReceiveNo";
-		db.DbParameters.Add("@ReceiveNo",ReceiveNo);
-		db.DbParameters.Add("@FarmerCode",FarmerCode);
-		db.DbParameters.Add("@LoanSociety",LoanSociety);
-		db.DbParameters.Add("@LoanJilaSahakariBank",LoanJilaSahakariBank);
-		db.DbParameters.Add("@User_ID",User_ID);
-		db.DbParameters.Add("@DateTimeStamp",DateTimeStamp);
-		db.DbParameters.Add("@Operation",Operation);
-		db.DbParameters.Add("@SocietyCode",SocietyCode);
-		db.DbParameters.Add("@Locked",Locked);
-		db.DbParameters.Add("@District_ID",District_ID);
-		db.DbParameters.Add("@Transferred",Transferred);
-		db.DbParameters.Add("@InternetUpload",InternetUpload);
+		db.DbParameters.Add("@ReceiveNo", ReceiveNo);
 		db.Query=sq;
 	    return db.ExecuteNonQuery(); 
  }
