@@ -233,7 +233,7 @@ public int updateOnly(string Cols)
 				leftlen=leftlen-remcnt-1;
 				Cols=tempcols;			
 			}
-			Cols=ss;
+			Cols=ss+",";
 			leftlen=Cols.Length;
 			Colname=new string[strcnt];			
 			while (!(leftlen==0))	
@@ -249,48 +249,33 @@ public int updateOnly(string Cols)
 				colcnt=colcnt+1;
 			}
 			int xx=0;
+			this.query="";
+db.DbParameters.Clear();
 			for(xx=0;xx<Colname.Length;xx++)
 			{
 				
-				if(Colname[xx].Equals("ToulPatrakNo")==true)this.query = this.query + Colname[xx] + " = @ToulPatrakNo,";
-				if(Colname[xx].Equals("ToulPatrakDate")==true)this.query = this.query + Colname[xx] + " = @ToulPatrakDate,";
-				if(Colname[xx].Equals("IssueNo")==true)this.query = this.query + Colname[xx] + " = @IssueNo,";
-				if(Colname[xx].Equals("P_MotaW")==true)this.query = this.query + Colname[xx] + " = @P_MotaW,";
-				if(Colname[xx].Equals("P_MotaB")==true)this.query = this.query + Colname[xx] + " = @P_MotaB,";
-				if(Colname[xx].Equals("P_PatlaW")==true)this.query = this.query + Colname[xx] + " = @P_PatlaW,";
-				if(Colname[xx].Equals("P_PatlaB")==true)this.query = this.query + Colname[xx] + " = @P_PatlaB,";
-				if(Colname[xx].Equals("P_SarnaW")==true)this.query = this.query + Colname[xx] + " = @P_SarnaW,";
-				if(Colname[xx].Equals("P_SarnaB")==true)this.query = this.query + Colname[xx] + " = @P_SarnaB,";
-				if(Colname[xx].Equals("WhereToIssue")==true)this.query = this.query + Colname[xx] + " = @WhereToIssue,";
-				if(Colname[xx].Equals("KendraCode")==true)this.query = this.query + Colname[xx] + " = @KendraCode,";
-				if(Colname[xx].Equals("District_ID")==true)this.query = this.query + Colname[xx] + " = @District_ID,";
-				if(Colname[xx].Equals("Society_Code")==true)this.query = this.query + Colname[xx] + " = @Society_Code,";
-				if(Colname[xx].Equals("UserID")==true)this.query = this.query + Colname[xx] + " = @UserID,";
-				if(Colname[xx].Equals("DateTimeStamp")==true)this.query = this.query + Colname[xx] + " = @DateTimeStamp,";
-				if(Colname[xx].Equals("Operation")==true)this.query = this.query + Colname[xx] + " = @Operation,";
-				if(Colname[xx].Equals("Transferred")==true)this.query = this.query + Colname[xx] + " = @Transferred,";
+				if(Colname[xx].Equals("ToulPatrakNo")==true){this.query = this.query + Colname[xx] + " = @ToulPatrakNo,"; db.DbParameters.Add("@ToulPatrakNo",ToulPatrakNo);}
+				if(Colname[xx].Equals("ToulPatrakDate")==true){this.query = this.query + Colname[xx] + " = @ToulPatrakDate,"; db.DbParameters.Add("@ToulPatrakDate",ToulPatrakDate);}
+				if(Colname[xx].Equals("IssueNo")==true){this.query = this.query + Colname[xx] + " = @IssueNo,"; db.DbParameters.Add("@IssueNo",IssueNo);}
+				if(Colname[xx].Equals("P_MotaW")==true){this.query = this.query + Colname[xx] + " = @P_MotaW,"; db.DbParameters.Add("@P_MotaW",P_MotaW);}
+				if(Colname[xx].Equals("P_MotaB")==true){this.query = this.query + Colname[xx] + " = @P_MotaB,"; db.DbParameters.Add("@P_MotaB",P_MotaB);}
+				if(Colname[xx].Equals("P_PatlaW")==true){this.query = this.query + Colname[xx] + " = @P_PatlaW,"; db.DbParameters.Add("@P_PatlaW",P_PatlaW);}
+				if(Colname[xx].Equals("P_PatlaB")==true){this.query = this.query + Colname[xx] + " = @P_PatlaB,"; db.DbParameters.Add("@P_PatlaB",P_PatlaB);}
+				if(Colname[xx].Equals("P_SarnaW")==true){this.query = this.query + Colname[xx] + " = @P_SarnaW,"; db.DbParameters.Add("@P_SarnaW",P_SarnaW);}
+				if(Colname[xx].Equals("P_SarnaB")==true){this.query = this.query + Colname[xx] + " = @P_SarnaB,"; db.DbParameters.Add("@P_SarnaB",P_SarnaB);}
+				if(Colname[xx].Equals("WhereToIssue")==true){this.query = this.query + Colname[xx] + " = @WhereToIssue,"; db.DbParameters.Add("@WhereToIssue",WhereToIssue);}
+				if(Colname[xx].Equals("KendraCode")==true){this.query = this.query + Colname[xx] + " = @KendraCode,"; db.DbParameters.Add("@KendraCode",KendraCode);}
+				if(Colname[xx].Equals("District_ID")==true){this.query = this.query + Colname[xx] + " = @District_ID,"; db.DbParameters.Add("@District_ID",District_ID);}
+				if(Colname[xx].Equals("Society_Code")==true){this.query = this.query + Colname[xx] + " = @Society_Code,"; db.DbParameters.Add("@Society_Code",Society_Code);}
+				if(Colname[xx].Equals("UserID")==true){this.query = this.query + Colname[xx] + " = @UserID,"; db.DbParameters.Add("@UserID",UserID);}
+				if(Colname[xx].Equals("DateTimeStamp")==true){this.query = this.query + Colname[xx] + " = @DateTimeStamp,"; db.DbParameters.Add("@DateTimeStamp",DateTimeStamp);}
+				if(Colname[xx].Equals("Operation")==true){this.query = this.query + Colname[xx] + " = @Operation,"; db.DbParameters.Add("@Operation",Operation);}
+				if(Colname[xx].Equals("Transferred")==true){this.query = this.query + Colname[xx] + " = @Transferred,"; db.DbParameters.Add("@Transferred",Transferred);}
 			}
+			if (this.query.Length == 0) return 0;
 			this.query=this.query.Substring(0,this.query.Length-1);
 			String Selstr="update ToulPatrak set " + this.query+ " where ToulPatrakNo =@ToulPatrakNo";
-
-db.DbParameters.Clear();
 db.DbParameters.Add("@ToulPatrakNo",ToulPatrakNo);
-db.DbParameters.Add("@ToulPatrakDate",ToulPatrakDate);
-db.DbParameters.Add("@IssueNo",IssueNo);
-db.DbParameters.Add("@P_MotaW",P_MotaW);
-db.DbParameters.Add("@P_MotaB",P_MotaB);
-db.DbParameters.Add("@P_PatlaW",P_PatlaW);
-db.DbParameters.Add("@P_PatlaB",P_PatlaB);
-db.DbParameters.Add("@P_SarnaW",P_SarnaW);
-db.DbParameters.Add("@P_SarnaB",P_SarnaB);
-db.DbParameters.Add("@WhereToIssue",WhereToIssue);
-db.DbParameters.Add("@KendraCode",KendraCode);
-db.DbParameters.Add("@District_ID",District_ID);
-db.DbParameters.Add("@Society_Code",Society_Code);
-db.DbParameters.Add("@UserID",UserID);
-db.DbParameters.Add("@DateTimeStamp",DateTimeStamp);
-db.DbParameters.Add("@Operation",Operation);
-db.DbParameters.Add("@Transferred",Transferred);
 db.Query=Selstr;
 return db.ExecuteNonQuery();
 }
