@@ -155,6 +155,7 @@ db.DbParameters.Add("@Transporter_ID",Transporter_ID);
 			s1 = s;
 			k++;
 		}
+		query = "";
 		for (int ucols=0; ucols < colarray.Length;ucols++)
 		{
 			if(colarray[ucols].Equals("Transporter_ID"))
@@ -174,19 +175,31 @@ query = query + colarray[ucols] + " = ?,";
 			if(colarray[ucols].Equals("District_ID"))
 query = query + colarray[ucols] + " = ?,";
 		}
+		if (query.Length == 0) return 0;
 		query = query.Substring(0,query.Length-1);
 		string sqlstr;
 		sqlstr = "update TransporterTable set " + query + " where Transporter_ID = ?";
 	db.DbParameters.Clear();
 	
+	for (int ucols=0; ucols < colarray.Length;ucols++)
+	{
+		if(colarray[ucols].Equals("Transporter_ID"))
 	db.DbParameters.Add("@Transporter_ID",Transporter_ID);
+		if(colarray[ucols].Equals("Transporter_Name"))
 db.DbParameters.Add("@Transporter_Name",Transporter_Name);
+		if(colarray[ucols].Equals("User_ID"))
 db.DbParameters.Add("@User_ID",User_ID);
+		if(colarray[ucols].Equals("DateTimeStamp"))
 db.DbParameters.Add("@DateTimeStamp",DateTimeStamp);
+		if(colarray[ucols].Equals("Opration"))
 db.DbParameters.Add("@Opration",Opration);
+		if(colarray[ucols].Equals("Locked"))
 db.DbParameters.Add("@Locked",Locked);
+		if(colarray[ucols].Equals("SocietyCode"))
 db.DbParameters.Add("@SocietyCode",SocietyCode);
+		if(colarray[ucols].Equals("District_ID"))
 db.DbParameters.Add("@District_ID",District_ID);
+	}
 
 		db.DbParameters.Add("@Transporter_ID",Transporter_ID);
 
