@@ -44,7 +44,8 @@ namespace Data
 					GraminShahari = row["GraminShahari"].ToString();
 				}
 			}
-			ndsTemp.Dispose();
+			if (ndsTemp != null)
+				ndsTemp.Dispose();
 		}
 		
 		//Select Statement is based on parameter
@@ -154,27 +155,37 @@ namespace Data
 				s1 = s2;
 			}
 			
+			query = "";
+			db.DbParameters.Clear();
 			for(int i=0;i<Fields1.Length;i++)
 			{
 				
 				
 				if(Fields1[i].Equals("SocietyCode"))
+				{
 					query = query + Fields1[i] + " = ?,";
+					db.DbParameters.Add("@SocietyCode", SocietyCode);
+				}
 				if(Fields1[i].Equals("VLocationCode"))
+				{
 					query = query + Fields1[i] + " = ?,";
+					db.DbParameters.Add("@VLocationCode", VLocationCode);
+				}
 				if(Fields1[i].Equals("VLocationName"))
+				{
 					query = query + Fields1[i] + " = ?,";
+					db.DbParameters.Add("@VLocationName", VLocationName);
+				}
 				if(Fields1[i].Equals("GraminShahari"))
+				{
 					query = query + Fields1[i] + " = ?,";
+					db.DbParameters.Add("@GraminShahari", GraminShahari);
+				}
 				
 			}
+			if (query.Length == 0) return 0;
 			query = query.Substring(0,query.Length-1);
 			string strSQLQuery = "update VLocation set " + query + " where VLocationCode = ?";
-			db.DbParameters.Clear();
-				db.DbParameters.Add("@SocietyCode", SocietyCode);
-				db.DbParameters.Add("@VLocationCode", VLocationCode);
-				db.DbParameters.Add("@VLocationName", VLocationName);
-				db.DbParameters.Add("@GraminShahari", GraminShahari);
 				db.DbParameters.Add("@VLocationCode", VLocationCode);
 			
 			
