@@ -58,7 +58,7 @@ namespace Data
                     AverageProduction = row["AverageProduction"].ToString();
                 }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }//Function ends
         public void selectVillage()
         {
@@ -90,7 +90,7 @@ namespace Data
                     AverageProduction = row["AverageProduction"].ToString();
                 }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }//Function ends
 
 public  DataSet select(string where)
@@ -230,30 +230,25 @@ public  DataSet select(string where)
                 str = str1;
                 o++;
             }//While ends here
+            query = "";
+            db.DbParameters.Clear();
             for (int i = 0; i < stringvalues.Length; i++)
             {
-                if (stringvalues[i].Equals("ID"))query += stringvalues[i]+" = @ID,";
-				if (stringvalues[i].Equals("vlocation"))query += stringvalues[i]+" = @vlocation,";
-				if (stringvalues[i].Equals("village_name"))query += stringvalues[i]+" = @village_name,";
-				if (stringvalues[i].Equals("District_ID"))query += stringvalues[i]+" = @District_ID,";
-				if (stringvalues[i].Equals("PC_ID"))query += stringvalues[i]+" = @PC_ID,";
-				if (stringvalues[i].Equals("Block_ID"))query += stringvalues[i]+" = @Block_ID,";
-				if (stringvalues[i].Equals("RakbaOfPaddy"))query += stringvalues[i]+" = @RakbaOfPaddy,";
-				if (stringvalues[i].Equals("AverageProduction"))query += stringvalues[i]+" = @AverageProduction,";
+                if (stringvalues[i].Equals("ID")){query += stringvalues[i]+" = @ID,"; db.DbParameters.Add("@ID",ID);}
+				if (stringvalues[i].Equals("vlocation")){query += stringvalues[i]+" = @vlocation,"; db.DbParameters.Add("@vlocation",vlocation);}
+				if (stringvalues[i].Equals("village_name")){query += stringvalues[i]+" = @village_name,"; db.DbParameters.Add("@village_name",village_name);}
+				if (stringvalues[i].Equals("District_ID")){query += stringvalues[i]+" = @District_ID,"; db.DbParameters.Add("@District_ID",District_ID);}
+				if (stringvalues[i].Equals("PC_ID")){query += stringvalues[i]+" = @PC_ID,"; db.DbParameters.Add("@PC_ID",PC_ID);}
+				if (stringvalues[i].Equals("Block_ID")){query += stringvalues[i]+" = @Block_ID,"; db.DbParameters.Add("@Block_ID",Block_ID);}
+				if (stringvalues[i].Equals("RakbaOfPaddy")){query += stringvalues[i]+" = @RakbaOfPaddy,"; db.DbParameters.Add("@RakbaOfPaddy",RakbaOfPaddy);}
+				if (stringvalues[i].Equals("AverageProduction")){query += stringvalues[i]+" = @AverageProduction,"; db.DbParameters.Add("@AverageProduction",AverageProduction);}
             }//For Ends here
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             
             String sql = "update VillageProductionStatus set "+ query +" where ID =@ID";
 			
-			db.DbParameters.Clear();
 			db.DbParameters.Add("@ID",ID);
-			db.DbParameters.Add("@vlocation",vlocation);
-			db.DbParameters.Add("@village_name",village_name);
-			db.DbParameters.Add("@District_ID",District_ID);
-			db.DbParameters.Add("@PC_ID",PC_ID);
-			db.DbParameters.Add("@Block_ID",Block_ID);
-			db.DbParameters.Add("@RakbaOfPaddy",RakbaOfPaddy);
-			db.DbParameters.Add("@AverageProduction",AverageProduction);
 			
             
             //Make the query
