@@ -54,7 +54,7 @@ namespace Data
 
                 }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
 
 
@@ -154,30 +154,23 @@ namespace Data
                 str = remainingString;
                 j = j + 1;
             }
+            db.DbParameters.Clear();
+            query = "";
             for (int a = 0; a < allFields.Length; a++)
             {
-                if (allFields[a].Equals("CCode")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("Dist_ID")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("NNN_ID")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("Tah_ID")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("RI_ID")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("Ptw_Halka_ID")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("Vlocation")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("Ward_No")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("Ward_Name")) query = query + allFields[a] + " = ?,";
+                if (allFields[a].Equals("CCode")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@CCode", CCode); }
+                if (allFields[a].Equals("Dist_ID")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@Dist_ID", Dist_ID); }
+                if (allFields[a].Equals("NNN_ID")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@NNN_ID", NNN_ID); }
+                if (allFields[a].Equals("Tah_ID")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@Tah_ID", Tah_ID); }
+                if (allFields[a].Equals("RI_ID")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@RI_ID", RI_ID); }
+                if (allFields[a].Equals("Ptw_Halka_ID")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@Ptw_Halka_ID", Ptw_Halka_ID); }
+                if (allFields[a].Equals("Vlocation")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@Vlocation", Vlocation); }
+                if (allFields[a].Equals("Ward_No")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@Ward_No", Ward_No); }
+                if (allFields[a].Equals("Ward_Name")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@Ward_Name", Ward_Name); }
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             string updateStatement = "update Wards set " + query + " where CCode = ?";
-            db.DbParameters.Clear();
-            db.DbParameters.Add("@CCode", CCode);
-            db.DbParameters.Add("@Dist_ID", Dist_ID);
-            db.DbParameters.Add("@NNN_ID", NNN_ID);
-            db.DbParameters.Add("@Tah_ID", Tah_ID);
-            db.DbParameters.Add("@RI_ID", RI_ID);
-            db.DbParameters.Add("@Ptw_Halka_ID", Ptw_Halka_ID);
-            db.DbParameters.Add("@Vlocation", Vlocation);
-            db.DbParameters.Add("@Ward_No", Ward_No);
-            db.DbParameters.Add("@Ward_Name", Ward_Name);
             db.DbParameters.Add("@CCode", CCode);
             db.Query = updateStatement;
             return db.ExecuteNonQuery();
