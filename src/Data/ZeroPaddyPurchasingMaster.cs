@@ -57,7 +57,7 @@ namespace Data
 
             }
 
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
         public void selectBankNameExist()
         {
@@ -85,7 +85,7 @@ namespace Data
 
             }
 
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
 
 
@@ -203,28 +203,22 @@ namespace Data
                 k++;
             }
 
+            this.query = "";
+            this.db.DbParameters.Clear();
             for (int a = 0; a < fields.Length; ++a)
             {
-                if (fields[a].Equals("SNO")) this.query = this.query + fields[a] + " = @SNO,";
-                if (fields[a].Equals("Reason")) this.query = this.query + fields[a] + " = @Reason,";
-                if (fields[a].Equals("Operation")) this.query = this.query + fields[a] + " = @Operation,";
-                if (fields[a].Equals("Locked")) this.query = this.query + fields[a] + " = @Locked,";
-                if (fields[a].Equals("Transferred")) this.query = this.query + fields[a] + " = @Transferred,";
+                if (fields[a].Equals("SNO")) { this.query = this.query + fields[a] + " = @SNO,"; this.db.DbParameters.Add("@SNO", this.SNO); }
+                if (fields[a].Equals("Reason")) { this.query = this.query + fields[a] + " = @Reason,"; this.db.DbParameters.Add("@Reason", this.Reason); }
+                if (fields[a].Equals("Operation")) { this.query = this.query + fields[a] + " = @Operation,"; this.db.DbParameters.Add("@Operation", this.Operation); }
+                if (fields[a].Equals("Locked")) { this.query = this.query + fields[a] + " = @Locked,"; this.db.DbParameters.Add("@Locked", this.Locked); }
+                if (fields[a].Equals("Transferred")) { this.query = this.query + fields[a] + " = @Transferred,"; this.db.DbParameters.Add("@Transferred", this.Transferred); }
 
             }
+            if (this.query.Length == 0) return 0;
             this.query = this.query.Substring(0, this.query.Length - 1);
             string Query = "update ZeroPaddyPurchasingMaster set " + this.query + " where SNO =@SNO";
 
-            this.db.DbParameters.Clear();
             this.db.DbParameters.Add("@SNO", this.SNO);
-
-            this.db.DbParameters.Add("@Reason", this.Reason);
-
-            this.db.DbParameters.Add("@Operation", this.Operation);
-
-            this.db.DbParameters.Add("@Locked", this.Locked);
-
-            this.db.DbParameters.Add("@Transferred", this.Transferred);
             this.db.Query = Query;
             return this.db.ExecuteNonQuery();
         }
