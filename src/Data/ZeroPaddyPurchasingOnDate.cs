@@ -51,7 +51,7 @@ namespace Data
           Locked = dr["Locked"].ToString();
         }
       }
-      ds.Dispose();
+      if (ds != null) ds.Dispose();
     }
 
     public void selectSaveorNot()
@@ -80,7 +80,7 @@ namespace Data
                 Locked = dr["Locked"].ToString();
             }
         }
-        ds.Dispose();
+        if (ds != null) ds.Dispose();
     }
     
     public DataSet select(string where)
@@ -207,35 +207,32 @@ namespace Data
            c1 = c1+1;
          }
         
+         query = "";
+         db.DbParameters.Clear();
          for(c=0;c<idset.Length;c++)
          {
          
              if(idset[c] .Equals( "PC_ID"))
-             query = query + idset[c]+ " = @PC_ID," ;
+             { query = query + idset[c]+ " = @PC_ID," ; db.DbParameters.Add("@PC_ID", PC_ID); }
           if(idset[c].Equals( "DateofEntry"))
-             query = query + idset[c]+ " = @DateofEntry," ;
+             { query = query + idset[c]+ " = @DateofEntry," ; db.DbParameters.Add("@DateofEntry", DateofEntry); }
           if(idset[c].Equals( "Reason"))
-             query = query + idset[c]+ " = @Reason," ;
+             { query = query + idset[c]+ " = @Reason," ; db.DbParameters.Add("@Reason", Reason); }
           if(idset[c].Equals( "DateTimeStamp"))
-             query = query + idset[c]+ " = @DateTimeStamp," ;
+             { query = query + idset[c]+ " = @DateTimeStamp," ; db.DbParameters.Add("@DateTimeStamp", DateTimeStamp); }
           if(idset[c].Equals( "Operation"))
-             query = query + idset[c]+ " = @Operation," ;
+             { query = query + idset[c]+ " = @Operation," ; db.DbParameters.Add("@Operation", Operation); }
           if(idset[c].Equals( "Locked"))
-             query = query + idset[c]+ " = @Locked," ;
+             { query = query + idset[c]+ " = @Locked," ; db.DbParameters.Add("@Locked", Locked); }
          }
+      if (query.Length == 0)
+        return 0;
       query = query.Substring(0,query.Length -1);
      
       
       string qry = "update ZeroPaddyPurchasingOnDate set " + query  +" where DateofEntry =@DateofEntry";  
  
-      db.DbParameters.Clear();
-  
-      db.DbParameters.Add("@PC_ID", PC_ID);
       db.DbParameters.Add("@DateofEntry", DateofEntry);
-      db.DbParameters.Add("@Reason", Reason);
-      db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
-      db.DbParameters.Add("@Operation", Operation);
-      db.DbParameters.Add("@Locked", Locked);
 
        db.Query = qry;
 
