@@ -63,7 +63,7 @@ namespace Data
                     this.Gram_Panchayat_Hi = dr["Gram_Panchayat_Hi"].ToString();
                 }
             }
-            dst.Dispose();
+            if (dst != null) dst.Dispose();
         }
 
         /// <summary>
@@ -188,6 +188,7 @@ namespace Data
                 str1 = t;
                 i++;
             }
+            query = "";
             // Matching is exact and case-sensitive, and names that are not columns of this table
             // are skipped.
             for (int k = 0; k < columnnames.Length; k++)
@@ -212,19 +213,32 @@ namespace Data
                     query += columnnames[k] + " = ?,";
             }
             // Drops the final comma left by the loop above.
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
 
             string sql = "update Panchayats set " + query + " where UID = ?";
             db.DbParameters.Clear();
-            db.DbParameters.Add("@ID", ID);
-            db.DbParameters.Add("@UID", UID);
-            db.DbParameters.Add("@District_ID", District_ID);
-            db.DbParameters.Add("@Block_ID", Block_ID);
-            db.DbParameters.Add("@Dist_Name", Dist_Name);
-            db.DbParameters.Add("@Block_Name", Block_Name);
-            db.DbParameters.Add("@Gram_Panchayat_ID", Gram_Panchayat_ID);
-            db.DbParameters.Add("@Gram_Panchayat_En", Gram_Panchayat_En);
-            db.DbParameters.Add("@Gram_Panchayat_Hi", Gram_Panchayat_Hi);
+            for (int k = 0; k < columnnames.Length; k++)
+            {
+                if (columnnames[k].Equals("ID"))
+                    db.DbParameters.Add("@ID", ID);
+                if (columnnames[k].Equals("UID"))
+                    db.DbParameters.Add("@UID", UID);
+                if (columnnames[k].Equals("District_ID"))
+                    db.DbParameters.Add("@District_ID", District_ID);
+                if (columnnames[k].Equals("Block_ID"))
+                    db.DbParameters.Add("@Block_ID", Block_ID);
+                if (columnnames[k].Equals("Dist_Name"))
+                    db.DbParameters.Add("@Dist_Name", Dist_Name);
+                if (columnnames[k].Equals("Block_Name"))
+                    db.DbParameters.Add("@Block_Name", Block_Name);
+                if (columnnames[k].Equals("Gram_Panchayat_ID"))
+                    db.DbParameters.Add("@Gram_Panchayat_ID", Gram_Panchayat_ID);
+                if (columnnames[k].Equals("Gram_Panchayat_En"))
+                    db.DbParameters.Add("@Gram_Panchayat_En", Gram_Panchayat_En);
+                if (columnnames[k].Equals("Gram_Panchayat_Hi"))
+                    db.DbParameters.Add("@Gram_Panchayat_Hi", Gram_Panchayat_Hi);
+            }
             db.DbParameters.Add("@UID", UID);
             db.Query = sql;
             return (db.ExecuteNonQuery());
