@@ -95,8 +95,8 @@ public class Common
     {
         try
         {
-            OpenConnection();
             dbType = dbtype;
+            OpenConnection();
         }
         catch (Exception ex)
         {
@@ -341,7 +341,7 @@ public class Common
     public static DateTime getDate(DataRow dr, string sCol)
     {
         DateTime dt = new DateTime(1899, 12, 31);
-        if (dr[sCol] != null)
+        if (dr[sCol] != null && dr[sCol] != System.DBNull.Value)
         {
             dt = System.Convert.ToDateTime(dr[sCol]);
         }
@@ -369,7 +369,7 @@ public class Common
     public static Double getNumber(DataRow drow, String dataField)
     {
         double sBlob = 0.0;
-        if (drow[dataField] != null)
+        if (drow[dataField] != null && drow[dataField] != System.DBNull.Value)
         {
             sBlob = Double.Parse(drow[dataField].ToString());
         }
