@@ -40,7 +40,7 @@ namespace DataAccess
 				foreach (OleDbParameter param in DbParameters)
 				
 				{
-					cmd.Parameters.Add(param);
+					cmd.Parameters.Add((OleDbParameter)((ICloneable)param).Clone());
 				}
 				da = new OleDbDataAdapter(cmd);
 				da.Fill(ds);
@@ -79,7 +79,7 @@ namespace DataAccess
 				cmd = new OleDbCommand(Query, con);
 				foreach (OleDbParameter param in DbParameters)
 				{
-					cmd.Parameters.Add(param);
+					cmd.Parameters.Add((OleDbParameter)((ICloneable)param).Clone());
 				}
 				if (con.State!=ConnectionState.Open)
 				    con.Open();
@@ -118,7 +118,7 @@ namespace DataAccess
                 cmd = new OleDbCommand(Query, con);
                 foreach (OleDbParameter param in DbParameters)
                 {
-                    cmd.Parameters.Add(param);
+                    cmd.Parameters.Add((OleDbParameter)((ICloneable)param).Clone());
                 }
                 if (con.State != ConnectionState.Open)
                     con.Open();
@@ -159,7 +159,7 @@ namespace DataAccess
 				cmd.CommandText = sProcdureName;
 				foreach (OleDbParameter param in DbParameters)
 				{
-					cmd.Parameters.Add(param);
+					cmd.Parameters.Add((OleDbParameter)((ICloneable)param).Clone());
 				}
 				if (con.State!=ConnectionState.Open)
 					con.Open();
@@ -168,9 +168,9 @@ namespace DataAccess
 			
 			catch(Exception ex)
 			{
-				if (ex.Message.IndexOf("The data has been changed") > 0)
+				if (ex.Message.IndexOf("The data has been changed") >= 0)
 				    return 999;
-				if (ex.Message.IndexOf("Concurrency violation")>0)
+				if (ex.Message.IndexOf("Concurrency violation")>=0)
 				    UtilityModule.MsgBox.Show("Warning", "Problem in saving, As someone has changed this record, Please re enter this record.", UtilityModule.MessageType.Warning);
 				else
 				    UtilityModule.MsgBox.Show("Error", ex.Message, UtilityModule.MessageType.Error);
@@ -202,7 +202,7 @@ namespace DataAccess
 				cmd.CommandTimeout=500;
 				foreach (OleDbParameter param in DbParameters)
 				{
-					cmd.Parameters.Add(param);
+					cmd.Parameters.Add((OleDbParameter)((ICloneable)param).Clone());
 				}
 				if (con.State!=ConnectionState.Open)
 					con.Open();
@@ -275,7 +275,7 @@ namespace DataAccess
 				foreach (OleDbParameter param in DbParameters)
 				
 				{
-					cmd.Parameters.Add(param);
+					cmd.Parameters.Add((OleDbParameter)((ICloneable)param).Clone());
 				}
 				if (con.State!=ConnectionState.Open)
 					con.Open();

@@ -1,5 +1,5 @@
 // Stand-in for System.Data.OleDb.OleDbParameter, OleDbParameterCollection and OleDbType (Jet 4.0 provider).
-// Unlike Microsoft's collection, a parameter may be added to a second collection (DbClass moves them).
+// Unlike Microsoft's collection, a parameter may be added to a second collection.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -22,7 +22,7 @@ namespace System.Data.OleDb
         LongVarBinary = 205,
     }
 
-    public sealed class OleDbParameter : DbParameter
+    public sealed class OleDbParameter : DbParameter, ICloneable
     {
         public OleDbParameter() { ParameterName = ""; SourceColumn = ""; SourceVersion = DataRowVersion.Current; OleDbType = OleDbType.VarWChar; }
         public OleDbParameter(string name, object value) : this() { ParameterName = name; Value = value; }
@@ -53,6 +53,7 @@ namespace System.Data.OleDb
         public override object Value { get; set; }
         public override void ResetDbType() { }
         public override string ToString() { return ParameterName; }
+        object ICloneable.Clone() { return MemberwiseClone(); }
     }
 
     public sealed class OleDbParameterCollection : DbParameterCollection
