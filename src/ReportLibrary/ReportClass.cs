@@ -524,7 +524,7 @@ public class ReportClass
 
             if (PageCount == 0)
             {
-                ReDim(ref TotCol, iColCount);
+                TotCol = new decimal[iColCount];
             }
             if (iTableWidth == 0 || iTableWidth > e.MarginBounds.Width)
             {
@@ -557,9 +557,10 @@ public class ReportClass
                 {
                     throw new Exception("Report logo image not found.");
                 }
-                if (iReportLogoHeight > iReportTitleHeight)
+                iReportLogoHeight = LogoHeight;
+                if (iReportLogoHeight > TitleHeight)
                 {
-                    iReportLogoHeight = iReportTitleHeight;
+                    iReportLogoHeight = TitleHeight;
                 }
 
                 rf1 = new RectangleF(x, yy, iReportLogoWidth, iReportLogoHeight);
@@ -681,7 +682,10 @@ public class ReportClass
                         sf.LineAlignment = StringAlignment.Near;
                         sf.Alignment = saReportNumericAlignment;
 
-                        TotCol[cRow] += Convert.ToDecimal(dr.ItemArray[cRow]);
+                        if (TotCol[cRow] != -1)
+                        {
+                            TotCol[cRow] += Convert.ToDecimal(dr.ItemArray[cRow]);
+                        }
                     }
                     else
                     {
