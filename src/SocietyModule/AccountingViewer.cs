@@ -67,9 +67,8 @@ namespace SocietyModule
             DataSet dtset = skobj.selectAll();
             if (dtset.Tables[0].Rows.Count > 0)
             {
-                // Unlike the miller query, this one has no 'Deleted' filter, so every ReceivedBySK
-                // row is counted.
-                string str = "SELECT DISTINCTROW Sum([ReceivedBySK].[PaddyMotaW]) AS [Sum Of P_MotaWeight], Sum([ReceivedBySK].[PaddyPatlaW]) AS [Sum Of P_PatlaWeight], Sum([ReceivedBySK].[PaddySarnaW]) AS [Sum Of P_SarnaWeight],Sum([ReceivedBySK].[BagsMota]+[ReceivedBySK].[BagsPatla]+[ReceivedBySK].[BagsSarna]) AS [FullBagsToSk] FROM ReceivedBySK ";
+                // Like the miller query, this one leaves out ReceivedBySK rows marked Deleted.
+                string str = "SELECT DISTINCTROW Sum([ReceivedBySK].[PaddyMotaW]) AS [Sum Of P_MotaWeight], Sum([ReceivedBySK].[PaddyPatlaW]) AS [Sum Of P_PatlaWeight], Sum([ReceivedBySK].[PaddySarnaW]) AS [Sum Of P_SarnaWeight],Sum([ReceivedBySK].[BagsMota]+[ReceivedBySK].[BagsPatla]+[ReceivedBySK].[BagsSarna]) AS [FullBagsToSk] FROM ReceivedBySK where opration <> 'Deleted' ";
                 DataSet ds = skobj.selectAny(str);
                 DataRow dr = ds.Tables[0].Rows[0];
                 issueToSKMota = Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(dr["Sum Of P_MotaWeight"].ToString()));
@@ -98,11 +97,11 @@ namespace SocietyModule
                 // reset when the Stg table itself is empty.
                 if (ds != null && ds.Tables[0].Rows.Count >  0)
                 {
-                    // Rows[1] and Rows[2] are read after checking only that there is at least one
-                    // row, so fewer than three stock rows throws.
+                    // Rows[1] and Rows[2] are read only when present; a missing stock row counts
+                    // as zero.
                     stgMota = Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(ds.Tables[0].Rows[0]["CurrentStock"].ToString()));
-                    stgPatla = Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(ds.Tables[0].Rows[1]["CurrentStock"].ToString()));
-                    stgSarna = Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(ds.Tables[0].Rows[2]["CurrentStock"].ToString()));
+                    stgPatla = ds.Tables[0].Rows.Count > 1 ? Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(ds.Tables[0].Rows[1]["CurrentStock"].ToString())) : 0;
+                    stgSarna = ds.Tables[0].Rows.Count > 2 ? Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(ds.Tables[0].Rows[2]["CurrentStock"].ToString())) : 0;
                 }
             }
             else
