@@ -79,9 +79,9 @@ namespace SocietyModule
             {
 
 
-                // This sum has no opration filter, so rows marked Deleted in ReceivedBySK are
-                // still counted. The other queries here do filter them.
-                string strGetAreaLedgerID = "SELECT DISTINCTROW Sum([ReceivedBySK].[BagsMota]+[ReceivedBySK].[BagsPatla]+[ReceivedBySK].[BagsSarna])AS [FullBagsToSk] FROM ReceivedBySK ";
+                // Rows marked Deleted in ReceivedBySK are left out, as in the other queries here.
+                // A null bag column counts as zero, so the row's other bag columns still add up.
+                string strGetAreaLedgerID = "SELECT DISTINCTROW Sum(IIf(IsNull([ReceivedBySK].[BagsMota]),0,[ReceivedBySK].[BagsMota])+IIf(IsNull([ReceivedBySK].[BagsPatla]),0,[ReceivedBySK].[BagsPatla])+IIf(IsNull([ReceivedBySK].[BagsSarna]),0,[ReceivedBySK].[BagsSarna]))AS [FullBagsToSk] FROM ReceivedBySK where opration <> 'Deleted' ";
                 DataSet dsGetAreaLedgerID = rskobj.selectAny(strGetAreaLedgerID);
                 DataRow drGetAreaLedgerID = dsGetAreaLedgerID.Tables[0].Rows[0];
                 // Sum over an empty or all-Null set comes back as DBNull, whose ToString() is "",
@@ -101,9 +101,8 @@ namespace SocietyModule
             DataSet dsMillerSkFci = rfciobj.selectAll();
             if (dsMillerSkFci.Tables[0].Rows.Count > 0)
             {
-                // Like the SK total, this has no opration filter, so every ReceivedByFC row is
-                // summed.
-                string strGetAreaLedgerID = "SELECT DISTINCTROW Sum([ReceivedByFC].[BagsMota]+[ReceivedByFC].[BagsPatla]+[ReceivedByFC].[BagsSarna]) AS [FullBagsToFCI] FROM ReceivedByFC ";
+                // Like the SK total, this leaves out ReceivedByFC rows marked Deleted.
+                string strGetAreaLedgerID = "SELECT DISTINCTROW Sum([ReceivedByFC].[BagsMota]+[ReceivedByFC].[BagsPatla]+[ReceivedByFC].[BagsSarna]) AS [FullBagsToFCI] FROM ReceivedByFC where opration <> 'Deleted' ";
                 DataSet dsGetAreaLedgerID = rfciobj.selectAny(strGetAreaLedgerID);
                 DataRow drGetAreaLedgerID = dsGetAreaLedgerID.Tables[0].Rows[0];
                 IssueToBagFullFCI = (drGetAreaLedgerID["FullBagsToFCI"].ToString() == "" || drGetAreaLedgerID["FullBagsToFCI"].ToString() == null) ? 0 : Convert.ToInt64(drGetAreaLedgerID["FullBagsToFCI"]);
@@ -193,9 +192,9 @@ namespace SocietyModule
             if (dschkpadryrop.Tables[0].Rows.Count > 0)
             {
                 // Damage counts only against paddy receipts that are not Deleted, through the join
-                // on ReceiveNo. The total adds the four per-column sums, so one column that is
-                // entirely Null makes the whole total Null, which reads as 0.
-                string stryrop12 = "SELECT sum(ROPBagsReplacingHistory.D_HDPEBags) as D_HDPEBags, sum(ROPBagsReplacingHistory.D_JuteBags) as D_JuteBags, sum(ROPBagsReplacingHistory.D_JuteBagsOld) as D_JuteBagsOld , sum(ROPBagsReplacingHistory.D_PDSBags) as D_PDSBags, sum(ROPBagsReplacingHistory.D_HDPEBags) + sum(ROPBagsReplacingHistory.D_JuteBags) +sum(ROPBagsReplacingHistory.D_JuteBagsOld) + sum(ROPBagsReplacingHistory.D_PDSBags) as TotalDamageBags FROM ROPBagsReplacingHistory INNER JOIN ReceiptOfPaddy ON ROPBagsReplacingHistory.ReceiveNo = ReceiptOfPaddy.ReceiveNo WHERE ((ReceiptOfPaddy.opration)<>'Deleted')";
+                // on ReceiveNo. The total adds the four per-column sums, counting a column that
+                // is entirely Null as 0.
+                string stryrop12 = "SELECT sum(ROPBagsReplacingHistory.D_HDPEBags) as D_HDPEBags, sum(ROPBagsReplacingHistory.D_JuteBags) as D_JuteBags, sum(ROPBagsReplacingHistory.D_JuteBagsOld) as D_JuteBagsOld , sum(ROPBagsReplacingHistory.D_PDSBags) as D_PDSBags, IIf(IsNull(sum(ROPBagsReplacingHistory.D_HDPEBags)),0,sum(ROPBagsReplacingHistory.D_HDPEBags)) + IIf(IsNull(sum(ROPBagsReplacingHistory.D_JuteBags)),0,sum(ROPBagsReplacingHistory.D_JuteBags)) + IIf(IsNull(sum(ROPBagsReplacingHistory.D_JuteBagsOld)),0,sum(ROPBagsReplacingHistory.D_JuteBagsOld)) + IIf(IsNull(sum(ROPBagsReplacingHistory.D_PDSBags)),0,sum(ROPBagsReplacingHistory.D_PDSBags)) as TotalDamageBags FROM ROPBagsReplacingHistory INNER JOIN ReceiptOfPaddy ON ROPBagsReplacingHistory.ReceiveNo = ReceiptOfPaddy.ReceiveNo WHERE ((ReceiptOfPaddy.opration)<>'Deleted')";
                 DataSet dsyrop12 = dmgBagsObj.selectAny(stryrop12);
                 DataRow dryrop12 = dsyrop12.Tables[0].Rows[0];
                 TotDamageBags = (dryrop12["TotalDamageBags"].ToString() == "" || dryrop12["TotalDamageBags"].ToString() == null) ? 0 : Convert.ToInt64(dryrop12["TotalDamageBags"]);
@@ -269,7 +268,7 @@ namespace SocietyModule
             {
                 //============= NEW BAGS =============
 
-                string strGetAreaLedgerID = "SELECT CurrentStock AS [NewBags] FROM GunnyBagsRemaining where Commodity_ID = '10' ";
+                string strGetAreaLedgerID = "SELECT First(CurrentStock) AS [NewBags] FROM GunnyBagsRemaining where Commodity_ID = '10' ";
                 DataSet dsGetAreaLedgerID = gbagRemainObj.selectAny(strGetAreaLedgerID);
                 DataRow drGetAreaLedgerID = dsGetAreaLedgerID.Tables[0].Rows[0];
                 // CurrentStock is read as it is stored. Nothing here adds up receipts and issues
@@ -278,21 +277,21 @@ namespace SocietyModule
 
                 //============= ONCE USED =============
 
-                strGetAreaLedgerID = "SELECT CurrentStock AS [OnceUsed] FROM GunnyBagsRemaining where Commodity_ID = '11' ";
+                strGetAreaLedgerID = "SELECT First(CurrentStock) AS [OnceUsed] FROM GunnyBagsRemaining where Commodity_ID = '11' ";
                 dsGetAreaLedgerID = gbagRemainObj.selectAny(strGetAreaLedgerID);
                 drGetAreaLedgerID = dsGetAreaLedgerID.Tables[0].Rows[0];
                 OnceUsed = (drGetAreaLedgerID["OnceUsed"].ToString() == "" || drGetAreaLedgerID["OnceUsed"].ToString() == null) ? 0 : Convert.ToInt64(drGetAreaLedgerID["OnceUsed"]);
 
                 //============= HDPE BAGS =============
 
-                strGetAreaLedgerID = "SELECT CurrentStock AS [HDPEBags] FROM GunnyBagsRemaining where Commodity_ID = '16' ";
+                strGetAreaLedgerID = "SELECT First(CurrentStock) AS [HDPEBags] FROM GunnyBagsRemaining where Commodity_ID = '16' ";
                 dsGetAreaLedgerID = gbagRemainObj.selectAny(strGetAreaLedgerID);
                 drGetAreaLedgerID = dsGetAreaLedgerID.Tables[0].Rows[0];
                 HDPEBags = (drGetAreaLedgerID["HDPEBags"].ToString() == "" || drGetAreaLedgerID["HDPEBags"].ToString() == null) ? 0 : Convert.ToInt64(drGetAreaLedgerID["HDPEBags"]);
 
                 //============= PDS BAGS =============
 
-                strGetAreaLedgerID = "SELECT CurrentStock AS [PDSBags] FROM GunnyBagsRemaining where Commodity_ID = '12' ";
+                strGetAreaLedgerID = "SELECT First(CurrentStock) AS [PDSBags] FROM GunnyBagsRemaining where Commodity_ID = '12' ";
                 dsGetAreaLedgerID = gbagRemainObj.selectAny(strGetAreaLedgerID);
                 drGetAreaLedgerID = dsGetAreaLedgerID.Tables[0].Rows[0];
                 PDSBags = (drGetAreaLedgerID["PDSBags"].ToString() == "" || drGetAreaLedgerID["PDSBags"].ToString() == null) ? 0 : Convert.ToInt64(drGetAreaLedgerID["PDSBags"]);
@@ -320,10 +319,10 @@ namespace SocietyModule
                 // Nets locked bags received against locked bags issued, per BagsType. The inner
                 // union adds a zero row for each type whose issues all have an empty Transferred,
                 // so that type still gets a sub2 row. A type with no issue rows at all has no sub2
-                // match, and Access then yields Null for Bags, which the loop below reads as 0.
+                // match, and its issued count is then taken as 0.
                 // Example: 120 locked jute bags received and 45 locked jute bags issued with
                 // Transferred set gives JUTEBAGS = 75.
-                string strReceivFrom = "Select sub.Bags-sub2.Bags as Bags,sub.BagsType from (SELECT sum(GunnyBagsReceipt.Locked) as Bags, GunnyBagsReceipt.BagsType FROM GunnyBagsReceipt where opration<>'Deleted' and GunnyBagsReceipt.Locked > '0' group by GunnyBagsReceipt.BagsType) as sub Left join(Select sum(sub.Bags) as Bags,sub.BagsType  from(select sum(GunnyBagsIssueTable.Locked) as Bags, GunnyBagsIssueTable.BagsType from GunnyBagsIssueTable where opration<>'Deleted' and Transferred <>'' group by GunnyBagsIssueTable.BagsType union select 0 as Bags, GunnyBagsIssueTable.BagsType from GunnyBagsIssueTable where opration<>'Deleted'  and Transferred =''  group by GunnyBagsIssueTable.BagsType) as sub group by sub.BagsType) as sub2 on sub.BagsType=sub2.BagsType";
+                string strReceivFrom = "Select sub.Bags-IIf(IsNull(sub2.Bags),0,sub2.Bags) as Bags,sub.BagsType from (SELECT sum(GunnyBagsReceipt.Locked) as Bags, GunnyBagsReceipt.BagsType FROM GunnyBagsReceipt where opration<>'Deleted' and GunnyBagsReceipt.Locked > '0' group by GunnyBagsReceipt.BagsType) as sub Left join(Select sum(sub.Bags) as Bags,sub.BagsType  from(select sum(GunnyBagsIssueTable.Locked) as Bags, GunnyBagsIssueTable.BagsType from GunnyBagsIssueTable where opration<>'Deleted' and Transferred <>'' group by GunnyBagsIssueTable.BagsType union select 0 as Bags, GunnyBagsIssueTable.BagsType from GunnyBagsIssueTable where opration<>'Deleted'  and Transferred =''  group by GunnyBagsIssueTable.BagsType) as sub group by sub.BagsType) as sub2 on sub.BagsType=sub2.BagsType";
                 DataSet dsReceivFrom = gbagobj.selectAny(strReceivFrom);
 
                 // When the query returns no rows, the four Amanak fields keep whatever they held

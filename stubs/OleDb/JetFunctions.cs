@@ -1,6 +1,7 @@
 // Stand-in for the Jet 4.0 expression service (the VBA functions Jet SQL may call): Len, Mid, Left, Right,
-// Val, CDate, DatePart, Year, Format, Date and a half-even Round, registered as SQLite functions for the
-// System.Data.OleDb stand-in in this folder. Dates travel as text "yyyy-MM-dd HH:mm:ss" (JetSql.CanonFormat).
+// Val, CDate, DatePart, Year, Format, Date, a half-even Round and the First aggregate, registered as SQLite
+// functions for the System.Data.OleDb stand-in in this folder. Dates travel as text "yyyy-MM-dd HH:mm:ss"
+// (JetSql.CanonFormat).
 using System;
 using System.Globalization;
 using System.Text;
@@ -153,5 +154,13 @@ namespace System.Data.OleDb
 
         [SqliteFunction(Name = "round", Arguments = 2, FuncType = FunctionType.Scalar)]
         class Round2 : SqliteFunction { public override object Invoke(object[] a) { return RoundEven(a[0], a[1]); } }
+
+        // First(x): the value of the first row of the group
+        [SqliteFunction(Name = "first", Arguments = 1, FuncType = FunctionType.Aggregate)]
+        class First : SqliteFunction
+        {
+            public override void Step(object[] a, int stepNumber, ref object contextData) { if (stepNumber == 1) contextData = a[0]; }
+            public override object Final(object contextData) { return contextData; }
+        }
     }
 }
