@@ -658,6 +658,7 @@ namespace SocietyModule
                                 if (MessageBox.Show(" क्या आप चेक क्रमांक " + txtChequeID.Text + " को निरस्त करना चाहते हैं ? ", "सोसायटी सॉफ्टवेयर",
                                     MessageBoxButtons.YesNo, MessageBoxIcon.None, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                                 {
+                                    getChequeDetails(txtChequeID.Text);
                                     Data.CancelledCheques cCheque = new Data.CancelledCheques(comnObj);                   // Initializing CancelledCheque object
                                     // The object built above is replaced at once. Only the one
                                     // from getValuesForChequeCancellation is inserted.
