@@ -240,7 +240,7 @@ namespace SocietyModule
         //*************************************
         public void PaddyIssueToSK() // 14, Sum Of S_IssueToSK
         {
-            DataSet dots = skobj.selectAll();
+            DataSet dots = skobj.selectAny("SELECT * FROM IssueToSangrahanKendra");
             if (dots.Tables[0].Rows.Count > 0)
             {
                 // Only TotalSK is read from this result. The other columns in the query are not
@@ -259,13 +259,13 @@ namespace SocietyModule
         //*************************************
         public void PaddyToSK() // 15
         {
-            DataSet dots = skobj.selectAll();
+            DataSet dots = skobj.selectAll("where opration <> 'Deleted'");
             if (dots.Tables[0].Rows.Count > 0)
             {
-                // This query has no filter on the operation column, so every ReceivedBySK row is
-                // summed. The values are converted directly, without the "" to 0 mapping used
+                // ReceivedBySK rows marked Deleted are left out, and a null bag column counts as
+                // zero. The values are converted directly, without the "" to 0 mapping used
                 // elsewhere.
-                string qur = "SELECT DISTINCTROW Sum([ReceivedBySK].[PaddyMotaW]) AS [Sum Of P_MotaWeight], Sum([ReceivedBySK].[PaddyPatlaW]) AS [Sum Of P_PatlaWeight], Sum([ReceivedBySK].[PaddySarnaW]) AS [Sum Of P_SarnaWeight], Sum([ReceivedBySK].[BagsMota]+[ReceivedBySK].[BagsPatla]+[ReceivedBySK].[BagsSarna]) AS FullBagsToSk, Round(sum(ReceivedBySK.PaddyMotaW+ReceivedBySK.PaddyPatlaW+ ReceivedBySK.PaddySarnaW),2) as TotalSKWT FROM ReceivedBySK";
+                string qur = "SELECT DISTINCTROW Sum([ReceivedBySK].[PaddyMotaW]) AS [Sum Of P_MotaWeight], Sum([ReceivedBySK].[PaddyPatlaW]) AS [Sum Of P_PatlaWeight], Sum([ReceivedBySK].[PaddySarnaW]) AS [Sum Of P_SarnaWeight], Sum(IIf(IsNull([ReceivedBySK].[BagsMota]),0,[ReceivedBySK].[BagsMota])+IIf(IsNull([ReceivedBySK].[BagsPatla]),0,[ReceivedBySK].[BagsPatla])+IIf(IsNull([ReceivedBySK].[BagsSarna]),0,[ReceivedBySK].[BagsSarna])) AS FullBagsToSk, Round(sum(ReceivedBySK.PaddyMotaW+ReceivedBySK.PaddyPatlaW+ ReceivedBySK.PaddySarnaW),2) as TotalSKWT FROM ReceivedBySK where opration <> 'Deleted'";
                 DataSet ds = skobj.selectAny(qur);
                 DataRow dr = ds.Tables[0].Rows[0];
                 issueToSKMota = Convert.ToDouble(dr["Sum Of P_MotaWeight"]);
@@ -337,7 +337,7 @@ namespace SocietyModule
             if (ds.Tables[0].Rows.Count > 0)
             {
                 //step 1
-                string qury = "Select sub.Bags-sub2.Bags as Bags,sub.BagsType from (SELECT sum(GunnyBagsReceipt.Locked) as Bags, GunnyBagsReceipt.BagsType FROM GunnyBagsReceipt where opration<>'Deleted' and GunnyBagsReceipt.Locked > '0' group by GunnyBagsReceipt.BagsType) as sub Left join(Select sum(sub.Bags) as Bags,sub.BagsType  from(select sum(GunnyBagsIssueTable.Locked) as Bags, GunnyBagsIssueTable.BagsType from GunnyBagsIssueTable where opration<>'Deleted' and Transferred <>'' group by GunnyBagsIssueTable.BagsType union select 0 as Bags, GunnyBagsIssueTable.BagsType from GunnyBagsIssueTable where opration<>'Deleted'  and Transferred =''  group by GunnyBagsIssueTable.BagsType) as sub group by sub.BagsType) as sub2 on sub.BagsType=sub2.BagsType";
+                string qury = "Select sub.Bags-IIf(IsNull(sub2.Bags),0,sub2.Bags) as Bags,sub.BagsType from (SELECT sum(GunnyBagsReceipt.Locked) as Bags, GunnyBagsReceipt.BagsType FROM GunnyBagsReceipt where opration<>'Deleted' and GunnyBagsReceipt.Locked > '0' group by GunnyBagsReceipt.BagsType) as sub Left join(Select sum(sub.Bags) as Bags,sub.BagsType  from(select sum(GunnyBagsIssueTable.Locked) as Bags, GunnyBagsIssueTable.BagsType from GunnyBagsIssueTable where opration<>'Deleted' and Transferred <>'' group by GunnyBagsIssueTable.BagsType union select 0 as Bags, GunnyBagsIssueTable.BagsType from GunnyBagsIssueTable where opration<>'Deleted'  and Transferred =''  group by GunnyBagsIssueTable.BagsType) as sub group by sub.BagsType) as sub2 on sub.BagsType=sub2.BagsType";
 
                 DataSet GametBag = gbagobj.selectAny(qury);
                 if ((GametBag != null) && (GametBag.Tables[0].Rows.Count > 0))
@@ -595,6 +595,7 @@ namespace SocietyModule
             PaddyTomiller();
             PaddyIssueToSK();
             PaddyToSK();
+            PaddyToFCI();
             GunnyBagReceived();
             sumofbagsIssueToOthers();
             gunnyBagsReceivedFarmerPDS();
@@ -616,7 +617,7 @@ namespace SocietyModule
             // If any stock has been transferred, ConsolidateBill is used; otherwise
             // ConsolidateBillB4F is used. Both report classes must declare every parameter name
             // that is looked up below, or the lookup will fail.
-            if (Convert.ToInt16(dr["countF"].ToString()) > 0)
+            if (Convert.ToInt64(dr["countF"].ToString()) > 0)
             {
                 rptt = new ConsolidateBill();
             }
