@@ -284,12 +284,15 @@ namespace SocietyModule
             System.Data.DataSet ds = farobj.selectAll(sql);
             if (ds.Tables[0].Rows.Count > 0)
             {
-                // The last row in FarmerCode order holds the highest number, because the suffix is
-                // fixed width.
-                System.Data.DataRow dr = ds.Tables[0].Rows[ds.Tables[0].Rows.Count - 1];
-                string b = dr["FarmerCode"].ToString();
-                // A non-numeric or empty suffix makes Convert.ToInt32 throw FormatException.
-                int number = Convert.ToInt32(b.Substring(10));
+                // Every row is compared to find the highest number, because codes of differing
+                // length do not sort by number.
+                int number = 0;
+                foreach (System.Data.DataRow dr in ds.Tables[0].Rows)
+                {
+                    string b = dr["FarmerCode"].ToString();
+                    // A non-numeric or empty suffix makes Convert.ToInt32 throw FormatException.
+                    number = Math.Max(number, Convert.ToInt32(b.Substring(10)));
+                }
                 int newNumber=0;
                 // For example, a highest suffix of 00123 gives 50000, and 50007 gives 50008. After
                 // 99999 the number grows to six digits.
