@@ -167,7 +167,14 @@ namespace SocietyModule
                         // Stock is adjusted before the issue row is overwritten, because
                         // updateStock reads the old weights from issueToMillerObj. If the order is
                         // reversed and that object is reselected, the difference becomes zero. The
-                        // returned row count is not checked.
+                        // returned row count is not checked. The delivery order is updated first, so
+                        // if it changes no rows nothing else is written.
+                        int doAffectedRows = updateHasGivenQuantityInDO(issueToMillerObj.DONumber);
+                        if (doAffectedRows <= 0)
+                        {
+                            MessageBox.Show(" चयनित जारी क्रमांक के लिये तौल के बाद वजन सफलतापूर्वक सुरक्षित नहीं हो पाया है । ");
+                            return;
+                        }
                         int affectedRows = updateStock();
                         string cmdText = "update IssueToMiller set U_MotaWeight=@U_MotaWeight,U_PatlaWeight=@U_PatlaWeight,U_SarnaWeight=@U_SarnaWeight,opration=@opration,datetimestamp=@dt,InternetUpload='' where IssueNo=@IssueNo";
                         OleDbCommand cmd = new OleDbCommand(cmdText, (OleDbConnection)cCommon.Connection);
@@ -185,9 +192,9 @@ namespace SocietyModule
                         int affectRows = cmd.ExecuteNonQuery();
                         new RegistryAccess().setDTKey(System.DateTime.Now);
                         // The success message needs both the issue row and the delivery order
-                        // update to change rows. The stock and issue changes already made are not
-                        // reversed on failure.
-                        if (affectRows > 0 && updateHasGivenQuantityInDO(issueToMillerObj.DONumber) > 0)
+                        // update to change rows. The stock and delivery order changes already made
+                        // are not reversed on failure.
+                        if (affectRows > 0 && doAffectedRows > 0)
                         {
                             MessageBox.Show(" चयनित जारी क्रमांक के लिये तौल के बाद वजन सफलतापूर्वक सुरक्षित हो गया है । ");
                             clearText();
