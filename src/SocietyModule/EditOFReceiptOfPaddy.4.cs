@@ -549,7 +549,7 @@ namespace SocietyModule
             else
             {
                 Data.ReceiptOfPaddy tuplPatrakObj = new Data.ReceiptOfPaddy(cCommon);
-                DataSet pchSet = recptObj.select(" TaulPatrakNo='" + taulPatrakNo.Replace("'", "''") + "' and ReceiveNo <>'" + cmbReceiptNo.SelectedValue.ToString().Replace("'", "''") + "' ");
+                DataSet pchSet = recptObj.select(" TaulPatrakNo='" + taulPatrakNo.Replace("'", "''") + "' and ReceiveNo <>'" + cmbReceiptNo.SelectedValue.ToString().Replace("'", "''") + "' and opration <> 'DELETED' ");
                 if (pchSet.Tables[0].Rows.Count > 0)
                 {
                     taulPatrakMesg = " यह तौल पत्रक क्रमांक पहले ही किसी प्राप्ति के लिये प्रविष्ट हो चुका है । कृपया सही तौल पत्रक क्रमांक डालें । ";
