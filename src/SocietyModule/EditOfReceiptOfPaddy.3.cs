@@ -226,7 +226,7 @@ namespace SocietyModule
         {
             btnSaveParchee.Enabled = false;
             // check the inputs first
-            if (validateLoanRecovery() == false) return;
+            if (validateLoanRecovery() == false) { btnSaveParchee.Enabled = true; return; }
             validateGunnyBagsCount();
             calculatePaddyAmounts();
             calTotalAmount();
