@@ -24,8 +24,8 @@ namespace SocietyModule
             System.Data.DataSet ds4 = stkObj.selectAny(str4);
             System.Data.DataRow dr4 = ds4.Tables[0].Rows[0];
             CrystalDecisions.CrystalReports.Engine.ReportClass objRpt ;
-            // Convert.ToInt16 throws OverflowException if the count is above 32767.
-            if (Convert.ToInt16(dr4["countF"].ToString()) > 0)
+            // The count is read as a 64-bit value.
+            if (Convert.ToInt64(dr4["countF"].ToString()) > 0)
             { objRpt = new CrstReportBillForIssToFCI(); }
             else
             { objRpt = new CrstReportBillForIssToFCIB4F(); }
