@@ -141,6 +141,7 @@ namespace SocietyModule
                 txtAdharNo.Text = dr["AadharNo"].ToString();
                 txtAadharName.Text = dr["AadharName"].ToString();
                 txtAccountNo.Text = dr["AccountNo"].ToString();
+                txtLoanAccountNo.Text = dr["LoanAccountNo"].ToString();
                 if (dr["BankName"].ToString().Trim() != "")
                 {
                     bnkMaster.BankName = dr["BankName"].ToString().Trim();
