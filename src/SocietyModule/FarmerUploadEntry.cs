@@ -144,7 +144,7 @@ namespace SocietyModule
                                 // The PDF goes to a fixed path that is overwritten on every load.
                                 // pdfFile keeps that path so conv_photo re-reads these bytes if
                                 // the farmer is saved again without picking a new file.
-                                pdfFile = @"C:\temp.pdf";
+                                pdfFile = Path.Combine(Path.GetTempPath(), "temp.pdf");
                                 FileStream fs = new FileStream(pdfFile, FileMode.Create);
                                 fs.Write(img4, 0, img4.Length);
                                 fs.Flush();
@@ -175,7 +175,7 @@ namespace SocietyModule
                             {
                                 // A separate fixed path from the credit book PDF, so the two
                                 // documents do not overwrite each other.
-                                pdfFileDeclaration = @"C:\Dtemp.pdf";
+                                pdfFileDeclaration = Path.Combine(Path.GetTempPath(), "Dtemp.pdf");
                                 FileStream fs = new FileStream(pdfFileDeclaration, FileMode.Create);
                                 fs.Write(img4, 0, img4.Length);
                                 fs.Flush();
@@ -384,12 +384,14 @@ namespace SocietyModule
 
         private void btnCreditBookBrowse_Click(object sender, EventArgs e)
         {
-            // Reset before the dialog opens, so a PDF chosen earlier is dropped once this button
-            // is pressed.
+            // Reset before the dialog opens. A PDF chosen earlier is kept only if the dialog
+            // is cancelled.
+            string previousPdfFile = pdfFile;
             pdfFile = "";
             openFileDialog1.Filter = "jpeg|*.jpg|pdf|*.pdf";
             openFileDialog1.Title = "कृषक का ऋण पुस्तिका की अभिप्रमाणित प्रतिलिपि अपलोड करें";
             DialogResult result = openFileDialog1.ShowDialog();
+            if (result != System.Windows.Forms.DialogResult.OK) pdfFile = previousPdfFile;
             if (result == System.Windows.Forms.DialogResult.OK)
             {
                 this.pictureCreditBookCopy.Image = null;                                 
@@ -441,12 +443,14 @@ namespace SocietyModule
 
         private void btnDeclarationBrowse_Click(object sender, EventArgs e)
         {
-            // Same reset rule as the credit book: the previous PDF choice is forgotten when this
-            // button is pressed.
+            // Same reset rule as the credit book: the previous PDF choice is kept only if the
+            // dialog is cancelled.
+            string previousPdfFileDeclaration = pdfFileDeclaration;
             pdfFileDeclaration = "";
             openFileDialog1.Filter = "jpeg|*.jpg|pdf|*.pdf";
             openFileDialog1.Title = "कृषक का आवेदन पत्र का अभिप्रमाणित प्रतिलिपि अपलोड करें";
             DialogResult result = openFileDialog1.ShowDialog();
+            if (result != System.Windows.Forms.DialogResult.OK) pdfFileDeclaration = previousPdfFileDeclaration;
             if (result == System.Windows.Forms.DialogResult.OK)
             {
                 this.pictureBoxDeclaration.Image = null;              
