@@ -224,9 +224,9 @@ namespace SocietyModule
             DataSet dataSet = this.rskobj.selectAll();
             if (dataSet.Tables[0].Rows.Count > 0)
             {
-                // In SQL, a row with a null bag column adds nothing, because the whole sum
-                // expression becomes null for that row.
-                string selection = "SELECT DISTINCTROW Sum([ReceivedBySK].[BagsMota]+[ReceivedBySK].[BagsPatla]+[ReceivedBySK].[BagsSarna])AS [FullBagsToSk] FROM ReceivedBySK ";
+                // A null bag column counts as zero, so the row's other bag columns still add to
+                // the sum. Rows marked Deleted are left out.
+                string selection = "SELECT DISTINCTROW Sum(IIf(IsNull([ReceivedBySK].[BagsMota]),0,[ReceivedBySK].[BagsMota])+IIf(IsNull([ReceivedBySK].[BagsPatla]),0,[ReceivedBySK].[BagsPatla])+IIf(IsNull([ReceivedBySK].[BagsSarna]),0,[ReceivedBySK].[BagsSarna]))AS [FullBagsToSk] FROM ReceivedBySK where opration <> 'Deleted' ";
                 DataSet set2 = this.rskobj.selectAny(selection);
                 DataRow row = set2.Tables[0].Rows[0];
                 if ((row["FullBagsToSk"].ToString() != "") && (row["FullBagsToSk"].ToString() != null))
@@ -310,8 +310,8 @@ namespace SocietyModule
             if (dataSet.Tables[0].Rows.Count > 0)
             {
                 // The total adds four separate sums. If any one type has no values at all, its sum
-                // is null and the whole total comes out empty, so it becomes zero below.
-                string selection = "SELECT sum(ROPBagsReplacingHistory.D_HDPEBags) as D_HDPEBags, sum(ROPBagsReplacingHistory.D_JuteBags) as D_JuteBags, sum(ROPBagsReplacingHistory.D_JuteBagsOld) as D_JuteBagsOld , sum(ROPBagsReplacingHistory.D_PDSBags) as D_PDSBags, sum(ROPBagsReplacingHistory.D_HDPEBags) + sum(ROPBagsReplacingHistory.D_JuteBags) +sum(ROPBagsReplacingHistory.D_JuteBagsOld) + sum(ROPBagsReplacingHistory.D_PDSBags) as TotalDamageBags FROM ROPBagsReplacingHistory INNER JOIN ReceiptOfPaddy ON ROPBagsReplacingHistory.ReceiveNo = ReceiptOfPaddy.ReceiveNo WHERE ((ReceiptOfPaddy.opration)<>'Deleted')";
+                // counts as zero, so the other types still add up.
+                string selection = "SELECT sum(ROPBagsReplacingHistory.D_HDPEBags) as D_HDPEBags, sum(ROPBagsReplacingHistory.D_JuteBags) as D_JuteBags, sum(ROPBagsReplacingHistory.D_JuteBagsOld) as D_JuteBagsOld , sum(ROPBagsReplacingHistory.D_PDSBags) as D_PDSBags, IIf(IsNull(sum(ROPBagsReplacingHistory.D_HDPEBags)),0,sum(ROPBagsReplacingHistory.D_HDPEBags)) + IIf(IsNull(sum(ROPBagsReplacingHistory.D_JuteBags)),0,sum(ROPBagsReplacingHistory.D_JuteBags)) +IIf(IsNull(sum(ROPBagsReplacingHistory.D_JuteBagsOld)),0,sum(ROPBagsReplacingHistory.D_JuteBagsOld)) + IIf(IsNull(sum(ROPBagsReplacingHistory.D_PDSBags)),0,sum(ROPBagsReplacingHistory.D_PDSBags)) as TotalDamageBags FROM ROPBagsReplacingHistory INNER JOIN ReceiptOfPaddy ON ROPBagsReplacingHistory.ReceiveNo = ReceiptOfPaddy.ReceiveNo WHERE ((ReceiptOfPaddy.opration)<>'Deleted')";
                 DataSet set2 = this.dmgBagsObj.selectAny(selection);
                 DataRow row = set2.Tables[0].Rows[0];
                 if ((row["TotalDamageBags"].ToString() != "") && (row["TotalDamageBags"].ToString() != null))
@@ -406,9 +406,8 @@ namespace SocietyModule
             {
                 // The union adds a zero row for each bag type issued but not yet transferred, so
                 // that type still gets a subtrahend. For a type with no issue rows at all, the
-                // left join leaves sub2.Bags null, the difference is null, and it is read below as
-                // zero.
-                string str = "Select sub.Bags-sub2.Bags as Bags,sub.BagsType from (SELECT sum(GunnyBagsReceipt.Locked) as Bags, GunnyBagsReceipt.BagsType FROM GunnyBagsReceipt where opration<>'Deleted' and GunnyBagsReceipt.Locked > '0' group by GunnyBagsReceipt.BagsType) as sub Left join(Select sum(sub.Bags) as Bags,sub.BagsType  from(select sum(GunnyBagsIssueTable.Locked) as Bags, GunnyBagsIssueTable.BagsType from GunnyBagsIssueTable where opration<>'Deleted' and Transferred <>'' group by GunnyBagsIssueTable.BagsType union select 0 as Bags, GunnyBagsIssueTable.BagsType from GunnyBagsIssueTable where opration<>'Deleted'  and Transferred =''  group by GunnyBagsIssueTable.BagsType) as sub group by sub.BagsType) as sub2 on sub.BagsType=sub2.BagsType";
+                // left join leaves sub2.Bags null, and the full received locked count is kept.
+                string str = "Select IIf(IsNull(sub2.Bags),sub.Bags,sub.Bags-sub2.Bags) as Bags,sub.BagsType from (SELECT sum(GunnyBagsReceipt.Locked) as Bags, GunnyBagsReceipt.BagsType FROM GunnyBagsReceipt where opration<>'Deleted' and GunnyBagsReceipt.Locked > '0' group by GunnyBagsReceipt.BagsType) as sub Left join(Select sum(sub.Bags) as Bags,sub.BagsType  from(select sum(GunnyBagsIssueTable.Locked) as Bags, GunnyBagsIssueTable.BagsType from GunnyBagsIssueTable where opration<>'Deleted' and Transferred <>'' group by GunnyBagsIssueTable.BagsType union select 0 as Bags, GunnyBagsIssueTable.BagsType from GunnyBagsIssueTable where opration<>'Deleted'  and Transferred =''  group by GunnyBagsIssueTable.BagsType) as sub group by sub.BagsType) as sub2 on sub.BagsType=sub2.BagsType";
                 DataSet set2 = this.gbagobj.selectAny(str);
                 // Fields for bag types missing from the result keep whatever value they had
                 // before. Only the empty-table branch resets all four.
