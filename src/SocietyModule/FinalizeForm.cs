@@ -563,12 +563,12 @@ namespace SocietyModule
                     dt = Convert.ToDateTime(drdate["StartDate"]);
                     // Dates are passed as MM/dd/yyyy strings, so the export receives month first
                     // whatever the machine culture is.
-                    startDateUptoEP = dt.ToString("MM/dd/yyyy");
+                    startDateUptoEP = dt.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                     dt = System.DateTime.Now;
                     // The end date is tomorrow, so records stamped at any time today fall inside
                     // the range. For example, run on 5 March, the range ends at 6 March.
                     dt = dt.AddDays(1);
-                    endDateUptoEP = dt.ToString("MM/dd/yyyy");
+                    endDateUptoEP = dt.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 
 
                     // Upload is optional. When it is chosen but no connection is available, the
@@ -837,8 +837,8 @@ namespace SocietyModule
                     "Sum([ReceivedBySK].[PaddyMotaW]) AS [Sum Of P_MotaWeight], " +
                     "Sum([ReceivedBySK].[PaddyPatlaW]) AS [Sum Of P_PatlaWeight], " +
                     "Sum([ReceivedBySK].[PaddySarnaW]) AS [Sum Of P_SarnaWeight], " +
-                    "Sum([ReceivedBySK].[BagsMota]+[ReceivedBySK].[BagsPatla]+[ReceivedBySK].[BagsSarna]) AS [FullBagsToSk] " +
-                    "FROM ReceivedBySK ";
+                    "Sum(IIf(IsNull([ReceivedBySK].[BagsMota]),0,[ReceivedBySK].[BagsMota])+IIf(IsNull([ReceivedBySK].[BagsPatla]),0,[ReceivedBySK].[BagsPatla])+IIf(IsNull([ReceivedBySK].[BagsSarna]),0,[ReceivedBySK].[BagsSarna])) AS [FullBagsToSk] " +
+                    "FROM ReceivedBySK where opration <> 'Deleted' ";
                 ds = skobj.selectAny(sqlSkIss);
                 if (ds.Tables[0].Rows.Count > 0)
                 {
@@ -1127,7 +1127,7 @@ namespace SocietyModule
             string strSql = "SELECT count(IssueToSangrahanKendra.IssueNo) as IssueNo " +
                             "FROM IssueToSangrahanKendra INNER JOIN ReceivedBySKReturn " +
                             " ON (IssueToSangrahanKendra.DONumber = ReceivedBySKReturn.DONumber) AND (IssueToSangrahanKendra.IssueNo = ReceivedBySKReturn.DM_ID) " +
-                            " WHERE (((IssueToSangrahanKendra.opration)<>'Deleted') AND ((ReceivedBySKReturn.Locked)='')) OR (((ReceivedBySKReturn.Locked) Is Null)) ORDER BY IssueToSangrahanKendra.IssueNo";
+                            " WHERE (((IssueToSangrahanKendra.opration)<>'Deleted') AND ((ReceivedBySKReturn.Locked)='')) OR (((ReceivedBySKReturn.Locked) Is Null))";
             DataSet Res = doObj.selectAny(strSql);
             // A null result counts as nothing pending. An empty count string is read as zero
             // before conversion.
@@ -1509,7 +1509,7 @@ namespace SocietyModule
         /// </summary>
         public void RTPaddyToSK()
         {
-            DataSet ds = skobj.selectAll();
+            DataSet ds = skobj.selectAll("where opration <> 'Deleted'");
             if (ds.Tables[0].Rows.Count > 0)
             {
                 string sqlMill = "SELECT DISTINCTROW " +
@@ -1533,7 +1533,7 @@ namespace SocietyModule
                     "Round(Sum(ReceivedBySK.PaddyMotaW+ReceivedBySK.PaddyPatlaW+ReceivedBySK.PaddySarnaW),2) AS TotalSKWT," +
                     "sum(ReceivedBySK.JuteBags) as JuteBags,sum(ReceivedBySK.HDPEBags) as HDPEBags," +
                     "sum(ReceivedBySK.JuteBagsOld) as JuteBagsOld,sum(ReceivedBySK.PDSBags) as PDSBags " +
-                    "FROM ReceivedBySK";
+                    "FROM ReceivedBySK where opration <> 'Deleted'";
 
                 DataSet dsIssue = skobj.selectAny(sqlIssue);
                 DataRow drIssue = dsIssue.Tables[0].Rows[0];              
