@@ -58,6 +58,13 @@ namespace SocietyModule
 		{
 			if( disposing )
 			{
+				CrystalDecisions.CrystalReports.Engine.ReportDocument objRpt = crystalReportViewer1 != null ? crystalReportViewer1.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument : null;
+				if(objRpt != null)
+				{
+					crystalReportViewer1.ReportSource = null;
+					objRpt.Close();
+					objRpt.Dispose();
+				}
 				if(components != null)
 				{
 					components.Dispose();

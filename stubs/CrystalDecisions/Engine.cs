@@ -15,6 +15,7 @@ namespace CrystalDecisions.CrystalReports.Engine
         public DataDefinition DataDefinition { get { return dataDefinition; } }
         public Database Database { get { return database; } }
         public ReportDefinition ReportDefinition { get { return reportDefinition; } }
+        public void Close() { }
     }
 
     public class ReportClass : ReportDocument
