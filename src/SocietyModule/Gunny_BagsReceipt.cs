@@ -415,9 +415,8 @@ namespace SocietyModule
                                     if (MessageBox.Show("कृपया सुरक्षित करने से पहले बारदाने की प्राप्ति सम्बन्धित जानकारियों की जॉंच कर सुनिश्चित कर लें | सही के लिये Yes और गलत के लिये No पर क्लिक करें ", "सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) == DialogResult.Yes)
                                     {
 
-                                        // The record is saved and every stock update is applied
-                                        // before result is checked. If insert returns 0, the stock
-                                        // counters have still been increased.
+                                        // The record is saved first, and the stock updates are
+                                        // applied only when result shows the insert succeeded.
                                         getValuesForReceiptOfGunnyBags();
                                         gunnyBagObj.opration = "Save";
                                         int result = gunnyBagObj.insert();
@@ -425,6 +424,8 @@ namespace SocietyModule
                                         new RegistryAccess().setDTKey(System.DateTime.Now);
 
 
+                                        if (result > 0)
+                                        {
                                         // Commodity 04 takes the standard-bag count on every
                                         // receipt. If the STOCK row is missing, the update is
                                         // skipped silently.
@@ -553,6 +554,7 @@ namespace SocietyModule
 
 
 
+                                        }
                                         }
                                         GunnyBagsPavatiReport gunnyReport;
 
@@ -832,6 +834,10 @@ namespace SocietyModule
                         gunnyBagObj.GReceiptNo = d1.Tables[0].Rows[0]["GReceiptNo"].ToString();
                         gunnyBagObj.select();
 
+                        int oldNumber = Convert.ToInt32(gunnyBagObj.BagNew);
+                        txtOpeningStock.Text = "0";
+                        if (validateEditingNumberOfBags())
+                        {
                         gunnyBagObj.BagNew = "0";
                         gunnyBagObj.NoOfBags = "0";
                         if (rdHDPE.Checked == true)
@@ -845,13 +851,19 @@ namespace SocietyModule
 
                         new RegistryAccess().setDTKey(System.DateTime.Now);
 
-                        // The zero-edit path adds 0 instead of subtracting the previous count, so
-                        // the stocks keep the old opening figure.
-                        updateBagsStock_Add(newBags, Convert.ToInt32(gunnyBagObj.BagNew));
+                        // The zero-edit path subtracts the previous count, so the stocks drop by
+                        // the old opening figure.
+                        updateBagsStock_Add(newBags, Convert.ToInt32(gunnyBagObj.BagNew) - oldNumber);
                         if (rdHDPE.Checked == true)
-                        { updateBagsStock_Add(HDPEBags, Convert.ToInt32(gunnyBagObj.BagNew)); }
+                        { updateBagsStock_Add(HDPEBags, Convert.ToInt32(gunnyBagObj.BagNew) - oldNumber); }
                         else if (rdJUTE.Checked == true)
-                        { updateBagsStock_Add(JuteBags, Convert.ToInt32(gunnyBagObj.BagNew)); }
+                        { updateBagsStock_Add(JuteBags, Convert.ToInt32(gunnyBagObj.BagNew) - oldNumber); }
+                        }
+                        else
+                        {
+                            MessageBox.Show("बारदाने का प्रयोग हो जाने के बाद बारदाने की संख्या को कम नहीं किया जा सकता । सही संख्या टाईप करें | ", "सोसायटी सॉफ्टवेयर ");
+                            txtOpeningStock.Focus();
+                        }
                     }
 
                     
