@@ -10,6 +10,7 @@ namespace SocietyModule
     using global::System.ComponentModel;
     using global::System.Data;
     using global::System.Drawing;
+    using global::System.Globalization;
     using global::System.IO;
     using global::System.Windows.Forms;
 
@@ -84,7 +85,7 @@ namespace SocietyModule
                 // Passed to the report as OpeningDate. For example, fromDate 01/11/2016 gives
                 // 31/10/2016.
                 time = Convert.ToDateTime(this.fromDate).AddDays(-1);
-                DataSet set = this.recvAmtObj.selectAny("SELECT iif(isnull(Sum(ReceivedAmt.Amount)), 0, Sum(ReceivedAmt.Amount)) as Credit FROM ReceivedAmt  WHERE (((ReceivedAmt.Transferred)='MSP') AND ((ReceivedAmt.DateofReceive)< # " + Convert.ToDateTime(this.fromDate).ToString("MM/dd/yyyy") + "#))");
+                DataSet set = this.recvAmtObj.selectAny("SELECT iif(isnull(Sum(ReceivedAmt.Amount)), 0, Sum(ReceivedAmt.Amount)) as Credit FROM ReceivedAmt  WHERE (((ReceivedAmt.Transferred)='MSP') AND ((ReceivedAmt.DateofReceive)< # " + Convert.ToDateTime(this.fromDate).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#))");
                 if ((set != null) && (set.Tables[0].Rows.Count > 0))
                 {
                     DataRow row = set.Tables[0].Rows[0];
@@ -96,7 +97,7 @@ namespace SocietyModule
                 }
                 // Debit is the total of paddy receipts not marked Deleted, with a non-empty
                 // ChequeIssued, dated strictly before fromDate.
-                DataSet set2 = this.recvAmtObj.selectAny("SELECT IIf(IsNull(Sum(ReceiptOfPaddy.TotalAmount)),0,Sum(ReceiptOfPaddy.TotalAmount)) AS Debit FROM ReceiptOfPaddy  WHERE (((ReceiptOfPaddy.opration)<>'Deleted') AND ((ReceiptOfPaddy.ChequeIssued)<>'') AND (([DateOfReceipt]) < # " + Convert.ToDateTime(this.fromDate).ToString("MM/dd/yyyy") + " #))");
+                DataSet set2 = this.recvAmtObj.selectAny("SELECT IIf(IsNull(Sum(ReceiptOfPaddy.TotalAmount)),0,Sum(ReceiptOfPaddy.TotalAmount)) AS Debit FROM ReceiptOfPaddy  WHERE (((ReceiptOfPaddy.opration)<>'Deleted') AND ((ReceiptOfPaddy.ChequeIssued)<>'') AND (([DateOfReceipt]) < # " + Convert.ToDateTime(this.fromDate).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + " #))");
                 if ((set2 != null) && (set2.Tables[0].Rows.Count > 0))
                 {
                     DataRow row2 = set2.Tables[0].Rows[0];
