@@ -416,6 +416,7 @@ namespace SocietyModule
                         odcmd.CommandText = "update BonusCheques set Locked='FIRST',Transferred='110' where FarmerCode=? and  Locked<>'FIRST' ";
                         odcmd.Parameters.AddWithValue("?", bonusCheqObj.FarmerCode);
                         int tmpRowCnt = odcmd.ExecuteNonQuery();
+                        txtChequeId.Text = bonusCheqObj.ChequeId;
                         if (MessageBox.Show(" चेक प्रिंट करें । ", " सोसायटी सॉफ्टवेयर ", MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
                             printCheque();
