@@ -26,8 +26,8 @@ namespace SocietyModule
         public DataAccess.Common cCommon = null;
         private Data.NetStock netStockObj = null;
         /// <summary>
-        /// Bag counts are int, so Transferred must read as a whole number. Convert.ToInt32 on text
-        /// such as "12.5" throws FormatException.
+        /// Bag counts are int, so Transferred is read as a number and then converted to a whole
+        /// count, since Convert.ToInt32 on text such as "12.5" throws FormatException.
         /// </summary>
         private int totalGunnyBagreceived = 0;
         private int totalbagsissued = 0;
@@ -104,7 +104,7 @@ namespace SocietyModule
             if (dsetStock != null && dsetStock.Tables[0].Rows.Count > 0) //bags received     
             {
                 DataRow row = dsetStock.Tables[0].Rows[0];
-                totalGunnyBagreceived = Convert.ToInt32(CommonTasks.replaceIfEmptyStringWithZeroDecimal(row["Transferred"].ToString()));                
+                totalGunnyBagreceived = Convert.ToInt32(Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(row["Transferred"].ToString())));                
             }
             else
             {
@@ -117,7 +117,7 @@ namespace SocietyModule
             if (dsetStock != null && dsetStock.Tables[0].Rows.Count > 0) //bags issued
             {
                 DataRow row = dsetStock.Tables[0].Rows[0];
-                totalbagsissued = Convert.ToInt32(CommonTasks.replaceIfEmptyStringWithZeroDecimal(row["Transferred"].ToString()));                
+                totalbagsissued = Convert.ToInt32(Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZeroDecimal(row["Transferred"].ToString())));                
             }
             else
             {
