@@ -777,10 +777,9 @@ namespace SocietyModule
             recvdChequeFromFarmer = false;
             flagMesgDisplayed = false;
             pictureBox1.Image = null;
-            // These picture boxes are disposed rather than just cleared, so they cannot be used
-            // again once this handler has run.
-            pictureCreditBookCopy.Dispose();
-            pictureBoxDeclaration.Dispose();
+            // These picture boxes are cleared so they can show images again later.
+            pictureCreditBookCopy.Image = null;
+            pictureBoxDeclaration.Image = null;
             pictureBoxKhasra.Image = null;
             txtCreditBookScanCopy.Text = "";
             txtDeclaration.Text = "";
