@@ -496,8 +496,7 @@ namespace SocietyModule
             pdfFileDeclaration = "";
             txtFarmerCodeDigit.Text = "";
             pictureBox1.Image = null;
-            pictureCreditBookCopy.Dispose();
-            pictureBoxDeclaration.Dispose();
+            pictureCreditBookCopy.Image = null;
             pictureBoxDeclaration.Image = null;
             pictureBoxKhasra.Image = null;
             txtCreditBookScanCopy.Text = "";
