@@ -512,7 +512,7 @@ namespace SocietyModule
                 if (farmerObj.found)
                 {
                     // The taken sharecrop area may not exceed the owner's registered paddy area.
-                    if (Convert.ToDecimal(txtAdhiyaRakba.Text) > Convert.ToDecimal(farmerObj.RakbaOfPaddy))
+                    if (Convert.ToDecimal(DataAccess.Common.getNumber(txtAdhiyaRakba.Text)) > Convert.ToDecimal(farmerObj.RakbaOfPaddy))
                     {
                         MessageBox.Show(" प्रविष्ट अधिया का रकबा भूमिस्वामी किसान के धान का रकबा से अधिक नहीं हो सकता हैं | \n अधिया का सही रकबा प्रविष्ट करें । ", " सोसायटी साफ्टवेयर");
                         txtAdhiyaRakba.Focus();
@@ -671,10 +671,17 @@ namespace SocietyModule
                         // of 1.200 and 0.800 give 2.000.
                         latestRakbaofPaddy += Convert.ToDecimal(dataGridCreditBookNo.Rows[i].Cells[3].Value);
                     }
+                    else
+                    {
+                        MessageBox.Show(" ऋण पुस्तिका क्रमांक " + frmCreditBookObj.CreditBookNo + " सुरक्षित नहीं हो पाया है । ", "सोसायटी सॉफ्टवेयर");
+                        return t;
+                    }
                 }
             }
             catch (Exception exInsertOrUpdateFarmerRecord)
             {
+                MessageBox.Show(exInsertOrUpdateFarmerRecord.Message, "सोसायटी सॉफ्टवेयर");
+                return t;
             }
 
 
