@@ -71,7 +71,7 @@ namespace SocietyModule
                         // code as the edited row.
                         for (int i = 0; i < dataGridCreditBookNo.Rows.Count; i++)
                         {
-                            if (dataGridCreditBookNo.Rows[i].Cells[2].Value.Equals(dGridView.Rows[e.RowIndex].Cells[2].Value))  
+                            if (object.Equals(dataGridCreditBookNo.Rows[i].Cells[2].Value, dGridView.Rows[e.RowIndex].Cells[2].Value))
                             {
 
                                 totalEnteredrakba += Convert.ToDecimal(dataGridCreditBookNo.Rows[i].Cells[3].Value);
@@ -91,7 +91,7 @@ namespace SocietyModule
                             // of them are rewritten.
                             for (int i = 0; i < dataGridCreditBookNo.Rows.Count; i++)
                             {
-                                if (dataGridCreditBookNo.Rows[i].Cells[2].Value.Equals(dGridView.Rows[e.RowIndex].Cells[2].Value))  
+                                if (object.Equals(dataGridCreditBookNo.Rows[i].Cells[2].Value, dGridView.Rows[e.RowIndex].Cells[2].Value))
                                 {
 
                                     dataGridCreditBookNo.Rows[i].Cells[4].Value = variableRakba.ToString("0.000");
@@ -125,7 +125,7 @@ namespace SocietyModule
 
                         for (int i = 0; i < dataGridCreditBookNo.Rows.Count; i++)
                         {
-                            if (dataGridCreditBookNo.Rows[i].Cells[2].Value.Equals(dGridView.Rows[e.RowIndex].Cells[2].Value))
+                            if (object.Equals(dataGridCreditBookNo.Rows[i].Cells[2].Value, dGridView.Rows[e.RowIndex].Cells[2].Value))
                             {
 
                                 totalEnteredrakba += Convert.ToDecimal(dataGridCreditBookNo.Rows[i].Cells[3].Value);
@@ -139,7 +139,7 @@ namespace SocietyModule
                         {
                             for (int i = 0; i < dataGridCreditBookNo.Rows.Count; i++)
                             {
-                                if (dataGridCreditBookNo.Rows[i].Cells[2].Value.Equals(dGridView.Rows[e.RowIndex].Cells[2].Value)) 
+                                if (object.Equals(dataGridCreditBookNo.Rows[i].Cells[2].Value, dGridView.Rows[e.RowIndex].Cells[2].Value))
                                 {
                                     dataGridCreditBookNo.Rows[i].Cells[4].Value = variableRakba.ToString("0.000");
                                 }
