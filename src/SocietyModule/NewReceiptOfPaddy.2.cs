@@ -505,17 +505,20 @@ namespace SocietyModule
             string yy = DT.ToString("yyyy");
 
             // Before procurement starts, every unlocked and undeleted token is listed. After the
-            // last procurement date no branch matches, so whereClause stays empty and the query
-            // runs with no filter.
+            // last procurement date, every unlocked and undeleted token is listed as well.
             if (System.DateTime.Now < CommonTasks.startDateOfProcurement)
             {
                 whereClause = " where Locked <> '1' and operation <> 'Deleted' order by TokenNo";
             }
-            else if (System.DateTime.Now.Date >= CommonTasks.startDateOfProcurement && System.DateTime.Now <= CommonTasks.lastDateOfProcurement)
+            else if (System.DateTime.Now.Date >= CommonTasks.startDateOfProcurement && System.DateTime.Now.Date <= CommonTasks.lastDateOfProcurement)
             {
-                // Day, month and year are each compared with <= on their own, not as one date. For
-                // example, on 05/12 a token dated 20/11 fails the day test and is left out.
-                whereClause = " where Locked <> '1' and operation <> 'Deleted' and DATEPART('d',TokenDate) <=" + dd + " and DATEPART('m',TokenDate) <=" + mm + " and  DATEPART('yyyy',TokenDate) <= " + yy + " order by TokenNo";
+                // The token's day, month and year are combined into one date and compared with
+                // today, so every token dated on or before today is listed.
+                whereClause = " where Locked <> '1' and operation <> 'Deleted' and DateSerial(DATEPART('yyyy',TokenDate), DATEPART('m',TokenDate), DATEPART('d',TokenDate)) <= DateSerial(" + yy + ", " + mm + ", " + dd + ") order by TokenNo";
+            }
+            else
+            {
+                whereClause = " where Locked <> '1' and operation <> 'Deleted' order by TokenNo";
             }
            
             DataSet ds = frmTokenObj.selectAll(whereClause);
@@ -675,9 +678,9 @@ namespace SocietyModule
             }
 
             calculateTotalPaddyQuantity();
-            // bagsMesgDisplayed suppresses a second message when focus is sent back to this box
-            // and Leave fires again. It is cleared only once the checks pass.
-            if (!comparePaddySellingWithRakba(txtFarmerCode.Text, paddyQty) && !bagsMesgDisplayed)
+            // bagsMesgDisplayed suppresses a second bag stock message when focus is sent back to
+            // this box and Leave fires again. It is cleared only once the checks pass.
+            if (!comparePaddySellingWithRakba(txtFarmerCode.Text, paddyQty))
             {
                 MessageBox.Show("खरीदे जा रहे मोटे धान की मात्रा किसान के धान के रकबे तथा अधिया के रकबे के अनुपात से अधिक है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर ");
                 
@@ -693,9 +696,11 @@ namespace SocietyModule
                     {
                         MessageBox.Show(" धान की प्राप्ति के लिये समिति में पर्याप्त बारदाने नहीं हैं । कृपया बारदाना प्राप्त करें । ", "सोसायटी सॉफ्टवेयर");
                         
-                        // The quantity is cleared, but the amount, bags and total computed above
-                        // are not recalculated.
+                        // The quantity is cleared, and the amount, bags and total are recalculated.
                         txtPaddyMota.Text = "0.00";
+                        txtAmountMota.Text = "0.00";
+                        txtBagsMota.Text = Convert.ToString(this.calulateBags(0.00));
+                        calTotalAmount();
                         bagsMesgDisplayed = true;
                         btnClose.Focus();
                         return;
@@ -735,7 +740,7 @@ namespace SocietyModule
             }
 
             calculateTotalPaddyQuantity();
-            if (!comparePaddySellingWithRakba(txtFarmerCode.Text, paddyQty) && !bagsMesgDisplayed)
+            if (!comparePaddySellingWithRakba(txtFarmerCode.Text, paddyQty))
             {
                 MessageBox.Show("खरीदे जा रहे पतले धान की मात्रा किसान के धान के रकबे तथा अधिया के रकबे के अनुपात से अधिक है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर ");
                 bagsMesgDisplayed = true;
@@ -749,7 +754,10 @@ namespace SocietyModule
                     {
                         MessageBox.Show(" धान की प्राप्ति के लिये समिति में पर्याप्त बारदाने नहीं हैं । कृपया बारदाना प्राप्त करें । ", "सोसायटी सॉफ्टवेयर");
                        
-                        txtPaddyPatla.Text = "0.00";                      
+                        txtPaddyPatla.Text = "0.00";
+                        txtAmountPatla.Text = "0.00";
+                        txtBagsPatla.Text = Convert.ToString(this.calulateBags(0.00));
+                        calTotalAmount();
                         bagsMesgDisplayed = true;
                         btnClose.Focus();
                         return;

@@ -1,6 +1,6 @@
 // Stand-in for the Jet 4.0 expression service (the VBA functions Jet SQL may call): Len, Mid, Left, Right,
-// Val, CDate, DatePart, Year, Format, Date, a half-even Round and the First aggregate, registered as SQLite
-// functions for the System.Data.OleDb stand-in in this folder. Dates travel as text "yyyy-MM-dd HH:mm:ss"
+// Val, CDate, DatePart, DateSerial, Year, Format, Date, a half-even Round and the First aggregate, registered as
+// SQLite functions for the System.Data.OleDb stand-in in this folder. Dates travel as text "yyyy-MM-dd HH:mm:ss"
 // (JetSql.CanonFormat).
 using System;
 using System.Globalization;
@@ -80,6 +80,9 @@ namespace System.Data.OleDb
         // Date(): today, local time (SQLite's own date() is UTC)
         [SqliteFunction(Name = "date", Arguments = 0, FuncType = FunctionType.Scalar)]
         class Today : SqliteFunction { public override object Invoke(object[] a) { return JetSql.Canon(DateTime.Today); } }
+
+        [SqliteFunction(Name = "dateserial", Arguments = 3, FuncType = FunctionType.Scalar)]
+        class DateSerial : SqliteFunction { public override object Invoke(object[] a) { return JetSql.Canon(new DateTime(Convert.ToInt32(a[0]), Convert.ToInt32(a[1]), Convert.ToInt32(a[2]))); } }
 
         [SqliteFunction(Name = "datepart", Arguments = -1, FuncType = FunctionType.Scalar)]
         class DatePart : SqliteFunction
