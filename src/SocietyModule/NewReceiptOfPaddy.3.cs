@@ -61,7 +61,7 @@ namespace   SocietyModule
             calculateTotalPaddyQuantity();
             // The land check runs first; the bag stock check only runs when the land check passes
             // and no message is still pending, so at most one message appears per leave.
-            if (!comparePaddySellingWithRakba(txtFarmerCode.Text, paddyQty) && !bagsMesgDisplayed)
+            if (!comparePaddySellingWithRakba(txtFarmerCode.Text, paddyQty))
             {
                 MessageBox.Show("खरीदे जा रहे सरना धान की मात्रा किसान के धान के रकबे तथा अधिया के रकबे के अनुपात से अधिक है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर ");
                 // Set so that the bag stock check in the else branch is skipped and the message is
@@ -77,6 +77,9 @@ namespace   SocietyModule
                     {
                         MessageBox.Show(" धान की प्राप्ति के लिये समिति में पर्याप्त बारदाने नहीं हैं । कृपया बारदाना प्राप्त करें । ", "सोसायटी सॉफ्टवेयर");
                         txtPaddySarna.Text = "0.00";
+                        txtAmountSarna.Text = "0.00";
+                        txtBagsSarna.Text = Convert.ToString(calulateBags(0.00));
+                        calTotalAmount();
                         // Returning here skips the reset below, so the flag stays set and blocks
                         // the stock message until a quantity passes the land check.
                         bagsMesgDisplayed = true;
@@ -472,7 +475,7 @@ namespace   SocietyModule
         {
             if (txtOldBags.Text == "") txtOldBags.Text = "0";
             else
-                txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtNewBags.Text) - Convert.ToInt16(txtOldBags.Text));
+                txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtBagsMota.Text) + Convert.ToInt16(txtBagsPatla.Text) + Convert.ToInt16(txtBagsSarna.Text) - Convert.ToInt16(txtOldBags.Text));
         }
 
         private void calculateNewBags()
@@ -506,7 +509,8 @@ namespace   SocietyModule
                 if (mesgOfFarmerDetailsDisplayed)
                 {
                     // Check for Credit Book No entered
-                    if (checkCreditBookNoEntered(farmerCode))
+                    bool creditBookOk = checkCreditBookNoEntered(farmerCode);
+                    if (creditBookOk)
                     {
                         enableControls();
                         txtTaulPatrakNo.Focus();
@@ -521,8 +525,11 @@ namespace   SocietyModule
                     // Check for Adhiya Credit Book No entered
                     if (checkAdhiyaCreditBookNoEntered(farmerCode))
                     {
-                        enableControls();
-                        txtTaulPatrakNo.Focus();
+                        if (creditBookOk)
+                        {
+                            enableControls();
+                            txtTaulPatrakNo.Focus();
+                        }
                     }
                     else
                     {
