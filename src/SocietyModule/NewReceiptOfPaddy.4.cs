@@ -163,7 +163,7 @@ namespace SocietyModule
 
 
                                     // The weighing slip number must be non-empty and unused by any
-                                    // existing receipt. The message shown on failure is set in
+                                    // receipt not deleted. The message shown on failure is set in
                                     // validateTaulPatrakNo.
                                     if (validateTaulPatrakNo(txtTaulPatrakNo.Text))
                                     {
@@ -336,9 +336,9 @@ namespace SocietyModule
                 // second part lists farmers with no receipts and a loan above zero.
                 qry = @"SELECT FName, farmercode, totLoan
                         FROM (SELECT  IIf(trim(Father_HusbandName)='', trim( f.FarmerName), trim( f.FarmerName) + ' / ' + trim(Father_HusbandName)) as FName, f.FarmerCode, sum(f.LoanSociety + f.LoanJilaSahakariBank) as totLoan, dervdTable.LoanRecovered 
-                        FROM ReceiptOfPaddy AS r, FarmerReg AS f, 
+                        FROM FarmerReg AS f, 
                         (SELECT ReceiptOfPaddy.FarmerCode, Sum(ReceiptOfPaddy.AmountAgainCredit) AS LoanRecovered FROM ReceiptOfPaddy where opration <> 'DELETED'  GROUP BY ReceiptOfPaddy.FarmerCode) AS dervdTable 
-                        WHERE f.VLocationCode='" + escapeSqlValue(villageCode) + "'  And f.FarmerCode=r.FarmerCode and (f.Opration<>'Deleted') And f.FarmerCode=dervdTable.FarmerCode  GROUP BY IIf(trim(Father_HusbandName)='', trim( f.FarmerName), trim( f.FarmerName) + ' / ' + trim(Father_HusbandName)), trim( f.FarmerName) + ' / ' + trim(Father_HusbandName), f.FarmerCode, dervdTable.LoanRecovered HAVING sum(f.LoanSociety + f.LoanJilaSahakariBank) > dervdTable.LoanRecovered) " +
+                        WHERE f.VLocationCode='" + escapeSqlValue(villageCode) + "'  and (f.Opration<>'Deleted') And f.FarmerCode=dervdTable.FarmerCode  GROUP BY IIf(trim(Father_HusbandName)='', trim( f.FarmerName), trim( f.FarmerName) + ' / ' + trim(Father_HusbandName)), trim( f.FarmerName) + ' / ' + trim(Father_HusbandName), f.FarmerCode, dervdTable.LoanRecovered HAVING sum(f.LoanSociety + f.LoanJilaSahakariBank) > dervdTable.LoanRecovered) " +
                             " UNION SELECT  trim(FarmerName)+' / '+trim(Father_HusbandName) AS FName, f.FarmerCode, sum(f.LoanSociety + f.LoanJilaSahakariBank) as totLoan FROM FarmerReg AS f  WHERE VLocationCode='" + escapeSqlValue(villageCode) + "' and (f.[Opration]<>'Deleted') and FarmerCode NOT IN (select distinct FarmerCode from  ReceiptOfPaddy where opration <> 'DELETED') GROUP BY trim(FarmerName)+' / '+trim(Father_HusbandName) , f.FarmerCode HAVING sum(f.LoanSociety + f.LoanJilaSahakariBank) > 0";
             }
             else if (DateTime.Today <= CommonTasks.lastDateOfProcurement)      //Not linking
@@ -676,7 +676,7 @@ namespace SocietyModule
         }
 
         /// <summary>
-        /// A slip number counts as used if any receipt row has it, whatever that row's status is.
+        /// A slip number counts as used if a receipt row that is not deleted has it.
         /// The message for either failure is left in taulPatrakMesg for the caller.
         /// </summary>
         private bool validateTaulPatrakNo(string taulPatrakNo)
@@ -694,7 +694,7 @@ namespace SocietyModule
             {
 
                 Data.ReceiptOfPaddy objReceiptOfPaddy = new Data.ReceiptOfPaddy(cCommon);
-                DataSet ds = recptObj.select(" TaulPatrakNo='" + escapeSqlValue(taulPatrakNo) + "' ");
+                DataSet ds = recptObj.select(" TaulPatrakNo='" + escapeSqlValue(taulPatrakNo) + "' and opration <> 'DELETED' ");
 
                 if (ds.Tables[0].Rows.Count > 0)
                 {
