@@ -168,6 +168,7 @@ namespace SocietyModule
 		/// </summary>
 		private string newPC="NO";
 		private Data.IniDistSociety iniObj=null;
+		private bool importFailed=false;
 		public string connStrChk=string.Empty;
 
 		public PurchaseCenterFarmerDataInserted()
@@ -205,6 +206,7 @@ namespace SocietyModule
 
 					MessageBox.Show("किसानों/गाँवो का विवरण प्राप्त किया जा रहा है, इस प्रक्रिया में अधिक समय लग सकता है । कृपया सफलतापूर्वक प्राप्त हो जाने के सूचना की प्रतीक्षा करें । ");
 					progressBarSthapna.Visible=true;
+					importFailed=false;
 					try
 					{
 						// Each import sits in its own try, so an error in the farmer import does
@@ -213,6 +215,7 @@ namespace SocietyModule
 					}
 					catch (Exception) 
 					{
+						importFailed=true;
 					}
 					try
 					{
@@ -221,15 +224,17 @@ namespace SocietyModule
 					}
 						catch (Exception) 
 					{	
+						importFailed=true;
 					}
-					// The lock row is written after both imports, even if either of them raised an
+					// The lock row is written after both imports, only if neither of them raised an
 					// error.
 					string sql="insert into PCDownloadedStatus(PC_ID,Locked) values(?,'1')";
 					System.Data.OleDb.OleDbCommand cmd= new System.Data.OleDb.OleDbCommand( sql,(System.Data.OleDb.OleDbConnection)cCommon.Connection);
 					cmd.Parameters.AddWithValue("?", Convert.ToString(cmbPC.SelectedValue));
 					try
 					{
-						cmd.ExecuteNonQuery();
+						if(!importFailed)
+							cmd.ExecuteNonQuery();
 					}
 					catch
 					{}
@@ -353,6 +358,7 @@ namespace SocietyModule
 			}
 			catch (Exception ex) 
 			{
+				importFailed=true;
 				System.Windows.Forms.MessageBox.Show(ex.Message);
 			}
 		}
@@ -418,6 +424,7 @@ namespace SocietyModule
 			}
 			catch 
 			{
+				importFailed=true;
 				System.Windows.Forms.MessageBox.Show("चयनित उपार्जन केन्द्र द्वारा पिछले खरीफ वर्ष के उपार्जन का विवरण सम्बन्धी डाटाबेस "+CommonTasks.lastYearDB.databaseName +" उपलब्ध नहीं है । ");
 			}
 		}
