@@ -182,6 +182,10 @@ namespace SocietyModule
 		private void cmdSave_Click(object sender, System.EventArgs e)
 		{
 
+			if (txtBagNew.Focused)
+				txtBagNew_Leave(txtBagNew, EventArgs.Empty);
+			else if (txtBagOld.Focused)
+				txtBagOld_Leave(txtBagOld, EventArgs.Empty);
 			//Storing validation
 			if ((Convert.ToInt32(txtBagNew.Text) + Convert.ToInt32(txtBagOld.Text)) > 0)
 			{
@@ -196,8 +200,8 @@ namespace SocietyModule
                             //Creating parameters
                             getValuesForGunnyBagsIssue();
                             gunnyBagObj.opration = "Save";
-                            // The stock adjustments below run even when insert reports 0 rows, so
-                            // a failed save still changes the stocks.
+                            // The stock adjustments below run only when insert reports rows
+                            // affected.
                             int rowsAffcted = gunnyBagObj.insert();
                             // The registry date key is written right after the insert attempt,
                             // whatever the result.
@@ -208,7 +212,7 @@ namespace SocietyModule
                             // select() so that CurrentStock and found refer to that row. When a
                             // row is not found, its adjustment is silently skipped.
                             stkObj.select();
-                            if (stkObj.found)
+                            if (stkObj.found && rowsAffcted > 0)
                             {
                                 // Commodities 04 and 07 are each reduced by the received count and
                                 // 11 is increased by it, so 50 bags takes 50 off each of the first
@@ -222,7 +226,7 @@ namespace SocietyModule
                             // खाली जूट बारदाने Reduce (खाली)
                             stkObj.Commodity_ID = "07";
                             stkObj.select();
-                            if (stkObj.found)
+                            if (stkObj.found && rowsAffcted > 0)
                             {
                                 stkObj.CurrentStock = Convert.ToString(Convert.ToDouble(stkObj.CurrentStock) - Convert.ToDouble(txtBagNew.Text));
                                 stkObj.DateTimeStamp = System.DateTime.Now.ToString();
@@ -233,7 +237,7 @@ namespace SocietyModule
                             // नये और खाली बारदानें => बोरों सहित धान
                             stkObj.Commodity_ID = "11";
                             stkObj.select();
-                            if (stkObj.found)
+                            if (stkObj.found && rowsAffcted > 0)
                             {
                                 stkObj.CurrentStock = Convert.ToString(Convert.ToDouble(stkObj.CurrentStock) + Convert.ToDouble(txtBagNew.Text));
                                 stkObj.DateTimeStamp = System.DateTime.Now.ToString();
@@ -365,10 +369,10 @@ namespace SocietyModule
             // Seepage weight is scaled by 2.5 and rounded up to a whole bag, so 10.3 gives 25.75,
             // which becomes 26, and 10.0 gives exactly 25.
             x = x * (2.5); //2.5 is the conversion factor for seepage weight
-            // Convert.ToInt16 rounds to the nearest value (half to even) rather than truncating,
+            // Convert.ToInt32 rounds to the nearest value (half to even) rather than truncating,
             // so 25.75 becomes 26 and 26 > 25.75 returns 26 unchanged. The value must stay within
-            // Int16 range (about 13106 before scaling) or it throws OverflowException.
-            Int16 wholepart = Convert.ToInt16(x);
+            // Int32 range or it throws OverflowException.
+            Int32 wholepart = Convert.ToInt32(x);
             if (x > wholepart)
             {
                 return wholepart + 1;
