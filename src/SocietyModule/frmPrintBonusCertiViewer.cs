@@ -23,6 +23,8 @@ namespace SocietyModule
 
         private System.ComponentModel.IContainer components = null;
 
+        private ReportClass bonusReport;
+
         public frmPrintBonusCertiViewer()
         {
             InitializeComponent();
@@ -30,7 +32,7 @@ namespace SocietyModule
 
         private void crystalReportViewer1_Load(object sender, EventArgs e)
         {
-            ReportClass crystalReport = new ReportClass();
+            ReportClass crystalReport = null;
 
             // printerType 132 picks the CrptBonusCertificate pair, and any other value falls back
             // to the 80 pair. In either case bonusCredited picks the Credited variant.
@@ -74,6 +76,12 @@ namespace SocietyModule
             parameterFieldDefinition.ApplyCurrentValues(parameterValues);
 
             crystalReportViewer1.ReportSource = crystalReport;
+            if (bonusReport != null)
+            {
+                bonusReport.Close();
+                bonusReport.Dispose();
+            }
+            bonusReport = crystalReport;
         }
 
         protected override void Dispose(bool disposing)
@@ -81,6 +89,12 @@ namespace SocietyModule
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && (bonusReport != null))
+            {
+                bonusReport.Close();
+                bonusReport.Dispose();
+                bonusReport = null;
             }
             base.Dispose(disposing);
         }
