@@ -99,9 +99,8 @@ namespace SocietyModule
         /// </summary>
         public void PaddyToSK()
         {
-            // The emptiness check runs selectAll on skobj, not on a source for the
-            // IssueToSangrahanKendra table queried below.
-            System.Data.DataSet ds = skobj.selectAll();
+            // The emptiness check reads the IssueToSangrahanKendra table queried below.
+            System.Data.DataSet ds = skobj.selectAny("SELECT * FROM IssueToSangrahanKendra");
             if (ds.Tables[0].Rows.Count > 0)
             {
                 string sqlcmd = "SELECT DISTINCTROW Sum([IssueToSangrahanKendra].[P_MotaWeight]) AS [Sum Of P_MotaWeight], Sum([IssueToSangrahanKendra].[P_PatlaWeight]) AS [Sum Of P_PatlaWeight], Sum([IssueToSangrahanKendra].[P_SarnaWeight]) AS [Sum Of P_SarnaWeight], Sum([IssueToSangrahanKendra].[NewBags]+[IssueToSangrahanKendra].[OldBags]) AS FullBagsToSk, Round(sum(IssueToSangrahanKendra.P_MotaWeight+ IssueToSangrahanKendra.P_PatlaWeight+ IssueToSangrahanKendra.P_SarnaWeight),2) as TotalSK FROM IssueToSangrahanKendra WHERE (((IssueToSangrahanKendra.[opration])<>'Deleted'))";
@@ -114,15 +113,15 @@ namespace SocietyModule
             else issueToSKTotal = 0;
         }
         /// <summary>
-        /// Total received by collection centres; this query has no Deleted filter, unlike the issue
+        /// Total received by collection centres, excluding rows marked Deleted, as for the issue
         /// totals.
         /// </summary>
         public void PaddyRecvBySK()
         {
-            System.Data.DataSet ds = skobj.selectAll();
+            System.Data.DataSet ds = skobj.selectAll("where opration <> 'Deleted'");
             if (ds.Tables[0].Rows.Count > 0)
             {
-                string sqlcmd = "SELECT DISTINCTROW Sum([ReceivedBySK].[PaddyMotaW]) AS [Sum Of P_MotaWeight], Sum([ReceivedBySK].[PaddyPatlaW]) AS [Sum Of P_PatlaWeight], Sum([ReceivedBySK].[PaddySarnaW]) AS [Sum Of P_SarnaWeight], Sum([ReceivedBySK].[BagsMota]+[ReceivedBySK].[BagsPatla]+[ReceivedBySK].[BagsSarna]) AS FullBagsToSk, Round(sum(ReceivedBySK.PaddyMotaW+ReceivedBySK.PaddyPatlaW+ ReceivedBySK.PaddySarnaW),2) as TotalSKWT FROM ReceivedBySK";
+                string sqlcmd = "SELECT DISTINCTROW Sum([ReceivedBySK].[PaddyMotaW]) AS [Sum Of P_MotaWeight], Sum([ReceivedBySK].[PaddyPatlaW]) AS [Sum Of P_PatlaWeight], Sum([ReceivedBySK].[PaddySarnaW]) AS [Sum Of P_SarnaWeight], Sum([ReceivedBySK].[BagsMota]+[ReceivedBySK].[BagsPatla]+[ReceivedBySK].[BagsSarna]) AS FullBagsToSk, Round(sum(ReceivedBySK.PaddyMotaW+ReceivedBySK.PaddyPatlaW+ ReceivedBySK.PaddySarnaW),2) as TotalSKWT FROM ReceivedBySK where opration <> 'Deleted'";
                 System.Data.DataSet DS = skobj.selectAny(sqlcmd);
                 System.Data.DataRow dr = DS.Tables[0].Rows[0];
                 // No DBNull check here, so a null TotalSKWT throws instead of yielding 0.
