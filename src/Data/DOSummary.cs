@@ -176,55 +176,44 @@ db.DbParameters.Add("@DO_Id",DO_Id);
 			s1 = s;
 			k++;
 		}
+		db.DbParameters.Clear();
+		query = "";
 		for (int ucols=0; ucols < colarray.Length;ucols++)
 		{
 			if(colarray[ucols].Equals("DT"))
-query = query + colarray[ucols] + " = ?,";
+{ query = query + colarray[ucols] + " = ?,"; db.DbParameters.Add("@DT", DT); }
 			if(colarray[ucols].Equals("DO_Id"))
-query = query + colarray[ucols] + " = ?,";
+{ query = query + colarray[ucols] + " = ?,"; db.DbParameters.Add("@DO_Id", DO_Id); }
 			if(colarray[ucols].Equals("Mill_Id"))
-query = query + colarray[ucols] + " = ?,";
+{ query = query + colarray[ucols] + " = ?,"; db.DbParameters.Add("@Mill_Id", Mill_Id); }
 			if(colarray[ucols].Equals("HasGvnPadyMotaW"))
-query = query + colarray[ucols] + " = ?,";
+{ query = query + colarray[ucols] + " = ?,"; db.DbParameters.Add("@HasGvnPadyMotaW", HasGvnPadyMotaW); }
 			if(colarray[ucols].Equals("HasGvnPadyPatlaW"))
-query = query + colarray[ucols] + " = ?,";
+{ query = query + colarray[ucols] + " = ?,"; db.DbParameters.Add("@HasGvnPadyPatlaW", HasGvnPadyPatlaW); }
 			if(colarray[ucols].Equals("HasGvnPadySarnaW"))
-query = query + colarray[ucols] + " = ?,";
+{ query = query + colarray[ucols] + " = ?,"; db.DbParameters.Add("@HasGvnPadySarnaW", HasGvnPadySarnaW); }
 			if(colarray[ucols].Equals("Mota"))
-query = query + colarray[ucols] + " = ?,";
+{ query = query + colarray[ucols] + " = ?,"; db.DbParameters.Add("@Mota", Mota); }
 			if(colarray[ucols].Equals("Patla"))
-query = query + colarray[ucols] + " = ?,";
+{ query = query + colarray[ucols] + " = ?,"; db.DbParameters.Add("@Patla", Patla); }
 			if(colarray[ucols].Equals("Sarna"))
-query = query + colarray[ucols] + " = ?,";
+{ query = query + colarray[ucols] + " = ?,"; db.DbParameters.Add("@Sarna", Sarna); }
 			if(colarray[ucols].Equals("Society_Id"))
-query = query + colarray[ucols] + " = ?,";
+{ query = query + colarray[ucols] + " = ?,"; db.DbParameters.Add("@Society_Id", Society_Id); }
 			if(colarray[ucols].Equals("PurchaseCenter_Id"))
-query = query + colarray[ucols] + " = ?,";
+{ query = query + colarray[ucols] + " = ?,"; db.DbParameters.Add("@PurchaseCenter_Id", PurchaseCenter_Id); }
 			if(colarray[ucols].Equals("LastRDate"))
-query = query + colarray[ucols] + " = ?,";
+{ query = query + colarray[ucols] + " = ?,"; db.DbParameters.Add("@LastRDate", LastRDate); }
 			if(colarray[ucols].Equals("Completed"))
-query = query + colarray[ucols] + " = ?,";
+{ query = query + colarray[ucols] + " = ?,"; db.DbParameters.Add("@Completed", Completed); }
 		}
+		if (query.Length == 0) return 0;
 		query = query.Substring(0,query.Length-1);
 		string sqlstr;
 		sqlstr = "update DOSummary set " + query + " where DO_Id = ?";
-	db.DbParameters.Clear();
 	
-	db.DbParameters.Add("@DT",DT);
-db.DbParameters.Add("@DO_Id",DO_Id);
-db.DbParameters.Add("@Mill_Id",Mill_Id);
-db.DbParameters.Add("@HasGvnPadyMotaW",HasGvnPadyMotaW);
-db.DbParameters.Add("@HasGvnPadyPatlaW",HasGvnPadyPatlaW);
-db.DbParameters.Add("@HasGvnPadySarnaW",HasGvnPadySarnaW);
-db.DbParameters.Add("@Mota",Mota);
-db.DbParameters.Add("@Patla",Patla);
-db.DbParameters.Add("@Sarna",Sarna);
-db.DbParameters.Add("@Society_Id",Society_Id);
-db.DbParameters.Add("@PurchaseCenter_Id",PurchaseCenter_Id);
-db.DbParameters.Add("@LastRDate",LastRDate);
-db.DbParameters.Add("@Completed",Completed);
+	db.DbParameters.Add("@DO_Id", DO_Id);
 
-		db.DbParameters.Add("@DO_Id",DO_Id);
 
 
 	db.Query=sqlstr;
