@@ -902,137 +902,77 @@ public int updateOnly(string str)
 				str = tmp1;
 				count=count+1;
 			}
+			db.DbParameters.Clear();
 			this.query = "";
 			for(int i=0;i<arstrfilecol.Length;i++)
 			{
-				if(arstrfilecol[i].Equals("District")) this.query = this.query + arstrfilecol[i] + " = @District,";
-				if(arstrfilecol[i].Equals("Society")) this.query = this.query + arstrfilecol[i] + " = @Society,";
-				if(arstrfilecol[i].Equals("FarmerCode")) this.query = this.query + arstrfilecol[i] + " = @FarmerCode,";
-				if(arstrfilecol[i].Equals("FarmerName")) this.query = this.query + arstrfilecol[i] + " = @FarmerName,";
-				if(arstrfilecol[i].Equals("Sex")) this.query = this.query + arstrfilecol[i] + " = @Sex,";
-				if(arstrfilecol[i].Equals("Father_HusbandName")) this.query = this.query + arstrfilecol[i] + " = @Father_HusbandName,";
-				if(arstrfilecol[i].Equals("Relation")) this.query = this.query + arstrfilecol[i] + " = @Relation,";
-				if(arstrfilecol[i].Equals("Caste")) this.query = this.query + arstrfilecol[i] + " = @Caste,";
-				if(arstrfilecol[i].Equals("SubCaste")) this.query = this.query + arstrfilecol[i] + " = @SubCaste,";
-				if(arstrfilecol[i].Equals("Address")) this.query = this.query + arstrfilecol[i] + " = @Address,";
-				if(arstrfilecol[i].Equals("Pincode")) this.query = this.query + arstrfilecol[i] + " = @Pincode,";
-				if(arstrfilecol[i].Equals("TotalRakba")) this.query = this.query + arstrfilecol[i] + " = @TotalRakba,";
-				if(arstrfilecol[i].Equals("RakbaOfPaddy")) this.query = this.query + arstrfilecol[i] + " = @RakbaOfPaddy,";
-				if(arstrfilecol[i].Equals("AdhiyaRakba")) this.query = this.query + arstrfilecol[i] + " = @AdhiyaRakba,";
-				if(arstrfilecol[i].Equals("AdhiyaRakbaLand")) this.query = this.query + arstrfilecol[i] + " = @AdhiyaRakbaLand,";
-				if(arstrfilecol[i].Equals("AdhiyaRakbaOwnerName")) this.query = this.query + arstrfilecol[i] + " = @AdhiyaRakbaOwnerName,";
-				if(arstrfilecol[i].Equals("AdhiyaRakbaOwnerAddress")) this.query = this.query + arstrfilecol[i] + " = @AdhiyaRakbaOwnerAddress,";
-				if(arstrfilecol[i].Equals("AdhiyaRakbaOwnerVillage")) this.query = this.query + arstrfilecol[i] + " = @AdhiyaRakbaOwnerVillage,";
-				if(arstrfilecol[i].Equals("AdhiyaRakbaOwnerCode")) this.query = this.query + arstrfilecol[i] + " = @AdhiyaRakbaOwnerCode,";
-				if(arstrfilecol[i].Equals("AdhiyaRakbaCreditBookNo")) this.query = this.query + arstrfilecol[i] + " = @AdhiyaRakbaCreditBookNo,";
-				if(arstrfilecol[i].Equals("ApproxPurchaseQty")) this.query = this.query + arstrfilecol[i] + " = @ApproxPurchaseQty,";
-				if(arstrfilecol[i].Equals("ApproxSellingQty")) this.query = this.query + arstrfilecol[i] + " = @ApproxSellingQty,";
-				if(arstrfilecol[i].Equals("PaddySellingMonth")) this.query = this.query + arstrfilecol[i] + " = @PaddySellingMonth,";
-				if(arstrfilecol[i].Equals("AccountNo")) this.query = this.query + arstrfilecol[i] + " = @AccountNo,";
-				if(arstrfilecol[i].Equals("BankName")) this.query = this.query + arstrfilecol[i] + " = @BankName,";
-				if(arstrfilecol[i].Equals("BranchName")) this.query = this.query + arstrfilecol[i] + " = @BranchName,";
-				if(arstrfilecol[i].Equals("LoanSociety")) this.query = this.query + arstrfilecol[i] + " = @LoanSociety,";
-				if(arstrfilecol[i].Equals("LoanJilaSahakariBank")) this.query = this.query + arstrfilecol[i] + " = @LoanJilaSahakariBank,";
-				if(arstrfilecol[i].Equals("RationCardNo")) this.query = this.query + arstrfilecol[i] + " = @RationCardNo,";
-				if(arstrfilecol[i].Equals("FarmerDistrict")) this.query = this.query + arstrfilecol[i] + " = @FarmerDistrict,";
-				if(arstrfilecol[i].Equals("Tehsil")) this.query = this.query + arstrfilecol[i] + " = @Tehsil,";
-				if(arstrfilecol[i].Equals("UserID")) this.query = this.query + arstrfilecol[i] + " = @UserID,";
-				if(arstrfilecol[i].Equals("DateTimeStamp")) this.query = this.query + arstrfilecol[i] + " = @DateTimeStamp,";
-				if(arstrfilecol[i].Equals("Opration")) this.query = this.query + arstrfilecol[i] + " = @Opration,";
-				if(arstrfilecol[i].Equals("Locked")) this.query = this.query + arstrfilecol[i] + " = @Locked,";
-				if(arstrfilecol[i].Equals("Transferred")) this.query = this.query + arstrfilecol[i] + " = @Transferred,";
-				if(arstrfilecol[i].Equals("VLocationCode")) this.query = this.query + arstrfilecol[i] + " = @VLocationCode,";
-				if(arstrfilecol[i].Equals("InternetUpload")) this.query = this.query + arstrfilecol[i] + " = @InternetUpload,";
-				if(arstrfilecol[i].Equals("VerifyBankDetails")) this.query = this.query + arstrfilecol[i] + " = @VerifyBankDetails,";
-				if(arstrfilecol[i].Equals("IFSCCode")) this.query = this.query + arstrfilecol[i] + " = @IFSCCode,";
-				if(arstrfilecol[i].Equals("OLDFarmerName")) this.query = this.query + arstrfilecol[i] + " = @OLDFarmerName,";
-				if(arstrfilecol[i].Equals("DateofPanjiyan")) this.query = this.query + arstrfilecol[i] + " = @DateofPanjiyan,";
-				if(arstrfilecol[i].Equals("PrevYearTotalRakba")) this.query = this.query + arstrfilecol[i] + " = @PrevYearTotalRakba,";
-				if(arstrfilecol[i].Equals("PrevYearRakbaofPaddy")) this.query = this.query + arstrfilecol[i] + " = @PrevYearRakbaofPaddy,";
-				if(arstrfilecol[i].Equals("PrevYearAdhiyaRakba")) this.query = this.query + arstrfilecol[i] + " = @PrevYearAdhiyaRakba,";
-				if(arstrfilecol[i].Equals("PaddySellingDate")) this.query = this.query + arstrfilecol[i] + " = @PaddySellingDate,";
-				if(arstrfilecol[i].Equals("SocietyMemberShipNo")) this.query = this.query + arstrfilecol[i] + " = @SocietyMemberShipNo,";
-				if(arstrfilecol[i].Equals("EPICNo")) this.query = this.query + arstrfilecol[i] + " = @EPICNo,";
-				if(arstrfilecol[i].Equals("PANCardNo")) this.query = this.query + arstrfilecol[i] + " = @PANCardNo,";
-				if(arstrfilecol[i].Equals("AadharNo")) this.query = this.query + arstrfilecol[i] + " = @AadharNo,";
-				if(arstrfilecol[i].Equals("RSBYNo")) this.query = this.query + arstrfilecol[i] + " = @RSBYNo,";
-				if(arstrfilecol[i].Equals("DrivingLicenceNo")) this.query = this.query + arstrfilecol[i] + " = @DrivingLicenceNo,";
-				if(arstrfilecol[i].Equals("KisanCreditCardNo")) this.query = this.query + arstrfilecol[i] + " = @KisanCreditCardNo,";
-				if(arstrfilecol[i].Equals("LoanAccountNo")) this.query = this.query + arstrfilecol[i] + " = @LoanAccountNo,";
-				if(arstrfilecol[i].Equals("MobileNo")) this.query = this.query + arstrfilecol[i] + " = @MobileNo,";
-				if(arstrfilecol[i].Equals("Verification")) this.query = this.query + arstrfilecol[i] + " = @Verification,";
-				if(arstrfilecol[i].Equals("VerifyDate")) this.query = this.query + arstrfilecol[i] + " = @VerifyDate,";
-				if(arstrfilecol[i].Equals("OLDVLocationCode")) this.query = this.query + arstrfilecol[i] + " = @OLDVLocationCode,";
-				if(arstrfilecol[i].Equals("MobileNoStatus")) this.query = this.query + arstrfilecol[i] + " = @MobileNoStatus,";
-				if(arstrfilecol[i].Equals("AadharName")) this.query = this.query + arstrfilecol[i] + " = @AadharName,";
-				if(arstrfilecol[i].Equals("OtherRakba")) this.query = this.query + arstrfilecol[i] + " = @OtherRakba,";
-				if(arstrfilecol[i].Equals("ParatRakba")) this.query = this.query + arstrfilecol[i] + " = @ParatRakba,";
+				if(arstrfilecol[i].Equals("District")) { this.query = this.query + arstrfilecol[i] + " = @District,"; db.DbParameters.Add("@District", this.District); }
+				if(arstrfilecol[i].Equals("Society")) { this.query = this.query + arstrfilecol[i] + " = @Society,"; db.DbParameters.Add("@Society", this.Society); }
+				if(arstrfilecol[i].Equals("FarmerCode")) { this.query = this.query + arstrfilecol[i] + " = @FarmerCode,"; db.DbParameters.Add("@FarmerCode", this.FarmerCode); }
+				if(arstrfilecol[i].Equals("FarmerName")) { this.query = this.query + arstrfilecol[i] + " = @FarmerName,"; db.DbParameters.Add("@FarmerName", this.FarmerName); }
+				if(arstrfilecol[i].Equals("Sex")) { this.query = this.query + arstrfilecol[i] + " = @Sex,"; db.DbParameters.Add("@Sex", this.Sex); }
+				if(arstrfilecol[i].Equals("Father_HusbandName")) { this.query = this.query + arstrfilecol[i] + " = @Father_HusbandName,"; db.DbParameters.Add("@Father_HusbandName", this.Father_HusbandName); }
+				if(arstrfilecol[i].Equals("Relation")) { this.query = this.query + arstrfilecol[i] + " = @Relation,"; db.DbParameters.Add("@Relation", this.Relation); }
+				if(arstrfilecol[i].Equals("Caste")) { this.query = this.query + arstrfilecol[i] + " = @Caste,"; db.DbParameters.Add("@Caste", this.Caste); }
+				if(arstrfilecol[i].Equals("SubCaste")) { this.query = this.query + arstrfilecol[i] + " = @SubCaste,"; db.DbParameters.Add("@SubCaste", this.SubCaste); }
+				if(arstrfilecol[i].Equals("Address")) { this.query = this.query + arstrfilecol[i] + " = @Address,"; db.DbParameters.Add("@Address", this.Address); }
+				if(arstrfilecol[i].Equals("Pincode")) { this.query = this.query + arstrfilecol[i] + " = @Pincode,"; db.DbParameters.Add("@Pincode", this.Pincode); }
+				if(arstrfilecol[i].Equals("TotalRakba")) { this.query = this.query + arstrfilecol[i] + " = @TotalRakba,"; db.DbParameters.Add("@TotalRakba", this.TotalRakba); }
+				if(arstrfilecol[i].Equals("RakbaOfPaddy")) { this.query = this.query + arstrfilecol[i] + " = @RakbaOfPaddy,"; db.DbParameters.Add("@RakbaOfPaddy", this.RakbaOfPaddy); }
+				if(arstrfilecol[i].Equals("AdhiyaRakba")) { this.query = this.query + arstrfilecol[i] + " = @AdhiyaRakba,"; db.DbParameters.Add("@AdhiyaRakba", this.AdhiyaRakba); }
+				if(arstrfilecol[i].Equals("AdhiyaRakbaLand")) { this.query = this.query + arstrfilecol[i] + " = @AdhiyaRakbaLand,"; db.DbParameters.Add("@AdhiyaRakbaLand", this.AdhiyaRakbaLand); }
+				if(arstrfilecol[i].Equals("AdhiyaRakbaOwnerName")) { this.query = this.query + arstrfilecol[i] + " = @AdhiyaRakbaOwnerName,"; db.DbParameters.Add("@AdhiyaRakbaOwnerName", this.AdhiyaRakbaOwnerName); }
+				if(arstrfilecol[i].Equals("AdhiyaRakbaOwnerAddress")) { this.query = this.query + arstrfilecol[i] + " = @AdhiyaRakbaOwnerAddress,"; db.DbParameters.Add("@AdhiyaRakbaOwnerAddress", this.AdhiyaRakbaOwnerAddress); }
+				if(arstrfilecol[i].Equals("AdhiyaRakbaOwnerVillage")) { this.query = this.query + arstrfilecol[i] + " = @AdhiyaRakbaOwnerVillage,"; db.DbParameters.Add("@AdhiyaRakbaOwnerVillage", this.AdhiyaRakbaOwnerVillage); }
+				if(arstrfilecol[i].Equals("AdhiyaRakbaOwnerCode")) { this.query = this.query + arstrfilecol[i] + " = @AdhiyaRakbaOwnerCode,"; db.DbParameters.Add("@AdhiyaRakbaOwnerCode", this.AdhiyaRakbaOwnerCode); }
+				if(arstrfilecol[i].Equals("AdhiyaRakbaCreditBookNo")) { this.query = this.query + arstrfilecol[i] + " = @AdhiyaRakbaCreditBookNo,"; db.DbParameters.Add("@AdhiyaRakbaCreditBookNo", this.AdhiyaRakbaCreditBookNo); }
+				if(arstrfilecol[i].Equals("ApproxPurchaseQty")) { this.query = this.query + arstrfilecol[i] + " = @ApproxPurchaseQty,"; db.DbParameters.Add("@ApproxPurchaseQty", this.ApproxPurchaseQty); }
+				if(arstrfilecol[i].Equals("ApproxSellingQty")) { this.query = this.query + arstrfilecol[i] + " = @ApproxSellingQty,"; db.DbParameters.Add("@ApproxSellingQty", this.ApproxSellingQty); }
+				if(arstrfilecol[i].Equals("PaddySellingMonth")) { this.query = this.query + arstrfilecol[i] + " = @PaddySellingMonth,"; db.DbParameters.Add("@PaddySellingMonth", this.PaddySellingMonth); }
+				if(arstrfilecol[i].Equals("AccountNo")) { this.query = this.query + arstrfilecol[i] + " = @AccountNo,"; db.DbParameters.Add("@AccountNo", this.AccountNo); }
+				if(arstrfilecol[i].Equals("BankName")) { this.query = this.query + arstrfilecol[i] + " = @BankName,"; db.DbParameters.Add("@BankName", this.BankName); }
+				if(arstrfilecol[i].Equals("BranchName")) { this.query = this.query + arstrfilecol[i] + " = @BranchName,"; db.DbParameters.Add("@BranchName", this.BranchName); }
+				if(arstrfilecol[i].Equals("LoanSociety")) { this.query = this.query + arstrfilecol[i] + " = @LoanSociety,"; db.DbParameters.Add("@LoanSociety", this.LoanSociety); }
+				if(arstrfilecol[i].Equals("LoanJilaSahakariBank")) { this.query = this.query + arstrfilecol[i] + " = @LoanJilaSahakariBank,"; db.DbParameters.Add("@LoanJilaSahakariBank", this.LoanJilaSahakariBank); }
+				if(arstrfilecol[i].Equals("RationCardNo")) { this.query = this.query + arstrfilecol[i] + " = @RationCardNo,"; db.DbParameters.Add("@RationCardNo", this.RationCardNo); }
+				if(arstrfilecol[i].Equals("FarmerDistrict")) { this.query = this.query + arstrfilecol[i] + " = @FarmerDistrict,"; db.DbParameters.Add("@FarmerDistrict", this.FarmerDistrict); }
+				if(arstrfilecol[i].Equals("Tehsil")) { this.query = this.query + arstrfilecol[i] + " = @Tehsil,"; db.DbParameters.Add("@Tehsil", this.Tehsil); }
+				if(arstrfilecol[i].Equals("UserID")) { this.query = this.query + arstrfilecol[i] + " = @UserID,"; db.DbParameters.Add("@UserID", this.UserID); }
+				if(arstrfilecol[i].Equals("DateTimeStamp")) { this.query = this.query + arstrfilecol[i] + " = @DateTimeStamp,"; db.DbParameters.Add("@DateTimeStamp", this.DateTimeStamp); }
+				if(arstrfilecol[i].Equals("Opration")) { this.query = this.query + arstrfilecol[i] + " = @Opration,"; db.DbParameters.Add("@Opration", this.Opration); }
+				if(arstrfilecol[i].Equals("Locked")) { this.query = this.query + arstrfilecol[i] + " = @Locked,"; db.DbParameters.Add("@Locked", this.Locked); }
+				if(arstrfilecol[i].Equals("Transferred")) { this.query = this.query + arstrfilecol[i] + " = @Transferred,"; db.DbParameters.Add("@Transferred", this.Transferred); }
+				if(arstrfilecol[i].Equals("VLocationCode")) { this.query = this.query + arstrfilecol[i] + " = @VLocationCode,"; db.DbParameters.Add("@VLocationCode", this.VLocationCode); }
+				if(arstrfilecol[i].Equals("InternetUpload")) { this.query = this.query + arstrfilecol[i] + " = @InternetUpload,"; db.DbParameters.Add("@InternetUpload", this.InternetUpload); }
+				if(arstrfilecol[i].Equals("VerifyBankDetails")) { this.query = this.query + arstrfilecol[i] + " = @VerifyBankDetails,"; db.DbParameters.Add("@VerifyBankDetails", this.VerifyBankDetails); }
+				if(arstrfilecol[i].Equals("IFSCCode")) { this.query = this.query + arstrfilecol[i] + " = @IFSCCode,"; db.DbParameters.Add("@IFSCCode", this.IFSCCode); }
+				if(arstrfilecol[i].Equals("OLDFarmerName")) { this.query = this.query + arstrfilecol[i] + " = @OLDFarmerName,"; db.DbParameters.Add("@OLDFarmerName", this.OLDFarmerName); }
+				if(arstrfilecol[i].Equals("DateofPanjiyan")) { this.query = this.query + arstrfilecol[i] + " = @DateofPanjiyan,"; db.DbParameters.Add("@DateofPanjiyan", this.DateofPanjiyan); }
+				if(arstrfilecol[i].Equals("PrevYearTotalRakba")) { this.query = this.query + arstrfilecol[i] + " = @PrevYearTotalRakba,"; db.DbParameters.Add("@PrevYearTotalRakba", this.PrevYearTotalRakba); }
+				if(arstrfilecol[i].Equals("PrevYearRakbaofPaddy")) { this.query = this.query + arstrfilecol[i] + " = @PrevYearRakbaofPaddy,"; db.DbParameters.Add("@PrevYearRakbaofPaddy", this.PrevYearRakbaofPaddy); }
+				if(arstrfilecol[i].Equals("PrevYearAdhiyaRakba")) { this.query = this.query + arstrfilecol[i] + " = @PrevYearAdhiyaRakba,"; db.DbParameters.Add("@PrevYearAdhiyaRakba", this.PrevYearAdhiyaRakba); }
+				if(arstrfilecol[i].Equals("PaddySellingDate")) { this.query = this.query + arstrfilecol[i] + " = @PaddySellingDate,"; db.DbParameters.Add("@PaddySellingDate", this.PaddySellingDate); }
+				if(arstrfilecol[i].Equals("SocietyMemberShipNo")) { this.query = this.query + arstrfilecol[i] + " = @SocietyMemberShipNo,"; db.DbParameters.Add("@SocietyMemberShipNo", this.SocietyMemberShipNo); }
+				if(arstrfilecol[i].Equals("EPICNo")) { this.query = this.query + arstrfilecol[i] + " = @EPICNo,"; db.DbParameters.Add("@EPICNo", this.EPICNo); }
+				if(arstrfilecol[i].Equals("PANCardNo")) { this.query = this.query + arstrfilecol[i] + " = @PANCardNo,"; db.DbParameters.Add("@PANCardNo", this.PANCardNo); }
+				if(arstrfilecol[i].Equals("AadharNo")) { this.query = this.query + arstrfilecol[i] + " = @AadharNo,"; db.DbParameters.Add("@AadharNo", this.AadharNo); }
+				if(arstrfilecol[i].Equals("RSBYNo")) { this.query = this.query + arstrfilecol[i] + " = @RSBYNo,"; db.DbParameters.Add("@RSBYNo", this.RSBYNo); }
+				if(arstrfilecol[i].Equals("DrivingLicenceNo")) { this.query = this.query + arstrfilecol[i] + " = @DrivingLicenceNo,"; db.DbParameters.Add("@DrivingLicenceNo", this.DrivingLicenceNo); }
+				if(arstrfilecol[i].Equals("KisanCreditCardNo")) { this.query = this.query + arstrfilecol[i] + " = @KisanCreditCardNo,"; db.DbParameters.Add("@KisanCreditCardNo", this.KisanCreditCardNo); }
+				if(arstrfilecol[i].Equals("LoanAccountNo")) { this.query = this.query + arstrfilecol[i] + " = @LoanAccountNo,"; db.DbParameters.Add("@LoanAccountNo", this.LoanAccountNo); }
+				if(arstrfilecol[i].Equals("MobileNo")) { this.query = this.query + arstrfilecol[i] + " = @MobileNo,"; db.DbParameters.Add("@MobileNo", this.MobileNo); }
+				if(arstrfilecol[i].Equals("Verification")) { this.query = this.query + arstrfilecol[i] + " = @Verification,"; db.DbParameters.Add("@Verification", this.Verification); }
+				if(arstrfilecol[i].Equals("VerifyDate")) { this.query = this.query + arstrfilecol[i] + " = @VerifyDate,"; db.DbParameters.Add("@VerifyDate", this.VerifyDate); }
+				if(arstrfilecol[i].Equals("OLDVLocationCode")) { this.query = this.query + arstrfilecol[i] + " = @OLDVLocationCode,"; db.DbParameters.Add("@OLDVLocationCode", this.OLDVLocationCode); }
+				if(arstrfilecol[i].Equals("MobileNoStatus")) { this.query = this.query + arstrfilecol[i] + " = @MobileNoStatus,"; db.DbParameters.Add("@MobileNoStatus", this.MobileNoStatus); }
+				if(arstrfilecol[i].Equals("AadharName")) { this.query = this.query + arstrfilecol[i] + " = @AadharName,"; db.DbParameters.Add("@AadharName", this.AadharName); }
+				if(arstrfilecol[i].Equals("OtherRakba")) { this.query = this.query + arstrfilecol[i] + " = @OtherRakba,"; db.DbParameters.Add("@OtherRakba", this.OtherRakba); }
+				if(arstrfilecol[i].Equals("ParatRakba")) { this.query = this.query + arstrfilecol[i] + " = @ParatRakba,"; db.DbParameters.Add("@ParatRakba", this.ParatRakba); }
 			}
+			if (this.query.Length == 0) return 0;
 			this.query = this.query.Substring(0,this.query.Length - 1);
 			string tmpquery = "update FarmerReg set " + this.query + " where FarmerCode =@FarmerCode";
-            db.DbParameters.Clear();
-			db.DbParameters.Add("@District",this.District);
-			db.DbParameters.Add("@Society",this.Society);
-			db.DbParameters.Add("@FarmerCode",this.FarmerCode);
-			db.DbParameters.Add("@FarmerName",this.FarmerName);
-			db.DbParameters.Add("@Sex",this.Sex);
-			db.DbParameters.Add("@Father_HusbandName",this.Father_HusbandName);
-			db.DbParameters.Add("@Relation",this.Relation);
-			db.DbParameters.Add("@Caste",this.Caste);
-			db.DbParameters.Add("@SubCaste",this.SubCaste);
-			db.DbParameters.Add("@Address",this.Address);
-			db.DbParameters.Add("@Pincode",this.Pincode);
-			db.DbParameters.Add("@TotalRakba",this.TotalRakba);
-			db.DbParameters.Add("@RakbaOfPaddy",this.RakbaOfPaddy);
-			db.DbParameters.Add("@AdhiyaRakba",this.AdhiyaRakba);
-			db.DbParameters.Add("@AdhiyaRakbaLand",this.AdhiyaRakbaLand);
-			db.DbParameters.Add("@AdhiyaRakbaOwnerName",this.AdhiyaRakbaOwnerName);
-			db.DbParameters.Add("@AdhiyaRakbaOwnerAddress",this.AdhiyaRakbaOwnerAddress);
-			db.DbParameters.Add("@AdhiyaRakbaOwnerVillage",this.AdhiyaRakbaOwnerVillage);
-			db.DbParameters.Add("@AdhiyaRakbaOwnerCode",this.AdhiyaRakbaOwnerCode);
-			db.DbParameters.Add("@AdhiyaRakbaCreditBookNo",this.AdhiyaRakbaCreditBookNo);
-			db.DbParameters.Add("@ApproxPurchaseQty",this.ApproxPurchaseQty);
-			db.DbParameters.Add("@ApproxSellingQty",this.ApproxSellingQty);
-			db.DbParameters.Add("@PaddySellingMonth",this.PaddySellingMonth);
-			db.DbParameters.Add("@AccountNo",this.AccountNo);
-			db.DbParameters.Add("@BankName",this.BankName);
-			db.DbParameters.Add("@BranchName",this.BranchName);
-			db.DbParameters.Add("@LoanSociety",this.LoanSociety);
-			db.DbParameters.Add("@LoanJilaSahakariBank",this.LoanJilaSahakariBank);
-			db.DbParameters.Add("@RationCardNo",this.RationCardNo);
-			db.DbParameters.Add("@FarmerDistrict",this.FarmerDistrict);
-			db.DbParameters.Add("@Tehsil",this.Tehsil);
-			db.DbParameters.Add("@UserID",this.UserID);
-			db.DbParameters.Add("@DateTimeStamp",this.DateTimeStamp);
-			db.DbParameters.Add("@Opration",this.Opration);
-			db.DbParameters.Add("@Locked",this.Locked);
-			db.DbParameters.Add("@Transferred",this.Transferred);
-			db.DbParameters.Add("@VLocationCode",this.VLocationCode);
-			db.DbParameters.Add("@InternetUpload",this.InternetUpload);
-			db.DbParameters.Add("@VerifyBankDetails",this.VerifyBankDetails);
-			db.DbParameters.Add("@IFSCCode",this.IFSCCode);
-			db.DbParameters.Add("@OLDFarmerName",this.OLDFarmerName);
-			db.DbParameters.Add("@DateofPanjiyan",this.DateofPanjiyan);
-			db.DbParameters.Add("@PrevYearTotalRakba",this.PrevYearTotalRakba);
-			db.DbParameters.Add("@PrevYearRakbaofPaddy",this.PrevYearRakbaofPaddy);
-			db.DbParameters.Add("@PrevYearAdhiyaRakba",this.PrevYearAdhiyaRakba);
-			db.DbParameters.Add("@PaddySellingDate",this.PaddySellingDate);
-			db.DbParameters.Add("@SocietyMemberShipNo",this.SocietyMemberShipNo);
-			db.DbParameters.Add("@EPICNo",this.EPICNo);
-			db.DbParameters.Add("@PANCardNo",this.PANCardNo);
-			db.DbParameters.Add("@AadharNo",this.AadharNo);
-			db.DbParameters.Add("@RSBYNo",this.RSBYNo);
-			db.DbParameters.Add("@DrivingLicenceNo",this.DrivingLicenceNo);
-			db.DbParameters.Add("@KisanCreditCardNo",this.KisanCreditCardNo);
-			db.DbParameters.Add("@LoanAccountNo",this.LoanAccountNo);
-			db.DbParameters.Add("@MobileNo",this.MobileNo);
-			db.DbParameters.Add("@Verification",this.Verification);
-			db.DbParameters.Add("@VerifyDate",this.VerifyDate);
-			db.DbParameters.Add("@OLDVLocationCode",this.OLDVLocationCode);
-            db.DbParameters.Add("@MobileNoStatus", this.MobileNoStatus);
-            db.DbParameters.Add("@AadharName", this.AadharName);
-			db.DbParameters.Add("@OtherRakba",this.OtherRakba);
-			db.DbParameters.Add("@ParatRakba",this.ParatRakba);
+            db.DbParameters.Add("@FarmerCode", this.FarmerCode);
 			db.Query=tmpquery;
 			return db.ExecuteNonQuery();
 
