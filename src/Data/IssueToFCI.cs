@@ -83,7 +83,7 @@ namespace Data
 
                 }
             }
-            ds.Dispose();
+            if (ds != null) ds.Dispose();
         }
 
 
@@ -224,58 +224,37 @@ namespace Data
                 str = remainingString;
                 j = j + 1;
             }
+            db.DbParameters.Clear();
+            query = "";
             for (int a = 0; a < allFields.Length; a++)
             {
-                if (allFields[a].Equals("IssueNo")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("KendraCode")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("IssueTime")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("DateOfIssue")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("P_MotaBags")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("P_MotaWeight")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("P_PatlaBags")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("P_PatlaWeight")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("P_SarnaBags")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("P_SarnaWeight")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("NewBags")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("OldBags")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("TransporterName")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("TruckNumber")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("DriverName")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("TruckOwner")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("userid")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("datetimestamp")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("opration")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("Locked")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("SocietyCode")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("District_ID")) query = query + allFields[a] + " = ?,";
-                if (allFields[a].Equals("Transferred")) query = query + allFields[a] + " = ?,";
+                if (allFields[a].Equals("IssueNo")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@IssueNo", IssueNo); }
+                if (allFields[a].Equals("KendraCode")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@KendraCode", KendraCode); }
+                if (allFields[a].Equals("IssueTime")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@IssueTime", IssueTime); }
+                if (allFields[a].Equals("DateOfIssue")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@DateOfIssue", DateOfIssue); }
+                if (allFields[a].Equals("P_MotaBags")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@P_MotaBags", P_MotaBags); }
+                if (allFields[a].Equals("P_MotaWeight")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@P_MotaWeight", P_MotaWeight); }
+                if (allFields[a].Equals("P_PatlaBags")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@P_PatlaBags", P_PatlaBags); }
+                if (allFields[a].Equals("P_PatlaWeight")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@P_PatlaWeight", P_PatlaWeight); }
+                if (allFields[a].Equals("P_SarnaBags")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@P_SarnaBags", P_SarnaBags); }
+                if (allFields[a].Equals("P_SarnaWeight")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@P_SarnaWeight", P_SarnaWeight); }
+                if (allFields[a].Equals("NewBags")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@NewBags", NewBags); }
+                if (allFields[a].Equals("OldBags")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@OldBags", OldBags); }
+                if (allFields[a].Equals("TransporterName")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@TransporterName", TransporterName); }
+                if (allFields[a].Equals("TruckNumber")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@TruckNumber", TruckNumber); }
+                if (allFields[a].Equals("DriverName")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@DriverName", DriverName); }
+                if (allFields[a].Equals("TruckOwner")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@TruckOwner", TruckOwner); }
+                if (allFields[a].Equals("userid")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@userid", userid); }
+                if (allFields[a].Equals("datetimestamp")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@datetimestamp", datetimestamp); }
+                if (allFields[a].Equals("opration")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@opration", opration); }
+                if (allFields[a].Equals("Locked")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@Locked", Locked); }
+                if (allFields[a].Equals("SocietyCode")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@SocietyCode", SocietyCode); }
+                if (allFields[a].Equals("District_ID")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@District_ID", District_ID); }
+                if (allFields[a].Equals("Transferred")) { query = query + allFields[a] + " = ?,"; db.DbParameters.Add("@Transferred", Transferred); }
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
             string updateStatement = "update IssueToFCI set " + query + " where IssueNo = ?";
-            db.DbParameters.Clear();
-            db.DbParameters.Add("@IssueNo", IssueNo);
-            db.DbParameters.Add("@KendraCode", KendraCode);
-            db.DbParameters.Add("@IssueTime", IssueTime);
-            db.DbParameters.Add("@DateOfIssue", DateOfIssue);
-            db.DbParameters.Add("@P_MotaBags", P_MotaBags);
-            db.DbParameters.Add("@P_MotaWeight", P_MotaWeight);
-            db.DbParameters.Add("@P_PatlaBags", P_PatlaBags);
-            db.DbParameters.Add("@P_PatlaWeight", P_PatlaWeight);
-            db.DbParameters.Add("@P_SarnaBags", P_SarnaBags);
-            db.DbParameters.Add("@P_SarnaWeight", P_SarnaWeight);
-            db.DbParameters.Add("@NewBags", NewBags);
-            db.DbParameters.Add("@OldBags", OldBags);
-            db.DbParameters.Add("@TransporterName", TransporterName);
-            db.DbParameters.Add("@TruckNumber", TruckNumber);
-            db.DbParameters.Add("@DriverName", DriverName);
-            db.DbParameters.Add("@TruckOwner", TruckOwner);
-            db.DbParameters.Add("@userid", userid);
-            db.DbParameters.Add("@datetimestamp", datetimestamp);
-            db.DbParameters.Add("@opration", opration);
-            db.DbParameters.Add("@Locked", Locked);
-            db.DbParameters.Add("@SocietyCode", SocietyCode);
-            db.DbParameters.Add("@District_ID", District_ID);
-            db.DbParameters.Add("@Transferred", Transferred);
             db.DbParameters.Add("@IssueNo", IssueNo);
             db.Query = updateStatement;
             return db.ExecuteNonQuery();
