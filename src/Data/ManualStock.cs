@@ -56,7 +56,7 @@ public ManualStock(DataAccess.Common cCommon)
 			PDSBags= dr["PDSBags"].ToString();
 		    }
 	   }
-	   dsn.Dispose();
+	   if (dsn != null) dsn.Dispose();
    }
 
   	public DataSet select(string where)
@@ -167,37 +167,29 @@ public ManualStock(DataAccess.Common cCommon)
 	        w=w+1;
 
 	    }
-		db.DbParameters.Clear();
 
+	db.DbParameters.Clear();
 	query="";
 	int i;
  	for(i=0;i<sfstr.Length;i++)
 	{
-  	 if (sfstr[i].Equals("DateTimeStamp"))query=query+sfstr[i]+" = @DateTimeStamp,";
-  	 if (sfstr[i].Equals("PC_ID"))query=query+sfstr[i]+" = @PC_ID,";
-  	 if (sfstr[i].Equals("PaddyMotaW"))query=query+sfstr[i]+" = @PaddyMotaW,";
-  	 if (sfstr[i].Equals("PaddyPatlaW"))query=query+sfstr[i]+" = @PaddyPatlaW,";
-  	 if (sfstr[i].Equals("PaddySarnaW"))query=query+sfstr[i]+" = @PaddySarnaW,";
-  	 if (sfstr[i].Equals("Operation"))query=query+sfstr[i]+" = @Operation,";
-  	 if (sfstr[i].Equals("Locked"))query=query+sfstr[i]+" = @Locked,";
-  	 if (sfstr[i].Equals("JuteBags"))query=query+sfstr[i]+" = @JuteBags,";
-  	 if (sfstr[i].Equals("JuteBagsOld"))query=query+sfstr[i]+" = @JuteBagsOld,";
-  	 if (sfstr[i].Equals("HDPEBags"))query=query+sfstr[i]+" = @HDPEBags,";
-  	 if (sfstr[i].Equals("PDSBags"))query=query+sfstr[i]+" = @PDSBags,";
+  	 if (sfstr[i].Equals("DateTimeStamp")) { query=query+sfstr[i]+" = @DateTimeStamp,"; db.DbParameters.Add("@DateTimeStamp", DateTimeStamp); }
+  	 if (sfstr[i].Equals("PC_ID")) { query=query+sfstr[i]+" = @PC_ID,"; db.DbParameters.Add("@PC_ID", PC_ID); }
+  	 if (sfstr[i].Equals("PaddyMotaW")) { query=query+sfstr[i]+" = @PaddyMotaW,"; db.DbParameters.Add("@PaddyMotaW", PaddyMotaW); }
+  	 if (sfstr[i].Equals("PaddyPatlaW")) { query=query+sfstr[i]+" = @PaddyPatlaW,"; db.DbParameters.Add("@PaddyPatlaW", PaddyPatlaW); }
+  	 if (sfstr[i].Equals("PaddySarnaW")) { query=query+sfstr[i]+" = @PaddySarnaW,"; db.DbParameters.Add("@PaddySarnaW", PaddySarnaW); }
+  	 if (sfstr[i].Equals("Operation")) { query=query+sfstr[i]+" = @Operation,"; db.DbParameters.Add("@Operation", Operation); }
+  	 if (sfstr[i].Equals("Locked")) { query=query+sfstr[i]+" = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
+  	 if (sfstr[i].Equals("JuteBags")) { query=query+sfstr[i]+" = @JuteBags,"; db.DbParameters.Add("@JuteBags", JuteBags); }
+  	 if (sfstr[i].Equals("JuteBagsOld")) { query=query+sfstr[i]+" = @JuteBagsOld,"; db.DbParameters.Add("@JuteBagsOld", JuteBagsOld); }
+  	 if (sfstr[i].Equals("HDPEBags")) { query=query+sfstr[i]+" = @HDPEBags,"; db.DbParameters.Add("@HDPEBags", HDPEBags); }
+  	 if (sfstr[i].Equals("PDSBags")) { query=query+sfstr[i]+" = @PDSBags,"; db.DbParameters.Add("@PDSBags", PDSBags); }
 	}
+		if (query.Length == 0) return 0;
 		query=query.Substring(0,query.Length - 1);
 		string sq="update ManualStock set "+query+" where DateTimeStamp =@DateTimeStamp And PC_ID =@PC_ID";
-		db.DbParameters.Add("@DateTimeStamp",DateTimeStamp);
-		db.DbParameters.Add("@PC_ID",PC_ID);
-		db.DbParameters.Add("@PaddyMotaW",PaddyMotaW);
-		db.DbParameters.Add("@PaddyPatlaW",PaddyPatlaW);
-		db.DbParameters.Add("@PaddySarnaW",PaddySarnaW);
-		db.DbParameters.Add("@Operation",Operation);
-		db.DbParameters.Add("@Locked",Locked);
-		db.DbParameters.Add("@JuteBags",JuteBags);
-		db.DbParameters.Add("@JuteBagsOld",JuteBagsOld);
-		db.DbParameters.Add("@HDPEBags",HDPEBags);
-		db.DbParameters.Add("@PDSBags",PDSBags);
+		if (query.IndexOf("@DateTimeStamp") < 0) db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
+		if (query.IndexOf("@PC_ID") < 0) db.DbParameters.Add("@PC_ID", PC_ID);
 		db.Query=sq;
 	    return db.ExecuteNonQuery(); 
  }
