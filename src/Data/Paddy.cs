@@ -56,7 +56,7 @@ namespace Data
                      Society_Id = Dr["Society_Id"].ToString();
                  }
              }
-             Ds.Dispose();
+             if (Ds != null) Ds.Dispose();
           }//select()
           public DataSet selectAny(string selectstatement)
           {
@@ -156,30 +156,24 @@ namespace Data
 
            string[] s=str.Split(',');
 
+            db.DbParameters.Clear();
+            query = "";
             for(int i = 0;i<s.Length;i++)
            {
-            if(s[i].Equals("DT"))query = query + s[i] + " = ?,";
-if(s[i].Equals("Particular"))query = query + s[i] + " = ?,";
-if(s[i].Equals("Mota"))query = query + s[i] + " = ?,";
-if(s[i].Equals("Patla"))query = query + s[i] + " = ?,";
-if(s[i].Equals("Sarna"))query = query + s[i] + " = ?,";
-if(s[i].Equals("LastRDT"))query = query + s[i] + " = ?,";
-if(s[i].Equals("PurchaseCenter_Id"))query = query + s[i] + " = ?,";
-if(s[i].Equals("Society_Id"))query = query + s[i] + " = ?,";
+            if(s[i].Equals("DT")) { query = query + s[i] + " = ?,"; db.DbParameters.Add("@DT", DT); }
+if(s[i].Equals("Particular")) { query = query + s[i] + " = ?,"; db.DbParameters.Add("@Particular", Particular); }
+if(s[i].Equals("Mota")) { query = query + s[i] + " = ?,"; db.DbParameters.Add("@Mota", Mota); }
+if(s[i].Equals("Patla")) { query = query + s[i] + " = ?,"; db.DbParameters.Add("@Patla", Patla); }
+if(s[i].Equals("Sarna")) { query = query + s[i] + " = ?,"; db.DbParameters.Add("@Sarna", Sarna); }
+if(s[i].Equals("LastRDT")) { query = query + s[i] + " = ?,"; db.DbParameters.Add("@LastRDT", LastRDT); }
+if(s[i].Equals("PurchaseCenter_Id")) { query = query + s[i] + " = ?,"; db.DbParameters.Add("@PurchaseCenter_Id", PurchaseCenter_Id); }
+if(s[i].Equals("Society_Id")) { query = query + s[i] + " = ?,"; db.DbParameters.Add("@Society_Id", Society_Id); }
          }//for(int i = 0;i<s.Length;i++)
+         if (query.Length == 0) return 0;
          query = query.Substring(0,query.Length-1);   
 		   string updatestatement= "update Paddy set " + query + " where Particular = ?";
 
-           db.DbParameters.Clear();
-          db.DbParameters.Add("@DT", DT);
-          db.DbParameters.Add("@Particular", Particular);
-          db.DbParameters.Add("@Mota", Mota);
-          db.DbParameters.Add("@Patla", Patla);
-          db.DbParameters.Add("@Sarna", Sarna);
-          db.DbParameters.Add("@LastRDT", LastRDT);
-          db.DbParameters.Add("@PurchaseCenter_Id", PurchaseCenter_Id);
-          db.DbParameters.Add("@Society_Id", Society_Id);
-          db.DbParameters.Add("@Particular", Particular);
+           db.DbParameters.Add("@Particular", Particular);
 
            db.Query = updatestatement ;
 
