@@ -48,7 +48,7 @@ namespace Data{
 				PaddySarnaW=(dr["PaddySarnaW"]).ToString();
 				}
 			}
-			d.Dispose();
+			if (d != null) d.Dispose();
 		}
 		public System.Data.DataSet selectAny(string selectstring){
 			found=false;
