@@ -229,81 +229,66 @@ namespace Data
                 str = r;
                 j++;
             }
+            db.DbParameters.Clear();
             query = "";
             for (int k = 0; k < str1.Length; k++)
             {
                 if (str1[k].Equals("ID"))
-                  query =  query + str1[k] + " = " + "@ID,";
+                  { query =  query + str1[k] + " = " + "@ID,"; db.DbParameters.Add("@ID", ID); }
 
                 if (str1[k].Equals("ReceiveNo"))
-                   query =  query + str1[k] + " = " + "@ReceiveNo,";
+                   { query =  query + str1[k] + " = " + "@ReceiveNo,"; db.DbParameters.Add("@ReceiveNo", ReceiveNo); }
 
                 if (str1[k].Equals("PC_ID"))
-                   query =  query + str1[k] + " = " + "@PC_ID,";
+                   { query =  query + str1[k] + " = " + "@PC_ID,"; db.DbParameters.Add("@PC_ID", PC_ID); }
 
                 if (str1[k].Equals("TOTALBAGS"))
-                    query = query + str1[k] + " = " + "@TOTALBAGS,";
+                    { query = query + str1[k] + " = " + "@TOTALBAGS,"; db.DbParameters.Add("@TOTALBAGS", TOTALBAGS); }
 
                 if (str1[k].Equals("P_HDPEBags"))
-                    query = query + str1[k] + " = " + "@P_HDPEBags,";
+                    { query = query + str1[k] + " = " + "@P_HDPEBags,"; db.DbParameters.Add("@P_HDPEBags", P_HDPEBags); }
 
                 if (str1[k].Equals("O_HDPEBags"))
-                    query = query + str1[k] + " = " + "@O_HDPEBags,";
+                    { query = query + str1[k] + " = " + "@O_HDPEBags,"; db.DbParameters.Add("@O_HDPEBags", O_HDPEBags); }
 
                 if (str1[k].Equals("U_HDPEBags"))
-                    query = query + str1[k] + " = " + "@U_HDPEBags,";
+                    { query = query + str1[k] + " = " + "@U_HDPEBags,"; db.DbParameters.Add("@U_HDPEBags", U_HDPEBags); }
 
                 if (str1[k].Equals("P_JuteBags"))
-                    query = query + str1[k] + " = " + "@P_JuteBags,";
+                    { query = query + str1[k] + " = " + "@P_JuteBags,"; db.DbParameters.Add("@P_JuteBags", P_JuteBags); }
                 
                 if (str1[k].Equals("U_JuteBags"))
-                    query = query + str1[k] + " = " + "@U_JuteBags,";
+                    { query = query + str1[k] + " = " + "@U_JuteBags,"; db.DbParameters.Add("@U_JuteBags", U_JuteBags); }
 
                 if (str1[k].Equals("P_JuteBagsOld"))
-                    query = query + str1[k] + " = " + "@P_JuteBagsOld,";
+                    { query = query + str1[k] + " = " + "@P_JuteBagsOld,"; db.DbParameters.Add("@P_JuteBagsOld", P_JuteBagsOld); }
 
                 if (str1[k].Equals("U_JuteBagsOld"))
-                    query = query + str1[k] + " = " + "@U_JuteBagsOld,";
+                    { query = query + str1[k] + " = " + "@U_JuteBagsOld,"; db.DbParameters.Add("@U_JuteBagsOld", U_JuteBagsOld); }
                 
                 if (str1[k].Equals("P_PDSBags"))
-                    query = query + str1[k] + " = " + "@P_PDSBags,";
+                    { query = query + str1[k] + " = " + "@P_PDSBags,"; db.DbParameters.Add("@P_PDSBags", P_PDSBags); }
 
                 if (str1[k].Equals("U_PDSBags"))
-                    query = query + str1[k] + " = " + "@U_PDSBags,";
+                    { query = query + str1[k] + " = " + "@U_PDSBags,"; db.DbParameters.Add("@U_PDSBags", U_PDSBags); }
 
                 if (str1[k].Equals("DateTimeStamp"))
-                    query = query + str1[k] + " = " + "@DateTimeStamp,";
+                    { query = query + str1[k] + " = " + "@DateTimeStamp,"; db.DbParameters.Add("@DateTimeStamp", DateTimeStamp); }
                 if (str1[k].Equals("Reason"))
-                    query = query + str1[k] + " = " + "@Reason,";
+                    { query = query + str1[k] + " = " + "@Reason,"; db.DbParameters.Add("@Reason", Reason); }
 
                 if (str1[k].Equals("Operation"))
-                    query = query + str1[k] + " = " + "@Operation,";
+                    { query = query + str1[k] + " = " + "@Operation,"; db.DbParameters.Add("@Operation", Operation); }
 
                 if (str1[k].Equals("Locked"))
-                    query = query + str1[k] + " = " + "@Locked,";
+                    { query = query + str1[k] + " = " + "@Locked,"; db.DbParameters.Add("@Locked", Locked); }
             }
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
 
             string updateQuery = "update ROPBagsReplacingHistory set " + query + " where ID =@ID";
 
-            db.DbParameters.Clear();
             db.DbParameters.Add("@ID", ID);
-            db.DbParameters.Add("@ReceiveNo", ReceiveNo);
-            db.DbParameters.Add("@PC_ID", PC_ID);
-            db.DbParameters.Add("@TOTALBAGS", TOTALBAGS);
-            db.DbParameters.Add("@P_HDPEBags", P_HDPEBags);
-            db.DbParameters.Add("@O_HDPEBags", O_HDPEBags);
-            db.DbParameters.Add("@U_HDPEBags", U_HDPEBags);
-            db.DbParameters.Add("@P_JuteBags", P_JuteBags);
-            db.DbParameters.Add("@U_JuteBags", U_JuteBags);
-            db.DbParameters.Add("@P_JuteBagsOld", P_JuteBagsOld);
-            db.DbParameters.Add("@U_JuteBagsOld", U_JuteBagsOld);
-            db.DbParameters.Add("@P_PDSBags", P_PDSBags);
-            db.DbParameters.Add("@U_PDSBags", U_PDSBags);
-            db.DbParameters.Add("@DateTimeStamp", DateTimeStamp);
-            db.DbParameters.Add("@Reason", Reason);
-            db.DbParameters.Add("@Operation", Operation);
-            db.DbParameters.Add("@Locked", Locked);
             db.Query = updateQuery;
             return db.ExecuteNonQuery();
         }
