@@ -59,7 +59,7 @@ namespace Data
                     this.PurchaseCenter_Id = dr["PurchaseCenter_Id"].ToString();
                 }
             }
-            dst.Dispose();
+            if (dst != null) dst.Dispose();
         }
 
 
@@ -194,35 +194,30 @@ namespace Data
             }
             // Matching is exact and case-sensitive. A name such as " Farmer" with a leading space
             // matches nothing and is skipped.
+            db.DbParameters.Clear();
+            query = "";
             for (int k = 0; k < columnnames.Length; k++)
             {
                 if (columnnames[k].Equals("DT"))
-                    query += columnnames[k] + " = ?,";
+                    { query += columnnames[k] + " = ?,"; db.DbParameters.Add("@DT", DT); }
                 if (columnnames[k].Equals("Farmer"))
-                    query += columnnames[k] + " = ?,";
+                    { query += columnnames[k] + " = ?,"; db.DbParameters.Add("@Farmer", Farmer); }
                 if (columnnames[k].Equals("MoneyPaid"))
-                    query += columnnames[k] + " = ?,";
+                    { query += columnnames[k] + " = ?,"; db.DbParameters.Add("@MoneyPaid", MoneyPaid); }
                 if (columnnames[k].Equals("LoanRecovered"))
-                    query += columnnames[k] + " = ?,";
+                    { query += columnnames[k] + " = ?,"; db.DbParameters.Add("@LoanRecovered", LoanRecovered); }
                 if (columnnames[k].Equals("LastRDate"))
-                    query += columnnames[k] + " = ?,";
+                    { query += columnnames[k] + " = ?,"; db.DbParameters.Add("@LastRDate", LastRDate); }
                 if (columnnames[k].Equals("Society_Id"))
-                    query += columnnames[k] + " = ?,";
+                    { query += columnnames[k] + " = ?,"; db.DbParameters.Add("@Society_Id", Society_Id); }
                 if (columnnames[k].Equals("PurchaseCenter_Id"))
-                    query += columnnames[k] + " = ?,";
+                    { query += columnnames[k] + " = ?,"; db.DbParameters.Add("@PurchaseCenter_Id", PurchaseCenter_Id); }
             }
             // Drops the final comma left by the loop above.
+            if (query.Length == 0) return 0;
             query = query.Substring(0, query.Length - 1);
 
             string sql = "update Summary set " + query + " where PurchaseCenter_Id = ?";
-            db.DbParameters.Clear();
-            db.DbParameters.Add("@DT", DT);
-            db.DbParameters.Add("@Farmer", Farmer);
-            db.DbParameters.Add("@MoneyPaid", MoneyPaid);
-            db.DbParameters.Add("@LoanRecovered", LoanRecovered);
-            db.DbParameters.Add("@LastRDate", LastRDate);
-            db.DbParameters.Add("@Society_Id", Society_Id);
-            db.DbParameters.Add("@PurchaseCenter_Id", PurchaseCenter_Id);
             db.DbParameters.Add("@PurchaseCenter_Id", PurchaseCenter_Id);
             db.Query = sql;
             return (db.ExecuteNonQuery());
