@@ -51,7 +51,7 @@ namespace Data
 					Transfered = dr["Transfered"].ToString();
 				}
 			}
-			ds.Dispose();
+			if (ds != null) ds.Dispose();
 		}
 		public DataSet select(string where)
 		{
@@ -162,44 +162,36 @@ namespace Data
 				str = remain;
 				k = k + 1;
 			}
+			db.DbParameters.Clear();
 			query = "";
 			for(int i=0;i<fields.Length;i++)
 			{
 				if(fields[i].Equals("Id"))
-					query = query + fields[i] + " = @Id,";
+					{ query = query + fields[i] + " = @Id,"; db.DbParameters.Add("@Id", Id); }
 				if(fields[i].Equals("Society_Code"))
-					query = query + fields[i] + " = @Society_Code,";
+					{ query = query + fields[i] + " = @Society_Code,"; db.DbParameters.Add("@Society_Code", Society_Code); }
 				if(fields[i].Equals("PurchaseCenter_Id"))
-					query = query + fields[i] + " = @PurchaseCenter_Id,";
+					{ query = query + fields[i] + " = @PurchaseCenter_Id,"; db.DbParameters.Add("@PurchaseCenter_Id", PurchaseCenter_Id); }
 				if(fields[i].Equals("Version"))
-					query = query + fields[i] + " = @Version,";
+					{ query = query + fields[i] + " = @Version,"; db.DbParameters.Add("@Version", Version); }
 				if(fields[i].Equals("CPU_No"))
-					query = query + fields[i] + " = @CPU_No,";
+					{ query = query + fields[i] + " = @CPU_No,"; db.DbParameters.Add("@CPU_No", CPU_No); }
 				if(fields[i].Equals("DateTimeStamp"))
-					query = query + fields[i] + " = @DateTimeStamp,";
+					{ query = query + fields[i] + " = @DateTimeStamp,"; db.DbParameters.Add("@DateTimeStamp", DateTimeStamp); }
 				if(fields[i].Equals("User_Id"))
-					query = query + fields[i] + " = @User_Id,";
+					{ query = query + fields[i] + " = @User_Id,"; db.DbParameters.Add("@User_Id", User_Id); }
 				if(fields[i].Equals("Locked"))
-					query = query + fields[i] + " = @Locked,";
+					{ query = query + fields[i] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
 				if(fields[i].Equals("Operation"))
-					query = query + fields[i] + " = @Operation,";
+					{ query = query + fields[i] + " = @Operation,"; db.DbParameters.Add("@Operation", Operation); }
 				if(fields[i].Equals("Transfered"))
-					query = query + fields[i] + " = @Transfered,";
+					{ query = query + fields[i] + " = @Transfered,"; db.DbParameters.Add("@Transfered", Transfered); }
 			}
+			if (query.Length == 0) return 0;
 			query = query.Substring(0,query.Length-1);
 			string sql = "update Version_Details set " + query;
 			sql+= " where Id =@Id";
-			db.DbParameters.Clear();
 			db.DbParameters.Add("@Id",Id);
-			db.DbParameters.Add("@Society_Code",Society_Code);
-			db.DbParameters.Add("@PurchaseCenter_Id",PurchaseCenter_Id);
-			db.DbParameters.Add("@Version",Version);
-			db.DbParameters.Add("@CPU_No",CPU_No);
-			db.DbParameters.Add("@DateTimeStamp",DateTimeStamp);
-			db.DbParameters.Add("@User_Id",User_Id);
-			db.DbParameters.Add("@Locked",Locked);
-			db.DbParameters.Add("@Operation",Operation);
-			db.DbParameters.Add("@Transfered",Transfered);
 			db.Query = sql;
 			return db.ExecuteNonQuery();
 		}
