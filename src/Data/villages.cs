@@ -373,70 +373,44 @@ namespace Data
 				str = s;
 				num++;
 			}
+			db.DbParameters.Clear();
+			this.query = "";
 			for (int i = 0; i < str2.Length; i++)
 			{
-				if (str2[i].Equals("ID")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("vlocation")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("District_ID")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("Block_ID")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("Panchayat_ID")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("Village_Name")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("halka")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("Patwari_ID")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("Village_Id")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("Tahsil_ID")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("RI_ID")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("ricdname")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("halkanm")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("tehcdname")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("cdname")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("vsrno")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("vyear")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("vflag")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("Panchayat_Name")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("pkey")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("DistTahasil")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("DT_RI")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("vlocationEHNS")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("PS_Locn_No")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("AC_NO")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("part_no")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("isPSLOCNSituated")) this.query = this.query + str2[i] + " = ?,";
-				if (str2[i].Equals("Delete")) this.query = this.query + str2[i] + " = ?,";
+				if (str2[i].Equals("ID")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@ID", this.ID); }
+				if (str2[i].Equals("vlocation")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@vlocation", this.vlocation); }
+				if (str2[i].Equals("District_ID")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@District_ID", this.District_ID); }
+				if (str2[i].Equals("Block_ID")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@Block_ID", this.Block_ID); }
+				if (str2[i].Equals("Panchayat_ID")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@Panchayat_ID", this.Panchayat_ID); }
+				if (str2[i].Equals("Village_Name")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@Village_Name", this.Village_Name); }
+				if (str2[i].Equals("halka")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@halka", this.halka); }
+				if (str2[i].Equals("Patwari_ID")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@Patwari_ID", this.Patwari_ID); }
+				if (str2[i].Equals("Village_Id")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@Village_Id", this.Village_Id); }
+				if (str2[i].Equals("Tahsil_ID")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@Tahsil_ID", this.Tahsil_ID); }
+				if (str2[i].Equals("RI_ID")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@RI_ID", this.RI_ID); }
+				if (str2[i].Equals("ricdname")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@ricdname", this.ricdname); }
+				if (str2[i].Equals("halkanm")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@halkanm", this.halkanm); }
+				if (str2[i].Equals("tehcdname")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@tehcdname", this.tehcdname); }
+				if (str2[i].Equals("cdname")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@cdname", this.cdname); }
+				if (str2[i].Equals("vsrno")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@vsrno", this.vsrno); }
+				if (str2[i].Equals("vyear")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@vyear", this.vyear); }
+				if (str2[i].Equals("vflag")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@vflag", this.vflag); }
+				if (str2[i].Equals("Panchayat_Name")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@Panchayat_Name", this.Panchayat_Name); }
+				if (str2[i].Equals("pkey")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@pkey", this.pkey); }
+				if (str2[i].Equals("DistTahasil")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@DistTahasil", this.DistTahasil); }
+				if (str2[i].Equals("DT_RI")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@DT_RI", this.DT_RI); }
+				if (str2[i].Equals("vlocationEHNS")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@vlocationEHNS", this.vlocationEHNS); }
+				if (str2[i].Equals("PS_Locn_No")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@PS_Locn_No", this.PS_Locn_No); }
+				if (str2[i].Equals("AC_NO")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@AC_NO", this.AC_NO); }
+				if (str2[i].Equals("part_no")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@part_no", this.part_no); }
+				if (str2[i].Equals("isPSLOCNSituated")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@isPSLOCNSituated", this.isPSLOCNSituated); }
+				if (str2[i].Equals("Delete")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@Delete", this.Delete); }
 			}
+			if (query.Length == 0) return 0;
 			query = query.Substring(0, query.Length - 1);
 			String cSQL = "update villages set " + query + " where Village_Id = ?";
 
 
-			db.DbParameters.Clear();
-			db.DbParameters.Add("@ID", this.ID);
-			db.DbParameters.Add("@vlocation", this.vlocation);
-			db.DbParameters.Add("@District_ID", this.District_ID);
-			db.DbParameters.Add("@Block_ID", this.Block_ID);
-			db.DbParameters.Add("@Panchayat_ID", this.Panchayat_ID);
-			db.DbParameters.Add("@Village_Name", this.Village_Name);
-			db.DbParameters.Add("@halka", this.halka);
-			db.DbParameters.Add("@Patwari_ID", this.Patwari_ID);
-			db.DbParameters.Add("@Village_Id", this.Village_Id);
-			db.DbParameters.Add("@Tahsil_ID", this.Tahsil_ID);
-			db.DbParameters.Add("@RI_ID", this.RI_ID);
-			db.DbParameters.Add("@ricdname", this.ricdname);
-			db.DbParameters.Add("@halkanm", this.halkanm);
-			db.DbParameters.Add("@tehcdname", this.tehcdname);
-			db.DbParameters.Add("@cdname", this.cdname);
-			db.DbParameters.Add("@vsrno", this.vsrno);
-			db.DbParameters.Add("@vyear", this.vyear);
-			db.DbParameters.Add("@vflag", this.vflag);
-			db.DbParameters.Add("@Panchayat_Name", this.Panchayat_Name);
-			db.DbParameters.Add("@pkey", this.pkey);
-			db.DbParameters.Add("@DistTahasil", this.DistTahasil);
-			db.DbParameters.Add("@DT_RI", this.DT_RI);
-			db.DbParameters.Add("@vlocationEHNS", this.vlocationEHNS);
-			db.DbParameters.Add("@PS_Locn_No", this.PS_Locn_No);
-			db.DbParameters.Add("@AC_NO", this.AC_NO);
-			db.DbParameters.Add("@part_no", this.part_no);
-			db.DbParameters.Add("@isPSLOCNSituated", this.isPSLOCNSituated);
-			db.DbParameters.Add("@Delete", this.Delete);
 			db.DbParameters.Add("@Village_Id", this.Village_Id);
 			db.Query = cSQL;
 			return db.ExecuteNonQuery();
