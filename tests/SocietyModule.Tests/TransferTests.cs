@@ -258,5 +258,15 @@ namespace SocietyModule.Tests
             Assert.Equal("FC4100670200010", Db("select FarmerCode from ReceiptOfPaddy where ReceiveNo = 'RP1'").Rows[0][0]);
             Assert.Equal("FC4100670200010", Db("select FarmerCode from ChequeDelivery where ChequeNo = 'C1'").Rows[0][0]);
         }
+
+        [Fact]
+        public void AnEnDThatLacksATableIsNotReportedAsReceived()
+        {
+            int done = Db("select * from RunnersLog where Process = 'EnD' and Description = 'Success'").Rows.Count;
+            answers.Enqueue(DistrictFile("SOCIETYEND", "drop table PCBufferLimit", Pc + ".EnD", "<DECRYPT_PASSWORD_2015>"));
+            new Data.DOpration().dbImport();
+            Assert.Contains("जानकारी सफलतापूर्वक प्राप्त नहीं हो पाई है", shown.Last());
+            Assert.Equal(done, Db("select * from RunnersLog where Process = 'EnD' and Description = 'Success'").Rows.Count);
+        }
     }
 }
