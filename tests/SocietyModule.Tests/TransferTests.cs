@@ -268,5 +268,23 @@ namespace SocietyModule.Tests
             Assert.Contains("जानकारी सफलतापूर्वक प्राप्त नहीं हो पाई है", shown.Last());
             Assert.Equal(done, Db("select * from RunnersLog where Process = 'EnD' and Description = 'Success'").Rows.Count);
         }
+
+        [Fact]
+        public void NoEnUIsMadeWhenTheLastEnDIsOlderThanThreeDays()
+        {
+            object downloaded = Db("select DownloadDate from DateControl").Rows[0][0];
+            Db("update DateControl set DownloadDate = '" + DateTime.Now.AddDays(-5) + "'");
+            try
+            {
+                answers.Enqueue(Path.Combine(Out, "stale.EnU"));
+                new Data.DOpration().dbExport("11/15/2016", DateTime.Now.AddDays(1).ToString("MM/dd/yyyy"));
+                Assert.Contains("डाउनलोड किये बिना नहीं किया जा सकता", shown.Single());
+                Assert.False(File.Exists(Path.Combine(Out, "stale.EnU")));
+            }
+            finally
+            {
+                Db("update DateControl set DownloadDate = '" + downloaded + "'");
+            }
+        }
     }
 }
