@@ -286,5 +286,13 @@ namespace SocietyModule.Tests
                 Db("update DateControl set DownloadDate = '" + downloaded + "'");
             }
         }
+
+        [Fact]
+        public void ReceivedByInternetAMillerRepresentativeKnownHereTakesTheDistrictsName()
+        {
+            Db("update Miller_Representative set MR_Name = 'पुराना नाम' where MR_ID = 'MR41011' and Mill_ID = 'M4101'");
+            new Data.DOpration().webdbImport("11/15/2016", DateTime.Now.AddDays(1).ToString("MM/dd/yyyy"));
+            Assert.Equal("प्रतिनिधि 1", Db("select MR_Name from Miller_Representative where MR_ID = 'MR41011' and Mill_ID = 'M4101'").Rows[0][0]);
+        }
     }
 }
