@@ -335,25 +335,28 @@ namespace SocietyModule
         public void generateNewFarmerCode()
         {
             // Values are run through escapeSql because the filter is built by concatenating
-            // strings; the ORDER BY is what makes the last row the highest code.
+            // strings.
             string selectCmd = " where Society='" + escapeSql(iniSoc.soccode) + "' and left(farmercode,10)='FC" + escapeSql(iniSoc.pur_centercode) + "' order by FarmerCode ";
             DataSet ds;
-            DataRow dr;
             string code;
             int codenum, codenum1;
 
-            // Reads every farmer code for this society and purchase centre in ascending order; the
-            // last row holds the highest code, and the new code is one past it.
+            // Reads every farmer code for this society and purchase centre; every row is compared
+            // for the highest number, because codes of differing length do not sort by number,
+            // and the new code is one past it.
             ds = farmerObj.selectAll(selectCmd);
             if (ds.Tables[0].Rows.Count > 0)
             {
-                dr = ds.Tables[0].Rows[ds.Tables[0].Rows.Count - 1];
-                code = dr["FarmerCode"].ToString();
-                // The prefix is "FC" plus the purchase centre code, ten characters in all, as the
-                // left(farmercode,10) filter also assumes, so the digits from position 10 onward
-                // are the running number. A suffix that is not numeric makes Convert.ToInt32
-                // throw.
-                codenum = Convert.ToInt32(code.Substring(10));
+                codenum = 0;
+                foreach (DataRow dr in ds.Tables[0].Rows)
+                {
+                    code = dr["FarmerCode"].ToString();
+                    // The prefix is "FC" plus the purchase centre code, ten characters in all, as
+                    // the left(farmercode,10) filter also assumes, so the digits from position 10
+                    // onward are the running number. A suffix that is not numeric makes
+                    // Convert.ToInt32 throw.
+                    codenum = Math.Max(codenum, Convert.ToInt32(code.Substring(10)));
+                }
                 codenum1 = 0;
                 // New codes start at 80000. If the highest existing number is lower, for example
                 // 00125, the next code is 80000 rather than 00126; at 80012 the next one is 80013.
