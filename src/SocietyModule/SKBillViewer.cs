@@ -31,7 +31,7 @@ namespace SocietyModule
             DataSet ds2 = stkObj.selectAny(where);
             DataRow dr1 = ds2.Tables[0].Rows[0];
             ReportClass rptdoc;
-            if (Convert.ToInt16(dr1["countF"].ToString()) > 0)
+            if (Convert.ToInt64(dr1["countF"].ToString()) > 0)
             {
                 rptdoc = new CrstlRptBillForSK();
             }
