@@ -196,9 +196,9 @@ namespace SocietyModule
 
                 if (Gst.Tables[0].Rows.Count > 0)
                 {
-                    // Adds up every row of ReceivedBySK. Unlike the other tables here, no opration
-                    // filter is applied.
-                    string strRecvBySK = "SELECT Sum(ReceivedBySK.BagsMota+ReceivedBySK.BagsPatla+ReceivedBySK.BagsSarna) AS [Sum Of SKBags], sum(ReceivedBySK.JuteBags) as JuteBags, sum(ReceivedBySK.JuteBagsOld) as JuteBagsOld, sum(ReceivedBySK.HDPEBags) as HDPEBags, sum(ReceivedBySK.PDSBags) as PDSBags FROM ReceivedBySK";
+                    // Adds up the rows of ReceivedBySK not marked Deleted, as for the other tables
+                    // here. A null bag column counts as zero.
+                    string strRecvBySK = "SELECT Sum(IIf(IsNull(ReceivedBySK.BagsMota),0,ReceivedBySK.BagsMota)+IIf(IsNull(ReceivedBySK.BagsPatla),0,ReceivedBySK.BagsPatla)+IIf(IsNull(ReceivedBySK.BagsSarna),0,ReceivedBySK.BagsSarna)) AS [Sum Of SKBags], sum(ReceivedBySK.JuteBags) as JuteBags, sum(ReceivedBySK.JuteBagsOld) as JuteBagsOld, sum(ReceivedBySK.HDPEBags) as HDPEBags, sum(ReceivedBySK.PDSBags) as PDSBags FROM ReceivedBySK where opration <> 'Deleted'";
 
                     DataSet dsRecvSK = gbagobj.selectAny(strRecvBySK);
 
@@ -784,7 +784,7 @@ namespace SocietyModule
             string strSK;
             if (dsSK.Tables[0].Rows.Count > 0 && dsSK != null)
             {
-                strSK = "SELECT sum(ReceivedBySK.BagsMota + ReceivedBySK.BagsPatla + ReceivedBySK.BagsSarna) As [Sum Of SKBags] FROM ReceivedBySK";
+                strSK = "SELECT sum(IIf(IsNull(ReceivedBySK.BagsMota),0,ReceivedBySK.BagsMota) + IIf(IsNull(ReceivedBySK.BagsPatla),0,ReceivedBySK.BagsPatla) + IIf(IsNull(ReceivedBySK.BagsSarna),0,ReceivedBySK.BagsSarna)) As [Sum Of SKBags] FROM ReceivedBySK where opration <> 'Deleted'";
                 DataSet dsRecvSum = gbagobj.selectAny(strSK);
                 DataRow drRecvSum = dsRecvSum.Tables[0].Rows[0];
 
