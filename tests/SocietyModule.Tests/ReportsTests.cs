@@ -55,5 +55,19 @@ namespace SocietyModule.Tests
             Assert.Equal("RPTMILL", Value(detailed, "Mill_ID"));
             Assert.DoesNotContain(detailed.DataDefinition.ParameterFields.Cast<ParameterFieldDefinition>(), p => p.Name == "CountDeliveryOrder");
         }
+
+        [Fact]
+        public void ConsolidatedBillShowsThePaddyReceivedByFci()
+        {
+            Db("delete from DistinctReceiveByFC");
+            Db("insert into DistinctReceiveByFC (ReceiveNo, PaddyMotaW, PaddyPatlaW, PaddySarnaW, BagsMota, BagsPatla, BagsSarna, opration) values " +
+               "('RPTFC1', 40.5, 10, 0, 101, 25, 0, 'Insert'), ('RPTFC2', 20, 0, 5, 50, 0, 13, 'Insert')");
+
+            ReportDocument report = Report(new ConsolidateBillViewer());
+
+            Assert.Equal(60.5, Value(report, "TotalMotaToFCI"));
+            Assert.Equal(10.0, Value(report, "TotalPatlaToFCI"));
+            Assert.Equal(5.0, Value(report, "TotalSarnaToFCI"));
+        }
     }
 }
