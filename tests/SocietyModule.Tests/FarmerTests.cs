@@ -506,5 +506,30 @@ namespace SocietyModule.Tests
             Call(f, "button2_Click");
             Assert.Contains(" चयनित उपार्जन केन्द्र का डाटा पूर्व ही प्राप्त किया जा चुका हैं ", shown);
         }
+
+        [Fact]
+        public void AadhaarEntryKeepsTheFarmersLoanAccountNumber()
+        {
+            string v = Village("FRMVG");
+            string code = Farmer("10019", v);
+            Db("update FarmerReg set LoanAccountNo='7770001' where FarmerCode='" + code + "'");
+            FarmerAadharEntry f = Open<FarmerAadharEntry>();
+            Pick(f, "cmbVillage", v);
+            Ctl<ComboBox>(f, "cmbFarmerCode").SelectedValue = code;
+            Raise(Ctl<ComboBox>(f, "cmbFarmerCode"), "Leave");
+            Type(f, "txtAdharNo", "567890123458");
+            Type(f, "txtAadharName", "RAMLAL");
+            Ctl<ComboBox>(f, "cmbBankName").SelectedIndex = 2;
+            Ctl<ComboBox>(f, "cmbBranchName").SelectedIndex = 1;
+            Type(f, "txtAccountNo", "5550002");
+            Type(f, "txtIFSCCode", "SBIN0001234");
+            Ctl<CheckBox>(f, "chkAadhar").Checked = true;
+            Ctl<CheckBox>(f, "chkBankDetailsVerified").Checked = true;
+            Call(f, "btnSave_Click");
+
+            DataRow r = Table("select * from FarmerReg where FarmerCode='" + code + "'").Rows[0];
+            Assert.Equal("567890123458", r["AadharNo"].ToString());
+            Assert.Equal("7770001", r["LoanAccountNo"].ToString());
+        }
     }
 }
