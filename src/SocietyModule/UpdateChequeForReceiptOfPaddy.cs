@@ -78,7 +78,7 @@ namespace SocietyModule
              // number, are not deleted, have a non-zero net payment, whose farmer code does not
              // start with MF, and whose ParcheeStatus is not '1'. The date goes between # marks in
              // MM/dd/yyyy order, which does not depend on the picker's dd/MM/yyyy display format.
-             whereStr = " where DateOfReceipt=#" + DateOfReceipt.Value.ToString("MM/dd/yyyy") + "# and ParcheeStatus <> '1' and ChequeIssued <> '' and opration <> 'DELETED' and FarmerCode NOT LIKE 'MF%' and NetPayment<>0 and ModeOfPayment='ONLINEPAYMENT' order by ReceiveNo ";
+             whereStr = " where DateOfReceipt=#" + DateOfReceipt.Value.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "# and ParcheeStatus <> '1' and ChequeIssued <> '' and opration <> 'DELETED' and FarmerCode NOT LIKE 'MF%' and NetPayment<>0 and ModeOfPayment='ONLINEPAYMENT' order by ReceiveNo ";
             DataSet receiptNos = recptObj.selectAll(whereStr);
 
             this.cmbReceiptNo.DataSource = receiptNos.Tables[0];
