@@ -702,7 +702,7 @@ namespace SocietyModule {
             // prefix in ChequeIssued), are not deleted, have a non-zero net payment and whose
             // farmer code does not start with 'MF'. The date goes in as MM/dd/yyyy between # signs
             // because Access date literals read month first whatever the picker shows.
-            string where = " where DateOfReceipt=#" + DateOfReceipt.Value.ToString("MM/dd/yyyy") +
+            string where = " where DateOfReceipt=#" + DateOfReceipt.Value.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) +
                 "# and ParcheeStatus <> '1' and ChequeIssued LIKE 'OP%' and opration <> 'DELETED' and FarmerCode NOT LIKE 'MF%' and NetPayment<>0 order by ReceiveNo ";
             System.Data.DataSet ds = recptObj.selectAll(where);
             cmbReceiptNo.DataSource = ds.Tables[0];
