@@ -96,7 +96,7 @@ namespace SocietyModule
             // The date literal is formatted MM/dd/yyyy inside # marks. Rows marked DELETED in
             // opration are left out here and in the sums below, so the grid and the totals cover
             // the same rows.
-            string selectSql = "SELECT ReceiveNo as [प्राप्ति क्रमांक],FarmerCode as [किसान कोड], format(DateOfReceipt,'dd/MM/yyyy') as [प्राप्ति दिनाँक],PaddyMotaW as [धान मोटा], PaddyPatlaW as [धान पतला],PaddySarnaW as [धान सरना],TotalAmount as [कुल राशि], AmountAgainCredit as [ऋण वसूली की राशि],NetPayment as [शुद्ध भुगतान की राशि] FROM ReceiptOfPaddy where DateOfReceipt=#" + DateOfTransaction.Value.ToString("MM/dd/yyyy") + "# and opration <> 'DELETED' ";
+            string selectSql = "SELECT ReceiveNo as [प्राप्ति क्रमांक],FarmerCode as [किसान कोड], format(DateOfReceipt,'dd/MM/yyyy') as [प्राप्ति दिनाँक],PaddyMotaW as [धान मोटा], PaddyPatlaW as [धान पतला],PaddySarnaW as [धान सरना],TotalAmount as [कुल राशि], AmountAgainCredit as [ऋण वसूली की राशि],NetPayment as [शुद्ध भुगतान की राशि] FROM ReceiptOfPaddy where DateOfReceipt=#" + DateOfTransaction.Value.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "# and opration <> 'DELETED' ";
             DataSet dscr = new DataSet();
 
             dscr = recptObj.selectAny(selectSql);
@@ -104,7 +104,7 @@ namespace SocietyModule
             {
                 dataGridROP.DataSource = dscr.Tables[0];
 
-                selectSql = "SELECT sum(PaddyMotaW) as sumPaddyMotaW, sum(PaddyPatlaW) as sumPaddyPatlaW,sum(PaddySarnaW) as sumPaddySarnaW, sum(PaddyMotaRs) as sumPaddyMotaRs,sum(PaddyPatlaRs) as sumPaddyPatlaRs,sum(PaddySarnaRs) as sumPaddySarnaRs,sum(TotalAmount) as sumTotalAmount, sum(AmountAgainCredit) as sumAmountAgainCredit,sum(NetPayment) as sumNetPayment FROM ReceiptOfPaddy where DateOfReceipt=#" + DateOfTransaction.Value.ToString("MM/dd/yyyy") + "#  and opration <> 'DELETED' ";
+                selectSql = "SELECT sum(PaddyMotaW) as sumPaddyMotaW, sum(PaddyPatlaW) as sumPaddyPatlaW,sum(PaddySarnaW) as sumPaddySarnaW, sum(PaddyMotaRs) as sumPaddyMotaRs,sum(PaddyPatlaRs) as sumPaddyPatlaRs,sum(PaddySarnaRs) as sumPaddySarnaRs,sum(TotalAmount) as sumTotalAmount, sum(AmountAgainCredit) as sumAmountAgainCredit,sum(NetPayment) as sumNetPayment FROM ReceiptOfPaddy where DateOfReceipt=#" + DateOfTransaction.Value.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#  and opration <> 'DELETED' ";
 
                 dscr = recptObj.selectAny(selectSql);
                 // The sums are read from the first row of the aggregate result. SUM over a
@@ -189,7 +189,7 @@ namespace SocietyModule
             bool wdStatus = true;
             // A receipt counts as unpaid when ChequeIssued is an empty string. Any such
             // non-deleted row on the date makes this return false, which blocks the voucher.
-            string selectSql = "SELECT ReceiveNo as [प्राप्ति क्रमांक],FarmerCode as [किसान कोड], format(DateOfReceipt,'dd/MM/yyyy') as [प्राप्ति दिनाँक],PaddyMotaW as [धान मोटा], PaddyPatlaW as [धान पतला],PaddySarnaW as [धान सरना],TotalAmount as [कुल राशि], AmountAgainCredit as [ऋण वसूली की राशि],NetPayment as [शुद्ध भुगतान की राशि] FROM ReceiptOfPaddy where DateOfReceipt=#" + DateOfTransaction.Value.ToString("MM/dd/yyyy") + "# and ChequeIssued='' and opration <> 'DELETED' ";
+            string selectSql = "SELECT ReceiveNo as [प्राप्ति क्रमांक],FarmerCode as [किसान कोड], format(DateOfReceipt,'dd/MM/yyyy') as [प्राप्ति दिनाँक],PaddyMotaW as [धान मोटा], PaddyPatlaW as [धान पतला],PaddySarnaW as [धान सरना],TotalAmount as [कुल राशि], AmountAgainCredit as [ऋण वसूली की राशि],NetPayment as [शुद्ध भुगतान की राशि] FROM ReceiptOfPaddy where DateOfReceipt=#" + DateOfTransaction.Value.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "# and ChequeIssued='' and opration <> 'DELETED' ";
             DataSet dscr = new DataSet();
 
             dscr = recptObj.selectAny(selectSql);
@@ -207,7 +207,7 @@ namespace SocietyModule
             bool wdStatus = true;
               // Returns true when no voucher row exists yet for the date. That is the condition to
               // proceed, despite the method name.
-              string selectSql = "SELECT * FROM PaddyVoucherEntry where VoucherDate=#" + DateOfTransaction.Value.ToString("MM/dd/yyyy") + "#";
+              string selectSql = "SELECT * FROM PaddyVoucherEntry where VoucherDate=#" + DateOfTransaction.Value.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#";
             DataSet dscr = new DataSet();
 
             dscr = recptObj.selectAny(selectSql);
@@ -268,7 +268,7 @@ namespace SocietyModule
                     // On a short count, every PaddyVoucherEntry row for this date is deleted, so a
                     // partial voucher is not left behind. Otherwise getSelectedDateVoucherCreated
                     // would block the date from then on. A failure in this delete is swallowed.
-                    string sql4 = "delete from PaddyVoucherEntry where VoucherDate=#" + DateOfTransaction.Value.ToString("MM/dd/yyyy") + "#";
+                    string sql4 = "delete from PaddyVoucherEntry where VoucherDate=#" + DateOfTransaction.Value.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#";
                     OleDbCommand cmd4 = new OleDbCommand(sql4, (OleDbConnection)comnObj.Connection);
                     try
                     {
