@@ -399,7 +399,7 @@ namespace SocietyModule
 			string selectOrderString = "";
 			// Date format is MM/dd/yyyy inside # delimiters, the Access/Jet date literal form.
 			if (rdBtnSelectDate.Checked)
-                selectOrderString = selectOrderString + " where DateOfReceipt=#" + DateOfReceipt.Value.ToString("MM/dd/yyyy") + "# and ParcheeStatus <> '1' and ChequeIssued = '' and opration <> 'DELETED' and Transferred <> 'LINK' and Transferred <> 'BEEJNIGAM' and FarmerCode NOT LIKE 'MF%' ";
+                selectOrderString = selectOrderString + " where DateOfReceipt=#" + DateOfReceipt.Value.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "# and ParcheeStatus <> '1' and ChequeIssued = '' and opration <> 'DELETED' and Transferred <> 'LINK' and Transferred <> 'BEEJNIGAM' and FarmerCode NOT LIKE 'MF%' ";
 			else
                 selectOrderString += " where ParcheeStatus <> '1' and ChequeIssued = '' and opration <> 'DELETED' and Transferred <> 'LINK' and Transferred <> 'BEEJNIGAM' and FarmerCode NOT LIKE 'MF%' ";
 			selectOrderString += " order by ReceiveNo";
