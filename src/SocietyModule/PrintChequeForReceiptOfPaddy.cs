@@ -49,7 +49,7 @@ namespace SocietyModule
                 // updateReceiptOfPaddyBankScroll writes a cheque or scroll number into it. The
                 // date goes into the query as MM/dd/yyyy between # marks, even though the picker
                 // shows dd/MM/yyyy.
-                whereExp = " where DateOfReceipt=#" + DateOfReceipt.Value.ToString("MM/dd/yyyy") + "# and ParcheeStatus <> '1' and ChequeIssued = '' and opration <> 'DELETED' and FarmerCode NOT LIKE 'MF%' and NetPayment<>0 and ModeOfPayment='Cheque' order by ReceiveNo ";
+                whereExp = " where DateOfReceipt=#" + DateOfReceipt.Value.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "# and ParcheeStatus <> '1' and ChequeIssued = '' and opration <> 'DELETED' and FarmerCode NOT LIKE 'MF%' and NetPayment<>0 and ModeOfPayment='Cheque' order by ReceiveNo ";
             }
             else if (rdoBankScroll.Checked == true)
             {
@@ -58,11 +58,11 @@ namespace SocietyModule
                 // number prefix throughout this form.
                 if (iniSocObj.distid == "41" || iniSocObj.distid == "56")
                 {
-                    whereExp = " where DateOfReceipt=#" + DateOfReceipt.Value.ToString("MM/dd/yyyy") + "# and ParcheeStatus <> '1' and ChequeIssued = '' and opration <> 'DELETED' and FarmerCode NOT LIKE 'MF%' and NetPayment<>0 and ModeOfPayment='BankScroll' order by ReceiveNo ";
+                    whereExp = " where DateOfReceipt=#" + DateOfReceipt.Value.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "# and ParcheeStatus <> '1' and ChequeIssued = '' and opration <> 'DELETED' and FarmerCode NOT LIKE 'MF%' and NetPayment<>0 and ModeOfPayment='BankScroll' order by ReceiveNo ";
                 }
                 else
                 {
-                    whereExp = " where DateOfReceipt=#" + DateOfReceipt.Value.ToString("MM/dd/yyyy") + "# and ParcheeStatus <> '1' and ChequeIssued = '' and opration <> 'DELETED' and FarmerCode NOT LIKE 'MF%' and NetPayment<>0 and ModeOfPayment='ONLINEPAYMENT' order by ReceiveNo ";
+                    whereExp = " where DateOfReceipt=#" + DateOfReceipt.Value.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "# and ParcheeStatus <> '1' and ChequeIssued = '' and opration <> 'DELETED' and FarmerCode NOT LIKE 'MF%' and NetPayment<>0 and ModeOfPayment='ONLINEPAYMENT' order by ReceiveNo ";
                 }
             }
 
