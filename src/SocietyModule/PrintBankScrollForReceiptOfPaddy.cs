@@ -40,7 +40,7 @@ namespace SocietyModule
             // date literals, whatever the picker's own dd/MM/yyyy display. Only receipts with no
             // slip yet, not deleted, not MF farmer codes and with a non-zero net payment are
             // offered.
-            condition = " where DateOfReceipt=#" + DateOfReceipt.Value.ToString("MM/dd/yyyy") + "# and ParcheeStatus <> '1' and ChequeIssued = '' and opration <> 'DELETED' and FarmerCode NOT LIKE 'MF%' and NetPayment<>0 order by ReceiveNo ";
+            condition = " where DateOfReceipt=#" + DateOfReceipt.Value.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "# and ParcheeStatus <> '1' and ChequeIssued = '' and opration <> 'DELETED' and FarmerCode NOT LIKE 'MF%' and NetPayment<>0 order by ReceiveNo ";
             DataSet ds = receiptObj.selectAll(condition);
             cmbReceiptNo.DataSource = ds.Tables[0];
             cmbReceiptNo.DisplayMember = "ReceiveNo";
