@@ -502,15 +502,15 @@ namespace SocietyModule
 
         private void इटरनटसToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string fdt = CommonTasks.startDateOfProcurement.ToString("MM/dd/yyyy");
-            string tdt = DateTime.Now.AddDays(1).ToString("MM/dd/yyyy");
+            string fdt = CommonTasks.startDateOfProcurement.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+            string tdt = DateTime.Now.AddDays(1).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
             new Data.DOpration().webdbImport(fdt, tdt);
         }
 
         private void डउनलडकयToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string fdt = CommonTasks.startDateOfProcurement.ToString("MM/dd/yyyy");
-            string tdt = DateTime.Now.AddDays(1).ToString("MM/dd/yyyy");
+            string fdt = CommonTasks.startDateOfProcurement.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+            string tdt = DateTime.Now.AddDays(1).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
             new Data.DOpration().webdbExport(fdt, tdt);
         }
 
@@ -526,8 +526,8 @@ namespace SocietyModule
 
         private void उपलडकरनकलयफईलबनयToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string fdt = CommonTasks.startDateOfProcurement.ToString("MM/dd/yyyy");
-            string tdt = DateTime.Now.AddDays(1).ToString("MM/dd/yyyy");
+            string fdt = CommonTasks.startDateOfProcurement.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+            string tdt = DateTime.Now.AddDays(1).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
             new Data.DOpration().dbExport(fdt, tdt);
         }
 
