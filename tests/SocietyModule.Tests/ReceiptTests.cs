@@ -319,5 +319,27 @@ namespace SocietyModule.Tests
             Assert.Equal(0, Table("select * from ReceiptOfPaddy where ReceiveNo='" + no + "'").Rows.Count);
             Assert.Equal(1, Table("select * from ReceiptOfPaddy_Dummy where ReceiveNo='" + no + "'").Rows.Count);
         }
+
+        [Fact]
+        public void OldBagsEnteredTwiceAreTakenOffTheNewBagsOnce()
+        {
+            string farmer = Farmer("90010", "RCPV10");
+            NewReceiptOfPaddy f = Open<NewReceiptOfPaddy>();
+            Click(f, "btnNew");
+            string no = Ctl<Label>(f, "lblRecptNo").Text;
+            Pick(f, "cmbVillage", "RCPV10");
+            Ctl<ComboBox>(f, "cmbFarmerCode").SelectedValue = farmer;
+            Raise(Ctl<ComboBox>(f, "cmbFarmerCode"), "Leave");
+            Type(f, "txtTaulPatrakNo", "4712");
+            Type(f, "txtPaddyMota", "10");  // 25 bags
+            Type(f, "txtMoisture_Mota", "16");
+            Type(f, "txtOldBags", "5");
+            Type(f, "txtOldBags", "5");  // the box left a second time
+            Type(f, "txtJute1617", Ctl<TextBox>(f, "txtNewBags").Text);
+            Ctl<RadioButton>(f, "rdBankScroll").Checked = true;
+            Click(f, "btnSave");
+            DataRow r = Table("select * from ReceiptOfPaddy where ReceiveNo='" + no + "'").Rows[0];
+            Assert.Equal("20|5", r["NewBags"] + "|" + r["OldBags"]);
+        }
     }
 }
