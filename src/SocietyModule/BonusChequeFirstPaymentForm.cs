@@ -495,7 +495,7 @@ namespace SocietyModule
             // Receipts after the last procurement date, deleted receipts, receipts with zero paddy
             // and farmer codes starting with MF are excluded. Only farmers with at least one
             // qualifying receipt appear in the list.
-            String strSelect = "SELECT distinct r.FarmerCode,trim(f.FarmerName) + ' / ' + trim(f.Father_HusbandName) as FName from ReceiptOfPaddy r,FarmerReg f where r.DateOfReceipt<=#" + CommonTasks.lastDateOfProcurement.ToString("dd/MM/yyyy") + "# and r.FarmerCode=f.FarmerCode and (r.PaddyMotaW+r.PaddyPatlaW+r.PaddySarnaW)>0 and f.VLocationCode='" + cmbVillageName.SelectedValue.ToString().Replace("'", "''") + "' and r.opration <> 'DELETED' and r.FarmerCode not like 'MF%' order by trim(f.FarmerName) + ' / ' + trim(f.Father_HusbandName) ";
+            String strSelect = "SELECT distinct r.FarmerCode,trim(f.FarmerName) + ' / ' + trim(f.Father_HusbandName) as FName from ReceiptOfPaddy r,FarmerReg f where r.DateOfReceipt<=#" + CommonTasks.lastDateOfProcurement.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "# and r.FarmerCode=f.FarmerCode and (r.PaddyMotaW+r.PaddyPatlaW+r.PaddySarnaW)>0 and f.VLocationCode='" + cmbVillageName.SelectedValue.ToString().Replace("'", "''") + "' and r.opration <> 'DELETED' and r.FarmerCode not like 'MF%' order by trim(f.FarmerName) + ' / ' + trim(f.Father_HusbandName) ";
             DataSet dsGetSelect = socDetObj.selectAny(strSelect);
              // The "--चुनिये--" row is inserted at index 0 with value "-1". The handlers compare
              // against this text and value to detect that nothing has been chosen.
