@@ -73,6 +73,7 @@ namespace Data
 
                 SocietyModule.SocietyWebReference.SocietyService ws = new SocietyModule.SocietyWebReference.SocietyService();
                 int y = 0;
+                Exception e = null;
                 string vno = "";
                 string ino = "18.3F";
                 string strr;
@@ -110,6 +111,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
                     strr = " SELECT * FROM SourceFarmerLoan where DateTimeStamp BETWEEN #" + fdt + "# and #" + tdt + "#";
@@ -133,6 +135,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
                     strr = " SELECT * FROM FarmerToken where Datetimestamp BETWEEN #" + fdt + "# and #" + tdt + "#";
@@ -156,6 +159,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
                     strr = "SELECT * FROM ChequeDelivery where Datetimestamp BETWEEN #" + fdt + "# and #" + tdt + "#";
@@ -179,6 +183,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
 
@@ -195,6 +200,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
 
@@ -211,6 +217,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
                    
@@ -228,6 +235,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
                     
 
@@ -245,6 +253,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
 
@@ -263,6 +272,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
                     string strrr = "SELECT FarmerReg.District, FarmerReg.Society, FarmerReg.FarmerCode, FarmerReg.LoanSociety, FarmerReg.LoanJilaSahakariBank, FarmerReg.DateTimeStamp, FarmerReg.Opration FROM FarmerReg WHERE FarmerReg.[UserID] ='FARMERREG' and (FarmerReg.LoanSociety<>0 or FarmerReg.LoanJilaSahakariBank<>0)";
@@ -279,6 +289,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
                     strr = "SELECT FarmerReg.District, FarmerReg.Society, FarmerReg.FarmerCode, FarmerReg.AccountNo, FarmerReg.BankName,FarmerReg.BranchName,VerifyBankDetails,LoanAccountNo,IFSCCode,AadharNo,FarmerReg.DateTimeStamp,AadharName FROM FarmerReg WHERE FarmerReg.[UserID] ='FARMERREG' and datetimestamp BETWEEN #" + fdt + "# and #" + tdt + "#";
@@ -295,6 +306,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
                     string ggg = "SELECT  FarmerReg.Society, FarmerReg.FarmerCode, FarmerReg.Opration FROM FarmerReg WHERE FarmerReg.Opration='Deleted'";
@@ -311,6 +323,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
                     strr = "SELECT * FROM IssueToMiller where datetimestamp BETWEEN #" + fdt + "# and #" + tdt + "#";
@@ -334,6 +347,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
                     strr = "SELECT * FROM IssueToSangrahanKendra where datetimestamp BETWEEN #" + fdt + "# and #" + tdt + "#";
@@ -357,6 +371,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
                     COReceiptOfPaddy = new OleDbDataAdapter("SELECT * FROM GunnyBagsIssueTable", (OleDbConnection)comnObj.Connection);
@@ -372,6 +387,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
 
@@ -388,6 +404,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
 
@@ -404,6 +421,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
 
@@ -420,6 +438,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
                     COReceiptOfPaddy = new OleDbDataAdapter("SELECT * FROM Society_Details ", (OleDbConnection)comnObj.Connection);
@@ -432,6 +451,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
 
@@ -449,6 +469,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
 
@@ -465,6 +486,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
 
@@ -481,6 +503,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
 
@@ -497,6 +520,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
 
@@ -511,6 +535,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
 
@@ -527,6 +552,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
 
@@ -543,6 +569,7 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
 
@@ -552,9 +579,14 @@ namespace Data
                     }
                     catch (System.Exception ex)
                     {
+                        e = ex;
                     }
 
-                    MessageBox.Show("  इंटरनेट द्वारा जानकारी सफलतापूर्वक भेज दी गई हैं | ", " सोसायटी सॉफ्टवेयर " + SocietyModule.CommonTasks.versionNo);
+                    // A failed step is reported, not the success message.
+                    if (e != null)
+                        MessageBox.Show("Operation failed !! " + e.Message);
+                    else
+                        MessageBox.Show("  इंटरनेट द्वारा जानकारी सफलतापूर्वक भेज दी गई हैं | ", " सोसायटी सॉफ्टवेयर " + SocietyModule.CommonTasks.versionNo);
                 }
             }
         }
@@ -581,6 +613,8 @@ namespace Data
         {
             DataTable dtable = new DataTable();
             SocietyModule.SocietyWebReference.SocietyService ws = new SocietyModule.SocietyWebReference.SocietyService();
+            // Each step goes on after a failed one; the last failure is kept in e and reported at the end.
+            Exception e = null;
 
             try
             {
@@ -590,6 +624,7 @@ namespace Data
             }
             catch (System.Exception ex)
             {
+                e = ex;
             }
 
             try
@@ -601,6 +636,7 @@ namespace Data
             }
             catch (System.Exception ex)
             {
+                e = ex;
             }
 
 
@@ -613,6 +649,7 @@ namespace Data
             }
             catch (System.Exception ex)
             {
+                e = ex;
             }
 
 
@@ -626,6 +663,7 @@ namespace Data
             }
             catch (System.Exception ex)
             {
+                e = ex;
             }
 
 
@@ -638,6 +676,7 @@ namespace Data
             }
             catch (System.Exception ex)
             {
+                e = ex;
             }
 
 
@@ -650,6 +689,7 @@ namespace Data
             }
             catch (System.Exception ex)
             {
+                e = ex;
             }
 
 
@@ -662,6 +702,7 @@ namespace Data
             }
             catch (System.Exception ex)
             {
+                e = ex;
             }
 
 
@@ -675,6 +716,7 @@ namespace Data
             }
             catch (System.Exception ex)
             {
+                e = ex;
             }
 
 
@@ -687,6 +729,7 @@ namespace Data
             }
             catch (System.Exception ex)
             {
+                e = ex;
             }
 
 
@@ -699,6 +742,7 @@ namespace Data
             }
             catch (System.Exception ex)
             {
+                e = ex;
             }
 
 
@@ -711,6 +755,7 @@ namespace Data
             }
             catch (System.Exception ex)
             {
+                e = ex;
             }
 
 
@@ -724,6 +769,7 @@ namespace Data
             }
             catch (System.Exception ex)
             {
+                e = ex;
             }
 
 
@@ -737,6 +783,7 @@ namespace Data
             }
             catch (System.Exception ex)
             {
+                e = ex;
             }
 
 
@@ -750,6 +797,7 @@ namespace Data
             }
             catch (System.Exception ex)
             {
+                e = ex;
             }
 
 
@@ -762,6 +810,7 @@ namespace Data
             }
             catch (System.Exception ex)
             {
+                e = ex;
             }
 
 
@@ -774,6 +823,7 @@ namespace Data
             }
             catch (System.Exception ex)
             {
+                e = ex;
             }
 
 
@@ -786,6 +836,7 @@ namespace Data
             }
             catch (System.Exception ex)
             {
+                e = ex;
             }
 
 
@@ -798,6 +849,7 @@ namespace Data
             }
             catch (System.Exception ex)
             {
+                e = ex;
             }
 
 
@@ -814,11 +866,15 @@ namespace Data
             }
             catch (System.Exception ex)
             {
+                e = ex;
             }
 
 
 
-            MessageBox.Show("  इंटरनेट द्वारा जानकारी प्राप्त हो गई है |  ", " सोसायटी सॉफ्टवेयर "+SocietyModule.CommonTasks.versionNo);
+            if (e != null)
+                MessageBox.Show(e.Message + " जानकारी सफलतापूर्वक प्राप्त नहीं हो पाई है | ", " सोसायटी सॉफ्टवेयर "+SocietyModule.CommonTasks.versionNo);
+            else
+                MessageBox.Show("  इंटरनेट द्वारा जानकारी प्राप्त हो गई है |  ", " सोसायटी सॉफ्टवेयर "+SocietyModule.CommonTasks.versionNo);
 
             Milan f2 = new Milan();
             
