@@ -341,5 +341,30 @@ namespace SocietyModule.Tests
             DataRow r = Table("select * from ReceiptOfPaddy where ReceiveNo='" + no + "'").Rows[0];
             Assert.Equal("20|5", r["NewBags"] + "|" + r["OldBags"]);
         }
+
+        [Fact]
+        public void TheSlipNumberOfADeletedReceiptIsTakenAgain()
+        {
+            string farmer = Farmer("90011", "RCPV11");
+            string old = Receive(farmer, "RCPV11", "6");
+            string slip = Table("select TaulPatrakNo from ReceiptOfPaddy where ReceiveNo='" + old + "'").Rows[0][0].ToString();
+            EditOfReceiptOfPaddy e = new EditOfReceiptOfPaddy { paramEditOrParchee = 2 };
+            e.Show();
+            Pick(e, "cmbReceiptNo", old);
+            Click(e, "btnDelete");
+            NewReceiptOfPaddy f = Open<NewReceiptOfPaddy>();
+            Click(f, "btnNew");
+            string no = Ctl<Label>(f, "lblRecptNo").Text;
+            Pick(f, "cmbVillage", "RCPV11");
+            Ctl<ComboBox>(f, "cmbFarmerCode").SelectedValue = farmer;
+            Raise(Ctl<ComboBox>(f, "cmbFarmerCode"), "Leave");
+            Type(f, "txtTaulPatrakNo", slip);
+            Type(f, "txtPaddyMota", "6");
+            Type(f, "txtMoisture_Mota", "16");
+            Type(f, "txtJute1617", Ctl<TextBox>(f, "txtNewBags").Text);
+            Ctl<RadioButton>(f, "rdBankScroll").Checked = true;
+            Click(f, "btnSave");
+            Assert.Equal(slip, Table("select TaulPatrakNo from ReceiptOfPaddy where ReceiveNo='" + no + "'").Rows[0][0].ToString());
+        }
     }
 }
