@@ -69,5 +69,19 @@ namespace SocietyModule.Tests
             Assert.Equal(10.0, Value(report, "TotalPatlaToFCI"));
             Assert.Equal(5.0, Value(report, "TotalSarnaToFCI"));
         }
+
+        [Fact]
+        public void TransportShortageLeavesOutDeletedReceiptsOfTheCollectionCentre()
+        {
+            Db("delete from IssueToSangrahanKendra");
+            Db("delete from ReceivedBySK");
+            Db("insert into IssueToSangrahanKendra (IssueNo, P_MotaWeight, P_PatlaWeight, P_SarnaWeight, opration) values ('RPTSK1', 50, 10, 0, 'Insert')");
+            Db("insert into ReceivedBySK (ReceiveNo, PaddyMotaW, PaddyPatlaW, PaddySarnaW, BagsMota, BagsPatla, BagsSarna, opration) values " +
+               "('RPTSKR1', 40.5, 10, 0, 101, 25, 0, 'Insert'), ('RPTSKR2', 30, 0, 0, 75, 0, 0, 'Deleted')");
+
+            ReportDocument report = Report(new frmShortageViewer());
+
+            Assert.Equal(9.5, Value(report, "ParivahanStg"));
+        }
     }
 }
