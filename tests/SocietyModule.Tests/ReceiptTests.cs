@@ -319,5 +319,52 @@ namespace SocietyModule.Tests
             Assert.Equal(0, Table("select * from ReceiptOfPaddy where ReceiveNo='" + no + "'").Rows.Count);
             Assert.Equal(1, Table("select * from ReceiptOfPaddy_Dummy where ReceiveNo='" + no + "'").Rows.Count);
         }
+
+        [Fact]
+        public void OldBagsEnteredTwiceAreTakenOffTheNewBagsOnce()
+        {
+            string farmer = Farmer("90010", "RCPV10");
+            NewReceiptOfPaddy f = Open<NewReceiptOfPaddy>();
+            Click(f, "btnNew");
+            string no = Ctl<Label>(f, "lblRecptNo").Text;
+            Pick(f, "cmbVillage", "RCPV10");
+            Ctl<ComboBox>(f, "cmbFarmerCode").SelectedValue = farmer;
+            Raise(Ctl<ComboBox>(f, "cmbFarmerCode"), "Leave");
+            Type(f, "txtTaulPatrakNo", "4712");
+            Type(f, "txtPaddyMota", "10");  // 25 bags
+            Type(f, "txtMoisture_Mota", "16");
+            Type(f, "txtOldBags", "5");
+            Type(f, "txtOldBags", "5");  // the box left a second time
+            Type(f, "txtJute1617", Ctl<TextBox>(f, "txtNewBags").Text);
+            Ctl<RadioButton>(f, "rdBankScroll").Checked = true;
+            Click(f, "btnSave");
+            DataRow r = Table("select * from ReceiptOfPaddy where ReceiveNo='" + no + "'").Rows[0];
+            Assert.Equal("20|5", r["NewBags"] + "|" + r["OldBags"]);
+        }
+
+        [Fact]
+        public void TheSlipNumberOfADeletedReceiptIsTakenAgain()
+        {
+            string farmer = Farmer("90011", "RCPV11");
+            string old = Receive(farmer, "RCPV11", "6");
+            string slip = Table("select TaulPatrakNo from ReceiptOfPaddy where ReceiveNo='" + old + "'").Rows[0][0].ToString();
+            EditOfReceiptOfPaddy e = new EditOfReceiptOfPaddy { paramEditOrParchee = 2 };
+            e.Show();
+            Pick(e, "cmbReceiptNo", old);
+            Click(e, "btnDelete");
+            NewReceiptOfPaddy f = Open<NewReceiptOfPaddy>();
+            Click(f, "btnNew");
+            string no = Ctl<Label>(f, "lblRecptNo").Text;
+            Pick(f, "cmbVillage", "RCPV11");
+            Ctl<ComboBox>(f, "cmbFarmerCode").SelectedValue = farmer;
+            Raise(Ctl<ComboBox>(f, "cmbFarmerCode"), "Leave");
+            Type(f, "txtTaulPatrakNo", slip);
+            Type(f, "txtPaddyMota", "6");
+            Type(f, "txtMoisture_Mota", "16");
+            Type(f, "txtJute1617", Ctl<TextBox>(f, "txtNewBags").Text);
+            Ctl<RadioButton>(f, "rdBankScroll").Checked = true;
+            Click(f, "btnSave");
+            Assert.Equal(slip, Table("select TaulPatrakNo from ReceiptOfPaddy where ReceiveNo='" + no + "'").Rows[0][0].ToString());
+        }
     }
 }

@@ -110,13 +110,21 @@ namespace SocietyModule.Tests
             return m.found;
         }
 
-        // A district file made from a database: a copy of this centre's database with a Version row and one more row.
+        // A district file made from a database: a copy of this centre's database with a Version row, the tables that only
+        // the district fills (empty), the district's name column of transporters and one more row.
         static string DistrictFile(string type, string row, string name, string key)
         {
             string db = "end" + Guid.NewGuid().ToString("N") + ".mdb";
             File.Copy(Path.Combine(Dir, CommonTasks.databaseName), Path.Combine(Dir, db));
             Db("create table Version (PurchaseCenter_ID TEXT, ExeVersion TEXT, DownloadDate DATETIME, Type TEXT)", db);
             Db("insert into Version values ('" + Pc + "', '1617.3', '" + DateTime.Now + "', '" + type + "')", db);
+            Db("create table PCAveragePaddy (PurchaseCenter_Id TEXT, AvgQty TEXT)", db);
+            Db("create table PCBufferLimit (PurchaseCenter_Id TEXT, AproxPaddy TEXT)", db);
+            Db("create table FarmerRegUpdate (FarmerCode TEXT, AccountNo TEXT, BankName TEXT, BranchName TEXT, TotalRakba TEXT, RakbaOfPaddy TEXT, " +
+               "AdhiyaRakba TEXT, AdhiyaRakbaLand TEXT, AdhiyaRakbaOwnerCode TEXT, AdhiyaRakbaOwnerName TEXT)", db);
+            Db("create table FarmerCreditBookUpdate (FarmerCode TEXT, CreditBookNo TEXT, VLocationCode TEXT, RakbaOfPaddy TEXT)", db);
+            Db("alter table TransporterTable add column Trans_Agency_Name TEXT", db);
+            Db("update TransporterTable set Trans_Agency_Name = Transporter_Name", db);
             Db(row, db);
             string file = Path.Combine(Out, name);
             ralritia.CryptoHelp.EncryptFile(Path.Combine(Dir, db), file, key, null);
@@ -249,6 +257,42 @@ namespace SocietyModule.Tests
             Assert.Equal("FC4100670200010", Db("select FarmerCode from FarmerReg where FarmerName = 'राम'").Rows[0][0]);
             Assert.Equal("FC4100670200010", Db("select FarmerCode from ReceiptOfPaddy where ReceiveNo = 'RP1'").Rows[0][0]);
             Assert.Equal("FC4100670200010", Db("select FarmerCode from ChequeDelivery where ChequeNo = 'C1'").Rows[0][0]);
+        }
+
+        [Fact]
+        public void AnEnDThatLacksATableIsNotReportedAsReceived()
+        {
+            int done = Db("select * from RunnersLog where Process = 'EnD' and Description = 'Success'").Rows.Count;
+            answers.Enqueue(DistrictFile("SOCIETYEND", "drop table PCBufferLimit", Pc + ".EnD", "<DECRYPT_PASSWORD_2015>"));
+            new Data.DOpration().dbImport();
+            Assert.Contains("जानकारी सफलतापूर्वक प्राप्त नहीं हो पाई है", shown.Last());
+            Assert.Equal(done, Db("select * from RunnersLog where Process = 'EnD' and Description = 'Success'").Rows.Count);
+        }
+
+        [Fact]
+        public void NoEnUIsMadeWhenTheLastEnDIsOlderThanThreeDays()
+        {
+            object downloaded = Db("select DownloadDate from DateControl").Rows[0][0];
+            Db("update DateControl set DownloadDate = '" + DateTime.Now.AddDays(-5) + "'");
+            try
+            {
+                answers.Enqueue(Path.Combine(Out, "stale.EnU"));
+                new Data.DOpration().dbExport("11/15/2016", DateTime.Now.AddDays(1).ToString("MM/dd/yyyy"));
+                Assert.Contains("डाउनलोड किये बिना नहीं किया जा सकता", shown.Single());
+                Assert.False(File.Exists(Path.Combine(Out, "stale.EnU")));
+            }
+            finally
+            {
+                Db("update DateControl set DownloadDate = '" + downloaded + "'");
+            }
+        }
+
+        [Fact]
+        public void ReceivedByInternetAMillerRepresentativeKnownHereTakesTheDistrictsName()
+        {
+            Db("update Miller_Representative set MR_Name = 'पुराना नाम' where MR_ID = 'MR41011' and Mill_ID = 'M4101'");
+            new Data.DOpration().webdbImport("11/15/2016", DateTime.Now.AddDays(1).ToString("MM/dd/yyyy"));
+            Assert.Equal("प्रतिनिधि 1", Db("select MR_Name from Miller_Representative where MR_ID = 'MR41011' and Mill_ID = 'M4101'").Rows[0][0]);
         }
     }
 }
