@@ -1,6 +1,6 @@
 <%@ WebService Language="C#" Class="SocietyService" %>
 // Stand-in for the state's SOAP service (SocietyService.asmx of the district procurement server).
-// Only the web methods the program calls (Data/DOpration.3.cs, webdbExport and webdbImport).
+// Only the web methods the program calls (Data/DOpration.TransferAndBackup.cs, webdbExport and webdbImport).
 // Served on 127.0.0.1 by serve.cs (Mono's System.Web over an HttpListener):  stubs/SocietyService/start [port]
 // Each table it receives is kept as App_Data/<method>_<PC_ID>.xml (DataTable XML with schema).
 // getInitial and getDateControl answer from what setInitial and setDateControlPCWise received; the
