@@ -535,7 +535,7 @@ namespace SocietyModule
             // फटकToolStripMenuItem
             // 
             this.फटकToolStripMenuItem.Name = "फटकToolStripMenuItem";
-            this.फटकToolStripMenuItem.Size = new System.Drawing.Size(bonus, 24);
+            this.फटकToolStripMenuItem.Size = new System.Drawing.Size(millIssueMenuItemWidth, 24);
             this.फटकToolStripMenuItem.Text = "नया ";
             this.फटकToolStripMenuItem.Click += new System.EventHandler(this.फटकToolStripMenuItem_Click);
             // 
@@ -547,7 +547,7 @@ namespace SocietyModule
             // EditIssueToMillerMenuItem
             // 
             this.EditIssueToMillerMenuItem.Name = "EditIssueToMillerMenuItem";
-            this.EditIssueToMillerMenuItem.Size = new System.Drawing.Size(bonus, 24);
+            this.EditIssueToMillerMenuItem.Size = new System.Drawing.Size(millIssueMenuItemWidth, 24);
             this.EditIssueToMillerMenuItem.Text = "संशोधन ";
             this.EditIssueToMillerMenuItem.Click += new System.EventHandler(this.EditIssueToMillerMenuItem_Click);
             // 
@@ -559,7 +559,7 @@ namespace SocietyModule
             // EditIssueToMillerAfterWtMenuItem
             // 
             this.EditIssueToMillerAfterWtMenuItem.Name = "EditIssueToMillerAfterWtMenuItem";
-            this.EditIssueToMillerAfterWtMenuItem.Size = new System.Drawing.Size(bonus, 24);
+            this.EditIssueToMillerAfterWtMenuItem.Size = new System.Drawing.Size(millIssueMenuItemWidth, 24);
             this.EditIssueToMillerAfterWtMenuItem.Text = "जारी धान का तौल के बाद वजन ";
             this.EditIssueToMillerAfterWtMenuItem.Click += new System.EventHandler(this.EditIssueToMillerAfterWtMenuItem_Click);
             // 
@@ -571,7 +571,7 @@ namespace SocietyModule
             // pawatiPrintToolStripMenuItem
             // 
             this.pawatiPrintToolStripMenuItem.Name = "pawatiPrintToolStripMenuItem";
-            this.pawatiPrintToolStripMenuItem.Size = new System.Drawing.Size(bonus, 24);
+            this.pawatiPrintToolStripMenuItem.Size = new System.Drawing.Size(millIssueMenuItemWidth, 24);
             this.pawatiPrintToolStripMenuItem.Text = "मेमो प्रिंट करें ";
             this.pawatiPrintToolStripMenuItem.Click += new System.EventHandler(this.pawatiPrintToolStripMenuItem_Click);
             // 
@@ -583,7 +583,7 @@ namespace SocietyModule
             // taulToolStripMenuItem
             // 
             this.taulToolStripMenuItem.Name = "taulToolStripMenuItem";
-            this.taulToolStripMenuItem.Size = new System.Drawing.Size(bonus, 24);
+            this.taulToolStripMenuItem.Size = new System.Drawing.Size(millIssueMenuItemWidth, 24);
             this.taulToolStripMenuItem.Text = "तौल के बाद मेमो प्रिंट करें ";
             this.taulToolStripMenuItem.Click += new System.EventHandler(this.taulToolStripMenuItem_Click);
             // 

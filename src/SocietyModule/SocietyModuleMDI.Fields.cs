@@ -1114,6 +1114,6 @@ namespace SocietyModule
         /// <summary>
         /// Width of the items of the mill-issue menu (its separators are 217 wide).
         /// </summary>
-        private int bonus = 220;
+        private int millIssueMenuItemWidth = 220;
     }
 }
