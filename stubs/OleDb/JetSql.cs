@@ -24,17 +24,17 @@ namespace System.Data.OleDb
         public List<bool> DateParams = new List<bool>();  // slot i compares with / is written to a date column
         public string AttachFile;                         // IN '<file>' clause: the file to attach as jetext
 
-        enum K { Ws, Str, Ident, Num, Param, Op }
-        class Tok { public K Kind; public string Text; public bool Date; public Tok(K k, string t) { Kind = k; Text = t; } }
+        enum TokenKind { Ws, Str, Ident, Num, Param, Op }
+        class Token { public TokenKind Kind; public string Text; public bool Date; public Token(TokenKind k, string t) { Kind = k; Text = t; } }
 
-        List<Tok> t;
+        List<Token> tokens;
         IJetSchema schema;
 
         public static JetSql Translate(string sql, IJetSchema schema)
         {
             JetSql j = new JetSql();
             j.schema = schema;
-            j.t = Tokenize(sql ?? "");
+            j.tokens = Tokenize(sql ?? "");
             j.Run();
             return j;
         }
@@ -47,43 +47,43 @@ namespace System.Data.OleDb
             return u == UnicodeCategory.NonSpacingMark || u == UnicodeCategory.SpacingCombiningMark;
         }
 
-        static List<Tok> Tokenize(string s)
+        static List<Token> Tokenize(string s)
         {
-            List<Tok> r = new List<Tok>();
+            List<Token> r = new List<Token>();
             int i = 0, n = s.Length;
             while (i < n)
             {
                 char c = s[i];
                 int st = i;
-                if (char.IsWhiteSpace(c)) { while (i < n && char.IsWhiteSpace(s[i])) i++; r.Add(new Tok(K.Ws, s.Substring(st, i - st))); }
+                if (char.IsWhiteSpace(c)) { while (i < n && char.IsWhiteSpace(s[i])) i++; r.Add(new Token(TokenKind.Ws, s.Substring(st, i - st))); }
                 else if (c == '\'' || c == '"')
                 {
                     StringBuilder b = new StringBuilder();
                     i++;
                     while (i < n) { if (s[i] == c) { if (i + 1 < n && s[i + 1] == c) { b.Append(c); i += 2; continue; } i++; break; } b.Append(s[i++]); }
-                    r.Add(new Tok(K.Str, Quote(b.ToString())));
+                    r.Add(new Token(TokenKind.Str, Quote(b.ToString())));
                 }
                 else if (c == '#' && DateLiteral(s, i) > 0)
                 {
                     int e = DateLiteral(s, i);
-                    r.Add(new Tok(K.Str, Quote(Canon(ParseDate(s.Substring(i + 1, e - i - 1).Trim(), true)))));
+                    r.Add(new Token(TokenKind.Str, Quote(Canon(ParseDate(s.Substring(i + 1, e - i - 1).Trim(), true)))));
                     i = e + 1;
                 }
-                else if (c == '[') { int e = s.IndexOf(']', i); if (e < 0) e = n - 1; r.Add(new Tok(K.Ident, s.Substring(i, e - i + 1))); i = e + 1; }
-                else if (c == '`') { int e = s.IndexOf('`', i + 1); if (e < 0) e = n - 1; r.Add(new Tok(K.Ident, "[" + s.Substring(i + 1, e - i - 1) + "]")); i = e + 1; }
+                else if (c == '[') { int e = s.IndexOf(']', i); if (e < 0) e = n - 1; r.Add(new Token(TokenKind.Ident, s.Substring(i, e - i + 1))); i = e + 1; }
+                else if (c == '`') { int e = s.IndexOf('`', i + 1); if (e < 0) e = n - 1; r.Add(new Token(TokenKind.Ident, "[" + s.Substring(i + 1, e - i - 1) + "]")); i = e + 1; }
                 else if (char.IsDigit(c) || (c == '.' && i + 1 < n && char.IsDigit(s[i + 1])))
                 {
                     while (i < n && (char.IsDigit(s[i]) || s[i] == '.')) i++;
-                    r.Add(new Tok(K.Num, s.Substring(st, i - st)));
+                    r.Add(new Token(TokenKind.Num, s.Substring(st, i - st)));
                 }
-                else if (IsIdChar(c)) { while (i < n && IsIdChar(s[i])) i++; r.Add(new Tok(K.Ident, s.Substring(st, i - st))); }
-                else if (c == '?') { i++; r.Add(new Tok(K.Param, "?")); }
-                else if (c == '@' && i + 1 < n && IsIdChar(s[i + 1])) { i++; while (i < n && IsIdChar(s[i])) i++; r.Add(new Tok(K.Param, s.Substring(st, i - st))); }
+                else if (IsIdChar(c)) { while (i < n && IsIdChar(s[i])) i++; r.Add(new Token(TokenKind.Ident, s.Substring(st, i - st))); }
+                else if (c == '?') { i++; r.Add(new Token(TokenKind.Param, "?")); }
+                else if (c == '@' && i + 1 < n && IsIdChar(s[i + 1])) { i++; while (i < n && IsIdChar(s[i])) i++; r.Add(new Token(TokenKind.Param, s.Substring(st, i - st))); }
                 else
                 {
                     string two = i + 1 < n ? s.Substring(i, 2) : "";
-                    if (two == "<=" || two == ">=" || two == "<>" || two == "!=" || two == "||") { r.Add(new Tok(K.Op, two)); i += 2; }
-                    else { r.Add(new Tok(K.Op, c.ToString())); i++; }
+                    if (two == "<=" || two == ">=" || two == "<>" || two == "!=" || two == "||") { r.Add(new Token(TokenKind.Op, two)); i += 2; }
+                    else { r.Add(new Token(TokenKind.Op, c.ToString())); i++; }
                 }
             }
             return r;
@@ -147,29 +147,29 @@ namespace System.Data.OleDb
         }
 
         // ---------- helpers over the token list ----------
-        int Next(int i) { for (i++; i < t.Count; i++) if (t[i].Kind != K.Ws) return i; return -1; }
-        int Prev(int i) { for (i--; i >= 0; i--) if (t[i].Kind != K.Ws) return i; return -1; }
-        bool Is(int i, string word) { return i >= 0 && i < t.Count && (t[i].Kind == K.Ident || t[i].Kind == K.Op) && string.Equals(t[i].Text, word, StringComparison.OrdinalIgnoreCase); }
+        int Next(int i) { for (i++; i < tokens.Count; i++) if (tokens[i].Kind != TokenKind.Ws) return i; return -1; }
+        int Prev(int i) { for (i--; i >= 0; i--) if (tokens[i].Kind != TokenKind.Ws) return i; return -1; }
+        bool Is(int i, string word) { return i >= 0 && i < tokens.Count && (tokens[i].Kind == TokenKind.Ident || tokens[i].Kind == TokenKind.Op) && string.Equals(tokens[i].Text, word, StringComparison.OrdinalIgnoreCase); }
         static string Bare(string id) { return id.StartsWith("[") ? id.Substring(1, id.Length - 2) : id; }
         int Close(int open)
         {
             int d = 0;
-            for (int i = open; i < t.Count; i++)
+            for (int i = open; i < tokens.Count; i++)
             {
-                if (t[i].Kind != K.Op) continue;
-                if (t[i].Text == "(") d++;
-                else if (t[i].Text == ")" && --d == 0) return i;
+                if (tokens[i].Kind != TokenKind.Op) continue;
+                if (tokens[i].Text == "(") d++;
+                else if (tokens[i].Text == ")" && --d == 0) return i;
             }
-            return t.Count - 1;
+            return tokens.Count - 1;
         }
         // first token at depth 0 (from i) that is the given word, else -1
         int FindTop(int from, string word)
         {
             int d = 0;
-            for (int i = from; i < t.Count; i++)
+            for (int i = from; i < tokens.Count; i++)
             {
-                if (t[i].Kind == K.Op && t[i].Text == "(") d++;
-                else if (t[i].Kind == K.Op && t[i].Text == ")") d--;
+                if (tokens[i].Kind == TokenKind.Op && tokens[i].Text == "(") d++;
+                else if (tokens[i].Kind == TokenKind.Op && tokens[i].Text == ")") d--;
                 else if (d == 0 && Is(i, word)) return i;
             }
             return -1;
@@ -177,7 +177,7 @@ namespace System.Data.OleDb
         string Text(int from, int to)
         {
             StringBuilder b = new StringBuilder();
-            for (int i = from; i <= to && i < t.Count; i++) b.Append(t[i].Text);
+            for (int i = from; i <= to && i < tokens.Count; i++) b.Append(tokens[i].Text);
             return b.ToString();
         }
 
@@ -185,49 +185,49 @@ namespace System.Data.OleDb
         void Run()
         {
             // trailing ;
-            int last = Prev(t.Count);
-            while (last >= 0 && t[last].Text == ";") { t.RemoveRange(last, t.Count - last); last = Prev(t.Count); }
+            int last = Prev(tokens.Count);
+            while (last >= 0 && tokens[last].Text == ";") { tokens.RemoveRange(last, tokens.Count - last); last = Prev(tokens.Count); }
 
-            for (int i = 0; i < t.Count; i++)
+            for (int i = 0; i < tokens.Count; i++)
             {
-                Tok k = t[i];
+                Token k = tokens[i];
                 int nx = Next(i), pv = Prev(i);
-                bool call = nx >= 0 && t[nx].Text == "(";
-                bool qualified = pv >= 0 && t[pv].Text == ".";
-                if (k.Kind == K.Ident && !qualified)
+                bool call = nx >= 0 && tokens[nx].Text == "(";
+                bool qualified = pv >= 0 && tokens[pv].Text == ".";
+                if (k.Kind == TokenKind.Ident && !qualified)
                 {
                     string w = k.Text.ToUpperInvariant();
-                    if (w == "DISTINCTROW") { t.RemoveAt(i); if (i < t.Count && t[i].Kind == K.Ws) t.RemoveAt(i); i--; }
-                    else if ((w == "TRUE" || w == "FALSE") && !call) { k.Kind = K.Num; k.Text = w == "TRUE" ? "-1" : "0"; }
+                    if (w == "DISTINCTROW") { tokens.RemoveAt(i); if (i < tokens.Count && tokens[i].Kind == TokenKind.Ws) tokens.RemoveAt(i); i--; }
+                    else if ((w == "TRUE" || w == "FALSE") && !call) { k.Kind = TokenKind.Num; k.Text = w == "TRUE" ? "-1" : "0"; }
                     else if ((w == "LEFT" || w == "RIGHT") && call) k.Text = "jet" + w.ToLowerInvariant();
                     else if (w == "ISNULL" && call)
                     {
                         // IsNull(x) -> ((x) IS NULL)
                         int cl = Close(nx);
-                        t.Insert(cl + 1, new Tok(K.Ident, " IS NULL)"));
-                        k.Kind = K.Op; k.Text = "(";
+                        tokens.Insert(cl + 1, new Token(TokenKind.Ident, " IS NULL)"));
+                        k.Kind = TokenKind.Op; k.Text = "(";
                     }
                 }
-                else if (k.Kind == K.Op && k.Text == "&") k.Text = "||";
-                else if (k.Kind == K.Op && k.Text == "+" && ((pv >= 0 && t[pv].Kind == K.Str) || (nx >= 0 && t[nx].Kind == K.Str))) k.Text = "||";
-                else if (k.Kind == K.Op && k.Text == "=" && nx >= 0 && t[nx].Text == "-" && Next(nx) >= 0 && t[Next(nx)].Text == "1" && pv >= 0 && t[pv].Kind == K.Ident && !Assigned(pv))
+                else if (k.Kind == TokenKind.Op && k.Text == "&") k.Text = "||";
+                else if (k.Kind == TokenKind.Op && k.Text == "+" && ((pv >= 0 && tokens[pv].Kind == TokenKind.Str) || (nx >= 0 && tokens[nx].Kind == TokenKind.Str))) k.Text = "||";
+                else if (k.Kind == TokenKind.Op && k.Text == "=" && nx >= 0 && tokens[nx].Text == "-" && Next(nx) >= 0 && tokens[Next(nx)].Text == "1" && pv >= 0 && tokens[pv].Kind == TokenKind.Ident && !Assigned(pv))
                 {
                     // Jet's True is -1, SQLite's 1: the condition "x=-1" takes both
                     int one = Next(nx);
-                    k.Text = " IN (-1,1)"; t.RemoveRange(i + 1, one - i);
+                    k.Text = " IN (-1,1)"; tokens.RemoveRange(i + 1, one - i);
                 }
             }
 
             int first = Next(-1);
             if (first < 0) { Sql = ""; return; }
-            string verb = t[first].Text.ToUpperInvariant();
+            string verb = tokens[first].Text.ToUpperInvariant();
             if (verb == "SELECT") { Top(first); SelectInto(first); }
             if (verb == "UPDATE") UpdateJoin(first);
             ExternalDb();
             MarkDates();
             Params();
             StringBuilder sb = new StringBuilder();
-            foreach (Tok k in t) sb.Append(k.Text);
+            foreach (Token k in tokens) sb.Append(k.Text);
             Sql = sb.ToString();
         }
 
@@ -235,12 +235,12 @@ namespace System.Data.OleDb
         bool Assigned(int col)
         {
             int p = Prev(col);
-            if (p >= 0 && t[p].Text == ".") p = Prev(Prev(p));
-            if (p < 0 || !(Is(p, "SET") || t[p].Text == ",")) return false;
+            if (p >= 0 && tokens[p].Text == ".") p = Prev(Prev(p));
+            if (p < 0 || !(Is(p, "SET") || tokens[p].Text == ",")) return false;
             for (int d = 0; p >= 0; p = Prev(p))
             {
-                if (t[p].Text == ")") d++;
-                else if (t[p].Text == "(" && --d < 0) return false;
+                if (tokens[p].Text == ")") d++;
+                else if (tokens[p].Text == "(" && --d < 0) return false;
                 else if (d == 0 && Is(p, "SET")) return true;
             }
             return false;
@@ -251,10 +251,10 @@ namespace System.Data.OleDb
         {
             int i = Next(sel);
             if (Is(i, "DISTINCT")) i = Next(i);
-            if (!Is(i, "TOP") || Next(i) < 0 || t[Next(i)].Kind != K.Num) return;
-            string n = t[Next(i)].Text;
-            t.RemoveRange(i, Next(i) - i + 1);
-            t.Add(new Tok(K.Ws, " LIMIT " + n));
+            if (!Is(i, "TOP") || Next(i) < 0 || tokens[Next(i)].Kind != TokenKind.Num) return;
+            string n = tokens[Next(i)].Text;
+            tokens.RemoveRange(i, Next(i) - i + 1);
+            tokens.Add(new Token(TokenKind.Ws, " LIMIT " + n));
         }
 
         // SELECT list INTO T FROM ... -> CREATE TABLE T (as the source when it is SELECT * of one table); INSERT INTO T SELECT ...
@@ -264,17 +264,17 @@ namespace System.Data.OleDb
             if (into < 0) return;
             int name = Next(into), from = Next(name);
             if (name < 0 || !Is(from, "FROM")) return;
-            string target = t[name].Text;
-            string select = Text(sel, into - 1) + " " + Text(from, t.Count - 1);
+            string target = tokens[name].Text;
+            string select = Text(sel, into - 1) + " " + Text(from, tokens.Count - 1);
             int src = Next(from), after = Next(src);
             string create = null;
-            if (Text(Next(sel), Prev(into)).Trim() == "*" && src >= 0 && t[src].Kind == K.Ident && (after < 0 || Is(after, "WHERE")))
+            if (Text(Next(sel), Prev(into)).Trim() == "*" && src >= 0 && tokens[src].Kind == TokenKind.Ident && (after < 0 || Is(after, "WHERE")))
             {
-                string def = schema == null ? null : schema.CreateSql(Bare(t[src].Text));
+                string def = schema == null ? null : schema.CreateSql(Bare(tokens[src].Text));
                 if (def != null) create = "CREATE TABLE " + target + " " + def.Substring(def.IndexOf('('));
             }
             string sql = create != null ? create + "; INSERT INTO " + target + " " + select : "CREATE TABLE " + target + " AS " + select;
-            t = Tokenize(sql);
+            tokens = Tokenize(sql);
         }
 
         // update (A INNER JOIN B ON c1) INNER JOIN C ON c2 set A.x=C.y [where w]
@@ -284,63 +284,63 @@ namespace System.Data.OleDb
             int set = FindTop(upd, "SET");
             if (set < 0) return;
             List<string> tables = new List<string>(), conds = new List<string>();
-            List<Tok> head = new List<Tok>();
-            for (int i = upd + 1; i < set; i++) if (!(t[i].Kind == K.Op && (t[i].Text == "(" || t[i].Text == ")"))) head.Add(t[i]);
+            List<Token> head = new List<Token>();
+            for (int i = upd + 1; i < set; i++) if (!(tokens[i].Kind == TokenKind.Op && (tokens[i].Text == "(" || tokens[i].Text == ")"))) head.Add(tokens[i]);
             // head: A INNER JOIN B ON c1 INNER JOIN C ON c2
             string cur = null; bool inOn = false; StringBuilder cond = new StringBuilder();
             for (int i = 0; i < head.Count; i++)
             {
-                Tok k = head[i];
+                Token k = head[i];
                 string w = k.Text.ToUpperInvariant();
-                if (k.Kind == K.Ident && (w == "INNER" || w == "JOIN"))
+                if (k.Kind == TokenKind.Ident && (w == "INNER" || w == "JOIN"))
                 {
                     if (inOn) { conds.Add(cond.ToString()); cond.Length = 0; inOn = false; }
                     continue;
                 }
-                if (k.Kind == K.Ident && w == "ON") { inOn = true; continue; }
+                if (k.Kind == TokenKind.Ident && w == "ON") { inOn = true; continue; }
                 if (inOn) cond.Append(k.Text);
-                else if (k.Kind == K.Ident) { cur = k.Text; tables.Add(cur); }
+                else if (k.Kind == TokenKind.Ident) { cur = k.Text; tables.Add(cur); }
             }
             if (inOn) conds.Add(cond.ToString());
 
             // SET targets lose their table prefix
             int where = FindTop(set, "WHERE");
-            int end = where < 0 ? t.Count : where;
+            int end = where < 0 ? tokens.Count : where;
             for (int i = Next(set); i >= 0 && i < end; )
             {
                 int a = i, dot = Next(a), col = Next(dot);
-                if (dot >= 0 && t[dot].Text == "." && t[a].Kind == K.Ident && col >= 0 && col < end) { t.RemoveRange(a, col - a); end -= col - a; }
+                if (dot >= 0 && tokens[dot].Text == "." && tokens[a].Kind == TokenKind.Ident && col >= 0 && col < end) { tokens.RemoveRange(a, col - a); end -= col - a; }
                 // to the next depth-0 comma
                 int d = 0; int j = a;
                 for (; j < end; j++)
                 {
-                    if (t[j].Text == "(") d++; else if (t[j].Text == ")") d--;
-                    else if (d == 0 && t[j].Text == ",") break;
+                    if (tokens[j].Text == "(") d++; else if (tokens[j].Text == ")") d--;
+                    else if (d == 0 && tokens[j].Text == ",") break;
                 }
                 i = j < end ? Next(j) : -1;
             }
             if (tables.Count < 2) return;
             set = FindTop(upd, "SET");
             where = FindTop(set, "WHERE");
-            string setList = Text(set + 1, (where < 0 ? t.Count : where) - 1);
-            string w2 = where < 0 ? "" : " AND (" + Text(where + 1, t.Count - 1) + ")";
+            string setList = Text(set + 1, (where < 0 ? tokens.Count : where) - 1);
+            string w2 = where < 0 ? "" : " AND (" + Text(where + 1, tokens.Count - 1) + ")";
             string sql = "UPDATE " + tables[0] + " SET" + setList + " FROM " + string.Join(", ", tables.GetRange(1, tables.Count - 1).ToArray())
                 + " WHERE (" + string.Join(") AND (", conds.ToArray()) + ")" + w2;
-            t = Tokenize(sql);
+            tokens = Tokenize(sql);
         }
 
         // FROM farmerreg in 'x.mdb' -> FROM jetext.farmerreg, with x.mdb attached as jetext
         void ExternalDb()
         {
-            for (int i = 0; i < t.Count; i++)
+            for (int i = 0; i < tokens.Count; i++)
             {
                 int s = Next(i);
-                if (t[i].Kind != K.Ident || s < 0 || !Is(s, "IN")) continue;
+                if (tokens[i].Kind != TokenKind.Ident || s < 0 || !Is(s, "IN")) continue;
                 int f = Next(s);
-                if (f < 0 || t[f].Kind != K.Str || !Unquote(t[f].Text).EndsWith(".mdb", StringComparison.OrdinalIgnoreCase)) continue;
-                AttachFile = Unquote(t[f].Text).Replace('\\', '/');
-                t[i].Text = "jetext." + t[i].Text;
-                t.RemoveRange(i + 1, f - i);
+                if (f < 0 || tokens[f].Kind != TokenKind.Str || !Unquote(tokens[f].Text).EndsWith(".mdb", StringComparison.OrdinalIgnoreCase)) continue;
+                AttachFile = Unquote(tokens[f].Text).Replace('\\', '/');
+                tokens[i].Text = "jetext." + tokens[i].Text;
+                tokens.RemoveRange(i + 1, f - i);
             }
         }
 
@@ -348,49 +348,49 @@ namespace System.Data.OleDb
         bool IsDateCol(int i, out int start)
         {
             start = i;
-            if (i < 0 || t[i].Kind != K.Ident || schema == null) return false;
-            string col = Bare(t[i].Text);
+            if (i < 0 || tokens[i].Kind != TokenKind.Ident || schema == null) return false;
+            string col = Bare(tokens[i].Text);
             int dot = Prev(i);
             List<string> tabs = new List<string>();
-            if (dot >= 0 && t[dot].Text == "." && Prev(dot) >= 0 && t[Prev(dot)].Kind == K.Ident)
+            if (dot >= 0 && tokens[dot].Text == "." && Prev(dot) >= 0 && tokens[Prev(dot)].Kind == TokenKind.Ident)
             {
                 start = Prev(dot);
-                string q = Bare(t[start].Text);
+                string q = Bare(tokens[start].Text);
                 if (schema.IsTable(q)) return schema.IsDateColumn(q, col);
             }
-            foreach (Tok k in t)
-                if (k.Kind == K.Ident && schema.IsTable(Bare(k.Text)) && schema.IsDateColumn(Bare(k.Text), col)) return true;
+            foreach (Token k in tokens)
+                if (k.Kind == TokenKind.Ident && schema.IsTable(Bare(k.Text)) && schema.IsDateColumn(Bare(k.Text), col)) return true;
             return false;
         }
 
         void MarkValue(int i)
         {
             if (i < 0) return;
-            if (t[i].Kind == K.Param) t[i].Date = true;
-            else if (t[i].Kind == K.Str)
+            if (tokens[i].Kind == TokenKind.Param) tokens[i].Date = true;
+            else if (tokens[i].Kind == TokenKind.Str)
             {
-                string v = Unquote(t[i].Text);
-                t[i].Text = v.Trim().Length == 0 ? "NULL" : Quote(Canon(ParseDate(v, false)));
+                string v = Unquote(tokens[i].Text);
+                tokens[i].Text = v.Trim().Length == 0 ? "NULL" : Quote(Canon(ParseDate(v, false)));
             }
         }
 
-        bool Simple(int i) { return i >= 0 && (t[i].Kind == K.Param || t[i].Kind == K.Str); }
+        bool Simple(int i) { return i >= 0 && (tokens[i].Kind == TokenKind.Param || tokens[i].Kind == TokenKind.Str); }
 
         void MarkDates()
         {
             if (schema == null) return;
             int st;
-            for (int i = 0; i < t.Count; i++)
+            for (int i = 0; i < tokens.Count; i++)
             {
-                Tok k = t[i];
-                if (k.Kind == K.Op && (k.Text == "=" || k.Text == "<>" || k.Text == "<" || k.Text == ">" || k.Text == "<=" || k.Text == ">=" || k.Text == "!="))
+                Token k = tokens[i];
+                if (k.Kind == TokenKind.Op && (k.Text == "=" || k.Text == "<>" || k.Text == "<" || k.Text == ">" || k.Text == "<=" || k.Text == ">=" || k.Text == "!="))
                 {
                     int pv = Prev(i), nx = Next(i);
                     if (Simple(nx) && IsDateCol(pv, out st)) MarkValue(nx);
-                    else if (Simple(pv) && nx >= 0 && t[nx].Kind == K.Ident)
+                    else if (Simple(pv) && nx >= 0 && tokens[nx].Kind == TokenKind.Ident)
                     {
                         int c = nx, d = Next(nx);
-                        if (d >= 0 && t[d].Text == "." && Next(d) >= 0) c = Next(d);
+                        if (d >= 0 && tokens[d].Text == "." && Next(d) >= 0) c = Next(d);
                         if (IsDateCol(c, out st)) MarkValue(pv);
                     }
                 }
@@ -405,23 +405,23 @@ namespace System.Data.OleDb
             if (!Is(ins, "INSERT")) return;
             int into = Next(ins), tab = Next(into), open = Next(tab);
             if (!Is(into, "INTO") || tab < 0 || open < 0) return;
-            string table = Bare(t[tab].Text);
+            string table = Bare(tokens[tab].Text);
             List<string> cols = new List<string>();
             int close = tab;
-            if (t[open].Text == "(")
+            if (tokens[open].Text == "(")
             {
                 close = Close(open);
-                for (int i = open + 1; i < close; i++) if (t[i].Kind == K.Ident) cols.Add(Bare(t[i].Text));
+                for (int i = open + 1; i < close; i++) if (tokens[i].Kind == TokenKind.Ident) cols.Add(Bare(tokens[i].Text));
             }
             else cols = schema.Columns(table) ?? cols;
             int values = Next(close), vo = Next(values);
-            if (!Is(values, "VALUES") || vo < 0 || t[vo].Text != "(") return;
+            if (!Is(values, "VALUES") || vo < 0 || tokens[vo].Text != "(") return;
             int vc = Close(vo), n = 0, d0 = 0, begin = Next(vo);
             for (int i = vo + 1; i <= vc; i++)
             {
-                if (t[i].Text == "(") d0++;
-                else if (t[i].Text == ")" && i < vc) d0--;
-                else if (d0 == 0 && (t[i].Text == "," || i == vc))
+                if (tokens[i].Text == "(") d0++;
+                else if (tokens[i].Text == ")" && i < vc) d0--;
+                else if (d0 == 0 && (tokens[i].Text == "," || i == vc))
                 {
                     if (n < cols.Count && begin == Prev(i) && Simple(begin) && schema.IsDateColumn(table, cols[n])) MarkValue(begin);
                     n++; begin = Next(i);
@@ -433,9 +433,9 @@ namespace System.Data.OleDb
         void Params()
         {
             Dictionary<string, int> names = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
-            foreach (Tok k in t)
+            foreach (Token k in tokens)
             {
-                if (k.Kind != K.Param) continue;
+                if (k.Kind != TokenKind.Param) continue;
                 int slot;
                 if (k.Text == "?" || !names.TryGetValue(k.Text, out slot))
                 {
