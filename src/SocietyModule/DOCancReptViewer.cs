@@ -78,8 +78,8 @@ namespace SocietyModule
             {
                 // Neither kind is over-delivered here, so each balance is its own ordered amount
                 // minus its own delivered amount, formatted to two decimals.
-                balM = Convert.ToDouble(Convert.ToDouble(doOrd.PaddyMota) - Convert.ToDouble(doOrd.HasGvnPadyMotaW)).ToString("0.00");
-                balS = Convert.ToDouble(Convert.ToDouble(doOrd.PaddySarna) - Convert.ToDouble(doOrd.HasGvnPadySarnaW)).ToString("0.00");
+                balM = (Convert.ToDouble(doOrd.PaddyMota) - Convert.ToDouble(doOrd.HasGvnPadyMotaW)).ToString("0.00");
+                balS = (Convert.ToDouble(doOrd.PaddySarna) - Convert.ToDouble(doOrd.HasGvnPadySarnaW)).ToString("0.00");
             }
             // Mota over-delivered: Mota shows zero, and the excess comes off Sarna. For example,
             // Mota 100 ordered and 120 delivered, Sarna 50 ordered and 10 delivered, gives balS =
