@@ -386,8 +386,8 @@ namespace SocietyModule
                     if (ds2 != null && ds2.Tables[0].Rows.Count > 0)
                     {
                         DataRow dr = ds2.Tables[0].Rows[0];
-                        txtOutstandingLoan.Text = Convert.ToDouble(Convert.ToDouble(farmerObj.LoanSociety) - Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZero(dr["LnSociety"].ToString()))).ToString("0.00");
-                        txtJilaSahakariBankLoan.Text = Convert.ToDouble(Convert.ToDouble(farmerObj.LoanJilaSahakariBank) - Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZero(dr["LnJilaSahakariBank"].ToString()))).ToString("0.00");
+                        txtOutstandingLoan.Text = (Convert.ToDouble(farmerObj.LoanSociety) - Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZero(dr["LnSociety"].ToString()))).ToString("0.00");
+                        txtJilaSahakariBankLoan.Text = (Convert.ToDouble(farmerObj.LoanJilaSahakariBank) - Convert.ToDouble(CommonTasks.replaceIfEmptyStringWithZero(dr["LnJilaSahakariBank"].ToString()))).ToString("0.00");
                     }
                     else
                     {
@@ -480,7 +480,7 @@ namespace SocietyModule
             recptObj.TotalAmount = this.txtTotalAmount.Text.ToString();
             // The stored credit deduction is the society credit plus the Jila Sahakari Bank
             // credit, added together. This is the same sum calNetPayment subtracts.
-            recptObj.AmountAgainCredit = Convert.ToDouble(Convert.ToDouble(this.txtAmountAgainstCredit.Text) + Convert.ToDouble(this.txtAmountAgainstJilaSahakariBankCredit.Text)).ToString();
+            recptObj.AmountAgainCredit = (Convert.ToDouble(this.txtAmountAgainstCredit.Text) + Convert.ToDouble(this.txtAmountAgainstJilaSahakariBankCredit.Text)).ToString();
             recptObj.NetPayment = this.txtNetPayment.Text.ToString();
             recptObj.NewBags = this.txtNewBags.Text.ToString();            
             recptObj.OldBags = this.txtOldBags.Text.ToString();
@@ -704,7 +704,7 @@ namespace SocietyModule
 
         private void calTotalAmount()
         {
-            txtTotalAmount.Text = (Convert.ToDouble(Convert.ToDouble(this.txtAmountMota.Text) + Convert.ToDouble(this.txtAmountPatla.Text) + Convert.ToDouble(this.txtAmountSarna.Text))).ToString("0.00");
+            txtTotalAmount.Text = (Convert.ToDouble(this.txtAmountMota.Text) + Convert.ToDouble(this.txtAmountPatla.Text) + Convert.ToDouble(this.txtAmountSarna.Text)).ToString("0.00");
         }
 
         /// <summary>
@@ -714,7 +714,7 @@ namespace SocietyModule
         private void calNetPayment()
         {
             double creditAmount = Convert.ToDouble(txtAmountAgainstCredit.Text) + Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text);
-            txtNetPayment.Text = (Convert.ToDouble(Convert.ToDouble(this.txtTotalAmount.Text) - creditAmount)).ToString("0.00");
+            txtNetPayment.Text = (Convert.ToDouble(this.txtTotalAmount.Text) - creditAmount).ToString("0.00");
         }
 
         /// <summary>
