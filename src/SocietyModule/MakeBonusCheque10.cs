@@ -312,7 +312,7 @@ namespace SocietyModule
             DataRow dr = ds.Tables[0].Rows[0];
             txtChequeId.Text = getBonusCheckID();
             txtTotalPaddyQty.Text = dr["TotalQty"].ToString();
-            txtChequeAmt.Text = (Convert.ToDouble(Convert.ToDouble(txtTotalPaddyQty.Text) * 10)).ToString("0.00");
+            txtChequeAmt.Text = (Convert.ToDouble(txtTotalPaddyQty.Text) * 10).ToString("0.00");
         }
 
         private void BonusChequeFirstPaymentForm_Load(object sender, EventArgs e)
