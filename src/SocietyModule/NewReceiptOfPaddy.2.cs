@@ -106,7 +106,7 @@ namespace SocietyModule
             recptObj.TotalAmount = txtTotalAmount.Text.ToString();
             // The stored credit amount is the sum of the society loan recovery and the Jila
             // Sahakari Bank loan recovery. For example, 1500.00 + 500.00 gives "2000".
-            recptObj.AmountAgainCredit = Convert.ToDouble(Convert.ToDouble(txtAmountAgainstCredit.Text) + Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text)).ToString();
+            recptObj.AmountAgainCredit = (Convert.ToDouble(txtAmountAgainstCredit.Text) + Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text)).ToString();
             recptObj.NetPayment = txtNetPayment.Text.ToString();
             recptObj.NewBags = txtNewBags.Text.ToString();
             recptObj.OldBags = txtOldBags.Text.ToString();
@@ -578,8 +578,8 @@ namespace SocietyModule
             if (System.DateTime.Today > CommonTasks.lastDateOfProcurement && System.DateTime.Today <= CommonTasks.dateOfPurchaseByLinking)
             {
                 txtNetPayment.Text = "0.00";
-                totAmt = Convert.ToDouble(Convert.ToDouble(txtAmountMota.Text) + Convert.ToDouble(txtAmountPatla.Text) + Convert.ToDouble(txtAmountSarna.Text));
-                if (totAmt > Convert.ToDouble(Convert.ToDouble(txtOutstandingLoan.Text) + Convert.ToDouble(txtJilaSahakariBankLoan.Text)))
+                totAmt = Convert.ToDouble(txtAmountMota.Text) + Convert.ToDouble(txtAmountPatla.Text) + Convert.ToDouble(txtAmountSarna.Text);
+                if (totAmt > Convert.ToDouble(txtOutstandingLoan.Text) + Convert.ToDouble(txtJilaSahakariBankLoan.Text))
                 {
                     MessageBox.Show("खरीदी जा रही धान की राशि लोन राशि से ज्यादा है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर ");
                     txtPaddyMota.Text = "0.00";
@@ -592,7 +592,7 @@ namespace SocietyModule
                     txtPaddyMota.Focus();
                     return false;
                 }
-                else if (Convert.ToDouble(txtTotalAmount.Text) == Convert.ToDouble(Convert.ToDouble(txtAmountAgainstCredit.Text) + Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text)))
+                else if (Convert.ToDouble(txtTotalAmount.Text) == Convert.ToDouble(txtAmountAgainstCredit.Text) + Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text))
                     return true;
                 else
                 {
@@ -664,8 +664,8 @@ namespace SocietyModule
             if (System.DateTime.Today > CommonTasks.lastDateOfProcurement && System.DateTime.Today <= CommonTasks.dateOfPurchaseByLinking)
             {
                 txtNetPayment.Text = "0.00";
-                totAmt = Convert.ToDouble(Convert.ToDouble(txtAmountMota.Text) + Convert.ToDouble(txtAmountPatla.Text) + Convert.ToDouble(txtAmountSarna.Text));
-                if (totAmt > Convert.ToDouble(Convert.ToDouble(txtOutstandingLoan.Text) + Convert.ToDouble(txtJilaSahakariBankLoan.Text)))
+                totAmt = Convert.ToDouble(txtAmountMota.Text) + Convert.ToDouble(txtAmountPatla.Text) + Convert.ToDouble(txtAmountSarna.Text);
+                if (totAmt > Convert.ToDouble(txtOutstandingLoan.Text) + Convert.ToDouble(txtJilaSahakariBankLoan.Text))
                 {
                     MessageBox.Show("खरीदी जा रही धान की राशि लोन राशि से ज्यादा है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर ");
                     txtPaddyMota.Text = "0.00";
@@ -726,8 +726,8 @@ namespace SocietyModule
             if (System.DateTime.Today > CommonTasks.lastDateOfProcurement && System.DateTime.Today <= CommonTasks.dateOfPurchaseByLinking)
             {
                 txtNetPayment.Text = "0.00";
-                totAmt = Convert.ToDouble(Convert.ToDouble(txtAmountMota.Text) + Convert.ToDouble(txtAmountPatla.Text) + Convert.ToDouble(txtAmountSarna.Text));
-                if (totAmt > Convert.ToDouble(Convert.ToDouble(txtOutstandingLoan.Text) + Convert.ToDouble(txtJilaSahakariBankLoan.Text)))
+                totAmt = Convert.ToDouble(txtAmountMota.Text) + Convert.ToDouble(txtAmountPatla.Text) + Convert.ToDouble(txtAmountSarna.Text);
+                if (totAmt > Convert.ToDouble(txtOutstandingLoan.Text) + Convert.ToDouble(txtJilaSahakariBankLoan.Text))
                 {
                     MessageBox.Show("खरीदी जा रही धान की राशि लोन राशि से ज्यादा है । कृपया धान की सही मात्रा टाईप करें । ", "सोसायटी सॉफ्टवेयर ");
                     txtPaddyPatla.Text = "0.00";
@@ -769,13 +769,13 @@ namespace SocietyModule
 
         private void calTotalAmount()
         {
-            txtTotalAmount.Text = Convert.ToDouble(Convert.ToDouble(txtAmountMota.Text) + Convert.ToDouble(txtAmountPatla.Text) + Convert.ToDouble(txtAmountSarna.Text)).ToString("0.00");
+            txtTotalAmount.Text = (Convert.ToDouble(txtAmountMota.Text) + Convert.ToDouble(txtAmountPatla.Text) + Convert.ToDouble(txtAmountSarna.Text)).ToString("0.00");
 
             double transferToLoan = Convert.ToDouble(txtAmountAgainstCredit.Text) + Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text);
 
             // Net payment is the total amount minus the combined loan recovery. For example,
             // 17100.00 − 2000.00 = 15100.00. It can go negative if the recovery exceeds the total.
-            txtNetPayment.Text = Convert.ToDouble(Convert.ToDouble(txtTotalAmount.Text) - transferToLoan).ToString("0.00");
+            txtNetPayment.Text = (Convert.ToDouble(txtTotalAmount.Text) - transferToLoan).ToString("0.00");
             if (System.DateTime.Today > CommonTasks.lastDateOfProcurement && System.DateTime.Today <= CommonTasks.dateOfPurchaseByLinking)
             {
                 txtNetPayment.Text = "0.00";

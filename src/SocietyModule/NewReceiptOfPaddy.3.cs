@@ -42,7 +42,7 @@ namespace   SocietyModule
                 // Net payment is forced to zero in this period, in the same way calNetPayment
                 // does.
                 txtNetPayment.Text = "0.00";
-                totAmt = Convert.ToDouble(Convert.ToDouble(txtAmountMota.Text) + Convert.ToDouble(txtAmountPatla.Text) + Convert.ToDouble(txtAmountSarna.Text));
+                totAmt = Convert.ToDouble(txtAmountMota.Text) + Convert.ToDouble(txtAmountPatla.Text) + Convert.ToDouble(txtAmountSarna.Text);
                 // In the linking period the paddy value may not exceed the sum of society loan and
                 // district bank loan outstanding. Example: loans 20000.00 + 15000.00 allow up to
                 // 35000.00.
@@ -100,7 +100,7 @@ namespace   SocietyModule
         private void calNetPayment()
         {
             double sum = Convert.ToDouble(txtAmountAgainstCredit.Text) + Convert.ToDouble(txtAmountAgainstJilaSahakariBankCredit.Text);
-            txtNetPayment.Text = Convert.ToDouble(Convert.ToDouble(txtTotalAmount.Text) - sum).ToString("0.00");
+            txtNetPayment.Text = (Convert.ToDouble(txtTotalAmount.Text) - sum).ToString("0.00");
 
             // Check against loan amounts during the linking purchase period
             if (System.DateTime.Today > CommonTasks.lastDateOfProcurement
@@ -376,12 +376,12 @@ namespace   SocietyModule
                             DataRow drAmount = dsAmount.Tables[0].Rows[0];
                             // Outstanding = loan recorded at registration - sum of loan recorded
                             // in SourceFarmerLoan. Example: 50000.00 - 12000.00 = 38000.00.
-                            txtOutstandingLoan.Text = Convert.ToDouble(Convert.ToDouble(dr["LoanSociety"]) -
+                            txtOutstandingLoan.Text = (Convert.ToDouble(dr["LoanSociety"]) -
                             Convert.ToDouble(CommonTasks
                                 .replaceIfEmptyStringWithZero(drAmount["LnSociety"].ToString())))
                                 .ToString("0.00");
 
-                            txtJilaSahakariBankLoan.Text = Convert.ToDouble(Convert.ToDouble(dr["LoanJilaSahakariBank"]) -
+                            txtJilaSahakariBankLoan.Text = (Convert.ToDouble(dr["LoanJilaSahakariBank"]) -
                         Convert.ToDouble(CommonTasks
                             .replaceIfEmptyStringWithZero(drAmount["LnJilaSahakariBank"].ToString())))
                             .ToString("0.00");
@@ -723,11 +723,11 @@ namespace   SocietyModule
         public void calculatePaddyAmounts()
         {
             //Calculate Paddy Amounts
-            txtAmountMota.Text = Convert.ToDouble(Convert.ToDouble(txtPaddyMota.Text)
+            txtAmountMota.Text = (Convert.ToDouble(txtPaddyMota.Text)
             * findPrice(paddyMota)).ToString("0.00");
-            txtAmountPatla.Text = Convert.ToDouble(Convert.ToDouble(txtPaddyPatla.Text)
+            txtAmountPatla.Text = (Convert.ToDouble(txtPaddyPatla.Text)
             * findPrice(paddyPatla)).ToString("0.00");
-            txtAmountSarna.Text = Convert.ToDouble(Convert.ToDouble(txtPaddySarna.Text)
+            txtAmountSarna.Text = (Convert.ToDouble(txtPaddySarna.Text)
             * findPrice(paddySarna)).ToString("0.00");
         }
     }
