@@ -534,7 +534,7 @@ namespace SocietyModule
             // A sent-full count may not exceed received minus returned empty minus damaged.
             // Example: 1000 received, 100 empty and 50 damaged allows at most 850. Convert.ToInt32
             // throws for values outside the int range.
-            if (Convert.ToInt32(txtIssueNewBags.Text) > Convert.ToInt32(Convert.ToInt32(txtRecvNewBags.Text) - Convert.ToInt32(txtEmptyIssueNBags.Text) - Convert.ToInt32(txtDamageJuteBags.Text)))
+            if (Convert.ToInt32(txtIssueNewBags.Text) > Convert.ToInt32(txtRecvNewBags.Text) - Convert.ToInt32(txtEmptyIssueNBags.Text) - Convert.ToInt32(txtDamageJuteBags.Text))
             {
                 MessageBox.Show("विपणन संघ को जारी व वापस किये गए एवं डेमेज हुए नये बारदाने उसके द्वारा प्राप्त नये बारदाने से ज्यादा नहीं हो सकते ।");
                 txtIssueNewBags.Text = "0";
@@ -551,7 +551,7 @@ namespace SocietyModule
         private void txtIssueOnceUsed_Leave(object sender, EventArgs e)
         {
             if (txtIssueOnceUsed.Text == "") txtIssueOnceUsed.Text = "0";
-            if (Convert.ToInt32(txtIssueOnceUsed.Text) > Convert.ToInt32(Convert.ToInt32(txtRecvOnceUsed.Text) - Convert.ToInt32(txtEmptyIssueOnceUsed.Text) - Convert.ToInt32(txtDamageJuteOLDBags.Text)))
+            if (Convert.ToInt32(txtIssueOnceUsed.Text) > Convert.ToInt32(txtRecvOnceUsed.Text) - Convert.ToInt32(txtEmptyIssueOnceUsed.Text) - Convert.ToInt32(txtDamageJuteOLDBags.Text))
             {
                 MessageBox.Show("विपणन संघ को जारी व वापस किये गए एवं डेमेज हुए एक भर्ती बारदाने उसके द्वारा प्राप्त एक भर्ती बारदाने से ज्यादा नहीं हो सकते |");
                 txtIssueOnceUsed.Text = "0";
@@ -568,7 +568,7 @@ namespace SocietyModule
         private void txtIssuePDS_Leave(object sender, EventArgs e)
         {
             if (txtIssuePDS.Text == "") txtIssuePDS.Text = "0";
-            if (Convert.ToInt32(txtIssuePDS.Text) > Convert.ToInt32(Convert.ToInt32(txtRecvPDS.Text) - Convert.ToInt32(txtEmptyIssuePDS.Text) - Convert.ToInt32(txtDamagePDSBags.Text)))
+            if (Convert.ToInt32(txtIssuePDS.Text) > Convert.ToInt32(txtRecvPDS.Text) - Convert.ToInt32(txtEmptyIssuePDS.Text) - Convert.ToInt32(txtDamagePDSBags.Text))
             {
                 MessageBox.Show("जारी व वापस किये गए एवं डेमेज हुए पी.डी.एस बारदाने प्राप्त पी.डी.एस बारदाने से ज्यादा नहीं हो सकते |");
                 txtIssuePDS.Text = "0";
@@ -587,7 +587,7 @@ namespace SocietyModule
             if (txtEmptyIssueNBags.Text == "") txtEmptyIssueNBags.Text = "0";
             // Here damage is not counted. Only sent full plus returned empty is held against the
             // sacks received.
-            if (Convert.ToInt32(Convert.ToInt32(txtIssueNewBags.Text) + Convert.ToInt32(txtEmptyIssueNBags.Text)) > Convert.ToInt32(txtRecvNewBags.Text))
+            if (Convert.ToInt32(txtIssueNewBags.Text) + Convert.ToInt32(txtEmptyIssueNBags.Text) > Convert.ToInt32(txtRecvNewBags.Text))
             {
                 MessageBox.Show("विपणन संघ को जारी व वापस किये गए नये बारदाने उसके द्वारा प्राप्त नये बारदाने से ज्यादा नहीं हो सकते ।");
                 txtEmptyIssueNBags.Text = "0";
@@ -604,7 +604,7 @@ namespace SocietyModule
         private void txtEmptyIssueOnceUsed_Leave(object sender, EventArgs e)
         {
             if (txtEmptyIssueOnceUsed.Text == "") txtEmptyIssueOnceUsed.Text = "0";
-            if (Convert.ToInt32(Convert.ToInt32(txtIssueOnceUsed.Text) + Convert.ToInt32(txtEmptyIssueOnceUsed.Text)) > Convert.ToInt32(txtRecvOnceUsed.Text))
+            if (Convert.ToInt32(txtIssueOnceUsed.Text) + Convert.ToInt32(txtEmptyIssueOnceUsed.Text) > Convert.ToInt32(txtRecvOnceUsed.Text))
             {
                 MessageBox.Show("विपणन संघ को जारी व वापस किये एक भर्ती बारदाने उसके द्वारा प्राप्त एक भर्ती बारदाने से ज्यादा नहीं हो सकते |");
                 txtEmptyIssueOnceUsed.Text = "0";
@@ -621,7 +621,7 @@ namespace SocietyModule
         private void txtEmptyIssuePDS_Leave(object sender, EventArgs e)
         {
             if (txtEmptyIssuePDS.Text == "") txtEmptyIssuePDS.Text = "0";
-            if (Convert.ToInt32(Convert.ToInt32(txtIssuePDS.Text) + Convert.ToInt32(txtEmptyIssuePDS.Text)) > Convert.ToInt32(txtRecvPDS.Text))
+            if (Convert.ToInt32(txtIssuePDS.Text) + Convert.ToInt32(txtEmptyIssuePDS.Text) > Convert.ToInt32(txtRecvPDS.Text))
             {
                 MessageBox.Show("जारी व वापस किये गए पी.डी.एस बारदाने प्राप्त पी.डी.एस बारदाने से ज्यादा नहीं हो सकते |");
                 txtEmptyIssuePDS.Text = "0";
@@ -643,34 +643,34 @@ namespace SocietyModule
         private bool chkLeftGunnyBags()
         {
             bool blnCheck;
-            if (Convert.ToInt32(Convert.ToInt32(txtRecvNewBags.Text) + Convert.ToInt32(txtRecvOnceUsed.Text) + Convert.ToInt32(txtRecvHDPEBags.Text) + Convert.ToInt32(txtRecvPDS.Text)) != Convert.ToInt32(txtTotRecv.Text))
+            if (Convert.ToInt32(txtRecvNewBags.Text) + Convert.ToInt32(txtRecvOnceUsed.Text) + Convert.ToInt32(txtRecvHDPEBags.Text) + Convert.ToInt32(txtRecvPDS.Text) != Convert.ToInt32(txtTotRecv.Text))
             {
                 MessageBox.Show("विपणन संघ से प्राप्त नये बारदाने, एक भर्ती बारदाने,एच.डी.पी.ई. बारदाने व पी.डी.एस बारदाने उसके द्वारा प्राप्त कुल बारदाने के बराबर नहीं हैं ।");
                 txtRecvNewBags.Focus();
                 blnCheck = false;
             }
-            else if (Convert.ToInt32(Convert.ToInt32(txtIssueNewBags.Text) + Convert.ToInt32(txtEmptyIssueNBags.Text) + Convert.ToInt32(txtDamageJuteBags.Text)) > Convert.ToInt32(txtRecvNewBags.Text))
+            else if (Convert.ToInt32(txtIssueNewBags.Text) + Convert.ToInt32(txtEmptyIssueNBags.Text) + Convert.ToInt32(txtDamageJuteBags.Text) > Convert.ToInt32(txtRecvNewBags.Text))
             {
                 MessageBox.Show("विपणन संघ को जारी व वापस किये गए एवं डेमेज हुए नये बारदाने उसके द्वारा प्राप्त नये बारदाने से ज्यादा नहीं हो सकते ।");
                 txtIssueNewBags.Text = "0";
                 txtIssueNewBags.Focus();
                 blnCheck = false;
             }
-            else if (Convert.ToInt32(Convert.ToInt32(txtIssueOnceUsed.Text) + Convert.ToInt32(txtEmptyIssueOnceUsed.Text) + Convert.ToInt32(txtDamageJuteOLDBags.Text)) > Convert.ToInt32(txtRecvOnceUsed.Text))
+            else if (Convert.ToInt32(txtIssueOnceUsed.Text) + Convert.ToInt32(txtEmptyIssueOnceUsed.Text) + Convert.ToInt32(txtDamageJuteOLDBags.Text) > Convert.ToInt32(txtRecvOnceUsed.Text))
             {
                 MessageBox.Show("विपणन संघ को जारी व वापस किये गए एवं डेमेज हुए एक भर्ती बारदाने उसके द्वारा प्राप्त एक भर्ती बारदाने से ज्यादा नहीं हो सकते |");
                 txtIssueOnceUsed.Text = "0";
                 txtIssueOnceUsed.Focus();
                 blnCheck = false;
             }
-            else if (Convert.ToInt32(Convert.ToInt32(txtIssueHDPEBags.Text) + Convert.ToInt32(txtEmptyIssueHDPEBags.Text) + Convert.ToInt32(txtDamageHDPEBags.Text)) > Convert.ToInt32(txtRecvHDPEBags.Text))
+            else if (Convert.ToInt32(txtIssueHDPEBags.Text) + Convert.ToInt32(txtEmptyIssueHDPEBags.Text) + Convert.ToInt32(txtDamageHDPEBags.Text) > Convert.ToInt32(txtRecvHDPEBags.Text))
             {
                 MessageBox.Show("विपणन संघ को जारी व वापस किये गए एवं डेमेज हुए एच.डी.पी.ई. बारदाने उसके द्वारा प्राप्त एच.डी.पी.ई. बारदाने से ज्यादा नहीं हो सकते |");
                 txtIssueHDPEBags.Text = "0";
                 txtIssueHDPEBags.Focus();
                 blnCheck = false;
             }
-            else if (Convert.ToInt32(Convert.ToInt32(txtIssuePDS.Text) + Convert.ToInt32(txtEmptyIssuePDS.Text) + Convert.ToInt32(txtDamagePDSBags.Text)) > Convert.ToInt32(txtRecvPDS.Text))
+            else if (Convert.ToInt32(txtIssuePDS.Text) + Convert.ToInt32(txtEmptyIssuePDS.Text) + Convert.ToInt32(txtDamagePDSBags.Text) > Convert.ToInt32(txtRecvPDS.Text))
             {
                 MessageBox.Show("जारी व वापस किये गए एवं डेमेज हुए पी.डी.एस बारदाने प्राप्त पी.डी.एस बारदाने से ज्यादा नहीं हो सकते |");
                 txtIssuePDS.Text = "0";
@@ -691,28 +691,28 @@ namespace SocietyModule
         /// </summary>
         private bool chkGunnyBagsSum()
         {
-            if (Convert.ToInt64(txtTotRecv.Text) != Convert.ToInt64(Convert.ToInt64(txtRecvNewBags.Text) + Convert.ToInt64(txtRecvOnceUsed.Text) + Convert.ToInt64(txtRecvHDPEBags.Text) + Convert.ToInt64(txtRecvPDS.Text)))
+            if (Convert.ToInt64(txtTotRecv.Text) != Convert.ToInt64(txtRecvNewBags.Text) + Convert.ToInt64(txtRecvOnceUsed.Text) + Convert.ToInt64(txtRecvHDPEBags.Text) + Convert.ToInt64(txtRecvPDS.Text))
             {
                 MessageBox.Show(" आपके द्वारा प्रविष्ट नये बारदाने , एक भर्ती एवं एच.डी.पी.ई. बारदाने की संख्या कुल प्राप्त बारदानो की संख्या के बराबर नहीं हैं । कृपया सही प्रविष्टि करें । "
                               , " सोसायटी साफ्टवेयर " + CommonTasks.versionNo);
                 txtRecvNewBags.Focus();
                 return false;
             }
-            else if (Convert.ToInt64(txtTotIssue.Text) != Convert.ToInt64(Convert.ToInt64(txtIssueNewBags.Text) + Convert.ToInt64(txtIssueOnceUsed.Text) + Convert.ToInt64(txtIssueHDPEBags.Text) +Convert.ToInt64(txtIssuePDS.Text)))
+            else if (Convert.ToInt64(txtTotIssue.Text) != Convert.ToInt64(txtIssueNewBags.Text) + Convert.ToInt64(txtIssueOnceUsed.Text) + Convert.ToInt64(txtIssueHDPEBags.Text) +Convert.ToInt64(txtIssuePDS.Text))
             {
                 MessageBox.Show(" आपके द्वारा प्रविष्ट नये बारदाने, एक भर्ती, एच.डी.पी.ई. एवं पी.डी.एस बारदाने की संख्या कुल प्रेषित बारदानो की संख्या के बराबर नहीं हैं । कृपया सही प्रविष्टि करें । "
                               , " सोसायटी साफ्टवेयर " + CommonTasks.versionNo);
                 txtIssueNewBags.Focus();
                 return false;
             }
-            else if (Convert.ToInt64(txtTotEmptyIssue.Text) != Convert.ToInt64(Convert.ToInt64(txtEmptyIssueNBags.Text) + Convert.ToInt64(txtEmptyIssueOnceUsed.Text) + Convert.ToInt64(txtEmptyIssueHDPEBags.Text) +Convert.ToInt64( txtEmptyIssuePDS.Text)))
+            else if (Convert.ToInt64(txtTotEmptyIssue.Text) != Convert.ToInt64(txtEmptyIssueNBags.Text) + Convert.ToInt64(txtEmptyIssueOnceUsed.Text) + Convert.ToInt64(txtEmptyIssueHDPEBags.Text) +Convert.ToInt64( txtEmptyIssuePDS.Text))
             {
                 MessageBox.Show(" आपके द्वारा प्रविष्ट नये बारदाने, एक भर्ती एवं एच.डी.पी.ई. बारदाने की संख्या कुल वापस बारदानो की संख्या के बराबर नहीं हैं । कृपया सही प्रविष्टि करें । "
                               , " सोसायटी साफ्टवेयर " + CommonTasks.versionNo);
                 txtEmptyIssueNBags.Focus();
                 return false;
             }
-            else if (Convert.ToInt64(txtDamageTotalBags.Text) != Convert.ToInt64(Convert.ToInt64(txtDamageJuteBags.Text) + Convert.ToInt64(txtDamageJuteOLDBags.Text) + Convert.ToInt64(txtDamageHDPEBags.Text) + Convert.ToInt64(txtDamagePDSBags.Text)))
+            else if (Convert.ToInt64(txtDamageTotalBags.Text) != Convert.ToInt64(txtDamageJuteBags.Text) + Convert.ToInt64(txtDamageJuteOLDBags.Text) + Convert.ToInt64(txtDamageHDPEBags.Text) + Convert.ToInt64(txtDamagePDSBags.Text))
             {
                 MessageBox.Show(" आपके द्वारा प्रविष्ट नये बारदाने, एक भर्ती एवं एच.डी.पी.ई. बारदाने की संख्या कुल डेमेज बारदानो की संख्या के बराबर नहीं हैं । कृपया सही प्रविष्टि करें । "
                               , " सोसायटी साफ्टवेयर " + CommonTasks.versionNo);
@@ -732,17 +732,17 @@ namespace SocietyModule
         /// </summary>
         private void calGunnyBagsLeft()
         {
-             txtRemainingNewBags.Text = Convert.ToInt64(Convert.ToInt64(txtRecvNewBags.Text) - Convert.ToInt64(txtIssueNewBags.Text)).ToString();
-            txtRemainingOnceUsed.Text = Convert.ToInt64(Convert.ToInt64(txtRecvOnceUsed.Text) - Convert.ToInt64(txtIssueOnceUsed.Text)).ToString();
-            txtRemaningHDPEBags.Text = Convert.ToInt64(Convert.ToInt64(txtRecvHDPEBags.Text) - Convert.ToInt64(txtIssueHDPEBags.Text)).ToString();
-            txtRemainingPDS.Text = Convert.ToInt64(Convert.ToInt64(txtRecvPDS.Text) - Convert.ToInt64(txtIssuePDS.Text)).ToString();
+             txtRemainingNewBags.Text = (Convert.ToInt64(txtRecvNewBags.Text) - Convert.ToInt64(txtIssueNewBags.Text)).ToString();
+            txtRemainingOnceUsed.Text = (Convert.ToInt64(txtRecvOnceUsed.Text) - Convert.ToInt64(txtIssueOnceUsed.Text)).ToString();
+            txtRemaningHDPEBags.Text = (Convert.ToInt64(txtRecvHDPEBags.Text) - Convert.ToInt64(txtIssueHDPEBags.Text)).ToString();
+            txtRemainingPDS.Text = (Convert.ToInt64(txtRecvPDS.Text) - Convert.ToInt64(txtIssuePDS.Text)).ToString();
 
             // The net values read the remaining boxes set just above, so these four lines must
             // stay after the remaining lines.
-            txtNetRNewBags.Text = Convert.ToInt64(Convert.ToInt64(txtRemainingNewBags.Text) - Convert.ToInt64(txtEmptyIssueNBags.Text)).ToString(); 
-            txtNetROnceUsed.Text = Convert.ToInt64(Convert.ToInt64(txtRemainingOnceUsed.Text) - Convert.ToInt64(txtEmptyIssueOnceUsed.Text)).ToString(); 
-            txtNetRHDPEBags.Text = Convert.ToInt64(Convert.ToInt64(txtRemaningHDPEBags.Text) - Convert.ToInt64(txtEmptyIssueHDPEBags.Text)).ToString(); 
-            txtNetRPDS.Text = Convert.ToInt64(Convert.ToInt64(txtRemainingPDS.Text) - Convert.ToInt64(txtEmptyIssuePDS.Text)).ToString(); 
+            txtNetRNewBags.Text = (Convert.ToInt64(txtRemainingNewBags.Text) - Convert.ToInt64(txtEmptyIssueNBags.Text)).ToString(); 
+            txtNetROnceUsed.Text = (Convert.ToInt64(txtRemainingOnceUsed.Text) - Convert.ToInt64(txtEmptyIssueOnceUsed.Text)).ToString(); 
+            txtNetRHDPEBags.Text = (Convert.ToInt64(txtRemaningHDPEBags.Text) - Convert.ToInt64(txtEmptyIssueHDPEBags.Text)).ToString(); 
+            txtNetRPDS.Text = (Convert.ToInt64(txtRemainingPDS.Text) - Convert.ToInt64(txtEmptyIssuePDS.Text)).ToString(); 
         }
 
         /// <summary>
@@ -814,13 +814,13 @@ namespace SocietyModule
             }
             // This is the total sent full that chkGunnyBagsSum compares against the four issue
             // boxes.
-            txtTotIssue.Text = Convert.ToInt64(Convert.ToInt64(txtIssueNewBags.Text) + Convert.ToInt64(txtIssueOnceUsed.Text) + Convert.ToInt64(txtIssueHDPEBags.Text) + Convert.ToInt64(txtIssuePDS.Text)).ToString();
+            txtTotIssue.Text = (Convert.ToInt64(txtIssueNewBags.Text) + Convert.ToInt64(txtIssueOnceUsed.Text) + Convert.ToInt64(txtIssueHDPEBags.Text) + Convert.ToInt64(txtIssuePDS.Text)).ToString();
             
-            txtTotRemainingBags.Text = Convert.ToInt64(Convert.ToInt64(txtRemainingNewBags.Text) + Convert.ToInt64(txtRemainingOnceUsed.Text) + Convert.ToInt64(txtRemaningHDPEBags.Text) + Convert.ToInt64(txtRemainingPDS.Text)).ToString();
+            txtTotRemainingBags.Text = (Convert.ToInt64(txtRemainingNewBags.Text) + Convert.ToInt64(txtRemainingOnceUsed.Text) + Convert.ToInt64(txtRemaningHDPEBags.Text) + Convert.ToInt64(txtRemainingPDS.Text)).ToString();
 
-            txtDamageTotalBags.Text = Convert.ToInt64(Convert.ToInt64(txtDamageJuteBags.Text) + Convert.ToInt64(txtDamageJuteOLDBags.Text) +Convert.ToInt64(txtDamageHDPEBags.Text) + Convert.ToInt64(txtDamagePDSBags.Text)).ToString();
+            txtDamageTotalBags.Text = (Convert.ToInt64(txtDamageJuteBags.Text) + Convert.ToInt64(txtDamageJuteOLDBags.Text) +Convert.ToInt64(txtDamageHDPEBags.Text) + Convert.ToInt64(txtDamagePDSBags.Text)).ToString();
 
-            txtNetRBags.Text = Convert.ToInt64(Convert.ToInt64(txtNetRNewBags.Text) + Convert.ToInt64(txtNetROnceUsed.Text) + Convert.ToInt64(txtNetRHDPEBags.Text) + Convert.ToInt64(txtNetRPDS.Text)).ToString(); 
+            txtNetRBags.Text = (Convert.ToInt64(txtNetRNewBags.Text) + Convert.ToInt64(txtNetROnceUsed.Text) + Convert.ToInt64(txtNetRHDPEBags.Text) + Convert.ToInt64(txtNetRPDS.Text)).ToString(); 
         }
 
         /// <summary>
@@ -830,19 +830,19 @@ namespace SocietyModule
         /// </summary>
         private void calGunnyBagsAmt()
         {
-            txtNetRBags.Text = Convert.ToInt64(Convert.ToInt64(txtNetRNewBags.Text) + Convert.ToInt64(txtNetROnceUsed.Text) + Convert.ToInt64(txtNetRHDPEBags.Text) + Convert.ToInt64(txtNetRPDS.Text)).ToString(); 
+            txtNetRBags.Text = (Convert.ToInt64(txtNetRNewBags.Text) + Convert.ToInt64(txtNetROnceUsed.Text) + Convert.ToInt64(txtNetRHDPEBags.Text) + Convert.ToInt64(txtNetRPDS.Text)).ToString(); 
 
             // The double result goes through ToString with no format. So 950 shows as "950", not
             // as the "0.00" style the designer starts these boxes with.
-            txtAmtNewBags.Text = Convert.ToDouble(Convert.ToDouble(txtNetRNewBags.Text) * NewBagsRate).ToString(); 
-            txtAmtOnceUsed.Text = Convert.ToDouble(Convert.ToDouble(txtNetROnceUsed.Text) * OnceUsedBagsRate).ToString(); 
-            txtAmtHDPEUsed.Text = Convert.ToDouble(Convert.ToDouble(txtNetRHDPEBags.Text) * HDPEBagsRate).ToString();
-            txtAmtPDS.Text = Convert.ToDouble(Convert.ToDouble(txtNetRPDS.Text) * PDSBagsRate).ToString();
+            txtAmtNewBags.Text = (Convert.ToDouble(txtNetRNewBags.Text) * NewBagsRate).ToString(); 
+            txtAmtOnceUsed.Text = (Convert.ToDouble(txtNetROnceUsed.Text) * OnceUsedBagsRate).ToString(); 
+            txtAmtHDPEUsed.Text = (Convert.ToDouble(txtNetRHDPEBags.Text) * HDPEBagsRate).ToString();
+            txtAmtPDS.Text = (Convert.ToDouble(txtNetRPDS.Text) * PDSBagsRate).ToString();
 
-            txtAmtTotBags.Text = Convert.ToDouble(Convert.ToDouble(txtAmtNewBags.Text) + Convert.ToDouble(txtAmtOnceUsed.Text) + Convert.ToDouble(txtAmtHDPEUsed.Text) + Convert.ToDouble(txtAmtPDS.Text)).ToString();
+            txtAmtTotBags.Text = (Convert.ToDouble(txtAmtNewBags.Text) + Convert.ToDouble(txtAmtOnceUsed.Text) + Convert.ToDouble(txtAmtHDPEUsed.Text) + Convert.ToDouble(txtAmtPDS.Text)).ToString();
             // Holds the same sum as txtAmtTotBags. Nothing is deducted before the net payable
             // figure.
-            txtBagsNetAmt.Text = Convert.ToDouble(Convert.ToDouble(txtAmtNewBags.Text) + Convert.ToDouble(txtAmtOnceUsed.Text) + Convert.ToDouble(txtAmtHDPEUsed.Text) + Convert.ToDouble(txtAmtPDS.Text)).ToString(); 
+            txtBagsNetAmt.Text = (Convert.ToDouble(txtAmtNewBags.Text) + Convert.ToDouble(txtAmtOnceUsed.Text) + Convert.ToDouble(txtAmtHDPEUsed.Text) + Convert.ToDouble(txtAmtPDS.Text)).ToString(); 
         }
 
         #endregion
@@ -864,7 +864,7 @@ namespace SocietyModule
         private void txtIssueHDPEBags_Leave(object sender, EventArgs e)
         {
             if (txtIssueHDPEBags.Text == "") txtIssueHDPEBags.Text = "0";
-            if (Convert.ToInt32(txtIssueHDPEBags.Text) > Convert.ToInt32(Convert.ToInt32(txtRecvHDPEBags.Text) - Convert.ToInt32(txtEmptyIssueHDPEBags.Text) - Convert.ToInt32(txtDamageHDPEBags.Text)))
+            if (Convert.ToInt32(txtIssueHDPEBags.Text) > Convert.ToInt32(txtRecvHDPEBags.Text) - Convert.ToInt32(txtEmptyIssueHDPEBags.Text) - Convert.ToInt32(txtDamageHDPEBags.Text))
             {
                 MessageBox.Show("विपणन संघ को जारी व वापस किये एवं डेमेज हुए एच.डी.पी.ई. बारदाने उसके द्वारा प्राप्त एच.डी.पी.ई. बारदाने से ज्यादा नहीं हो सकते |");
                 txtIssueHDPEBags.Text = "0";
@@ -886,7 +886,7 @@ namespace SocietyModule
         private void txtEmptyIssueHDPEBags_Leave(object sender, EventArgs e)
         {
             if (txtEmptyIssueHDPEBags.Text == "") txtEmptyIssueHDPEBags.Text = "0";
-            if (Convert.ToInt32(Convert.ToInt32(txtIssueHDPEBags.Text) + Convert.ToInt32(txtEmptyIssueHDPEBags.Text)) > Convert.ToInt32(txtRecvHDPEBags.Text))
+            if (Convert.ToInt32(txtIssueHDPEBags.Text) + Convert.ToInt32(txtEmptyIssueHDPEBags.Text) > Convert.ToInt32(txtRecvHDPEBags.Text))
             {
                 MessageBox.Show("विपणन संघ को जारी व वापस किये एच.डी.पी.ई. बारदाने उसके द्वारा प्राप्त एच.डी.पी.ई. बारदाने से ज्यादा नहीं हो सकते |");
                 txtEmptyIssueHDPEBags.Text = "0";
