@@ -35,9 +35,7 @@ namespace Data
        
       db.Query = query;
        
-      DataSet ds = db.SelectinDataSet();
-
-      return ds;
+      return db.SelectinDataSet();
     }
 
      public DataSet selectAny(string selectstring)
@@ -49,9 +47,7 @@ namespace Data
 
          db.Query = query;
 
-         DataSet ds = db.SelectinDataSet();
-
-         return ds;
+         return db.SelectinDataSet();
      }
 
     public int insert()

@@ -19,8 +19,7 @@ namespace Data
 			string query = selectstatement; 
 			db.DbParameters.Clear();
 			db.Query = query;
-			DataSet ds = db.SelectinDataSet();
-			return ds;		
+			return db.SelectinDataSet();		
 		}
 	}
 }

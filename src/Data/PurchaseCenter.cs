@@ -19,8 +19,7 @@ namespace Data
 			string query = selectstatement; 
 			db.DbParameters.Clear();
 			db.Query = query;
-			DataSet ds = db.SelectinDataSet();
-			return ds;		
+			return db.SelectinDataSet();		
 		}
 		public DataSet select(string where)
 		{
@@ -28,8 +27,7 @@ namespace Data
 			string query = "SELECT * FROM PurchaseCenter where "+ where;
 			db.DbParameters.Clear();
 			db.Query=query;
-			DataSet ds = db.SelectinDataSet();
-			return ds;
+			return db.SelectinDataSet();
 		}
 	}
 }

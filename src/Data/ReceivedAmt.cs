@@ -34,9 +34,7 @@ namespace Data
 
          db.Query = query;
 
-         DataSet ds = db.SelectinDataSet();
-
-         return ds;
+         return db.SelectinDataSet();
      }
 
     public int insertExpTemplate()

@@ -48,8 +48,7 @@ namespace Data
 			string query = selectstatement; 
 			db.DbParameters.Clear();
 			db.Query = query;
-			DataSet ds = db.SelectinDataSet();
-			return ds;		
+			return db.SelectinDataSet();		
 		}
 		public DataSet selectAll(string where)
 		{
@@ -57,8 +56,7 @@ namespace Data
 			string query = "SELECT * FROM STOCK " + where; 
 			db.DbParameters.Clear();
 			db.Query = query;
-			DataSet ds = db.SelectinDataSet();
-			return ds;
+			return db.SelectinDataSet();
 		}
 		public int update()
 		{

@@ -54,8 +54,7 @@ namespace Data
 			string query = selectstatement; 
 			db.DbParameters.Clear();
 			db.Query = query;
-			DataSet ds = db.SelectinDataSet();
-			return ds;		
+			return db.SelectinDataSet();		
 		}
 		public DataSet select(string where)
 		{
@@ -63,8 +62,7 @@ namespace Data
 			string query = "SELECT * FROM Society_Details where "+ where;
 			db.DbParameters.Clear();
 			db.Query=query;
-			DataSet ds = db.SelectinDataSet();
-			return ds;
+			return db.SelectinDataSet();
 		}
 		public DataSet selectAll()
 		{
@@ -72,8 +70,7 @@ namespace Data
 			string query = "SELECT * FROM Society_Details"; 
 			db.DbParameters.Clear();
 			db.Query = query;
-			DataSet ds = db.SelectinDataSet();
-			return ds;
+			return db.SelectinDataSet();
 		}
 		public int insert()
 		{

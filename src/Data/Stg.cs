@@ -25,8 +25,7 @@ namespace Data
 			string query = selectstatement; 
 			db.DbParameters.Clear();
 			db.Query = query;
-			DataSet ds = db.SelectinDataSet();
-			return ds;		
+			return db.SelectinDataSet();		
 		}
 		public DataSet selectAll()
 		{
@@ -34,8 +33,7 @@ namespace Data
 			string query = "SELECT * FROM Stg"; 
 			db.DbParameters.Clear();
 			db.Query = query;
-			DataSet ds = db.SelectinDataSet();
-			return ds;
+			return db.SelectinDataSet();
 		}
 		public DataSet selectAll(string where)
 		{
@@ -43,8 +41,7 @@ namespace Data
 			string query = "SELECT * FROM Stg " + where; 
 			db.DbParameters.Clear();
 			db.Query = query;
-			DataSet ds = db.SelectinDataSet();
-			return ds;
+			return db.SelectinDataSet();
 		}
 		public int update()
 		{
