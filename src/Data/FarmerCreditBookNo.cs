@@ -238,6 +238,7 @@ namespace Data
                 if (comp[c].Equals("Datetimestamp")) { query = query + comp[c] + " = @Datetimestamp,"; db.DbParameters.Add("@Datetimestamp", Datetimestamp); }
                 if (comp[c].Equals("Locked")) { query = query + comp[c] + " = @Locked,"; db.DbParameters.Add("@Locked", Locked); }
                 if (comp[c].Equals("Transferred")) { query = query + comp[c] + " = @Transferred,"; db.DbParameters.Add("@Transferred", Transferred); }
+                if (comp[c].Equals("RakbaOfPaddy")) { query = query + comp[c] + " = @RakbaOfPaddy,"; db.DbParameters.Add("@RakbaOfPaddy", RakbaOfPaddy); }
 
 
             }
