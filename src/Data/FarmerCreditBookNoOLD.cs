@@ -40,7 +40,7 @@ namespace Data
 
 			found = false;
 
-			string query = "SELECT * FROM FarmerCreditBookNo where FarmerCode =@FarmerCode";
+			string query = "SELECT * FROM FarmerCreditBookNo where FarmerCode =@FarmerCode And CreditBookNo =@CreditBookNo";
 
 			db.DbParameters.Clear();
 			db.DbParameters.Add("@FarmerCode", FarmerCode);
