@@ -88,7 +88,7 @@ namespace Data
         public DataSet selectAll(string where)
         {
             found = false;
-            string sql = "SELECT * FROM Caste" + where;
+            string sql = "SELECT * FROM Caste " + where;
             //----------------
             db.DbParameters.Clear();
             //----------------

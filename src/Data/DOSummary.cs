@@ -73,7 +73,7 @@ Completed = dr["Completed"].ToString();
 	{
 		found = false;
 		string sqlstr;
-		sqlstr = "SELECT * FROM DOSummary" + where;
+		sqlstr = "SELECT * FROM DOSummary " + where;
 		db.DbParameters.Clear();
 		db.Query=sqlstr;
 		DataSet ds = db.SelectinDataSet();     

@@ -113,7 +113,7 @@ namespace Data
         public DataSet selectAll(string where)
         {
             found = false;
-            string sql = "SELECT * FROM DeliveryOrder" + where ;
+            string sql = "SELECT * FROM DeliveryOrder " + where ;
 
             db.DbParameters.Clear();
             db.Query = sql;

@@ -94,7 +94,7 @@ namespace Data
         public DataSet selectAll(string where)
         {
             found = false;
-            string sSQL = "SELECT * FROM DeliveryOrderTransporter" + where;
+            string sSQL = "SELECT * FROM DeliveryOrderTransporter " + where;
             db.DbParameters.Clear();
             db.Query = sSQL;
             DataSet ds = db.SelectinDataSet();

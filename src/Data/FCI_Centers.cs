@@ -84,7 +84,7 @@ namespace Data
         public DataSet selectAll(string where)
         {
             found = false;
-            string strselect = "SELECT * FROM FCI_Centers" + where;
+            string strselect = "SELECT * FROM FCI_Centers " + where;
             db.DbParameters.Clear();
             
             db.Query = strselect;

@@ -75,7 +75,7 @@ namespace Data
 		public DataSet selectAll(string where)
 		{
 			found = false;
-			string strSQLQuery = "SELECT * FROM Mill" + where;
+			string strSQLQuery = "SELECT * FROM Mill " + where;
 			db.DbParameters.Clear();
 			db.Query = strSQLQuery;
 			DataSet ndsTemp = db.SelectinDataSet();

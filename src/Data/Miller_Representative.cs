@@ -68,7 +68,7 @@ namespace Data
         public DataSet selectAll(string where)
         {
             found = false;
-            string sql = "SELECT * FROM Miller_Representative" + where;
+            string sql = "SELECT * FROM Miller_Representative " + where;
             //----------------
             db.DbParameters.Clear();
             //----------------

@@ -74,7 +74,7 @@ namespace Data
           {
              found=false;
 
-             string selectstatement = "SELECT * FROM Paddy" + where;
+             string selectstatement = "SELECT * FROM Paddy " + where;
 
              db.DbParameters.Clear();
 

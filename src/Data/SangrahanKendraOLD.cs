@@ -83,7 +83,7 @@ namespace Data
 		public System.Data.DataSet selectAll(string where)
 		{
 			found = false;
-			string sQl = "SELECT * FROM SangrahanKendra" + where;
+			string sQl = "SELECT * FROM SangrahanKendra " + where;
 			db.DbParameters.Clear();
 			db.Query = sQl;
 			System.Data.DataSet ds = db.SelectinDataSet();

@@ -85,7 +85,7 @@ namespace Data
         public DataSet selectAll(string where)
         {
             found = false;
-            string sql = "SELECT * FROM Summary" + where;
+            string sql = "SELECT * FROM Summary " + where;
             db.DbParameters.Clear();
             db.Query = sql;
             DataSet dst = db.SelectinDataSet();
