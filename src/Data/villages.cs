@@ -282,7 +282,7 @@ namespace Data
 				"AC_NO" + "= ?," +
 				"part_no" + "= ?," +
 				"isPSLOCNSituated" + "= ?," +
-				"Delete" + "= ?" +
+				"[Delete]" + "= ?" +
 				" where " + "Village_Id" + " = ?";
 
 			db.DbParameters.Clear();
@@ -404,7 +404,7 @@ namespace Data
 				if (str2[i].Equals("AC_NO")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@AC_NO", this.AC_NO); }
 				if (str2[i].Equals("part_no")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@part_no", this.part_no); }
 				if (str2[i].Equals("isPSLOCNSituated")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@isPSLOCNSituated", this.isPSLOCNSituated); }
-				if (str2[i].Equals("Delete")) { this.query = this.query + str2[i] + " = ?,"; db.DbParameters.Add("@Delete", this.Delete); }
+				if (str2[i].Equals("Delete")) { this.query = this.query + "[Delete] = ?,"; db.DbParameters.Add("@Delete", this.Delete); }
 			}
 			if (query.Length == 0) return 0;
 			query = query.Substring(0, query.Length - 1);
