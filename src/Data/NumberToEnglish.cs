@@ -109,6 +109,13 @@ namespace Data
                                 place = " Lakh ";
                                 break;
                             }
+                        case 8:
+                        case 9:
+                            {
+                                pos = (numDigits % 8) + 1;
+                                place = " Crore ";
+                                break;
+                            }
                         default:
                             {
                                 isZero = true;

@@ -264,6 +264,12 @@ namespace SocietyModule.Tests
         }
 
         [Fact]
+        public void TheChequeWordsOfACroreOrMoreKeepTheCrores()
+        {
+            Assert.Equal("One Crore Twenty Three Lakh Forty Five Thousand Six Hundred Seventy Eight  Only", new Data.NumberToEnglish().changeCurrencyToWords(12345678.0));
+        }
+
+        [Fact]
         public void PayByBankScrollInDistrict41()
         {
             string district = Table("select District_ID from Initial").Rows[0][0].ToString();
