@@ -3,7 +3,7 @@ using System;
 namespace DataAccess
 {
     [Serializable]
-    public class Common
+    public partial class Common
     {
         private string __ConnectionString;
         public  string ConnectionString

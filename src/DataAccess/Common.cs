@@ -16,7 +16,7 @@ namespace DataAccess
 /// Database connection and handle NULL cast etc. It also handle
 /// application level common tasks.
 /// </summary>
-public class Common
+public partial class Common
 	{
     /// <summary>
     /// Shared DB connection of type IDbConnection
@@ -48,10 +48,6 @@ public class Common
         }
     }
     public String MDBFile = CommonTasks.databaseName;
-    /// <summary>
-    /// Connection string built by OpenConnection, read by DbClass
-    /// </summary>
-    public string ConnectionString;
     #endregion
 
     public Common(DbType dbtype, string Connection_String)
