@@ -216,8 +216,7 @@ namespace SocietyModule
         }
 
         /// <summary>
-        /// Totals the bags received by SK across the three grades. No deleted filter is applied to
-        /// this table.
+        /// Totals the bags received by SK across the three grades, leaving out rows marked Deleted.
         /// </summary>
         public void  BagToSK()
         {
@@ -241,7 +240,7 @@ namespace SocietyModule
         }
 
         /// <summary>
-        /// Totals paddy weights and full bags issued to FCI. This query has no deleted filter. The
+        /// Totals paddy weights and full bags issued to FCI, leaving out rows marked Deleted. The
         /// bag total set here is replaced by BagsToFCI.
         /// </summary>
         public void PaddyToFCI()
@@ -249,7 +248,7 @@ namespace SocietyModule
             DataSet dataSet = this.fciobj.selectAll();
             if (dataSet.Tables[0].Rows.Count > 0)
             {
-                string str2 = "SELECT DISTINCTROW Sum([IssueToFCI].[P_MotaWeight]) AS [Sum Of P_MotaWeight], Sum([IssueToFCI].[P_PatlaWeight]) AS [Sum Of P_PatlaWeight], Sum([IssueToFCI].[P_SarnaWeight]) AS [Sum Of P_SarnaWeight], Sum([IssueToFCI].[NewBags]+[IssueToFCI].[OldBags]) AS [FullBagsToFCI] FROM IssueToFCI ";
+                string str2 = "SELECT DISTINCTROW Sum([IssueToFCI].[P_MotaWeight]) AS [Sum Of P_MotaWeight], Sum([IssueToFCI].[P_PatlaWeight]) AS [Sum Of P_PatlaWeight], Sum([IssueToFCI].[P_SarnaWeight]) AS [Sum Of P_SarnaWeight], Sum([IssueToFCI].[NewBags]+[IssueToFCI].[OldBags]) AS [FullBagsToFCI] FROM IssueToFCI where opration <> 'Deleted' ";
                 DataSet set2 = this.fciobj.selectAny(str2);
                 DataRow row = set2.Tables[0].Rows[0];
                 if ((row["Sum Of P_MotaWeight"].ToString() != "") && (row["Sum Of P_MotaWeight"].ToString() != null))

@@ -83,5 +83,19 @@ namespace SocietyModule.Tests
 
             Assert.Equal(9.5, Value(report, "ParivahanStg"));
         }
+
+        [Fact]
+        public void FinalisationCertificateLeavesOutDeletedIssuesToFci()
+        {
+            Db("delete from IssueToFCI");
+            Db("insert into IssueToFCI (IssueNo, P_MotaWeight, P_PatlaWeight, P_SarnaWeight, NewBags, OldBags, opration) values " +
+               "('RPTFCI1', 50, 10, 2, 150, 0, 'Insert'), ('RPTFCI2', 30, 5, 1, 90, 0, 'Deleted')");
+
+            ReportDocument report = Report(new FinalizationCertiViewer());
+
+            Assert.Equal(50.0, Value(report, "paramToFCIMota"));
+            Assert.Equal(10.0, Value(report, "paramToFCIPatla"));
+            Assert.Equal(2.0, Value(report, "paramToFCISarna"));
+        }
     }
 }
