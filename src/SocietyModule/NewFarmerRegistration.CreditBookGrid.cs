@@ -163,8 +163,7 @@ namespace SocietyModule
                         remainrakba = totalrakba - variableRakba;
 
                         // One row's paddy area may not exceed the farmer's total land. Text in the
-                        // total box that is not a number throws and ends in the catch below with
-                        // no message.
+                        // total box that is not a number throws and ends in the catch below.
                         if (rakbapaddy > Convert.ToDecimal(txtTotalRakaba.Text))
                         {
                             MessageBox.Show("कुल रकबा से धान का रकबा ज्यादा नहीं हो सकता, सही रकबा टाईप करें ।", " सोसायटी साफ्टवेयर");
@@ -188,6 +187,18 @@ namespace SocietyModule
                             return;
                         }
 
+                    }
+                    catch (FormatException)
+                    {
+                        // An area that is no number (or blank) is refused as an excess is: the
+                        // cell goes back to zero and waits to be retyped.
+                        dGridView.Rows[e.RowIndex].Cells[3].Value = "0";
+                        MessageBox.Show("धान का रकबा टाईप करें ।", " सोसायटी साफ्टवेयर");
+                        dGridView.ClearSelection();
+                        dGridView.Rows[e.RowIndex].Cells[3].Selected = true;
+
+                        dGridView.Focus();
+                        dGridView.BeginEdit(true);
                     }
                     catch (Exception ex)
                     {

@@ -129,9 +129,9 @@ namespace SocietyModule.Tests
             Assert.Equal("Save", r["Opration"].ToString());
         }
 
-        // The registration form with a new farmer of the village on it, holding 1.5 ha of paddy on one credit book,
-        // typed into the grid's area cell as a user does.
-        NewFarmerRegistration NewFarmerWithLand(string v, string digits, string aadhaar)
+        // The registration form with a new farmer of the village on it, holding 1.5 ha of paddy (or the area given) on
+        // one credit book, typed into the grid's area cell as a user does.
+        NewFarmerRegistration NewFarmerWithLand(string v, string digits, string aadhaar, string area = "1.5")
         {
             NewFarmerRegistration f = Open<NewFarmerRegistration>();
             Pick(f, "cmbVillage", v);
@@ -145,7 +145,7 @@ namespace SocietyModule.Tests
             grid.Rows[0].Cells[2].Value = "ग्राम " + v;  // the village as Mono's combo cell commits it: its name
             grid.CurrentCell = grid.Rows[0].Cells[3];
             grid.BeginEdit(true);
-            grid.EditingControl.Text = "1.5";
+            grid.EditingControl.Text = area;
             grid.EndEdit();
             Ctl<TextBox>(f, "txtAddress").Focus();  // the user moves on, and the grid is validated
             FillRegistration(f, "M" + digits, "98765" + digits, aadhaar);
@@ -192,6 +192,14 @@ namespace SocietyModule.Tests
             Ctl<Button>(p, "btnSave").PerformClick();
             Assert.Equal(1000, Convert.ToDouble(Field("select AmountAgainCredit from ReceiptOfPaddy where ReceiveNo='" + no + "'")));
             Assert.Equal(1000, Convert.ToDouble(Field("select LoanSociety from SourceFarmerLoan where ReceiveNo='" + no + "'")));
+        }
+
+        [Fact]
+        public void AnAreaThatIsNoNumberIsRefusedInTheCreditBookGrid()
+        {
+            NewFarmerRegistration f = NewFarmerWithLand(Village("FRMVH"), "80006", "800068000601", "1.5x");
+            Assert.Contains("धान का रकबा टाईप करें ।", shown);
+            Assert.Equal("0", Ctl<DataGridView>(f, "dataGridCreditBookNo").Rows[0].Cells[3].Value);
         }
 
         [Fact]
