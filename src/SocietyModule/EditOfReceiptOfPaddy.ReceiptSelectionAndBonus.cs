@@ -104,9 +104,9 @@ namespace SocietyModule
                 txtOldBags.Text = "0";
 			else
 			{
-				// Old bags are subtracted from new bags. Leaving the box again without changing
-				// bag counts subtracts the same amount a second time.
-				txtNewBags.Text = Convert.ToString (Convert.ToInt16(txtNewBags.Text) - Convert.ToInt16 (txtOldBags.Text));
+				// Old bags are taken off the sum of the bag counts, so leaving the box again
+				// takes them off only once.
+				txtNewBags.Text = Convert.ToString (Convert.ToInt16(txtBagsMota.Text) + Convert.ToInt16(txtBagsPatla.Text) + Convert.ToInt16(txtBagsSarna.Text) - Convert.ToInt16 (txtOldBags.Text));
 			}
 		}
 

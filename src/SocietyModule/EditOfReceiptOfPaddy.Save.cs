@@ -137,13 +137,13 @@ namespace SocietyModule
                 }
                 else
                 {
-                    // Amounts, totals, net payment and new bags are recalculated before the
-                    // quantity and weighing-slip checks, so editRecord writes values that match
-                    // the current inputs.
+                    // Amounts, totals, net payment and new bags (less the old bags) are
+                    // recalculated before the quantity and weighing-slip checks, so editRecord
+                    // writes values that match the current inputs.
                     calculatePaddyAmounts();
                     calTotalAmount();
                     calNetPayment();
-                    calculateNewBags();
+                    txtOldBags_Leave(sender, e);
 
                     // This applies to receipts made against an arrival slip: the quantity may not
                     // exceed the slip's estimate by too much.
@@ -231,7 +231,7 @@ namespace SocietyModule
             calculatePaddyAmounts();
             calTotalAmount();
             calNetPayment();
-            calculateNewBags();
+            txtOldBags_Leave(sender, e);
 
             editRecord(cmbReceiptNo.SelectedValue.ToString());
             clearText();

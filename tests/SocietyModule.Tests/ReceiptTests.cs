@@ -343,6 +343,22 @@ namespace SocietyModule.Tests
         }
 
         [Fact]
+        public void OldBagsEnteredTwiceOnTheEditFormAreTakenOffTheNewBagsOnce()
+        {
+            string farmer = Farmer("90012", "RCPV12");
+            string no = Receive(farmer, "RCPV12", "10");  // 25 bags
+            EditOfReceiptOfPaddy f = new EditOfReceiptOfPaddy { paramEditOrParchee = 2 };
+            f.Show();
+            Pick(f, "cmbReceiptNo", no);
+            Type(f, "txtOldBags", "5");
+            Type(f, "txtOldBags", "5");  // the box left a second time
+            Type(f, "txtJute1617", Ctl<TextBox>(f, "txtNewBags").Text);
+            Click(f, "btnSaveEdit");
+            DataRow r = Table("select * from ReceiptOfPaddy where ReceiveNo='" + no + "'").Rows[0];
+            Assert.Equal("20|5|20", r["NewBags"] + "|" + r["OldBags"] + "|" + r["JuteBags"]);
+        }
+
+        [Fact]
         public void TheSlipNumberOfADeletedReceiptIsTakenAgain()
         {
             string farmer = Farmer("90011", "RCPV11");
