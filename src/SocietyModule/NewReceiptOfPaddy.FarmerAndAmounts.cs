@@ -481,7 +481,9 @@ namespace   SocietyModule
         private void calculateNewBags()
         {
             // Total new bags is the sum of the three variety bag counts. Old bags are reset
-            // because any earlier subtraction was taken from the previous total.
+            // because any earlier subtraction was taken from the previous total. Nothing is
+            // computed while a bag box is blank (cleared to type a new count).
+            if (txtBagsMota.Text == "" || txtBagsPatla.Text == "" || txtBagsSarna.Text == "") return;
             txtNewBags.Text = Convert.ToString(Convert.ToInt16(txtBagsMota.Text) + Convert.ToInt16(txtBagsPatla.Text) + Convert.ToInt16(txtBagsSarna.Text));
             txtOldBags.Text = "0";
         }
