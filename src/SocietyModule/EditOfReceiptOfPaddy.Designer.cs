@@ -832,6 +832,7 @@ namespace SocietyModule
             this.txtBagsMota.TabIndex = 11;
             this.txtBagsMota.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtBagsMota.Text = "0";
+            this.txtBagsMota.Leave += new System.EventHandler(this.txtBagsMota_Leave);
             this.txtBagsMota.TextChanged += new System.EventHandler(this.txtBagsMota_TextChanged);
             // 
             // txtAmountMota
@@ -894,6 +895,7 @@ namespace SocietyModule
             this.txtBagsPatla.TabIndex = 17;
             this.txtBagsPatla.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtBagsPatla.Text = "0";
+            this.txtBagsPatla.Leave += new System.EventHandler(this.txtBagsPatla_Leave);
             this.txtBagsPatla.TextChanged += new System.EventHandler(this.txtBagsPatla_TextChanged);
             // 
             // txtAmountPatla
@@ -956,6 +958,7 @@ namespace SocietyModule
             this.txtBagsSarna.TabIndex = 23;
             this.txtBagsSarna.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtBagsSarna.Text = "0";
+            this.txtBagsSarna.Leave += new System.EventHandler(this.txtBagsSarna_Leave);
             this.txtBagsSarna.TextChanged += new System.EventHandler(this.txtBagsSarna_TextChanged);
             // 
             // txtAmountSarna

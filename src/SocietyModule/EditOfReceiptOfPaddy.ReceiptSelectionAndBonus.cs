@@ -89,11 +89,28 @@ namespace SocietyModule
 			calculateNewBags();	
 		}
 
+		// A bag box left blank becomes 0, which recalculates new bags.
+		private void txtBagsMota_Leave(object sender, System.EventArgs e)
+		{
+			if (txtBagsMota.Text == "") txtBagsMota.Text = "0";
+		}
+
+		private void txtBagsPatla_Leave(object sender, System.EventArgs e)
+		{
+			if (txtBagsPatla.Text == "") txtBagsPatla.Text = "0";
+		}
+
+		private void txtBagsSarna_Leave(object sender, System.EventArgs e)
+		{
+			if (txtBagsSarna.Text == "") txtBagsSarna.Text = "0";
+		}
+
 		// common methods
 		private void calculateNewBags()
 		{
-			// Any bag change resets old bags to 0, so the old-bag deduction on Leave is applied to
-			// a fresh total only once. An empty bag box throws.
+			// Any bag change resets old bags to 0, as they were taken off the previous total.
+			// Nothing is computed while a bag box is blank (cleared to type a new count).
+			if (txtBagsMota.Text == "" || txtBagsPatla.Text == "" || txtBagsSarna.Text == "") return;
 			txtNewBags.Text = Convert.ToString (Convert.ToInt16(txtBagsMota.Text) + Convert.ToInt16(txtBagsPatla.Text) + Convert.ToInt16(txtBagsSarna.Text));
 			txtOldBags.Text = "0";
 		}

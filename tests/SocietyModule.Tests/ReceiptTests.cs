@@ -359,6 +359,18 @@ namespace SocietyModule.Tests
         }
 
         [Fact]
+        public void ABagBoxClearedToTypeANewCountIsTakenAsNoBags()
+        {
+            foreach (Form f in new Form[] { Open<NewReceiptOfPaddy>(), Open<EditOfReceiptOfPaddy>() })
+            {
+                Type(f, "txtBagsPatla", "30");
+                Type(f, "txtBagsMota", "");  // cleared, and left so
+                Type(f, "txtOldBags", "5");
+                Assert.Equal("0|25", Ctl<TextBox>(f, "txtBagsMota").Text + "|" + Ctl<TextBox>(f, "txtNewBags").Text);
+            }
+        }
+
+        [Fact]
         public void TheSlipNumberOfADeletedReceiptIsTakenAgain()
         {
             string farmer = Farmer("90011", "RCPV11");
